@@ -1,0 +1,898 @@
+namespace Merge.Blade;
+public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads a TournamentSchedule from the stream, field by field, until ReadFieldHeader returns 0
+    /// at the end of the message. Field 1 is id, 2 is genre, 3 is name, 4 is status, 5 is
+    /// start_time, 6 is end_time and 7 is serialized. Any other field number goes to the extension
+    /// data, so unknown fields survive a round trip. If a field number appears twice, the later
+    /// value wins, except for field 7, which concatenates.
+    /// </summary>
+    private static NetMessages.TournamentSchedule Read(NetMessages.TournamentSchedule instance, ProtoBuf.ProtoReader source)
+    {
+        // This holds the last status decoded. It is only read right after a case assigns it,
+        // because the default case throws before the assignment.
+        NetMessages.TournamentStatus state = default;
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            uint num2;
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    string text;
+                    if (num != 3)
+                    {
+                        if (num != 4)
+                        {
+                            ulong num3;
+                            if (num != 5)
+                            {
+                                if (num != 6)
+                                {
+                                    if (num != 7)
+                                    {
+                                        // Every branch creates the instance lazily and registers
+                                        // it with NoteObject before reading into it. That way an
+                                        // instance passed in by the caller is filled in place
+                                        // rather than replaced.
+                                        if (instance == null)
+                                        {
+                                            NetMessages.TournamentSchedule obj7 = new NetMessages.TournamentSchedule();
+                                            ProtoBuf.ProtoReader.NoteObject(obj7, source);
+                                            instance = obj7;
+                                        }
+                                        // Unknown fields are stored on the instance, so Write can
+                                        // emit them again through AppendExtensionData.
+                                        source.AppendExtensionData(instance);
+                                    }
+                                    else
+                                    {
+                                        if (instance == null)
+                                        {
+                                            NetMessages.TournamentSchedule obj6 = new NetMessages.TournamentSchedule();
+                                            ProtoBuf.ProtoReader.NoteObject(obj6, source);
+                                            instance = obj6;
+                                        }
+                                        // AppendBytes appends to the bytes already in serialized
+                                        // instead of replacing them. For example, two field-7
+                                        // chunks of 3 and 4 bytes give a 7-byte array. The null
+                                        // check leaves the existing array in place when nothing is
+                                        // returned.
+                                        byte[] array = ProtoBuf.ProtoReader.AppendBytes(instance.serialized, source);
+                                        if (array != null)
+                                        {
+                                            instance.serialized = array;
+                                        }
+                                    }
+                                }
+                                else
+                                {
+                                    if (instance == null)
+                                    {
+                                        NetMessages.TournamentSchedule obj5 = new NetMessages.TournamentSchedule();
+                                        ProtoBuf.ProtoReader.NoteObject(obj5, source);
+                                        instance = obj5;
+                                    }
+                                    // Times are read as unsigned 64-bit variants, so values above
+                                    // long.MaxValue decode without error.
+                                    num3 = source.ReadUInt64();
+                                    instance.end_time = num3;
+                                }
+                            }
+                            else
+                            {
+                                if (instance == null)
+                                {
+                                    NetMessages.TournamentSchedule obj4 = new NetMessages.TournamentSchedule();
+                                    ProtoBuf.ProtoReader.NoteObject(obj4, source);
+                                    instance = obj4;
+                                }
+                                num3 = source.ReadUInt64();
+                                instance.start_time = num3;
+                            }
+                        }
+                        else
+                        {
+                            if (instance == null)
+                            {
+                                NetMessages.TournamentSchedule obj3 = new NetMessages.TournamentSchedule();
+                                ProtoBuf.ProtoReader.NoteObject(obj3, source);
+                                instance = obj3;
+                            }
+                            // Status arrives as a signed 32-bit variant. Negative or out-of-range
+                            // numbers reach the default case and throw.
+                            int num4 = source.ReadInt32();
+                            switch (num4)
+                            {
+                                case 0:
+                                    state = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED;
+                                    break;
+                                case 1:
+                                    state = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ACTIVE;
+                                    break;
+                                case 2:
+                                    state = NetMessages.TournamentStatus.TOURNAMENT_STATUS_COMPLETE;
+                                    break;
+                                case 3:
+                                    state = NetMessages.TournamentStatus.TOURNAMENT_STATUS_CANCELLED;
+                                    break;
+                                default:
+                                    source.ThrowEnumException(typeof(NetMessages.TournamentStatus), num4);
+                                    break;
+                            }
+
+                            NetMessages.TournamentStatus tournamentStatus = state;
+                            instance.status = tournamentStatus;
+                        }
+                    }
+                    else
+                    {
+                        if (instance == null)
+                        {
+                            NetMessages.TournamentSchedule obj2 = new NetMessages.TournamentSchedule();
+                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
+                            instance = obj2;
+                        }
+                        // A string that comes back null is not stored, so name keeps whatever
+                        // value it had before.
+                        text = source.ReadString();
+                        if (text != null)
+                        {
+                            instance.name = text;
+                        }
+                    }
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        NetMessages.TournamentSchedule obj = new NetMessages.TournamentSchedule();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
+                    }
+                    // genre is a plain int, not an enum, so unknown genre numbers are accepted as
+                    // they are.
+                    int genre = source.ReadInt32();
+                    instance.genre = genre;
+                }
+            }
+            else
+            {
+                if (instance == null)
+                {
+                    NetMessages.TournamentSchedule obj8 = new NetMessages.TournamentSchedule();
+                    ProtoBuf.ProtoReader.NoteObject(obj8, source);
+                    instance = obj8;
+                }
+                // id is an unsigned 32-bit variant. A wire value above uint.MaxValue is handled by
+                // ProtoReader, not here.
+                num2 = source.ReadUInt32();
+                instance.id = num2;
+            }
+        }
+
+        // An empty message with no fields still yields a new, registered instance, so this method
+        // never returns null.
+        if (instance == null)
+        {
+            NetMessages.TournamentSchedule obj9 = new NetMessages.TournamentSchedule();
+            ProtoBuf.ProtoReader.NoteObject(obj9, source);
+            instance = obj9;
+        }
+
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes the status as field 1 with variant wire type, using the fixed numbers 0 to 3. Those
+    /// numbers must match the Read method and the TournamentSchedule reader. Renumbering any of
+    /// them changes the wire format.
+    /// </summary>
+    private static void Write(NetMessages.TournamentStatus obj, ProtoBuf.ProtoWriter dest)
+    {
+        // The header is written before the value is checked. An unknown value therefore throws
+        // after the header has gone out, and the stream is left partly written.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        NetMessages.TournamentStatus tournamentStatus = obj;
+        if (tournamentStatus == NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+        }
+        else if (tournamentStatus == NetMessages.TournamentStatus.TOURNAMENT_STATUS_ACTIVE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        }
+        else if (tournamentStatus == NetMessages.TournamentStatus.TOURNAMENT_STATUS_COMPLETE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+        }
+        else
+        {
+            // Any value outside the four known members ends up here and throws. Casting an integer
+            // into the enum does not get past this check.
+            if (tournamentStatus != NetMessages.TournamentStatus.TOURNAMENT_STATUS_CANCELLED)
+            {
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+                return;
+            }
+
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+        }
+    }
+
+    /// <summary>
+    /// Maps the wire integers 0 to 3 onto TournamentStatus. Any other number throws instead of
+    /// being kept, so a newer status sent by a peer fails the whole message.
+    /// </summary>
+    private static NetMessages.TournamentStatus Read(NetMessages.TournamentStatus obj, ProtoBuf.ProtoReader source)
+    {
+        // This starting value is only returned if ThrowEnumException returns. It does not stand
+        // for a default on the wire.
+        NetMessages.TournamentStatus tournamentStatus = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED;
+        int value = source.ReadInt32();
+        switch (value)
+        {
+            case 0:
+                tournamentStatus = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED;
+                break;
+            case 1:
+                tournamentStatus = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ACTIVE;
+                break;
+            case 2:
+                tournamentStatus = NetMessages.TournamentStatus.TOURNAMENT_STATUS_COMPLETE;
+                break;
+            case 3:
+                tournamentStatus = NetMessages.TournamentStatus.TOURNAMENT_STATUS_CANCELLED;
+                break;
+            default:
+                source.ThrowEnumException(typeof(NetMessages.TournamentStatus), value);
+                break;
+        }
+
+        return tournamentStatus;
+    }
+
+    /// <summary>
+    /// Writes a Uuid as two unsigned 64-bit variants: high_int as field 1, then low_int as field 2.
+    /// Both are always written, even when they are zero.
+    /// </summary>
+    private static void Write(NetMessages.Uuid instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact Uuid type is accepted. A subclass throws, because its extra members would
+        // not be serialized.
+        if (instance.GetType() != typeof(NetMessages.Uuid))
+        {
+            ThrowUnexpectedSubtype(typeof(NetMessages.Uuid), instance.GetType());
+        }
+
+        ulong num = instance.high_int;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
+        ulong num2 = instance.low_int;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
+        // Unknown fields kept by Read are written after the known fields, so a relayed message
+        // keeps them.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a Uuid. Field 1 fills high_int and field 2 fills low_int. Any other field is kept as
+    /// extension data. If a field is missing, that half keeps its current value, which is zero for
+    /// a new object.
+    /// </summary>
+    private static NetMessages.Uuid Read(NetMessages.Uuid instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    if (instance == null)
+                    {
+                        NetMessages.Uuid obj2 = new NetMessages.Uuid();
+                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
+                        instance = obj2;
+                    }
+
+                    source.AppendExtensionData(instance);
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        NetMessages.Uuid obj = new NetMessages.Uuid();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
+                    }
+
+                    ulong num2 = source.ReadUInt64();
+                    instance.low_int = num2;
+                }
+            }
+            else
+            {
+                if (instance == null)
+                {
+                    NetMessages.Uuid obj3 = new NetMessages.Uuid();
+                    ProtoBuf.ProtoReader.NoteObject(obj3, source);
+                    instance = obj3;
+                }
+
+                ulong num2 = source.ReadUInt64();
+                instance.high_int = num2;
+            }
+        }
+
+        // An empty payload gives a new Uuid with both halves at their default value, not null.
+        if (instance == null)
+        {
+            NetMessages.Uuid obj4 = new NetMessages.Uuid();
+            ProtoBuf.ProtoReader.NoteObject(obj4, source);
+            instance = obj4;
+        }
+
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a ValidateReceiptRequest. Field 1 is receipt_data as length-delimited bytes, field 2
+    /// is device_id and field 3 is account_name. Null members are left out entirely, while empty
+    /// ones are still written with length 0.
+    /// </summary>
+    private static void Write(NetMessages.ValidateReceiptRequest instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Subclasses are rejected so that no data is silently dropped from derived types.
+        if (instance.GetType() != typeof(NetMessages.ValidateReceiptRequest))
+        {
+            ThrowUnexpectedSubtype(typeof(NetMessages.ValidateReceiptRequest), instance.GetType());
+        }
+
+        byte[] receipt_data = instance.receipt_data;
+        if (receipt_data != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(receipt_data, dest);
+        }
+
+        string device_id = instance.device_id;
+        if (device_id != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(device_id, dest);
+        }
+
+        string account_name = instance.account_name;
+        if (account_name != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(account_name, dest);
+        }
+
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a ValidateReceiptRequest. Fields 1 to 3 map to receipt_data, device_id and
+    /// account_name, and any other field goes to the extension data.
+    /// </summary>
+    private static NetMessages.ValidateReceiptRequest Read(NetMessages.ValidateReceiptRequest instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if (num != 1)
+            {
+                if (num != 2)
+                {
+                    string text;
+                    if (num != 3)
+                    {
+                        if (instance == null)
+                        {
+                            NetMessages.ValidateReceiptRequest obj3 = new NetMessages.ValidateReceiptRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj3, source);
+                            instance = obj3;
+                        }
+
+                        source.AppendExtensionData(instance);
+                    }
+                    else
+                    {
+                        if (instance == null)
+                        {
+                            NetMessages.ValidateReceiptRequest obj2 = new NetMessages.ValidateReceiptRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
+                            instance = obj2;
+                        }
+
+                        // A null string read from the stream is ignored, which keeps the earlier
+                        // account_name.
+                        text = source.ReadString();
+                        if (text != null)
+                        {
+                            instance.account_name = text;
+                        }
+                    }
+                }
+                else
+                {
+                    if (instance == null)
+                    {
+                        NetMessages.ValidateReceiptRequest obj = new NetMessages.ValidateReceiptRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
+                    }
+
+                    text = source.ReadString();
+                    if (text != null)
+                    {
+                        instance.device_id = text;
+                    }
+                }
+            }
+            else
+            {
+                if (instance == null)
+                {
+                    NetMessages.ValidateReceiptRequest obj4 = new NetMessages.ValidateReceiptRequest();
+                    ProtoBuf.ProtoReader.NoteObject(obj4, source);
+                    instance = obj4;
+                }
+
+                // Repeated field-1 chunks are concatenated onto the existing receipt_data instead
+                // of replacing it. A new array is only stored when one is returned.
+                byte[] array = ProtoBuf.ProtoReader.AppendBytes(instance.receipt_data, source);
+                if (array != null)
+                {
+                    instance.receipt_data = array;
+                }
+            }
+        }
+
+        // With no fields at all, a new, registered empty request is still returned.
+        if (instance == null)
+        {
+            NetMessages.ValidateReceiptRequest obj5 = new NetMessages.ValidateReceiptRequest();
+            ProtoBuf.ProtoReader.NoteObject(obj5, source);
+            instance = obj5;
+        }
+
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a ValidateReceiptResponse. status is always written as field 1. transaction_id (field
+    /// 2) and is_valid (field 3) are written only when their Specified flags are set.
+    /// </summary>
+    private static void Write(NetMessages.ValidateReceiptResponse instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(NetMessages.ValidateReceiptResponse))
+        {
+            ThrowUnexpectedSubtype(typeof(NetMessages.ValidateReceiptResponse), instance.GetType());
+        }
+
+        NetMessages.Status status = instance.status;
+        // The field header goes out before the enum is mapped, so an unmapped status throws with
+        // the header already written.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        // Each Status member maps to a fixed wire number. The numbers skip 5 to 8 and 10, so no
+        // member writes those values. The mapping is by member, not by the member's numeric value,
+        // so reordering the enum does not change the wire. Changing a number here does change the
+        // wire, and the reader must change to match.
+        NetMessages.Status status2 = status;
+        if (status2 == NetMessages.Status.STATUS_NONE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_OK)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FAIL)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_SERVICE_UNAVAILABLE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ACCOUNT_EXISTS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_INVALID_REQUEST)
+        {
+            // STATUS_INVALID_REQUEST is written as 9, right after 4, not as 5.
+            ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_UNSUPPORTED_CLIENT)
+        {
+            // STATUS_UNSUPPORTED_CLIENT is written as 11. From here on, the numbers run without
+            // gaps up to 98.
+            ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_INELIGIBLE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_NO_DRAFTS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_NO_PRIZES)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_INVALID_DATE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_INVALID_TIC_PAYOUT_AMOUNT)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_BADGE_ACCOUNT_NOT_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_BADGE_INSUFFICIENT_SHARDS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(18, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_BADGE_INELIGIBLE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(19, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ESTABLISH_LEGACY_ACCOUNT_WRONG_PASSWORD)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(20, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ESTABLISH_LEGACY_ACCOUNT_NEW_PASSWORD_MATCH)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(21, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ESTABLISH_LEGACY_ACCOUNT_ACCOUNT_NOT_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(22, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ESTABLISH_LEGACY_ACCOUNT_OTHER_LINKED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(23, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_NOT_LOGGED_IN)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(24, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_SURVEY_PRECONDITION_FAIL)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(25, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_SURVEY_RECORDED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(26, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_MANUAL_UPDATE_CHECK)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(27, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_TOURNAMENT_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(28, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_TOURNAMENT_DNE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(29, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_TOURNAMENT_ALREADY_STARTED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(30, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_MAX_TICKETS_REACHED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(31, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_INSUFFICIENT_TICKET_COST)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(32, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_INSUFFICIENT_GEMS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(33, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_INSUFFICIENT_CARDBUCKS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(34, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_MULTIPLE_TICKETS_PURCHASED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(35, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_PURCHASE_ITEM_ERROR)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(36, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_TOURNAMENT_NOT_STARTED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(37, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_PLAYER_QUALIFIED_ALREADY)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(38, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_PLAYER_OUT_OF_LIVES)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(39, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_QUALIFICATION_COST_MISMATCH)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(40, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_TOURNAMENT_IS_TNG_ONLY)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(41, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_UNDERAGE_USER)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(42, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_INVALID_GEM_FEE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(43, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_INSUFFICIENT_DRAGONSTONES)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(44, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_UNKNOWN_GENRE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(45, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_UNMET_REQUIREMENTS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(46, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_EARN_TOURNAMENT_REWARD_ERROR_TOURNAMENT_NOT_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(47, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_EARN_TOURNAMENT_REWARD_ERROR_PLAYER_NOT_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(48, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_EARN_TOURNAMENT_REWARD_ERROR_TOURNAMENT_NOT_COMPLETE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(49, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_EARN_TOURNAMENT_REWARD_ERROR_REWARD_EARNED_ALREADY)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(50, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_INVALID_ID)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(51, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_MAX_CLAIMS_REACHED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(52, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_CODE_CLAIMED_ALREADY)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(53, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_CODE_INVALID)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(54, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_INVALID_REWARD)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(55, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_NO_REWARD_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(56, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_MAIL_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(57, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_INVALID_ACCOUNT)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(58, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_INSUFFICIENT_GEMS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(59, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_INVENTORY_EMPTY)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(60, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_PAID_BUYING_GEMS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(61, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_PAID_RECEIVING_GEMS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(62, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_POSITIVE_ENFORCEMENT_REWARD_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(63, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_POSITIVE_ENFORCEMENT_REWARD_TIMER_NOT_ELAPSED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(64, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_POSITIVE_ENFORCEMENT_REWARD_NOT_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(65, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_COSMETIC_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(66, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_COSMETIC_SAVE_INVALID_SET_IN_ARGUMENTS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(67, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_COSMETIC_SAVE_COSMETIC_NOT_OWNED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(68, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_COSMETIC_SAVE_SET_NOT_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(69, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_BATTLE_PASS_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(70, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_BATTLE_PASS_ERROR_INVALID_ARGUMENT)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(71, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_BATTLE_PASS_INSUFFICIENT_GEMS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(72, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_BATTLE_PASS_NO_REWARDS_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(73, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_RARITY_ROULETTE_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(74, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_RARITY_ROULETTE_SPIN_INELIGIBLE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(75, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_RARITY_ROULETTE_INVALID_OUTCOME)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(76, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_RARITY_ROULETTE_UNEXPECTED_OUTCOME)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(77, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(78, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_REQUEST)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(79, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_CONTEXT)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(80, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_PROMO)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(81, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_ITEM)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(82, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_NO_ITEM_GIVEN)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(83, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_GEM_PURCHASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(84, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_INCREASE_REQUEST)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(85, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_PURCHASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(86, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_NO_PROMO_ASSET_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(87, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_ALREADY_PURCHASED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(88, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_MAX_STACK_REACHED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(89, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_AGENCY_NOT_FOUND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(90, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_MAX_CLAIMS_REACHED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(91, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_NUM_ITEMS_GIVEN_MISMATCH)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(92, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FLASH_PROMOTION_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(93, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FLASH_PROMOTION_ERROR_IMPRESSION_FAIL)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(94, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FLASH_PROMOTION_ERROR_NOT_ENOUGH_CURRENCY)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(95, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FEATURE_GATE_ERROR_BASE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(96, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_FEATURE_GATE_UNEXPECTED_ACTION_COUNT)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(97, dest);
+        }
+        else if (status2 == NetMessages.Status.STATUS_CUSTOM_CARD_BACK_NOT_ELIGIBLE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(98, dest);
+        }
+        else
+        {
+            // Any Status value not listed above throws here rather than being written as a raw
+            // number.
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, status2);
+        }
+
+        // Both the Specified flag and a non-null value are needed. If the flag is set but the
+        // value is null, the field is still left out.
+        if (instance.transaction_idSpecified)
+        {
+            string transaction_id = instance.transaction_id;
+            if (transaction_id != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(transaction_id, dest);
+            }
+        }
+
+        // is_valid is written only when is_validSpecified is set, so a false value is kept apart
+        // from an absent one.
+        if (instance.is_validSpecified)
+        {
+            bool is_valid = instance.is_valid;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(is_valid, dest);
+        }
+
+        // Fields kept from an earlier read are appended after the known fields.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}

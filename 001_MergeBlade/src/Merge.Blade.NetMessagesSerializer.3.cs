@@ -1,0 +1,758 @@
+namespace Merge.Blade
+{
+   public sealed partial class NetMessagesSerializer : global::ProtoBuf.Meta.TypeModel
+   {
+       /// <summary>
+       /// Reads a GetMyGroupsResponse from the reader and returns it. A null obj is allowed: the
+       /// instance is created lazily on the first field, or at the end if the stream had no fields,
+       /// so the method never returns null. When obj is non-null, the fields read are merged into
+       /// it instead of replacing it.
+       /// </summary>
+       static global::NetMessages.GetMyGroupsResponse Read(global::NetMessages.GetMyGroupsResponse obj, global::ProtoBuf.ProtoReader source)
+       {
+           int num;
+           // ReadFieldHeader returns 0 at the end of this message or sub-message, which ends the
+           // loop. Field numbers are always positive, so any value above zero is a real field.
+           while ((num = source.ReadFieldHeader()) > 0)
+           {
+               switch (num)
+               {
+                   default:
+                       // Every branch repeats this lazy creation because any field may be the
+                       // first one seen. NoteObject must run before fields are read so the reader
+                       // can track the new instance as the root or for reference handling.
+                       if (obj == null)
+                       {
+                           global::NetMessages.GetMyGroupsResponse newobj = new global::NetMessages.GetMyGroupsResponse();
+                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+                           obj = newobj;
+                       }
+                       // Unknown field numbers are kept as extension data rather than dropped, so
+                       // a newer peer's fields survive a read and later write of the same object.
+                       source.AppendExtensionData(obj);
+                       break;
+                   case 1:
+                       if (obj == null)
+                       {
+                           global::NetMessages.GetMyGroupsResponse newobj = new global::NetMessages.GetMyGroupsResponse();
+                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+                           obj = newobj;
+                       }
+                       // The list is taken from the object, so values read now are appended after
+                       // any ids already present. A repeated field split across several runs in
+                       // the stream therefore accumulates rather than overwriting.
+                       var list = obj.group_id;
+                       // If group_id is null, a fresh list is created here, but this code never
+                       // assigns it back to obj.group_id. Whether those values reach the object
+                       // depends on how group_id is declared, which this file does not show.
+                       if (list == null)
+                       {
+                           list = new System.Collections.Generic.List<uint>();
+                       }
+                       // A repeated uint field can arrive unpacked, as one varint per header, or
+                       // packed, as one length-delimited block. The wire type of the current
+                       // header decides which form to read, so both encodings of field 1 are
+                       // accepted.
+                       if (source.WireType != global::ProtoBuf.WireType.String)
+                       {
+                           // The field number is saved so that consecutive headers with the same
+                           // number can be consumed in a tight loop. When the next header belongs
+                           // to another field, TryReadFieldHeader leaves it unconsumed and the
+                           // outer loop handles it.
+                           int num2 = source.FieldNumber;
+                           do
+                           {
+                               list.Add(source.ReadUInt32());
+                           }
+                           while (source.TryReadFieldHeader(num2));
+                       }
+                       else
+                       {
+                           // Packed form: StartSubItem limits reading to the declared length.
+                           // HasSubValue keeps returning true until those bytes are used up, so a
+                           // block of length 0 adds nothing to the list.
+                           global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                           while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
+                           {
+                               list.Add(source.ReadUInt32());
+                           }
+                           // EndSubItem must pair with StartSubItem, or the reader's position and
+                           // nesting state would be wrong for the fields that follow.
+                           global::ProtoBuf.ProtoReader.EndSubItem(value, source);
+                       }
+                       break;
+               }
+           }
+           // Reached when the stream held no fields at all. The caller still gets an empty message
+           // rather than null.
+           if (obj == null)
+           {
+               global::NetMessages.GetMyGroupsResponse newobj = new global::NetMessages.GetMyGroupsResponse();
+               global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+               obj = newobj;
+           }
+           return obj;
+       }
+
+       /// <summary>
+       /// Writes a GetMyRatingCountsByFilterRequest field by field. Each optional field is emitted
+       /// only when its *Specified flag is set, so an unset field is absent on the wire rather than
+       /// sent as its default value.
+       /// </summary>
+       static void Write(global::NetMessages.GetMyRatingCountsByFilterRequest obj, global::ProtoBuf.ProtoWriter dest)
+       {
+           // This serializer is generated for the exact type only. A derived instance is rejected
+           // with an exception rather than being written with its extra data silently lost.
+           if (obj.GetType() != typeof(global::NetMessages.GetMyRatingCountsByFilterRequest))
+           {
+               global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest), obj.GetType());
+           }
+           if (obj.filterSpecified)
+           {
+               // The header is written before the value is checked. An enum value outside the
+               // known cases makes ThrowEnumException abort the write, which leaves the output
+               // partial.
+               global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+               global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType val = obj.filter;
+               // Enum members are mapped to explicit wire numbers instead of being cast to int.
+               // The numbers therefore stay fixed even if the C# enum's underlying values change;
+               // here DEFAULT is 0, ADMIN is 1 and ALL_OPEN_UNDECIDED_WITH_RATINGS is 2.
+               switch (val)
+               {
+                   default:
+                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                       break;
+                   case global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.DEFAULT:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                       break;
+                   case global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.ADMIN:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                       break;
+                   case global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.ALL_OPEN_UNDECIDED_WITH_RATINGS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                       break;
+               }
+           }
+           if (obj.limitSpecified)
+           {
+               // The limit is written as a plain Int32 varint. A negative value is not rejected
+               // here and is encoded as a ten-byte varint.
+               int num = obj.limit;
+               global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+               global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+           }
+           if (obj.orderSpecified)
+           {
+               global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+               global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType val2 = obj.order;
+               // Order wire numbers are AVGRATING 0 and SUBMITTEDDATE 1. Read uses the same table,
+               // so the two sides must be edited together.
+               switch (val2)
+               {
+                   default:
+                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
+                       break;
+                   case global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.AVGRATING:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                       break;
+                   case global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.SUBMITTEDDATE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                       break;
+               }
+           }
+           if (obj.keySpecified)
+           {
+               global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+               global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType val3 = obj.key;
+               // KeyType has one mapped member, QUESTION, which is 0. Any other value throws.
+               switch (val3)
+               {
+                   default:
+                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val3);
+                       break;
+                   case global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType.QUESTION:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                       break;
+               }
+           }
+           // Unknown fields kept from an earlier read are written back after the known fields, so
+           // a round trip keeps them.
+           global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+       }
+
+       /// <summary>
+       /// Reads a GetMyRatingCountsByFilterRequest. As with the other readers, a null obj is
+       /// created lazily and the result is never null; a non-null obj is merged into.
+       /// </summary>
+       static global::NetMessages.GetMyRatingCountsByFilterRequest Read(global::NetMessages.GetMyRatingCountsByFilterRequest obj, global::ProtoBuf.ProtoReader source)
+       {
+           int num;
+           while ((num = source.ReadFieldHeader()) > 0)
+           {
+               int val;
+               switch (num)
+               {
+                   default:
+                       if (obj == null)
+                       {
+                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+                           obj = newobj;
+                       }
+                       source.AppendExtensionData(obj);
+                       break;
+                   case 1:
+                       if (obj == null)
+                       {
+                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+                           obj = newobj;
+                       }
+                       // The wire number is mapped back to an enum member through the same table
+                       // Write uses. An unknown number throws instead of storing an undefined enum
+                       // value.
+                       switch (val = source.ReadInt32())
+                       {
+                           default:
+                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType), val);
+                               break;
+                           case 0:
+                               obj.filter = global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.DEFAULT;
+                               break;
+                           case 1:
+                               obj.filter = global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.ADMIN;
+                               break;
+                           case 2:
+                               obj.filter = global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.ALL_OPEN_UNDECIDED_WITH_RATINGS;
+                               break;
+                       }
+                       // The Specified flag is set only after a valid value is stored, so a field
+                       // that is present on the wire is still marked present when it carries the
+                       // default value 0.
+                       obj.filterSpecified = true;
+                       break;
+                   case 2:
+                       if (obj == null)
+                       {
+                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+                           obj = newobj;
+                       }
+                       // If the limit field appears more than once, the last value wins, matching
+                       // the usual protobuf rule for scalar fields.
+                       val = source.ReadInt32();
+                       obj.limit = val;
+                       obj.limitSpecified = true;
+                       break;
+                   case 3:
+                       if (obj == null)
+                       {
+                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+                           obj = newobj;
+                       }
+                       switch (val = source.ReadInt32())
+                       {
+                           default:
+                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType), val);
+                               break;
+                           case 0:
+                               obj.order = global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.AVGRATING;
+                               break;
+                           case 1:
+                               obj.order = global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.SUBMITTEDDATE;
+                               break;
+                       }
+                       obj.orderSpecified = true;
+                       break;
+                   case 4:
+                       if (obj == null)
+                       {
+                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+                           obj = newobj;
+                       }
+                       switch (val = source.ReadInt32())
+                       {
+                           default:
+                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType), val);
+                               break;
+                           case 0:
+                               obj.key = global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType.QUESTION;
+                               break;
+                       }
+                       obj.keySpecified = true;
+                       break;
+               }
+           }
+           if (obj == null)
+           {
+               global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+               global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
+               obj = newobj;
+           }
+           return obj;
+       }
+
+       /// <summary>
+       /// Writes a FilterType on its own, as field 1. This is used where the enum is serialized as
+       /// a standalone value rather than as a member of a message.
+       /// </summary>
+       static void Write(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType obj, global::ProtoBuf.ProtoWriter dest)
+       {
+           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+           global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType val = obj;
+           switch (val)
+           {
+               default:
+                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                   break;
+               case global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.DEFAULT:
+                   global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                   break;
+               case global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.ADMIN:
+                   global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                   break;
+               case global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.ALL_OPEN_UNDECIDED_WITH_RATINGS:
+                   global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                   break;
+           }
+       }
+
+       /// <summary>
+       /// Reads a standalone FilterType. The incoming obj is returned unchanged only on a path
+       /// where the switch assigns nothing, and every such path throws first, so a returned value
+       /// is always a mapped member.
+       /// </summary>
+       static global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType Read(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType obj, global::ProtoBuf.ProtoReader source)
+       {
+           int val = source.ReadInt32();
+           switch (val)
+           {
+               default:
+                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType), val);
+                   break;
+               case 0:
+                   obj = global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.DEFAULT;
+                   break;
+               case 1:
+                   obj = global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.ADMIN;
+                   break;
+               case 2:
+                   obj = global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.ALL_OPEN_UNDECIDED_WITH_RATINGS;
+                   break;
+           }
+           return obj;
+       }
+
+       /// <summary>
+       /// Standalone KeyType writer. Only QUESTION, encoded as 0, is accepted.
+       /// </summary>
+       static void Write(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType obj, global::ProtoBuf.ProtoWriter dest)
+       {
+           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+           global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType val = obj;
+           switch (val)
+           {
+               default:
+                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                   break;
+               case global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType.QUESTION:
+                   global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                   break;
+           }
+       }
+
+       /// <summary>
+       /// Standalone KeyType reader. Wire value 0 becomes QUESTION and any other value throws.
+       /// </summary>
+       static global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType Read(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType obj, global::ProtoBuf.ProtoReader source)
+       {
+           int val = source.ReadInt32();
+           switch (val)
+           {
+               default:
+                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType), val);
+                   break;
+               case 0:
+                   obj = global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType.QUESTION;
+                   break;
+           }
+           return obj;
+       }
+
+       /// <summary>
+       /// Standalone OrderType writer. This table must match the one in the request writer and in
+       /// the readers.
+       /// </summary>
+       static void Write(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType obj, global::ProtoBuf.ProtoWriter dest)
+       {
+           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+           global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType val = obj;
+           switch (val)
+           {
+               default:
+                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                   break;
+               case global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.AVGRATING:
+                   global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                   break;
+               case global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.SUBMITTEDDATE:
+                   global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                   break;
+           }
+       }
+
+       /// <summary>
+       /// Standalone OrderType reader, the inverse of the writer above.
+       /// </summary>
+       static global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType Read(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType obj, global::ProtoBuf.ProtoReader source)
+       {
+           int val = source.ReadInt32();
+           switch (val)
+           {
+               default:
+                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType), val);
+                   break;
+               case 0:
+                   obj = global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.AVGRATING;
+                   break;
+               case 1:
+                   obj = global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.SUBMITTEDDATE;
+                   break;
+           }
+           return obj;
+       }
+
+       /// <summary>
+       /// Writes a GetMyRatingCountsByFilterResponse. Unlike the request's fields, status has no
+       /// Specified check and is always written, even when it holds GENERAL_ERROR, which encodes as
+       /// 0.
+       /// </summary>
+       static void Write(global::NetMessages.GetMyRatingCountsByFilterResponse obj, global::ProtoBuf.ProtoWriter dest)
+       {
+           if (obj.GetType() != typeof(global::NetMessages.GetMyRatingCountsByFilterResponse))
+           {
+               global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.GetMyRatingCountsByFilterResponse), obj.GetType());
+           }
+           {
+               // The Status wire numbers are not contiguous. For example, 5 to 8 and 10 have no
+               // member here, and GET_MY_TASKS is 9. A reader with a full table must agree with
+               // these numbers, so renumbering any of them breaks compatibility with existing
+               // peers.
+               global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+               global::NetMessages.Status val = obj.status;
+               switch (val)
+               {
+                   default:
+                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                       break;
+                   case global::NetMessages.Status.GENERAL_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                       break;
+                   case global::NetMessages.Status.SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                       break;
+                   case global::NetMessages.Status.PARTIAL_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                       break;
+                   case global::NetMessages.Status.FAILED_VALIDATION:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                       break;
+                   case global::NetMessages.Status.FAILED_VERSION:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                       break;
+                   case global::NetMessages.Status.GET_MY_TASKS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+                       break;
+                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_MISSING_KEY:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+                       break;
+                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_FILTER_NOT_IMPLEMENTED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+                       break;
+                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_MALFORMED_ARGS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+                       break;
+                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_DB_QUERY:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+                       break;
+                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_NO_OPEN:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+                       break;
+                   case global::NetMessages.Status.GET_RATING_REPLIES:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
+                       break;
+                   case global::NetMessages.Status.GET_RATING_REPLIES_DBQUERY_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
+                       break;
+                   case global::NetMessages.Status.GET_RATING_REPLIES_NO_SUBMISSION_OWNER:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
+                       break;
+                   case global::NetMessages.Status.GET_RATING_REPLIES_NO_SUBMISSION_TYPE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
+                       break;
+                   case global::NetMessages.Status.GET_RATING_REPLIES_SUBMISSION_TYPE_NOT_IMPLEMENTED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
+                       break;
+                   case global::NetMessages.Status.GET_RATING_REPLIES_NO_USER:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
+                       break;
+                   case global::NetMessages.Status.GET_RATING_REPLIES_INVALID_REQUEST:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
+                       break;
+                   case global::NetMessages.Status.GET_MY_GROUPS_INTERNAL_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
+                       break;
+                   case global::NetMessages.Status.IGNORERATING_BADRATINGID:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
+                       break;
+                   case global::NetMessages.Status.IGNORERATING_BADSUBMISSIONID:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
+                       break;
+                   case global::NetMessages.Status.IGNORERATING_BADGROUPID:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
+                       break;
+                   case global::NetMessages.Status.IGNORERATING_GROUPDENIED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
+                       break;
+                   case global::NetMessages.Status.IGNORERATING_NOTRATOR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
+                       break;
+                   case global::NetMessages.Status.IGNORERATING_RQFAILED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
+                       break;
+                   case global::NetMessages.Status.SET_RATING_WEIGHT_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
+                       break;
+                   case global::NetMessages.Status.SET_RATING_WEIGHT_GENERAL_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
+                       break;
+                   case global::NetMessages.Status.SET_RATING_WEIGHT_MISSING_FIELD:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
+                       break;
+                   case global::NetMessages.Status.SET_RATING_WEIGHT_BAD_RATING_ID:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
+                       break;
+                   case global::NetMessages.Status.SET_RATING_WEIGHT_GROUP_DENIED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
+                       break;
+                   case global::NetMessages.Status.SET_RATING_WEIGHT_MALFORMED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
+                       break;
+                   case global::NetMessages.Status.SEND_GROUP_EMAIL_GENERAL_EROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
+                       break;
+                   case global::NetMessages.Status.SEND_GROUP_EMAIL_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
+                       break;
+                   case global::NetMessages.Status.SEND_GROUP_EMAIL_FAILURE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUP_EMAIL_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUP_EMAIL_FAILURE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUP_EMAIL_PARTIAL_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUP_EMAIL_INVALID_HANDLES:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUP_EMAIL_INVALID_PARAMS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
+                       break;
+                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
+                       break;
+                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_FAILURE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
+                       break;
+                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_PARTIAL_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
+                       break;
+                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_INVALID_HANDLES:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
+                       break;
+                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_INVALID_PARAMS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
+                       break;
+                   case global::NetMessages.Status.GET_GROUP_MEMBERS_GENERAL_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
+                       break;
+                   case global::NetMessages.Status.GET_GROUP_MEMBERS_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
+                       break;
+                   case global::NetMessages.Status.GET_GROUP_MEMBERS_DBQUERY_FAILURE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
+                       break;
+                   case global::NetMessages.Status.GET_GROUP_MEMBERS_MISSING_FIELD:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
+                       break;
+                   case global::NetMessages.Status.GET_GROUP_MEMBERS_DENIED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
+                       break;
+                   case global::NetMessages.Status.GET_GROUP_MEMBERS_MALFORMED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
+                       break;
+                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_GENERAL_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
+                       break;
+                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
+                       break;
+                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_PARTIAL_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
+                       break;
+                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_MISSING_FIELD:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
+                       break;
+                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_MALFORMED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
+                       break;
+                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_DBQUERY_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
+                       break;
+                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_DENIED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
+                       break;
+                   case global::NetMessages.Status.BROADCAST_EMAIL_GENERAL_EROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
+                       break;
+                   case global::NetMessages.Status.BROADCAST_EMAIL_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
+                       break;
+                   case global::NetMessages.Status.BROADCAST_EMAIL_FAILURE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
+                       break;
+                   case global::NetMessages.Status.BLADE_RUNNER_GENERAL_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
+                       break;
+                   case global::NetMessages.Status.BLADE_RUNNER_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
+                       break;
+                   case global::NetMessages.Status.APP_LAUNCH_MALFORMED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
+                       break;
+                   case global::NetMessages.Status.APP_LAUNCH_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
+                       break;
+                   case global::NetMessages.Status.APP_LAUNCH_FORBIDDEN:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
+                       break;
+                   case global::NetMessages.Status.APP_LAUNCH_INTERNAL_ERROR:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
+                       break;
+                   case global::NetMessages.Status.FRP_SET_FLAGS_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
+                       break;
+                   case global::NetMessages.Status.FRP_SET_FLAGS_MALFORMED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
+                       break;
+                   case global::NetMessages.Status.FRP_SET_FLAGS_AUTH_FAIL:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
+                       break;
+                   case global::NetMessages.Status.FRP_SET_FLAGS_DBQUERY_FAIL:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
+                       break;
+                   case global::NetMessages.Status.FRP_GET_FLAGS_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
+                       break;
+                   case global::NetMessages.Status.FRP_GET_FLAGS_MALFORMED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
+                       break;
+                   case global::NetMessages.Status.FRP_GET_FLAGS_AUTH_FAIL:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
+                       break;
+                   case global::NetMessages.Status.FRP_GET_FLAGS_DBQUERY_FAIL:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
+                       break;
+                   case global::NetMessages.Status.GROUP_ID_NOT_FOUND:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
+                       break;
+                   case global::NetMessages.Status.PROFILE_NOT_FOUND:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
+                       break;
+                   case global::NetMessages.Status.ERROR_ADDING_MEMBER_ALREADY_IN_GROUP:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
+                       break;
+                   case global::NetMessages.Status.ZERO_MEMBERS_UPDATED:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
+                       break;
+                   case global::NetMessages.Status.NOT_A_MEMBER_OF_GROUP:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
+                       break;
+                   case global::NetMessages.Status.GETRATING_INVALIDREQUEST:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
+                       break;
+                   case global::NetMessages.Status.GIVERATING_INVALID_RATING_SCALE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
+                       break;
+                   case global::NetMessages.Status.GIVERATING_MISSING_SCALE_VALUE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_SUCCESS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_STAGEID:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_STAGENAME:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_STAGETYPE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_STAGETYPE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_ORDERINGKEY:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_SUBMISSIONTYPE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_SUBMISSIONTYPE:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_GROUPS:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_CHECKPOINTS_FIELD:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_GROUP_CHECKPOINT:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
+                       break;
+                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_GENERIC_FAIL:
+                       global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
+                       break;
+               }
+           }
+           // A null scounts list writes nothing, and so does an empty one. On the wire the two
+           // cannot be told apart.
+           if (obj.scounts != null)
+           {
+               global::System.Collections.Generic.List<global::NetMessages.SubmittedCount> list = obj.scounts;
+               global::System.Collections.Generic.List<global::NetMessages.SubmittedCount>.Enumerator enumerator = list.GetEnumerator();
+               while (enumerator.MoveNext())
+               {
+                   global::NetMessages.SubmittedCount current = enumerator.Current;
+                   // Each SubmittedCount is written as its own length-delimited field 2, one per
+                   // element, rather than as a packed block. The sub-item token reserves the
+                   // length prefix, and EndSubItem fills it in once the nested Write finishes.
+                   global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                   // A null element in the list is not skipped here, so whether it is accepted
+                   // depends on StartSubItem and the nested Write.
+                   global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+                   Write(current, dest);
+                   global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+               }
+           }
+           // Extension data goes last, after status and the counts.
+           global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+       }
+   }
+}

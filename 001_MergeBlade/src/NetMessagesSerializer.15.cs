@@ -1,0 +1,538 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace Merge.Blade
+{
+    public sealed partial class NetMessagesSerializer : TypeModel
+    {
+        /// <summary>
+        /// This writes the invitation reply as two fields: field 1 is the status and is always
+        /// present, and field 2 is the optional invitation code.
+        /// </summary>
+        static void Write(NetMessages.CreateInvitationResponse obj, ProtoWriter writer)
+        {
+            // The exact runtime type must match, because this writer only knows this type's
+            // fields. A derived instance would lose its extra members, so it is rejected here
+            // rather than written partially.
+            if((object)(obj.GetType()) != (object)(typeof(NetMessages.CreateInvitationResponse))) ThrowUnexpectedSubtype(typeof(NetMessages.CreateInvitationResponse), obj.GetType());
+            // Status is written on every call, even when it holds the default, so the field is
+            // always present on the wire. With field 1 and varint, the key byte is 0x08, and
+            // SUCCESS (1) goes out as 08 01.
+            NetMessages.Status state = obj.status;
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            // The enum value is mapped to its wire number case by case rather than cast, so
+            // renumbering a member in code does not change what is sent. Only the number in each
+            // case counts on the wire.
+            switch (state)
+            {
+                case NetMessages.Status.INVALID_STATUS:
+                    ProtoWriter.WriteInt32((int)(0), writer);
+                    break;
+                case NetMessages.Status.SUCCESS:
+                    ProtoWriter.WriteInt32((int)(1), writer);
+                    break;
+                case NetMessages.Status.INTERNAL_SERVER_ERROR:
+                    ProtoWriter.WriteInt32((int)(2), writer);
+                    break;
+                case NetMessages.Status.INVALID_REQUEST:
+                    ProtoWriter.WriteInt32((int)(3), writer);
+                    break;
+                case NetMessages.Status.TOKEN_VERIFY_FAILED:
+                    ProtoWriter.WriteInt32((int)(4), writer);
+                    break;
+                // The wire numbers are not contiguous: 5 to 8 and 10 have no member. A new member
+                // needs a matching case both here and in the reader.
+                case NetMessages.Status.VERSION_NOT_MATCH:
+                    ProtoWriter.WriteInt32((int)(9), writer);
+                    break;
+                case NetMessages.Status.HOST_NOT_ENOUGH_CHAT_FRAME:
+                    ProtoWriter.WriteInt32((int)(11), writer);
+                    break;
+                case NetMessages.Status.ADD_GROUP_CHAT_FAILED:
+                    ProtoWriter.WriteInt32((int)(12), writer);
+                    break;
+                case NetMessages.Status.ADD_LEAGUE_INFO_FAILED:
+                    ProtoWriter.WriteInt32((int)(13), writer);
+                    break;
+                case NetMessages.Status.BOT_FULL:
+                    ProtoWriter.WriteInt32((int)(14), writer);
+                    break;
+                case NetMessages.Status.SETUP_INFO_NOT_EXISTED:
+                    ProtoWriter.WriteInt32((int)(15), writer);
+                    break;
+                case NetMessages.Status.PLATFORM_ERROR:
+                    ProtoWriter.WriteInt32((int)(16), writer);
+                    break;
+                case NetMessages.Status.FLSGAME_ERROR:
+                    ProtoWriter.WriteInt32((int)(17), writer);
+                    break;
+                case NetMessages.Status.ACCOUNT_EXIST_IN_GROUP:
+                    ProtoWriter.WriteInt32((int)(18), writer);
+                    break;
+                case NetMessages.Status.GROUP_NOT_EXIST:
+                    ProtoWriter.WriteInt32((int)(19), writer);
+                    break;
+                case NetMessages.Status.GROUP_NOT_EXIST_IN_GAME:
+                    ProtoWriter.WriteInt32((int)(20), writer);
+                    break;
+                case NetMessages.Status.GROUP_FULL:
+                    ProtoWriter.WriteInt32((int)(21), writer);
+                    break;
+                case NetMessages.Status.GROUP_AREADY_START:
+                    ProtoWriter.WriteInt32((int)(22), writer);
+                    break;
+                case NetMessages.Status.GROUP_KICKED:
+                    ProtoWriter.WriteInt32((int)(23), writer);
+                    break;
+                case NetMessages.Status.ACCOUNT_NOT_IN_GROUP:
+                    ProtoWriter.WriteInt32((int)(24), writer);
+                    break;
+                case NetMessages.Status.GROUP_ALREADY_START:
+                    ProtoWriter.WriteInt32((int)(25), writer);
+                    break;
+                case NetMessages.Status.PLAYING_IN_GAME:
+                    ProtoWriter.WriteInt32((int)(26), writer);
+                    break;
+                case NetMessages.Status.BOT_NOT_END:
+                    ProtoWriter.WriteInt32((int)(27), writer);
+                    break;
+                case NetMessages.Status.ALREADY_EXIST_GAME_DATA:
+                    ProtoWriter.WriteInt32((int)(28), writer);
+                    break;
+                case NetMessages.Status.SYNC_INFO_FAILED:
+                    ProtoWriter.WriteInt32((int)(29), writer);
+                    break;
+                case NetMessages.Status.END_BATTLE_FAILED:
+                    ProtoWriter.WriteInt32((int)(30), writer);
+                    break;
+                case NetMessages.Status.HANDLE_GAME_RESULT_FAILED:
+                    ProtoWriter.WriteInt32((int)(31), writer);
+                    break;
+                case NetMessages.Status.START_BATTLE_FAILED:
+                    ProtoWriter.WriteInt32((int)(32), writer);
+                    break;
+                case NetMessages.Status.DISCONNECT_BATTLE_FAILED:
+                    ProtoWriter.WriteInt32((int)(33), writer);
+                    break;
+                case NetMessages.Status.RECONNECT_BATTLE_FAILED:
+                    ProtoWriter.WriteInt32((int)(34), writer);
+                    break;
+                case NetMessages.Status.ENTER_BATTLE_INFO_NOT_VALID:
+                    ProtoWriter.WriteInt32((int)(35), writer);
+                    break;
+                case NetMessages.Status.RECONNECT_BATTLE_INFO_NOT_VALID:
+                    ProtoWriter.WriteInt32((int)(36), writer);
+                    break;
+                case NetMessages.Status.ROOM_NUM_INVALID:
+                    ProtoWriter.WriteInt32((int)(37), writer);
+                    break;
+                case NetMessages.Status.BET_GOLD_INVALID:
+                    ProtoWriter.WriteInt32((int)(38), writer);
+                    break;
+                case NetMessages.Status.ANDROID_ROBOT_MODE_INVALID:
+                    ProtoWriter.WriteInt32((int)(39), writer);
+                    break;
+                case NetMessages.Status.ANDROID_ROBOT_NUM_INVALID:
+                    ProtoWriter.WriteInt32((int)(40), writer);
+                    break;
+                case NetMessages.Status.ALREADY_IN_APPROPRIATE_ROOM:
+                    ProtoWriter.WriteInt32((int)(41), writer);
+                    break;
+                case NetMessages.Status.PREMIUM_PURCHASE_FAILED:
+                    ProtoWriter.WriteInt32((int)(42), writer);
+                    break;
+                case NetMessages.Status.PREMIUM_NOT_FOUND:
+                    ProtoWriter.WriteInt32((int)(43), writer);
+                    break;
+                case NetMessages.Status.PREMIUM_TIME_NOT_ENOUGH:
+                    ProtoWriter.WriteInt32((int)(44), writer);
+                    break;
+                case NetMessages.Status.PREMIUM_ALREADY_ACTIVE:
+                    ProtoWriter.WriteInt32((int)(45), writer);
+                    break;
+                case NetMessages.Status.ENERGY_NOT_ENOUGH:
+                    ProtoWriter.WriteInt32((int)(46), writer);
+                    break;
+                case NetMessages.Status.REWARD_NOT_FOUND:
+                    ProtoWriter.WriteInt32((int)(47), writer);
+                    break;
+                case NetMessages.Status.REWARD_ALREADY_GETED:
+                    ProtoWriter.WriteInt32((int)(48), writer);
+                    break;
+                case NetMessages.Status.COUNT_NOT_AFFECT:
+                    ProtoWriter.WriteInt32((int)(49), writer);
+                    break;
+                case NetMessages.Status.CLIENT_COUNT_INCONSISTANT:
+                    ProtoWriter.WriteInt32((int)(50), writer);
+                    break;
+                case NetMessages.Status.PROCESS_VF_INFO_FAIL:
+                    ProtoWriter.WriteInt32((int)(51), writer);
+                    break;
+                case NetMessages.Status.NO_STRATEGY:
+                    ProtoWriter.WriteInt32((int)(52), writer);
+                    break;
+                case NetMessages.Status.INVALID_STRATEGY_LID:
+                    ProtoWriter.WriteInt32((int)(53), writer);
+                    break;
+                case NetMessages.Status.ADD_STRATEGY_FAILED:
+                    ProtoWriter.WriteInt32((int)(54), writer);
+                    break;
+                case NetMessages.Status.MODIFY_STRATEGY_FAILED:
+                    ProtoWriter.WriteInt32((int)(55), writer);
+                    break;
+                case NetMessages.Status.REMOVE_STRATEGY_FAILED:
+                    ProtoWriter.WriteInt32((int)(56), writer);
+                    break;
+                case NetMessages.Status.STRATEGY_ALREADY_EXIST:
+                    ProtoWriter.WriteInt32((int)(57), writer);
+                    break;
+                case NetMessages.Status.STRATEGY_FULL:
+                    ProtoWriter.WriteInt32((int)(58), writer);
+                    break;
+                case NetMessages.Status.MAX_STRATEGY_NUM_EXCEEDED:
+                    ProtoWriter.WriteInt32((int)(59), writer);
+                    break;
+                case NetMessages.Status.STRATEGY_ALREADY_DELETED:
+                    ProtoWriter.WriteInt32((int)(60), writer);
+                    break;
+                case NetMessages.Status.STRATEGY_HAD_TEAM:
+                    ProtoWriter.WriteInt32((int)(61), writer);
+                    break;
+                case NetMessages.Status.STRATEGY_NO_TEAM:
+                    ProtoWriter.WriteInt32((int)(62), writer);
+                    break;
+                case NetMessages.Status.STRATEGY_NO_NAME:
+                    ProtoWriter.WriteInt32((int)(63), writer);
+                    break;
+                case NetMessages.Status.INVALID_STRATEGY_HID:
+                    ProtoWriter.WriteInt32((int)(64), writer);
+                    break;
+                case NetMessages.Status.INVALID_SUMMONER_TYPE:
+                    ProtoWriter.WriteInt32((int)(65), writer);
+                    break;
+                case NetMessages.Status.INVALID_ICON_NAME:
+                    ProtoWriter.WriteInt32((int)(66), writer);
+                    break;
+                case NetMessages.Status.INVALID_GROUP:
+                    ProtoWriter.WriteInt32((int)(67), writer);
+                    break;
+                case NetMessages.Status.GROUP_ALREADY_STARTED:
+                    ProtoWriter.WriteInt32((int)(68), writer);
+                    break;
+                case NetMessages.Status.MATCH_NUM_MAX:
+                    ProtoWriter.WriteInt32((int)(69), writer);
+                    break;
+                case NetMessages.Status.MAN_MACHINE_NUM_MAX:
+                    ProtoWriter.WriteInt32((int)(70), writer);
+                    break;
+                case NetMessages.Status.LEFT_DIAMOND_NOT_ENOUGH:
+                    ProtoWriter.WriteInt32((int)(71), writer);
+                    break;
+                case NetMessages.Status.INVALID_ITEM_NAME:
+                    ProtoWriter.WriteInt32((int)(72), writer);
+                    break;
+                case NetMessages.Status.GROUP_NOT_EXIST_IN_REPLAY:
+                    ProtoWriter.WriteInt32((int)(73), writer);
+                    break;
+                case NetMessages.Status.EDIT_TRIAL_FAILED:
+                    ProtoWriter.WriteInt32((int)(74), writer);
+                    break;
+                case NetMessages.Status.PLAYING_MATCH_NUM_MAX:
+                    ProtoWriter.WriteInt32((int)(75), writer);
+                    break;
+                case NetMessages.Status.RID_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)(76), writer);
+                    break;
+                case NetMessages.Status.PURCHASE_HISTORY_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)(77), writer);
+                    break;
+                case NetMessages.Status.PURCHASE_HISTORY_IS_FINISHED:
+                    ProtoWriter.WriteInt32((int)(78), writer);
+                    break;
+                case NetMessages.Status.PURCHASE_TIME_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)(79), writer);
+                    break;
+                case NetMessages.Status.HISTORY_STAGE_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)(80), writer);
+                    break;
+                case NetMessages.Status.GROUP_DATA_IS_INVALID:
+                    ProtoWriter.WriteInt32((int)(81), writer);
+                    break;
+                case NetMessages.Status.ADD_REPLAY_FAILED:
+                    ProtoWriter.WriteInt32((int)(82), writer);
+                    break;
+                case NetMessages.Status.PLAYING_STRATEGY_NUM_MAX:
+                    ProtoWriter.WriteInt32((int)(83), writer);
+                    break;
+                case NetMessages.Status.SECRET_KEY_INVALID:
+                    ProtoWriter.WriteInt32((int)(84), writer);
+                    break;
+                case NetMessages.Status.INVALID_INPUT_VERSION:
+                    ProtoWriter.WriteInt32((int)(85), writer);
+                    break;
+                case NetMessages.Status.WORD_FILTER_ILLEGLE_WORD:
+                    ProtoWriter.WriteInt32((int)(86), writer);
+                    break;
+                case NetMessages.Status.CONTENT_IS_NULL:
+                    ProtoWriter.WriteInt32((int)(87), writer);
+                    break;
+                case NetMessages.Status.RECORD_NOT_FOUND:
+                    ProtoWriter.WriteInt32((int)(88), writer);
+                    break;
+                case NetMessages.Status.RANK_ID_NOT_FOUND:
+                    ProtoWriter.WriteInt32((int)(89), writer);
+                    break;
+                case NetMessages.Status.RANK_GET_INVALID:
+                    ProtoWriter.WriteInt32((int)(90), writer);
+                    break;
+                case NetMessages.Status.NOT_SIGN_UP_NOW:
+                    ProtoWriter.WriteInt32((int)(91), writer);
+                    break;
+                case NetMessages.Status.RESET_WALLET_FAIL:
+                    ProtoWriter.WriteInt32((int)(92), writer);
+                    break;
+                case NetMessages.Status.RESET_WALLET_NO_NEED:
+                    ProtoWriter.WriteInt32((int)(93), writer);
+                    break;
+                case NetMessages.Status.RESET_WALLET_TIMES_LIMIT:
+                    ProtoWriter.WriteInt32((int)(94), writer);
+                    break;
+                case NetMessages.Status.GROUP_DATA_NOT_EQUAL:
+                    ProtoWriter.WriteInt32((int)(95), writer);
+                    break;
+                case NetMessages.Status.ORDER_CHECK_FALIED:
+                    ProtoWriter.WriteInt32((int)(96), writer);
+                    break;
+                case NetMessages.Status.AWARD_INDEX_INVALID:
+                    ProtoWriter.WriteInt32((int)(97), writer);
+                    break;
+                case NetMessages.Status.ALREADY_COLLECTED:
+                    ProtoWriter.WriteInt32((int)(98), writer);
+                    break;
+                // Enum values with no case here throw instead of being written. This includes the
+                // gaps at 5 to 8 and 10, and any value cast from an int outside the list. The
+                // table must stay in step with the reader's table below, or a value could be
+                // written that the other side then refuses.
+                default:
+                    ProtoWriter.ThrowEnumException(writer, state);
+                    break;
+            }
+            // The code is sent only when the Specified flag is set and the string is not null. A
+            // set flag with a null string writes nothing, so the reader will see the field as
+            // absent and leave its flag false.
+            if (obj.invitation_codeSpecified)
+            {
+                string value = obj.invitation_code;
+                if (value != null)
+                {
+                    // Field 2 is length-delimited, so its key byte is 0x12. A code "AB" goes out
+                    // as 12 02 41 42.
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                    ProtoWriter.WriteString(value, writer);
+                }
+            }
+            // Unknown fields captured by an earlier read are emitted after the known ones. This
+            // keeps data from a newer peer when the message is passed on.
+            ProtoWriter.AppendExtensionData(obj, writer);
+        }
+        /// <summary>
+        /// This reads the invitation reply into the given instance, or into a new one if it is
+        /// null. Unknown fields are kept, and an unknown status number fails the read.
+        /// </summary>
+        static NetMessages.CreateInvitationResponse Read(NetMessages.CreateInvitationResponse obj, ProtoReader reader)
+        {
+            // This only holds the value between reading the number and storing it. The member is
+            // assigned only when field 1 actually appears, so a message without field 1 keeps
+            // whatever the instance already had.
+            NetMessages.Status state = default(NetMessages.Status);
+            int fieldNumber;
+            // ReadFieldHeader returns 0 at the end of this message, which ends the loop. Fields
+            // may come in any order and may repeat.
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        // The instance is created lazily, only when the first field arrives, and
+                        // is registered with the reader right away. This order lets later
+                        // references within the same read resolve to it. When the caller supplies
+                        // an instance, it is filled in place.
+                        if(obj == null) {obj = new NetMessages.CreateInvitationResponse(); ProtoReader.NoteObject(obj, reader);}
+                        int number = reader.ReadInt32();
+                        switch (number)
+                        {
+                            case (int)(0): state = NetMessages.Status.INVALID_STATUS; break;
+                            case (int)(1): state = NetMessages.Status.SUCCESS; break;
+                            case (int)(2): state = NetMessages.Status.INTERNAL_SERVER_ERROR; break;
+                            case (int)(3): state = NetMessages.Status.INVALID_REQUEST; break;
+                            case (int)(4): state = NetMessages.Status.TOKEN_VERIFY_FAILED; break;
+                            case (int)(9): state = NetMessages.Status.VERSION_NOT_MATCH; break;
+                            case (int)(11): state = NetMessages.Status.HOST_NOT_ENOUGH_CHAT_FRAME; break;
+                            case (int)(12): state = NetMessages.Status.ADD_GROUP_CHAT_FAILED; break;
+                            case (int)(13): state = NetMessages.Status.ADD_LEAGUE_INFO_FAILED; break;
+                            case (int)(14): state = NetMessages.Status.BOT_FULL; break;
+                            case (int)(15): state = NetMessages.Status.SETUP_INFO_NOT_EXISTED; break;
+                            case (int)(16): state = NetMessages.Status.PLATFORM_ERROR; break;
+                            case (int)(17): state = NetMessages.Status.FLSGAME_ERROR; break;
+                            case (int)(18): state = NetMessages.Status.ACCOUNT_EXIST_IN_GROUP; break;
+                            case (int)(19): state = NetMessages.Status.GROUP_NOT_EXIST; break;
+                            case (int)(20): state = NetMessages.Status.GROUP_NOT_EXIST_IN_GAME; break;
+                            case (int)(21): state = NetMessages.Status.GROUP_FULL; break;
+                            case (int)(22): state = NetMessages.Status.GROUP_AREADY_START; break;
+                            case (int)(23): state = NetMessages.Status.GROUP_KICKED; break;
+                            case (int)(24): state = NetMessages.Status.ACCOUNT_NOT_IN_GROUP; break;
+                            case (int)(25): state = NetMessages.Status.GROUP_ALREADY_START; break;
+                            case (int)(26): state = NetMessages.Status.PLAYING_IN_GAME; break;
+                            case (int)(27): state = NetMessages.Status.BOT_NOT_END; break;
+                            case (int)(28): state = NetMessages.Status.ALREADY_EXIST_GAME_DATA; break;
+                            case (int)(29): state = NetMessages.Status.SYNC_INFO_FAILED; break;
+                            case (int)(30): state = NetMessages.Status.END_BATTLE_FAILED; break;
+                            case (int)(31): state = NetMessages.Status.HANDLE_GAME_RESULT_FAILED; break;
+                            case (int)(32): state = NetMessages.Status.START_BATTLE_FAILED; break;
+                            case (int)(33): state = NetMessages.Status.DISCONNECT_BATTLE_FAILED; break;
+                            case (int)(34): state = NetMessages.Status.RECONNECT_BATTLE_FAILED; break;
+                            case (int)(35): state = NetMessages.Status.ENTER_BATTLE_INFO_NOT_VALID; break;
+                            case (int)(36): state = NetMessages.Status.RECONNECT_BATTLE_INFO_NOT_VALID; break;
+                            case (int)(37): state = NetMessages.Status.ROOM_NUM_INVALID; break;
+                            case (int)(38): state = NetMessages.Status.BET_GOLD_INVALID; break;
+                            case (int)(39): state = NetMessages.Status.ANDROID_ROBOT_MODE_INVALID; break;
+                            case (int)(40): state = NetMessages.Status.ANDROID_ROBOT_NUM_INVALID; break;
+                            case (int)(41): state = NetMessages.Status.ALREADY_IN_APPROPRIATE_ROOM; break;
+                            case (int)(42): state = NetMessages.Status.PREMIUM_PURCHASE_FAILED; break;
+                            case (int)(43): state = NetMessages.Status.PREMIUM_NOT_FOUND; break;
+                            case (int)(44): state = NetMessages.Status.PREMIUM_TIME_NOT_ENOUGH; break;
+                            case (int)(45): state = NetMessages.Status.PREMIUM_ALREADY_ACTIVE; break;
+                            case (int)(46): state = NetMessages.Status.ENERGY_NOT_ENOUGH; break;
+                            case (int)(47): state = NetMessages.Status.REWARD_NOT_FOUND; break;
+                            case (int)(48): state = NetMessages.Status.REWARD_ALREADY_GETED; break;
+                            case (int)(49): state = NetMessages.Status.COUNT_NOT_AFFECT; break;
+                            case (int)(50): state = NetMessages.Status.CLIENT_COUNT_INCONSISTANT; break;
+                            case (int)(51): state = NetMessages.Status.PROCESS_VF_INFO_FAIL; break;
+                            case (int)(52): state = NetMessages.Status.NO_STRATEGY; break;
+                            case (int)(53): state = NetMessages.Status.INVALID_STRATEGY_LID; break;
+                            case (int)(54): state = NetMessages.Status.ADD_STRATEGY_FAILED; break;
+                            case (int)(55): state = NetMessages.Status.MODIFY_STRATEGY_FAILED; break;
+                            case (int)(56): state = NetMessages.Status.REMOVE_STRATEGY_FAILED; break;
+                            case (int)(57): state = NetMessages.Status.STRATEGY_ALREADY_EXIST; break;
+                            case (int)(58): state = NetMessages.Status.STRATEGY_FULL; break;
+                            case (int)(59): state = NetMessages.Status.MAX_STRATEGY_NUM_EXCEEDED; break;
+                            case (int)(60): state = NetMessages.Status.STRATEGY_ALREADY_DELETED; break;
+                            case (int)(61): state = NetMessages.Status.STRATEGY_HAD_TEAM; break;
+                            case (int)(62): state = NetMessages.Status.STRATEGY_NO_TEAM; break;
+                            case (int)(63): state = NetMessages.Status.STRATEGY_NO_NAME; break;
+                            case (int)(64): state = NetMessages.Status.INVALID_STRATEGY_HID; break;
+                            case (int)(65): state = NetMessages.Status.INVALID_SUMMONER_TYPE; break;
+                            case (int)(66): state = NetMessages.Status.INVALID_ICON_NAME; break;
+                            case (int)(67): state = NetMessages.Status.INVALID_GROUP; break;
+                            case (int)(68): state = NetMessages.Status.GROUP_ALREADY_STARTED; break;
+                            case (int)(69): state = NetMessages.Status.MATCH_NUM_MAX; break;
+                            case (int)(70): state = NetMessages.Status.MAN_MACHINE_NUM_MAX; break;
+                            case (int)(71): state = NetMessages.Status.LEFT_DIAMOND_NOT_ENOUGH; break;
+                            case (int)(72): state = NetMessages.Status.INVALID_ITEM_NAME; break;
+                            case (int)(73): state = NetMessages.Status.GROUP_NOT_EXIST_IN_REPLAY; break;
+                            case (int)(74): state = NetMessages.Status.EDIT_TRIAL_FAILED; break;
+                            case (int)(75): state = NetMessages.Status.PLAYING_MATCH_NUM_MAX; break;
+                            case (int)(76): state = NetMessages.Status.RID_IS_INVALID; break;
+                            case (int)(77): state = NetMessages.Status.PURCHASE_HISTORY_IS_INVALID; break;
+                            case (int)(78): state = NetMessages.Status.PURCHASE_HISTORY_IS_FINISHED; break;
+                            case (int)(79): state = NetMessages.Status.PURCHASE_TIME_IS_INVALID; break;
+                            case (int)(80): state = NetMessages.Status.HISTORY_STAGE_IS_INVALID; break;
+                            case (int)(81): state = NetMessages.Status.GROUP_DATA_IS_INVALID; break;
+                            case (int)(82): state = NetMessages.Status.ADD_REPLAY_FAILED; break;
+                            case (int)(83): state = NetMessages.Status.PLAYING_STRATEGY_NUM_MAX; break;
+                            case (int)(84): state = NetMessages.Status.SECRET_KEY_INVALID; break;
+                            case (int)(85): state = NetMessages.Status.INVALID_INPUT_VERSION; break;
+                            case (int)(86): state = NetMessages.Status.WORD_FILTER_ILLEGLE_WORD; break;
+                            case (int)(87): state = NetMessages.Status.CONTENT_IS_NULL; break;
+                            case (int)(88): state = NetMessages.Status.RECORD_NOT_FOUND; break;
+                            case (int)(89): state = NetMessages.Status.RANK_ID_NOT_FOUND; break;
+                            case (int)(90): state = NetMessages.Status.RANK_GET_INVALID; break;
+                            case (int)(91): state = NetMessages.Status.NOT_SIGN_UP_NOW; break;
+                            case (int)(92): state = NetMessages.Status.RESET_WALLET_FAIL; break;
+                            case (int)(93): state = NetMessages.Status.RESET_WALLET_NO_NEED; break;
+                            case (int)(94): state = NetMessages.Status.RESET_WALLET_TIMES_LIMIT; break;
+                            case (int)(95): state = NetMessages.Status.GROUP_DATA_NOT_EQUAL; break;
+                            case (int)(96): state = NetMessages.Status.ORDER_CHECK_FALIED; break;
+                            case (int)(97): state = NetMessages.Status.AWARD_INDEX_INVALID; break;
+                            case (int)(98): state = NetMessages.Status.ALREADY_COLLECTED; break;
+                            // An unlisted number throws rather than falling back to a default. A
+                            // negative varint reads as a negative int and also lands here. A peer
+                            // sending a status this side does not know makes the whole message
+                            // fail to read.
+                            default: reader.ThrowEnumException(typeof(NetMessages.Status), number); break;
+                        }
+                        // If field 1 repeats, each occurrence overwrites the last, so the final
+                        // one wins.
+                        obj.status = state;
+                        break;
+                    case 2:
+                        if(obj == null) {obj = new NetMessages.CreateInvitationResponse(); ProtoReader.NoteObject(obj, reader);}
+                        string value = reader.ReadString();
+                        // A null result leaves any earlier code in place, yet the flag below is
+                        // still set. The message then counts as carrying a code whether or not a
+                        // new one was stored.
+                        if(value != null) obj.invitation_code = value;
+                        // The flag is set whenever field 2 is present, including for an empty
+                        // string. This is what makes the writer send the code again on a round
+                        // trip.
+                        obj.invitation_codeSpecified = true;
+                        break;
+                    default:
+                        if(obj == null) {obj = new NetMessages.CreateInvitationResponse(); ProtoReader.NoteObject(obj, reader);}
+                        // Unrecognised field numbers are stored on the object rather than skipped,
+                        // so the writer can append them again later.
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+            // An empty message, or one holding no fields at all, still yields an instance. Its
+            // status is then the type's default and its code flag stays false.
+            if(obj == null) {obj = new NetMessages.CreateInvitationResponse(); ProtoReader.NoteObject(obj, reader);}
+            return obj;
+        }
+        /// <summary>
+        /// This writes the group dissolve request: field 1 holds the group number, followed by any
+        /// kept unknown fields.
+        /// </summary>
+        static void Write(NetMessages.DissolveGroupRequest obj, ProtoWriter writer)
+        {
+            // The same exact-type rule as for the response applies, so subclasses are refused
+            // before anything is written.
+            if((object)(obj.GetType()) != (object)(typeof(NetMessages.DissolveGroupRequest))) ThrowUnexpectedSubtype(typeof(NetMessages.DissolveGroupRequest), obj.GetType());
+            // The group number is always written, including 0. There is no Specified flag for this
+            // field, so "not set" and 0 cannot be told apart on the wire.
+            uint value = obj.group_id;
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            // An unsigned varint uses 7 bits per byte. For example, 300 is sent as AC 02 after the
+            // key byte 08, and the largest value, 4294967295, takes five bytes.
+            ProtoWriter.WriteUInt32((uint)(value), writer);
+            // Stored unknown fields follow the group number, as in the response.
+            ProtoWriter.AppendExtensionData(obj, writer);
+        }
+        /// <summary>
+        /// This reads the dissolve request, creating the instance only when needed, and returns it
+        /// even when the message is empty.
+        /// </summary>
+        static NetMessages.DissolveGroupRequest Read(NetMessages.DissolveGroupRequest obj, ProtoReader reader)
+        {
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if(obj == null) {obj = new NetMessages.DissolveGroupRequest(); ProtoReader.NoteObject(obj, reader);}
+                        // If field 1 repeats, the last value read is the one kept.
+                        obj.group_id = reader.ReadUInt32();
+                        break;
+                    default:
+                        if(obj == null) {obj = new NetMessages.DissolveGroupRequest(); ProtoReader.NoteObject(obj, reader);}
+                        // Unknown fields are kept for a later write, not dropped.
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+            // A message with no fields still returns an instance, whose group number is 0 unless a
+            // supplied instance already held another value.
+            if(obj == null) {obj = new NetMessages.DissolveGroupRequest(); ProtoReader.NoteObject(obj, reader);}
+            return obj;
+        }
+    }
+}

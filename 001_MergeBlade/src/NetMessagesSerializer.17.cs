@@ -1,0 +1,540 @@
+namespace Merge.Blade {
+    public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel {
+        /// <summary>
+        /// Reads a DownloadResourceRequest field by field until the reader reports no more headers.
+        /// When value is null, the object is created on the first field, or at the end for an empty
+        /// message, so the result is never null.
+        /// </summary>
+        private static NetMessages.DownloadResourceRequest Read(NetMessages.DownloadResourceRequest value, ProtoBuf.ProtoReader source) {
+            NetMessages.DownloadResourceRequest.AuthorizationType newFieldVal_d0b03f932a7344999fe6bb71c0a3343b;
+            int key;
+            while ((key = source.ReadFieldHeader()) > 0) {
+                switch (key) {
+                    case 1:
+                    {
+                        // Each case creates the object lazily because the first field to arrive
+                        // can be any field. NoteObject registers the new instance with the reader
+                        // as soon as it exists.
+                        if (null == value) {
+                            NetMessages.DownloadResourceRequest newValue_567994852ae6409d8259179e3defc72b = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(newValue_567994852ae6409d8259179e3defc72b, source);
+                            value = newValue_567994852ae6409d8259179e3defc72b;
+                        }
+                        string newFieldVal_8e8adf9e40c545c1b8224ecf76477d19 = source.ReadString();
+                        // A null string from the reader leaves any existing resource_id in place
+                        // instead of clearing it.
+                        if (null != newFieldVal_8e8adf9e40c545c1b8224ecf76477d19) {
+                            value.resource_id = newFieldVal_8e8adf9e40c545c1b8224ecf76477d19;
+                        }
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (null == value) {
+                            NetMessages.DownloadResourceRequest newValue_db3366cd33de4d8cb58c6b49e3f40104 = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(newValue_db3366cd33de4d8cb58c6b49e3f40104, source);
+                            value = newValue_db3366cd33de4d8cb58c6b49e3f40104;
+                        }
+                        int newFieldVal_044c45b09077464f853f9f2c9fc7c56c = source.ReadInt32();
+                        // resource_version has no Specified flag here, so after reading there is
+                        // no way to tell a sent 0 from an absent field.
+                        value.resource_version = newFieldVal_044c45b09077464f853f9f2c9fc7c56c;
+                        continue;
+                    }
+                    case 3:
+                    {
+                        if (null == value) {
+                            NetMessages.DownloadResourceRequest newValue_e407a087b9844e99955ab10a3ef09abf = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(newValue_e407a087b9844e99955ab10a3ef09abf, source);
+                            value = newValue_e407a087b9844e99955ab10a3ef09abf;
+                        }
+                        // The enum is read as a raw Int32, and only 0 and 1 are accepted. Any
+                        // other number goes to ThrowEnumException, which stops the read.
+                        int tmpEnum_448e6214eb3e49da86c51d6f0f4f527b = source.ReadInt32();
+                        switch (tmpEnum_448e6214eb3e49da86c51d6f0f4f527b) {
+                            case 0:
+                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = NetMessages.DownloadResourceRequest.AuthorizationType.NO_AUTHORIZATION;
+                                break;
+                            case 1:
+                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = NetMessages.DownloadResourceRequest.AuthorizationType.SEC_UTIL_V1;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(NetMessages.DownloadResourceRequest.AuthorizationType), tmpEnum_448e6214eb3e49da86c51d6f0f4f527b);
+                                // This assignment only satisfies definite assignment for the
+                                // compiler; it is not reached as long as ThrowEnumException
+                                // throws.
+                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = default(NetMessages.DownloadResourceRequest.AuthorizationType);
+                                break;
+                        }
+                        value.authorization_type = newFieldVal_d0b03f932a7344999fe6bb71c0a3343b;
+                        continue;
+                    }
+                    case 4:
+                    {
+                        if (null == value) {
+                            NetMessages.DownloadResourceRequest newValue_e90dea763068441cae88cca5df77c185 = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(newValue_e90dea763068441cae88cca5df77c185, source);
+                            value = newValue_e90dea763068441cae88cca5df77c185;
+                        }
+                        // AppendBytes joins the new bytes onto any authorization_data already
+                        // present. If field 4 appears twice, the result is both payloads back to
+                        // back, not the last one alone.
+                        byte[] newFieldVal_b74c537c9e26404a8476fdaeeed72603 = ProtoBuf.ProtoReader.AppendBytes(value.authorization_data, (source));
+                        if (null != newFieldVal_b74c537c9e26404a8476fdaeeed72603) {
+                            value.authorization_data = newFieldVal_b74c537c9e26404a8476fdaeeed72603;
+                        }
+                        // The Specified flag is set even when the reader returned null, so the
+                        // field counts as present whenever its header was seen.
+                        value.authorization_dataSpecified = true;
+                        continue;
+                    }
+                    case 5:
+                    {
+                        if (null == value) {
+                            NetMessages.DownloadResourceRequest newValue_dcbefe9db8a9472e8a2825333d67f690 = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(newValue_dcbefe9db8a9472e8a2825333d67f690, source);
+                            value = newValue_dcbefe9db8a9472e8a2825333d67f690;
+                        }
+                        uint newFieldVal_fdbe871bfa1e45ee90dc9839b39a3ea7 = source.ReadUInt32();
+                        // start_at_byte_index is unsigned, so it covers 0 to 4,294,967,295. A
+                        // negative value on the wire is not mapped to a negative index.
+                        value.start_at_byte_index = newFieldVal_fdbe871bfa1e45ee90dc9839b39a3ea7;
+                        value.start_at_byte_indexSpecified = true;
+                        continue;
+                    }
+                    default:
+                    {
+                        // Unrecognised field numbers are kept as extension data, not dropped, so
+                        // they can be written back out later.
+                        if (null == value) {
+                            NetMessages.DownloadResourceRequest newValue_77fd977fb16c4e338429b35a6a6d427c = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(newValue_77fd977fb16c4e338429b35a6a6d427c, source);
+                            value = newValue_77fd977fb16c4e338429b35a6a6d427c;
+                        }
+                        source.AppendExtensionData(value);
+                        continue;
+                    }
+                }
+            }
+            // An empty message, where the very first header read is 0, still produces a new
+            // default DownloadResourceRequest.
+            if (null == value) {
+                NetMessages.DownloadResourceRequest newValue_4fe2a34bf10c497f8b155974398772b1 = new NetMessages.DownloadResourceRequest();
+                ProtoBuf.ProtoReader.NoteObject(newValue_4fe2a34bf10c497f8b155974398772b1, source);
+                value = newValue_4fe2a34bf10c497f8b155974398772b1;
+            }
+            return value;
+        }
+        /// <summary>
+        /// Always writes the enum as field 1. This fits a message that wraps only the enum value,
+        /// not a field inside DownloadResourceRequest, where authorization_type is field 3.
+        /// </summary>
+        private static void Write(NetMessages.DownloadResourceRequest.AuthorizationType value, ProtoBuf.ProtoWriter dest) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch (value) {
+                case NetMessages.DownloadResourceRequest.AuthorizationType.NO_AUTHORIZATION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
+                    break;
+                case NetMessages.DownloadResourceRequest.AuthorizationType.SEC_UTIL_V1:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
+                    break;
+                default:
+                    // Only 0 and 1 have a wire form. Any other value, for example one made by
+                    // casting an int to this enum, throws after the field header has already been
+                    // written.
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+                    break;
+            }
+        }
+        /// <summary>
+        /// Reads just the enum number with no field header, and maps it back to the same 0 and 1
+        /// that the Write overload emits.
+        /// </summary>
+        private static NetMessages.DownloadResourceRequest.AuthorizationType Read(NetMessages.DownloadResourceRequest.AuthorizationType value, ProtoBuf.ProtoReader source) {
+            NetMessages.DownloadResourceRequest.AuthorizationType eNum = default(NetMessages.DownloadResourceRequest.AuthorizationType);
+            int tmpEnum_38239c3381d649c484370e458c56cd6f = source.ReadInt32();
+            switch (tmpEnum_38239c3381d649c484370e458c56cd6f) {
+                case 0:
+                    eNum = NetMessages.DownloadResourceRequest.AuthorizationType.NO_AUTHORIZATION;
+                    break;
+                case 1:
+                    eNum = NetMessages.DownloadResourceRequest.AuthorizationType.SEC_UTIL_V1;
+                    break;
+                default:
+                    // eNum keeps its default (NO_AUTHORIZATION) in this branch only if
+                    // ThrowEnumException returns, so the call is relied on to stop the read.
+                    source.ThrowEnumException(typeof(NetMessages.DownloadResourceRequest.AuthorizationType), tmpEnum_38239c3381d649c484370e458c56cd6f);
+                    break;
+            }
+            return eNum;
+        }
+        private static void Write(NetMessages.DownloadResourceResponse value, ProtoBuf.ProtoWriter dest) {
+            // Only the exact DownloadResourceResponse type is accepted; a subclass would lose its
+            // own fields in this hand-written layout, so it fails instead of being written as the
+            // base type.
+            if ((((object)(value)).GetType() != typeof(NetMessages.DownloadResourceResponse))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.DownloadResourceResponse), ((object)(value)).GetType()); }
+            NetMessages.Status tmpEnum_39a06f5963634b6eb3f42a2ad1e069fb = value.status;
+            // Status is always written, even when it is STATUS_UNKNOWN (0), so a reader always
+            // sees field 1 and never has to guess a default for it.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch (tmpEnum_39a06f5963634b6eb3f42a2ad1e069fb) {
+                case NetMessages.Status.STATUS_UNKNOWN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
+                    break;
+                case NetMessages.Status.STATUS_SUCCESS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
+                    break;
+                case NetMessages.Status.STATUS_UNFINISHED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
+                    break;
+                case NetMessages.Status.STATUS_BAD_REQUEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest);
+                    break;
+                case NetMessages.Status.STATUS_NOT_FOUND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(4), dest);
+                    break;
+                // The wire numbers are not contiguous: 5 to 8 and 10 are never produced, so a peer
+                // reading these values must map them by number, not by position in the list.
+                case NetMessages.Status.STATUS_RESOURCE_NOT_COMMITED_YET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(9), dest);
+                    break;
+                case NetMessages.Status.STATUS_CHUNK_SIZE_BEYOND_RESOURCE_SIZE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(11), dest);
+                    break;
+                case NetMessages.Status.STATUS_CHUNK_SIZE_NOT_MATCH_EXPECTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(12), dest);
+                    break;
+                case NetMessages.Status.STATUS_CONTENT_DATA_SIZE_NOT_MATCH_DATA_SIZE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(13), dest);
+                    break;
+                case NetMessages.Status.STATUS_RESOURCE_VERSION_NOT_MATCH_EXPECTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(14), dest);
+                    break;
+                case NetMessages.Status.STATUS_INTERNAL_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(15), dest);
+                    break;
+                case NetMessages.Status.STATUS_ACCESS_DENIED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(16), dest);
+                    break;
+                case NetMessages.Status.STATUS_INSUFFICIENT_DISK_SPACE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(17), dest);
+                    break;
+                case NetMessages.Status.STATUS_MAXIMUM_SIZE_EXCEEDED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(18), dest);
+                    break;
+                case NetMessages.Status.STATUS_UPLOAD_ID_DO_NOT_CORRESPOND_TO_SENDER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(19), dest);
+                    break;
+                case NetMessages.Status.STATUS_UPLOAD_ID_BAD_FORMAT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(20), dest);
+                    break;
+                case NetMessages.Status.STATUS_UPLOAD_ID_NOT_VALID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(21), dest);
+                    break;
+                case NetMessages.Status.STATUS_UPLOAD_ID_DIFFERENT_THAN_NEXT_CHUNK_INDEX:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(22), dest);
+                    break;
+                case NetMessages.Status.STATUS_CHUNK_INDEX_NOT_VALID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(23), dest);
+                    break;
+                case NetMessages.Status.STATUS_RESOURCE_CHECKSUM_FAILED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(24), dest);
+                    break;
+                case NetMessages.Status.STATUS_AUTHORIZATION_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(25), dest);
+                    break;
+                case NetMessages.Status.STATUS_SERVICE_UNAVAILABLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(26), dest);
+                    break;
+                case NetMessages.Status.STATUS_RESOURCE_DELETED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(27), dest);
+                    break;
+                case NetMessages.Status.STATUS_RESOURCE_BEING_UPLOADED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(28), dest);
+                    break;
+                case NetMessages.Status.STATUS_OBFUSCATION_CLIENT_PUBLIC_KEY_MALFORMED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(29), dest);
+                    break;
+                case NetMessages.Status.STATUS_OBFUSCATION_SERVER_PUBLIC_KEY_MALFORMED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(30), dest);
+                    break;
+                case NetMessages.Status.STATUS_OBFUSCATION_CLIENT_NONCE_MALFORMED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(31), dest);
+                    break;
+                case NetMessages.Status.STATUS_OBFUSCATION_SERVER_NONCE_MALFORMED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(32), dest);
+                    break;
+                case NetMessages.Status.STATUS_MALFORMED_REQUEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(33), dest);
+                    break;
+                case NetMessages.Status.STATUS_LOBBY_NOT_FOUND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(34), dest);
+                    break;
+                case NetMessages.Status.STATUS_LOBBY_MAXIMUM_VOTERS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(35), dest);
+                    break;
+                case NetMessages.Status.STATUS_ALREADY_VOTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(36), dest);
+                    break;
+                case NetMessages.Status.STATUS_LOBBY_FULL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(37), dest);
+                    break;
+                case NetMessages.Status.STATUS_ALREADY_JOINED_LOBBY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(38), dest);
+                    break;
+                case NetMessages.Status.STATUS_ALREADY_IN_MATCH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(39), dest);
+                    break;
+                case NetMessages.Status.STATUS_NOT_THE_HOST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(40), dest);
+                    break;
+                case NetMessages.Status.STATUS_INVALID_MAP_CHOICE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(41), dest);
+                    break;
+                case NetMessages.Status.STATUS_CANCEL_VOTE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(42), dest);
+                    break;
+                case NetMessages.Status.STATUS_REMOVE_MATCH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(43), dest);
+                    break;
+                case NetMessages.Status.STATUS_MATCH_INFO_UPDATED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(44), dest);
+                    break;
+                case NetMessages.Status.STATUS_MATCH_ALREADY_OVER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(45), dest);
+                    break;
+                case NetMessages.Status.STATUS_MATCH_ALREADY_STARTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(46), dest);
+                    break;
+                case NetMessages.Status.STATUS_INITIALIZATION_ALREADY_STARTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(47), dest);
+                    break;
+                case NetMessages.Status.STATUS_ALREADY_SENT_INITIALIZE_REQUEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(48), dest);
+                    break;
+                case NetMessages.Status.STATUS_INITIALIZATION_FAILED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(49), dest);
+                    break;
+                case NetMessages.Status.STATUS_NOT_CONNECTED_TO_A_LOBBY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(50), dest);
+                    break;
+                case NetMessages.Status.STATUS_MISSING_TEAM_PHASE_TIMER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(51), dest);
+                    break;
+                case NetMessages.Status.STATUS_MISSING_STRATEGY_PHASE_TIMER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(52), dest);
+                    break;
+                case NetMessages.Status.STATUS_MISSING_EXECUTION_PHASE_TIMER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(53), dest);
+                    break;
+                case NetMessages.Status.STATUS_MISSING_PLAYER_SELECTION_TIMER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(54), dest);
+                    break;
+                case NetMessages.Status.STATUS_INVALID_PLAYER_SCHEMES_COUNT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(55), dest);
+                    break;
+                case NetMessages.Status.STATUS_INVALID_LOCATION_SCHEMES_COUNT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(56), dest);
+                    break;
+                case NetMessages.Status.STATUS_INVALID_SCHEME_INDEX:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(57), dest);
+                    break;
+                case NetMessages.Status.STATUS_EMPTY_LOCATION_SCHEME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(58), dest);
+                    break;
+                case NetMessages.Status.STATUS_CANT_GET_TEAM_PROP_DEF:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(59), dest);
+                    break;
+                case NetMessages.Status.STATUS_TEAM_LOCKED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(60), dest);
+                    break;
+                case NetMessages.Status.STATUS_TEAM_NONEXISTENT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(61), dest);
+                    break;
+                case NetMessages.Status.STATUS_TEAM_FULL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(62), dest);
+                    break;
+                case NetMessages.Status.STATUS_LACKING_RESOURCES:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(63), dest);
+                    break;
+                case NetMessages.Status.STATUS_COMMAND_NONEXISTENT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(64), dest);
+                    break;
+                case NetMessages.Status.STATUS_ALREADY_CASTED_COMMAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(65), dest);
+                    break;
+                case NetMessages.Status.STATUS_INVALID_USING_COMMAND_REQUEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(66), dest);
+                    break;
+                case NetMessages.Status.STATUS_CANT_GET_COMMAND_DEF:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(67), dest);
+                    break;
+                case NetMessages.Status.STATUS_COMMAND_REQUIREMENTS_NOT_FULFILLED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(68), dest);
+                    break;
+                case NetMessages.Status.STATUS_UNKNOWN_TEAM_COMMAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(69), dest);
+                    break;
+                case NetMessages.Status.STATUS_UNKNOWN_PHASE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(70), dest);
+                    break;
+                case NetMessages.Status.STATUS_SENDER_BANNED_FROM_LOBBY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(71), dest);
+                    break;
+                case NetMessages.Status.STATUS_NO_RECORD_OF_LOBBY_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(72), dest);
+                    break;
+                case NetMessages.Status.STATUS_NO_RECORD_OF_LOBBY_MEMBER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(73), dest);
+                    break;
+                case NetMessages.Status.STATUS_SERVER_IS_SHUTTING_DOWN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(74), dest);
+                    break;
+                case NetMessages.Status.STATUS_INVALID_LOGIN_INFORMATION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(75), dest);
+                    break;
+                case NetMessages.Status.STATUS_NOT_ENOUGH_OT_POINTS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(76), dest);
+                    break;
+                case NetMessages.Status.STATUS_NO_S_SCHEMES_AVAILABLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(77), dest);
+                    break;
+                case NetMessages.Status.STATUS_IN_PHASE_TRANSITION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(78), dest);
+                    break;
+                case NetMessages.Status.STATUS_GET_CLIENT_INFO_FAILED_NO_RECORD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(79), dest);
+                    break;
+                case NetMessages.Status.STATUS_GET_CLIENT_INFO_FAILED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(80), dest);
+                    break;
+                case NetMessages.Status.STATUS_CLIENT_INFO_DOES_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(81), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEW_QUEUE_TIME_MUST_BE_LARGER_THAN_CURRENT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(82), dest);
+                    break;
+                case NetMessages.Status.STATUS_EXTERNAL_NOTIFICATION_PAYLOAD_EMPTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(83), dest);
+                    break;
+                case NetMessages.Status.STATUS_TOO_MANY_PLAYERS_IN_LOBBY_TO_CREATE_NEW_MATCH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(84), dest);
+                    break;
+                case NetMessages.Status.STATUS_TOO_MANY_TEAMS_ON_MATCH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(85), dest);
+                    break;
+                case NetMessages.Status.STATUS_COMMAND_ALREADY_ACTIVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(86), dest);
+                    break;
+                case NetMessages.Status.STATUS_RECEIVER_COULD_NOT_FIND_USER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(87), dest);
+                    break;
+                case NetMessages.Status.STATUS_FAIRY_TALE_DOES_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(88), dest);
+                    break;
+                case NetMessages.Status.STATUS_FAIRY_TALE_REQUIREMENTS_NOT_FULFILLED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(89), dest);
+                    break;
+                case NetMessages.Status.STATUS_STILL_NEED_CHOICES_BEFORE_TUTORIAL_FINISHES:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(90), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEED_TO_FINISH_TUTORIAL_FIRST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(91), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEED_MORE_TEAM_PLAYER_CHOICES:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(92), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEED_MORE_TEAM_LOCATION_CHOICES:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(93), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEED_SC_PLAYER_CHOICE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(94), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEED_SC_LOCATION_CHOICE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(95), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEED_PLAYER_MULLIGAN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(96), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEED_LOCATION_MULLIGAN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(97), dest);
+                    break;
+                case NetMessages.Status.STATUS_NEED_OBFUSCATION_FIRST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(98), dest);
+                    break;
+                // A status value with no case here, for example one added to the enum without a
+                // matching wire number, throws instead of writing a number the other side cannot
+                // map.
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpEnum_39a06f5963634b6eb3f42a2ad1e069fb);
+                    break;
+            }
+            // Optional fields are written only when their Specified flag is set, so a field left
+            // at its default value is still sent if it was explicitly marked as specified.
+            if (value.resource_idSpecified) {
+                string __typed_val = value.resource_id;
+                // A specified but null resource_id writes nothing at all, not even the header, so
+                // the reader sees the field as absent.
+                if (null != __typed_val) {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                    ProtoBuf.ProtoWriter.WriteString(__typed_val, (dest));
+                }
+            }
+            if (value.resource_versionSpecified) {
+                int __typed_val = value.resource_version;
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    // resource_version is signed and written with WriteInt32. A negative version
+                    // is sign-extended and takes 10 bytes on the wire.
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(__typed_val), dest);
+                }
+            }
+            if (value.chunk_indexSpecified) {
+                // chunk_index and chunk_count are written as unsigned varints: 0 to 127 take one
+                // byte, and larger values take up to 5 bytes.
+                uint __typed_val = value.chunk_index;
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
+                }
+            }
+            if (value.chunk_countSpecified) {
+                uint __typed_val = value.chunk_count;
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
+                }
+            }
+            if (value.dataSpecified) {
+                byte[] __typed_val = value.data;
+                // As with resource_id, a specified but null data array is skipped entirely; an
+                // empty array is still written as a length-prefixed field of length 0.
+                if (null != __typed_val) {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+                    ProtoBuf.ProtoWriter.WriteBytes(__typed_val, (dest));
+                }
+            }
+            if (value.chunk_crc32Specified) {
+                uint __typed_val = value.chunk_crc32;
+                {
+                    // The checksum uses Fixed32, so it always takes 4 bytes; a varint would often
+                    // take 5 for a value above 2^28, which is common for CRC32 output.
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
+                }
+            }
+            if (value.download_idSpecified) {
+                uint __typed_val = value.download_id;
+                {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    // download_id is an unsigned varint as well, so ids below 128 take a single
+                    // byte on the wire.
+                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
+                }
+            }
+            // Unknown fields kept from an earlier read are written after all known fields, so a
+            // message passed through this model keeps fields it does not recognise.
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+        }
+    }
+}

@@ -1,0 +1,1025 @@
+namespace Merge.Blade
+{
+    using NetMessages;
+    using global::System.Collections.Generic;
+    using global::ProtoBuf;
+    using global::ProtoBuf.Meta;
+
+    public sealed partial class NetMessagesSerializer : TypeModel
+    {
+        /// <summary>
+        /// Reads a LoginResponse: field 1 is the status code and field 2 the account number. Any
+        /// other field number is kept as extension data. If object_ is given, fields are merged
+        /// into it; if it is null, an instance is created the first time any field arrives.
+        /// </summary>
+        private static LoginResponse Read(LoginResponse object_, ProtoReader proto_reader)
+        {
+            int field_number_;
+            // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
+            // loop. Fields can arrive in any order and may repeat; for a repeated scalar field,
+            // the last value read wins.
+            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+                switch (field_number_)
+                {
+                    case 1:
+                    {
+                        Status status_;
+                        // The instance is created lazily and registered with NoteObject before it
+                        // is filled in, so the reader's reference tracking sees it as the object
+                        // for this position in the stream.
+                        if (object_ == null)
+                        {
+                            LoginResponse loginresponse_ = new LoginResponse();
+                            ProtoReader.NoteObject(loginresponse_, proto_reader);
+                            object_ = loginresponse_;
+                        }
+                        int value_ = proto_reader.ReadInt32();
+                        // The wire value is mapped to Status case by case rather than cast, so
+                        // only listed numbers are accepted. The numbering has gaps: 5 to 8 and 10
+                        // have no case and fall through to the default branch. A new server status
+                        // therefore needs its own case here, or every response carrying it will
+                        // fail to read.
+                        switch (value_)
+                        {
+                            case 0:
+                                status_ = Status.kOk_;
+                                object_.status = status_;
+                                break;
+                            case 1:
+                                status_ = Status.kUserNotExists_;
+                                object_.status = status_;
+                                break;
+                            case 2:
+                                status_ = Status.kWrongPasswordOrLogin_;
+                                object_.status = status_;
+                                break;
+                            case 3:
+                                status_ = Status.kWrongToken_;
+                                object_.status = status_;
+                                break;
+                            case 4:
+                                status_ = Status.kIpRestricted_;
+                                object_.status = status_;
+                                break;
+                            case 9:
+                                status_ = Status.kAccountLocked_;
+                                object_.status = status_;
+                                break;
+                            case 11:
+                                status_ = Status.kSSO_ExternalAuthenticationFailed;
+                                object_.status = status_;
+                                break;
+                            case 12:
+                                status_ = Status.kSSO_InvalidResponse;
+                                object_.status = status_;
+                                break;
+                            case 13:
+                                status_ = Status.kSSO_IdMismatch;
+                                object_.status = status_;
+                                break;
+                            case 14:
+                                status_ = Status.kBadRequest_;
+                                object_.status = status_;
+                                break;
+                            case 15:
+                                status_ = Status.kInternalServerError_;
+                                object_.status = status_;
+                                break;
+                            case 16:
+                                status_ = Status.kPasswordToken_;
+                                object_.status = status_;
+                                break;
+                            case 17:
+                                status_ = Status.kUserAlreadyExists_;
+                                object_.status = status_;
+                                break;
+                            case 18:
+                                status_ = Status.kInvalidRegistrationInput_;
+                                object_.status = status_;
+                                break;
+                            case 19:
+                                status_ = Status.kPasswordRestrictionOneDigit_;
+                                object_.status = status_;
+                                break;
+                            case 20:
+                                status_ = Status.kPasswordRestrictionOneUpperLowerCase;
+                                object_.status = status_;
+                                break;
+                            case 21:
+                                status_ = Status.kPasswordRestrictionLengthNotValid_;
+                                object_.status = status_;
+                                break;
+                            case 22:
+                                status_ = Status.kPasswordRestrictionContainsLogin_;
+                                object_.status = status_;
+                                break;
+                            case 23:
+                                status_ = Status.kContentNotAvailableInSnapshot_;
+                                object_.status = status_;
+                                break;
+                            case 24:
+                                status_ = Status.kWrongVersion_;
+                                object_.status = status_;
+                                break;
+                            case 25:
+                                status_ = Status.kMongoNotAvailable_;
+                                object_.status = status_;
+                                break;
+                            case 26:
+                                status_ = Status.kMaintenanceMode_;
+                                object_.status = status_;
+                                break;
+                            case 27:
+                                status_ = Status.kSSO_AccountNotLinked;
+                                object_.status = status_;
+                                break;
+                            case 28:
+                                status_ = Status.kSSO_ExternalConnectionFailed;
+                                object_.status = status_;
+                                break;
+                            case 29:
+                                status_ = Status.kBadSsoUserProfile;
+                                object_.status = status_;
+                                break;
+                            case 30:
+                                status_ = Status.kBadSsoRequest;
+                                object_.status = status_;
+                                break;
+                            case 31:
+                                status_ = Status.kSsoExchangeTokenError;
+                                object_.status = status_;
+                                break;
+                            case 32:
+                                status_ = Status.kSsoPayloadError;
+                                object_.status = status_;
+                                break;
+                            case 33:
+                                status_ = Status.kSsoResolvePartyError;
+                                object_.status = status_;
+                                break;
+                            case 34:
+                                status_ = Status.kSsoRedirectError;
+                                object_.status = status_;
+                                break;
+                            case 35:
+                                status_ = Status.kUserBanned_;
+                                object_.status = status_;
+                                break;
+                            case 36:
+                                status_ = Status.kFreeConnection_;
+                                object_.status = status_;
+                                break;
+                            case 37:
+                                status_ = Status.kPremiumConnection_;
+                                object_.status = status_;
+                                break;
+                            case 38:
+                                status_ = Status.kAccessForbdidden_;
+                                object_.status = status_;
+                                break;
+                            case 39:
+                                status_ = Status.kPlatformMismatch_;
+                                object_.status = status_;
+                                break;
+                            case 40:
+                                status_ = Status.kAccountMigrated_;
+                                object_.status = status_;
+                                break;
+                            case 41:
+                                status_ = Status.kLoginQueueUnavailable_;
+                                object_.status = status_;
+                                break;
+                            case 42:
+                                status_ = Status.kLoginQueued_;
+                                object_.status = status_;
+                                break;
+                            case 43:
+                                status_ = Status.kLoginQueueConnectFailed_;
+                                object_.status = status_;
+                                break;
+                            case 44:
+                                status_ = Status.kLoginQueueRemoved_;
+                                object_.status = status_;
+                                break;
+                            case 45:
+                                status_ = Status.kLoginQueueCancel_;
+                                object_.status = status_;
+                                break;
+                            case 46:
+                                status_ = Status.kLoginQueueStatusWaiting_;
+                                object_.status = status_;
+                                break;
+                            case 47:
+                                status_ = Status.kLoginQueueStatusFinished_;
+                                object_.status = status_;
+                                break;
+                            case 48:
+                                status_ = Status.kLoginQueueStatusError_;
+                                object_.status = status_;
+                                break;
+                            case 49:
+                                status_ = Status.kLoginQueueTicketInvalid_;
+                                object_.status = status_;
+                                break;
+                            case 50:
+                                status_ = Status.kLoginQueueTicketExpired_;
+                                object_.status = status_;
+                                break;
+                            case 51:
+                                status_ = Status.kLoginQueueTicketExpireByException_;
+                                object_.status = status_;
+                                break;
+                            case 52:
+                                status_ = Status.kUserMuted_;
+                                object_.status = status_;
+                                break;
+                            case 53:
+                                status_ = Status.kNotReachable_;
+                                object_.status = status_;
+                                break;
+                            case 54:
+                                status_ = Status.kNotReachableLocally_;
+                                object_.status = status_;
+                                break;
+                            case 55:
+                                status_ = Status.kNotReachableRemotely_;
+                                object_.status = status_;
+                                break;
+                            case 56:
+                                status_ = Status.kJwtIssueTimeError_;
+                                object_.status = status_;
+                                break;
+                            case 57:
+                                status_ = Status.kJwtMissingClaims_;
+                                object_.status = status_;
+                                break;
+                            case 58:
+                                status_ = Status.kJwtAudienceInvalid_;
+                                object_.status = status_;
+                                break;
+                            case 59:
+                                status_ = Status.kJwtTokenExpired_;
+                                object_.status = status_;
+                                break;
+                            case 60:
+                                status_ = Status.kJwtSignatureBadSignature_;
+                                object_.status = status_;
+                                break;
+                            case 61:
+                                status_ = Status.kJwtSignatureDifferentKeyset_;
+                                object_.status = status_;
+                                break;
+                            case 62:
+                                status_ = Status.kRegionMismatch_;
+                                object_.status = status_;
+                                break;
+                            case 63:
+                                status_ = Status.kLoginQueueVersionMismatch_;
+                                object_.status = status_;
+                                break;
+                            case 64:
+                                status_ = Status.kEncryptionEnforced_;
+                                object_.status = status_;
+                                break;
+                            case 65:
+                                status_ = Status.kSsoTokenExpired_;
+                                object_.status = status_;
+                                break;
+                            case 66:
+                                status_ = Status.kPasswordBlackList_;
+                                object_.status = status_;
+                                break;
+                            case 67:
+                                status_ = Status.kPasswordReuse_;
+                                object_.status = status_;
+                                break;
+                            case 68:
+                                status_ = Status.kPasswordTooRecent_;
+                                object_.status = status_;
+                                break;
+                            case 69:
+                                status_ = Status.kPasswordTooYoung_;
+                                object_.status = status_;
+                                break;
+                            case 70:
+                                status_ = Status.kPasswordReuseOwn_;
+                                object_.status = status_;
+                                break;
+                            case 71:
+                                status_ = Status.kPasswordCriteriaNotMet_;
+                                object_.status = status_;
+                                break;
+                            case 72:
+                                status_ = Status.kTwoFactorCodeCommunicationFailed_;
+                                object_.status = status_;
+                                break;
+                            case 73:
+                                status_ = Status.kTwoFactorCodeWrong_;
+                                object_.status = status_;
+                                break;
+                            case 74:
+                                status_ = Status.kTwoFactorCodeExpired_;
+                                object_.status = status_;
+                                break;
+                            case 75:
+                                status_ = Status.kTwoFactorCodeTooManyTries_;
+                                object_.status = status_;
+                                break;
+                            case 76:
+                                status_ = Status.kTwoFactorCodeInvalidRequest_;
+                                object_.status = status_;
+                                break;
+                            case 77:
+                                status_ = Status.kTwoFactorCodeCommunicationBlocked_;
+                                object_.status = status_;
+                                break;
+                            case 78:
+                                status_ = Status.kFirstLoginOnWrongClient;
+                                object_.status = status_;
+                                break;
+                            case 79:
+                                status_ = Status.kLoginUnverified;
+                                object_.status = status_;
+                                break;
+                            case 80:
+                                status_ = Status.kTransparencyActionForbidden;
+                                object_.status = status_;
+                                break;
+                            case 81:
+                                status_ = Status.kTransparencyFieldForbidden;
+                                object_.status = status_;
+                                break;
+                            case 82:
+                                status_ = Status.kCgaUsernameInvalidCharacter;
+                                object_.status = status_;
+                                break;
+                            case 83:
+                                status_ = Status.kCgaUsernameUnavailable;
+                                object_.status = status_;
+                                break;
+                            case 84:
+                                status_ = Status.kCgaUsernameKnownUsername;
+                                object_.status = status_;
+                                break;
+                            case 85:
+                                status_ = Status.kCgaUsernameTooLong;
+                                object_.status = status_;
+                                break;
+                            case 86:
+                                status_ = Status.kCgaUsernameTooShort;
+                                object_.status = status_;
+                                break;
+                            case 87:
+                                status_ = Status.kCgaUsernameNotSet;
+                                object_.status = status_;
+                                break;
+                            case 88:
+                                status_ = Status.kSsoInvalidInput_;
+                                object_.status = status_;
+                                break;
+                            case 89:
+                                status_ = Status.kPasswordCriteriaFailed;
+                                object_.status = status_;
+                                break;
+                            case 90:
+                                status_ = Status.kEmailMaxLengthExceeded;
+                                object_.status = status_;
+                                break;
+                            case 91:
+                                status_ = Status.kZipCodeMaxLengthExceeded;
+                                object_.status = status_;
+                                break;
+                            case 92:
+                                status_ = Status.kDeviceUnverified;
+                                object_.status = status_;
+                                break;
+                            case 93:
+                                status_ = Status.kDeviceLimitReached;
+                                object_.status = status_;
+                                break;
+                            case 94:
+                                status_ = Status.kDeviceVerificationTokenExpired;
+                                object_.status = status_;
+                                break;
+                            case 95:
+                                status_ = Status.kDeviceVerificationTokenWrong;
+                                object_.status = status_;
+                                break;
+                            case 96:
+                                status_ = Status.kDeviceVerificationResendDeadlineHit;
+                                object_.status = status_;
+                                break;
+                            case 97:
+                                status_ = Status.kCompanyRestricted_;
+                                object_.status = status_;
+                                break;
+                            case 98:
+                                status_ = Status.kPlatformRestricted_;
+                                object_.status = status_;
+                                break;
+                            default:
+                                // An unknown status number throws here instead of being stored or
+                                // moved to extension data. Reading the whole LoginResponse fails,
+                                // not just this field.
+                                proto_reader.ThrowEnumException(typeof(Status), 
+                                    value_);
+                                break;
+                        }
+                        break;
+                    }
+                    case 2:
+                    {
+                        // The instance is created here too because field 2 may arrive first or
+                        // alone.
+                        if (object_ == null)
+                        {
+                            LoginResponse loginresponse_ = new LoginResponse();
+                            ProtoReader.NoteObject(loginresponse_, proto_reader);
+                            object_ = loginresponse_;
+                        }
+                        var id = proto_reader.ReadUInt32();
+                        object_.account_id = id;
+                        // The Specified flag records that an account number was actually present
+                        // on the wire. A zero account number and a missing one can then be told
+                        // apart: with no field 2, the flag is left as it was.
+                        object_.account_idSpecified = true;
+                        break;
+                    }
+                    default:
+                        // Unknown fields still require an instance so their raw bytes have
+                        // somewhere to be stored.
+                        if (object_ == null)
+                        {
+                            LoginResponse loginresponse_ = new LoginResponse();
+                            ProtoReader.NoteObject(loginresponse_, proto_reader);
+                            object_ = loginresponse_;
+                        }
+                        // The raw bytes of this field are kept on the object so that writing it
+                        // back reproduces fields this code does not know about.
+                        proto_reader.AppendExtensionData(object_);
+                        break;
+                }
+
+            // An empty message, with no fields at all, still yields a fresh registered instance,
+            // so this method never returns null.
+            if (object_ == null)
+            {
+                LoginResponse loginresponse_ = new LoginResponse();
+                ProtoReader.NoteObject(loginresponse_, proto_reader);
+            object_ = loginresponse_;
+            }
+            return object_;
+        }
+
+        /// <summary>
+        /// LogoutRequest has no known fields, so its only content is whatever extension data was
+        /// kept when it was read.
+        /// </summary>
+        private static void Write(LogoutRequest object_, ProtoWriter proto_writer)
+        {
+            // Only the exact type is accepted. A subclass would have members this writer knows
+            // nothing about, so it throws rather than silently dropping them.
+            if (object_.GetType() != typeof(LogoutRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(LogoutRequest), 
+                    object_.GetType());
+            ProtoWriter.AppendExtensionData(object_, proto_writer);
+        }
+
+        /// <summary>
+        /// Every field of a LogoutRequest is unknown to this code, so each one goes to extension
+        /// data. An empty payload gives a new empty instance.
+        /// </summary>
+        private static LogoutRequest Read(LogoutRequest object_, ProtoReader proto_reader)
+        {
+            int field_number_;
+            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+            {
+                // The instance is created only when the first field shows up. The check after the
+                // loop covers the empty case.
+                if (object_ == null)
+                {
+                    LogoutRequest logoutrequest_ = new LogoutRequest();
+                    ProtoReader.NoteObject(logoutrequest_, proto_reader);
+                    object_ = logoutrequest_;
+                }
+                proto_reader.AppendExtensionData(object_);
+            }
+
+            if (object_ == null)
+            {
+                LogoutRequest logoutrequest_ = new LogoutRequest();
+                ProtoReader.NoteObject(logoutrequest_, proto_reader);
+            object_ = logoutrequest_;
+            }
+            return object_;
+        }
+
+        /// <summary>
+        /// Same layout as LogoutRequest: no known fields, and only kept extension data is written.
+        /// </summary>
+        private static void Write(LogoutResponse object_, ProtoWriter proto_writer)
+        {
+            if (object_.GetType() != typeof(LogoutResponse))
+                TypeModel.ThrowUnexpectedSubtype(typeof(LogoutResponse), 
+                    object_.GetType());
+            ProtoWriter.AppendExtensionData(object_, proto_writer);
+        }
+
+        /// <summary>
+        /// Mirrors the LogoutRequest reader: every field is kept as extension data, and the method
+        /// never returns null.
+        /// </summary>
+        private static LogoutResponse Read(LogoutResponse object_, ProtoReader proto_reader)
+        {
+            int field_number_;
+            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+            {
+                if (object_ == null)
+                {
+                    LogoutResponse logoutresponse_ = new LogoutResponse();
+                    ProtoReader.NoteObject(logoutresponse_, proto_reader);
+                    object_ = logoutresponse_;
+                }
+                proto_reader.AppendExtensionData(object_);
+            }
+
+            if (object_ == null)
+            {
+                LogoutResponse logoutresponse_ = new LogoutResponse();
+                ProtoReader.NoteObject(logoutresponse_, proto_reader);
+            object_ = logoutresponse_;
+            }
+            return object_;
+        }
+
+        /// <summary>
+        /// Writes a Map as five repeated sub-message fields, numbered 1 to 5 for int, float, bool,
+        /// string and map attributes, in that order. A null list writes nothing for its field
+        /// number. An empty list also writes nothing, so the reader cannot tell the two apart.
+        /// </summary>
+        private static void Write(Map object_, ProtoWriter proto_writer)
+        {
+            if (object_.GetType() != typeof(Map))
+                TypeModel.ThrowUnexpectedSubtype(typeof(Map), 
+                    object_.GetType());
+            List<IntAttribute> int_list = object_.int_attributes;
+            if (int_list != null)
+            {
+                List<IntAttribute>.Enumerator enumerator_ = int_list.GetEnumerator();
+                while (enumerator_.MoveNext())
+                {
+                    IntAttribute intattribute_ = enumerator_.Current;
+                    // Each entry gets its own header with wire type String, meaning
+                    // length-delimited. StartSubItem and EndSubItem bracket the nested message so
+                    // its length prefix can be filled in once its content is known.
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, proto_writer);
+                    var token_ = ProtoWriter.StartSubItem(intattribute_, proto_writer);
+                    // The call resolves by overload to the IntAttribute writer, not recursively to
+                    // this method.
+                    Write(intattribute_, proto_writer);
+                    ProtoWriter.EndSubItem(token_, proto_writer);
+                }
+            }
+            List<FloatAttribute> float_list = object_.float_attributes;
+            if (float_list != null)
+            {
+                List<FloatAttribute>.Enumerator enumerator_ = float_list.GetEnumerator();
+                while (enumerator_.MoveNext())
+                {
+                    FloatAttribute floatattribute_ = enumerator_.Current;
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, proto_writer);
+                    var token_ = ProtoWriter.StartSubItem(floatattribute_, proto_writer);
+                    Write(floatattribute_, proto_writer);
+                    ProtoWriter.EndSubItem(token_, proto_writer);
+                }
+            }
+            List<BoolAttribute> bool_list = object_.bool_attributes;
+            if (bool_list != null)
+            {
+                List<BoolAttribute>.Enumerator enumerator_ = bool_list.GetEnumerator();
+                while (enumerator_.MoveNext())
+                {
+                    BoolAttribute boolattribute_ = enumerator_.Current;
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, proto_writer);
+                    var token_ = ProtoWriter.StartSubItem(boolattribute_, proto_writer);
+                    Write(boolattribute_, proto_writer);
+                    ProtoWriter.EndSubItem(token_, proto_writer);
+                }
+            }
+            List<StringAttribute> string_list = object_.string_attributes;
+            if (string_list != null)
+            {
+                List<StringAttribute>.Enumerator enumerator_ = string_list.GetEnumerator();
+                while (enumerator_.MoveNext())
+                {
+                    StringAttribute stringattribute_ = enumerator_.Current;
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, proto_writer);
+                    var token_ = ProtoWriter.StartSubItem(stringattribute_, proto_writer);
+                    Write(stringattribute_, proto_writer);
+                    ProtoWriter.EndSubItem(token_, proto_writer);
+                }
+            }
+            List<MapAttribute> map_list = object_.map_attributes;
+            if (map_list != null)
+            {
+                List<MapAttribute>.Enumerator enumerator_ = map_list.GetEnumerator();
+                while (enumerator_.MoveNext())
+                {
+                    MapAttribute mapattribute_ = enumerator_.Current;
+                    // MapAttribute holds a Map in turn, so this step recurses. The depth of the
+                    // nesting is bounded only by the data.
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, proto_writer);
+                    var token_ = ProtoWriter.StartSubItem(mapattribute_, proto_writer);
+                    Write(mapattribute_, proto_writer);
+                    ProtoWriter.EndSubItem(token_, proto_writer);
+                }
+            }
+            // Extension data is written after all known fields, so kept unknown fields appear at
+            // the end of the message.
+            ProtoWriter.AppendExtensionData(object_, proto_writer);
+        }
+
+        /// <summary>
+        /// Reads a Map. Entries of a repeated field may arrive in several separate runs; each run
+        /// starts from the list already on the object.
+        /// </summary>
+        private static Map Read(Map object_, ProtoReader proto_reader)
+        {
+            int field_number_;
+            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+                switch (field_number_)
+                {
+                    case 1:
+                    {
+                        if (object_ == null)
+                        {
+                            Map map_ = new Map();
+                            ProtoReader.NoteObject(map_, proto_reader);
+                            object_ = map_;
+                        }
+                        List<IntAttribute> list = object_.int_attributes;
+                        if (list == null)
+                            list = new List<IntAttribute>();
+                        // The field number is saved so the inner loop can take further entries of
+                        // the same field without going back through the outer switch.
+                        int fieldnumber_ = proto_reader.FieldNumber;
+                        do
+                        {
+                            List<IntAttribute> list_ = list;
+                            // The nested message is bounded by its length prefix. The token must
+                            // be passed back to EndSubItem so the reader continues right after
+                            // this entry.
+                            var token_ = ProtoReader.StartSubItem(proto_reader);
+                            // A null target makes the nested reader create and register a new
+                            // attribute for each entry.
+                            IntAttribute intattribute_ = Read(default(IntAttribute), proto_reader);
+                            ProtoReader.EndSubItem(token_, proto_reader);
+                            list_.Add(intattribute_);
+                        }
+                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        break;
+                    }
+                    case 2:
+                    {
+                        if (object_ == null)
+                        {
+                            Map map_ = new Map();
+                            ProtoReader.NoteObject(map_, proto_reader);
+                            object_ = map_;
+                        }
+                        List<FloatAttribute> list = object_.float_attributes;
+                        if (list == null)
+                            list = new List<FloatAttribute>();
+                        int fieldnumber_ = proto_reader.FieldNumber;
+                        do
+                        {
+                            List<FloatAttribute> list_ = list;
+                            var token_ = ProtoReader.StartSubItem(proto_reader);
+                            FloatAttribute floatattribute_ = Read(default(FloatAttribute), proto_reader);
+                            ProtoReader.EndSubItem(token_, proto_reader);
+                            list_.Add(floatattribute_);
+                        }
+                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        break;
+                    }
+                    case 3:
+                    {
+                        if (object_ == null)
+                        {
+                            Map map_ = new Map();
+                            ProtoReader.NoteObject(map_, proto_reader);
+                            object_ = map_;
+                        }
+                        List<BoolAttribute> list = object_.bool_attributes;
+                        if (list == null)
+                            list = new List<BoolAttribute>();
+                        int fieldnumber_ = proto_reader.FieldNumber;
+                        do
+                        {
+                            List<BoolAttribute> list_ = list;
+                            var token_ = ProtoReader.StartSubItem(proto_reader);
+                            BoolAttribute boolattribute_ = Read(default(BoolAttribute), proto_reader);
+                            ProtoReader.EndSubItem(token_, proto_reader);
+                            list_.Add(boolattribute_);
+                        }
+                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        break;
+                    }
+                    case 4:
+                    {
+                        if (object_ == null)
+                        {
+                            Map map_ = new Map();
+                            ProtoReader.NoteObject(map_, proto_reader);
+                            object_ = map_;
+                        }
+                        List<StringAttribute> list = object_.string_attributes;
+                        if (list == null)
+                            list = new List<StringAttribute>();
+                        int fieldnumber_ = proto_reader.FieldNumber;
+                        do
+                        {
+                            List<StringAttribute> list_ = list;
+                            var token_ = ProtoReader.StartSubItem(proto_reader);
+                            StringAttribute stringattribute_ = Read(default(StringAttribute), proto_reader);
+                            ProtoReader.EndSubItem(token_, proto_reader);
+                            list_.Add(stringattribute_);
+                        }
+                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        break;
+                    }
+                    case 5:
+                    {
+                        if (object_ == null)
+                        {
+                            Map map_ = new Map();
+                            ProtoReader.NoteObject(map_, proto_reader);
+                            object_ = map_;
+                        }
+                        List<MapAttribute> list = object_.map_attributes;
+                        if (list == null)
+                            list = new List<MapAttribute>();
+                        int fieldnumber_ = proto_reader.FieldNumber;
+                        do
+                        {
+                            List<MapAttribute> list_ = list;
+                            var token_ = ProtoReader.StartSubItem(proto_reader);
+                            // Reads a nested Map by way of MapAttribute, so this step can recurse
+                            // to any depth the stream describes.
+                            MapAttribute mapattribute_ = Read(default(MapAttribute), proto_reader);
+                            ProtoReader.EndSubItem(token_, proto_reader);
+                            list_.Add(mapattribute_);
+                        }
+                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        break;
+                    }
+                    default:
+                        if (object_ == null)
+                        {
+                            Map map_ = new Map();
+                            ProtoReader.NoteObject(map_, proto_reader);
+                            object_ = map_;
+                        }
+                        // Field numbers above 5 are kept as extension data, so a Map written by a
+                        // newer peer survives a round trip.
+                        proto_reader.AppendExtensionData(object_);
+                        break;
+                }
+
+            // An empty Map message still produces an instance rather than null.
+            if (object_ == null)
+            {
+                Map map_ = new Map();
+                ProtoReader.NoteObject(map_, proto_reader);
+            object_ = map_;
+            }
+            return object_;
+        }
+
+        /// <summary>
+        /// Writes a MapAttribute as a key and value pair: field 1 is the string key and field 2 is
+        /// the nested Map. Each is omitted when null.
+        /// </summary>
+        private static void Write(MapAttribute object_, ProtoWriter proto_writer)
+        {
+            if (object_.GetType() != typeof(MapAttribute))
+                TypeModel.ThrowUnexpectedSubtype(typeof(MapAttribute), 
+                    object_.GetType());
+            string _key = object_.key;
+            if (_key != null)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, proto_writer);
+                ProtoWriter.WriteString(_key, proto_writer);
+            }
+            Map value = object_.value;
+            // A null value writes no field 2 at all. A non-null Map with no entries writes field 2
+            // with zero length, so a reader can tell the two cases apart.
+            if (value != null)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, proto_writer);
+                var token_ = ProtoWriter.StartSubItem(value, proto_writer);
+                Write(value, proto_writer);
+                ProtoWriter.EndSubItem(token_, proto_writer);
+            }
+            ProtoWriter.AppendExtensionData(object_, proto_writer);
+        }
+
+        /// <summary>
+        /// Reads a MapAttribute. A repeated field 1 overwrites the key; a repeated field 2 is
+        /// merged into the Map already held.
+        /// </summary>
+        private static MapAttribute Read(MapAttribute object_, ProtoReader proto_reader)
+        {
+            int field_number_;
+            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+                switch (field_number_)
+                {
+                    case 1:
+                    {
+                        if (object_ == null)
+                        {
+                            MapAttribute mapattribute_ = new MapAttribute();
+                            ProtoReader.NoteObject(mapattribute_, proto_reader);
+                            object_ = mapattribute_;
+                        }
+                        string _key = proto_reader.ReadString();
+                        // The key is assigned only when the reader returned a non-null string, so
+                        // an existing key is never replaced by null.
+                        if (_key != null)
+                            object_.key = _key;
+                        break;
+                    }
+                    case 2:
+                    {
+                        if (object_ == null)
+                        {
+                            MapAttribute mapattribute_ = new MapAttribute();
+                            ProtoReader.NoteObject(mapattribute_, proto_reader);
+                            object_ = mapattribute_;
+                        }
+                        // The current value is passed as the merge target, so a second field 2
+                        // adds to the first Map instead of replacing it.
+                        Map value = object_.value;
+                        var token_ = ProtoReader.StartSubItem(proto_reader);
+                        Map map_ = Read(value, proto_reader);
+                        ProtoReader.EndSubItem(token_, proto_reader);
+                        Map value_ = map_;
+                        // The value is only ever replaced with a non-null Map.
+                        if (value_ != null)
+                            object_.value = value_;
+                        break;
+                    }
+                    default:
+                        if (object_ == null)
+                        {
+                            MapAttribute mapattribute_ = new MapAttribute();
+                            ProtoReader.NoteObject(mapattribute_, proto_reader);
+                            object_ = mapattribute_;
+                        }
+                        proto_reader.AppendExtensionData(object_);
+                        break;
+                }
+
+            if (object_ == null)
+            {
+                MapAttribute mapattribute_ = new MapAttribute();
+                ProtoReader.NoteObject(mapattribute_, proto_reader);
+            object_ = mapattribute_;
+            }
+            return object_;
+        }
+
+        /// <summary>
+        /// Writes a MultiplayerCoordEvent. Field 1, action, is written every time, even when it is
+        /// zero, so the reader always sees it.
+        /// </summary>
+        private static void Write(MultiplayerCoordEvent object_, ProtoWriter proto_writer)
+        {
+            if (object_.GetType() != typeof(MultiplayerCoordEvent))
+                TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerCoordEvent), 
+                    object_.GetType());
+            var action_ = object_.action;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto_writer);
+            // The value is written as a varint in int32 form. Negative values are sign-extended on
+            // the wire to the full 10-byte varint length.
+            ProtoWriter.WriteInt32(action_, proto_writer);
+            ProtoWriter.AppendExtensionData(object_, proto_writer);
+        }
+
+        /// <summary>
+        /// Reads a MultiplayerCoordEvent. If field 1 appears more than once, the last action wins.
+        /// If it is absent, action keeps whatever value the instance already had.
+        /// </summary>
+        private static MultiplayerCoordEvent Read(MultiplayerCoordEvent object_, ProtoReader proto_reader)
+        {
+            int field_number_;
+            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+                switch (field_number_)
+                {
+                    case 1:
+                    {
+                        if (object_ == null)
+                        {
+                            MultiplayerCoordEvent multiplayercoordevent_ = new MultiplayerCoordEvent();
+                            ProtoReader.NoteObject(multiplayercoordevent_, proto_reader);
+                            object_ = multiplayercoordevent_;
+                        }
+                        var action = proto_reader.ReadInt32();
+                        object_.action = action;
+                        break;
+                    }
+                    default:
+                        if (object_ == null)
+                        {
+                            MultiplayerCoordEvent multiplayercoordevent_ = new MultiplayerCoordEvent();
+                            ProtoReader.NoteObject(multiplayercoordevent_, proto_reader);
+                            object_ = multiplayercoordevent_;
+                        }
+                        proto_reader.AppendExtensionData(object_);
+                        break;
+                }
+
+            if (object_ == null)
+            {
+                MultiplayerCoordEvent multiplayercoordevent_ = new MultiplayerCoordEvent();
+                ProtoReader.NoteObject(multiplayercoordevent_, proto_reader);
+            object_ = multiplayercoordevent_;
+            }
+            return object_;
+        }
+
+        /// <summary>
+        /// Writes both fields every time: schedule_id as field 1 and device_token_id as field 2,
+        /// each as an unsigned varint. Zero values still produce their fields.
+        /// </summary>
+        private static void Write(NotificationAddFeedbackRequest object_, ProtoWriter proto_writer)
+        {
+            if (object_.GetType() != typeof(NotificationAddFeedbackRequest))
+                TypeModel.ThrowUnexpectedSubtype(
+                    typeof(NotificationAddFeedbackRequest), object_.GetType());
+            var schedule_id = object_.schedule_id;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto_writer);
+            ProtoWriter.WriteUInt32(schedule_id, proto_writer);
+            var device_token_id = object_.device_token_id;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto_writer);
+            ProtoWriter.WriteUInt32(device_token_id, proto_writer);
+            ProtoWriter.AppendExtensionData(object_, proto_writer);
+        }
+
+        /// <summary>
+        /// Reads a NotificationAddFeedbackRequest. A missing field leaves the instance's existing
+        /// value in place, and a repeated one is overwritten by the last occurrence.
+        /// </summary>
+        private static NotificationAddFeedbackRequest Read(NotificationAddFeedbackRequest object_, ProtoReader proto_reader)
+        {
+            int field_number_;
+            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+                switch (field_number_)
+                {
+                    case 1:
+                    {
+                        if (object_ == null)
+                        {
+                            NotificationAddFeedbackRequest notificationaddfeedbackrequest_ = new NotificationAddFeedbackRequest();
+                            ProtoReader.NoteObject(notificationaddfeedbackrequest_, proto_reader);
+                            object_ = notificationaddfeedbackrequest_;
+                        }
+                        // ReadUInt32 takes the varint as unsigned, so the full 32-bit range is
+                        // accepted without any sign handling.
+                        var schedule_id = proto_reader.ReadUInt32();
+                        object_.schedule_id = schedule_id;
+                        break;
+                    }
+                    case 2:
+                    {
+                        if (object_ == null)
+                        {
+                            NotificationAddFeedbackRequest notificationaddfeedbackrequest_ = new NotificationAddFeedbackRequest();
+                            ProtoReader.NoteObject(notificationaddfeedbackrequest_, proto_reader);
+                            object_ = notificationaddfeedbackrequest_;
+                        }
+                        var device_token_id = proto_reader.ReadUInt32();
+                        object_.device_token_id = device_token_id;
+                        break;
+                    }
+                    default:
+                        if (object_ == null)
+                        {
+                            NotificationAddFeedbackRequest notificationaddfeedbackrequest_ = new NotificationAddFeedbackRequest();
+                            ProtoReader.NoteObject(notificationaddfeedbackrequest_, proto_reader);
+                            object_ = notificationaddfeedbackrequest_;
+                        }
+                        proto_reader.AppendExtensionData(object_);
+                        break;
+                }
+
+            if (object_ == null)
+            {
+                NotificationAddFeedbackRequest notificationaddfeedbackrequest_ = new NotificationAddFeedbackRequest();
+                ProtoReader.NoteObject(notificationaddfeedbackrequest_, proto_reader);
+            object_ = notificationaddfeedbackrequest_;
+            }
+            return object_;
+        }
+    }
+}

@@ -1,0 +1,367 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+namespace Merge.Blade
+{
+    public sealed partial class NetMessagesSerializer : TypeModel
+    {
+        /// <summary>
+        /// Only field 1, the repeated result ids, is known to this reader; any other field goes to
+        /// extension data. Its return value is the object that was read, which is the passed-in
+        /// instance when one is given.
+        /// </summary>
+        static NetMessages.TournamentConfirmResultsResponse Read(NetMessages.TournamentConfirmResultsResponse obj, ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    default:
+                        // obj is created lazily, in the same way in every branch, so that a
+                        // caller-supplied instance is merged into and NoteObject can register the
+                        // new object with the reader for its reference tracking before any field
+                        // is stored on it.
+                        if (obj == null)
+                        {
+                            NetMessages.TournamentConfirmResultsResponse tmp = new NetMessages.TournamentConfirmResultsResponse();
+                            ProtoReader.NoteObject(tmp, reader);
+                            obj = tmp;
+                        }
+                        // Unknown field numbers are not dropped: the raw field is stored on obj as
+                        // extension data, which the matching Write emits again after the known
+                        // fields.
+                        reader.AppendExtensionData(obj);
+                        break;
+                    case 1:
+                        if (obj == null)
+                        {
+                            NetMessages.TournamentConfirmResultsResponse tmp = new NetMessages.TournamentConfirmResultsResponse();
+                            ProtoReader.NoteObject(tmp, reader);
+                            obj = tmp;
+                        }
+                        // The list is taken from obj, so when an existing instance is passed in,
+                        // new ids are appended after the ones it already holds rather than
+                        // replacing them.
+                        List<string> result_ids = obj.result_ids;
+                        // When result_ids is null a fresh list is created, but only this local
+                        // variable refers to it and it is never assigned back to obj, so the
+                        // strings read into it are not kept on obj.
+                        if (result_ids == null) result_ids = new List<string>();
+                        int field = reader.FieldNumber;
+                        // A repeated string field may arrive as several consecutive entries that
+                        // share one field number; this loop keeps reading while the next header
+                        // repeats field 1, so one switch visit can consume every adjacent entry.
+                        // For example, three entries of field 1 in a row add three strings to the
+                        // list.
+                        do result_ids.Add(reader.ReadString()); while (reader.TryReadFieldHeader(field));
+                        break;
+                }
+            }
+            // An empty message, or one that ends straight away, still yields a fresh instance, so
+            // this method never returns null.
+            if (obj == null)
+            {
+                NetMessages.TournamentConfirmResultsResponse tmp = new NetMessages.TournamentConfirmResultsResponse();
+                ProtoReader.NoteObject(tmp, reader);
+                obj = tmp;
+            }
+            return obj;
+        }
+
+        /// <summary>
+        /// Field 1 is omitted altogether when email_address is null, so a reader of this message
+        /// leaves the property at whatever value it already had.
+        /// </summary>
+        static void Write(NetMessages.TournamentEmailRequest obj, ProtoWriter dest)
+        {
+            // An exact type check is used, so a subclass is rejected instead of being written
+            // silently with only the base type's fields.
+            if (obj.GetType() != typeof(NetMessages.TournamentEmailRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.TournamentEmailRequest), obj.GetType());
+            string email_address = obj.email_address;
+            if (email_address != null)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                ProtoWriter.WriteString(email_address, dest);
+            }
+            // Extension data is written last, after the known fields, so unknown fields that were
+            // read in are passed on unchanged.
+            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        }
+        static NetMessages.TournamentEmailRequest Read(NetMessages.TournamentEmailRequest obj, ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    default:
+                        if (obj == null)
+                        {
+                            NetMessages.TournamentEmailRequest tmp = new NetMessages.TournamentEmailRequest();
+                            ProtoReader.NoteObject(tmp, reader);
+                            obj = tmp;
+                        }
+                        reader.AppendExtensionData(obj);
+                        break;
+                    case 1:
+                        if (obj == null)
+                        {
+                            NetMessages.TournamentEmailRequest tmp = new NetMessages.TournamentEmailRequest();
+                            ProtoReader.NoteObject(tmp, reader);
+                            obj = tmp;
+                        }
+                        string tmp1 = reader.ReadString();
+                        // Null is not stored, so an email_address already on a passed-in obj
+                        // survives; for a repeated field 1 the last non-null value wins.
+                        if (tmp1 != null) obj.email_address = tmp1;
+                        break;
+                }
+            }
+            if (obj == null)
+            {
+                NetMessages.TournamentEmailRequest tmp = new NetMessages.TournamentEmailRequest();
+                ProtoReader.NoteObject(tmp, reader);
+                obj = tmp;
+            }
+            return obj;
+        }
+
+        /// <summary>
+        /// This message has no known fields of its own; only the extension data it carries is
+        /// written.
+        /// </summary>
+        static void Write(NetMessages.TournamentEmailResponse obj, ProtoWriter dest)
+        {
+            if (obj.GetType() != typeof(NetMessages.TournamentEmailResponse))
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.TournamentEmailResponse), obj.GetType());
+            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        }
+        /// <summary>
+        /// Every field of this message is unknown to the reader, so all of them end up in extension
+        /// data.
+        /// </summary>
+        static NetMessages.TournamentEmailResponse Read(NetMessages.TournamentEmailResponse obj, ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    default:
+                        if (obj == null)
+                        {
+                            NetMessages.TournamentEmailResponse tmp = new NetMessages.TournamentEmailResponse();
+                            ProtoReader.NoteObject(tmp, reader);
+                            obj = tmp;
+                        }
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+            }
+            if (obj == null)
+            {
+                NetMessages.TournamentEmailResponse tmp = new NetMessages.TournamentEmailResponse();
+                ProtoReader.NoteObject(tmp, reader);
+                obj = tmp;
+            }
+            return obj;
+        }
+
+        static void Write(NetMessages.TournamentEnterRequest obj, ProtoWriter dest)
+        {
+            if (obj.GetType() != typeof(NetMessages.TournamentEnterRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.TournamentEnterRequest), obj.GetType());
+            // tournament_id is written even when it is zero, because there is no default check, so
+            // the field is always present on the wire.
+            uint tournament_id = obj.tournament_id;
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteUInt32(tournament_id, dest);
+            // The byte payload is written as a length-delimited field, and only when it is
+            // non-null; an empty array still gets a field with length zero.
+            byte[] serialized = obj.serialized;
+            if (serialized != null)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                ProtoWriter.WriteBytes(serialized, dest);
+            }
+            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        }
+        static NetMessages.TournamentEnterRequest Read(NetMessages.TournamentEnterRequest obj, ProtoReader reader)
+        {
+            int num;
+            while ((num = reader.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    default:
+                        if (obj == null)
+                        {
+                            NetMessages.TournamentEnterRequest tmp = new NetMessages.TournamentEnterRequest();
+                            ProtoReader.NoteObject(tmp, reader);
+                            obj = tmp;
+                        }
+                        reader.AppendExtensionData(obj);
+                        break;
+                    case 1:
+                        if (obj == null)
+                        {
+                            NetMessages.TournamentEnterRequest tmp = new NetMessages.TournamentEnterRequest();
+                            ProtoReader.NoteObject(tmp, reader);
+                            obj = tmp;
+                        }
+                        // An unsigned varint is read straight into the field; a repeated field 1
+                        // overwrites the earlier value, so the last one wins.
+                        uint tmp1 = reader.ReadUInt32();
+                        obj.tournament_id = tmp1;
+                        break;
+                    case 2:
+                        if (obj == null)
+                        {
+                            NetMessages.TournamentEnterRequest tmp = new NetMessages.TournamentEnterRequest();
+                            ProtoReader.NoteObject(tmp, reader);
+                            obj = tmp;
+                        }
+                        // AppendBytes concatenates onto whatever obj.serialized already holds, so
+                        // if field 2 appears more than once the byte chunks are joined in wire
+                        // order instead of the last one winning.
+                        byte[] tmp2 = ProtoReader.AppendBytes(obj.serialized, reader);
+                        // A null result leaves any existing payload untouched rather than clearing
+                        // it.
+                        if (tmp2 != null) obj.serialized = tmp2;
+                        break;
+                }
+            }
+            if (obj == null)
+            {
+                NetMessages.TournamentEnterRequest tmp = new NetMessages.TournamentEnterRequest();
+                ProtoReader.NoteObject(tmp, reader);
+                obj = tmp;
+            }
+            return obj;
+        }
+
+        static void Write(NetMessages.TournamentEnterResponse obj, ProtoWriter dest)
+        {
+            if (obj.GetType() != typeof(NetMessages.TournamentEnterResponse))
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.TournamentEnterResponse), obj.GetType());
+            // Both known fields of this message are always written, with field 1 ahead of field 2,
+            // even when tournament_id is zero or the status is OK.
+            uint tournament_id = obj.tournament_id;
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteUInt32(tournament_id, dest);
+            NetMessages.Status status = obj.status;
+            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            // Each status is written as its own fixed wire number rather than the enum's
+            // underlying value, so the numbers on the wire stay stable even if the enum members
+            // are reordered or renumbered. The values are not contiguous: 5 to 8 and 10 are never
+            // written, NONE goes out as 9, and TOO_MANY_TOURNAMENTS as 11. A new status member
+            // needs a case of its own here, or writing it throws.
+            switch (status)
+            {
+                case NetMessages.Status.OK: ProtoWriter.WriteInt32(0, dest); break;
+                case NetMessages.Status.NOTFOUND: ProtoWriter.WriteInt32(1, dest); break;
+                case NetMessages.Status.DUPLICATE: ProtoWriter.WriteInt32(2, dest); break;
+                case NetMessages.Status.OTHERERROR: ProtoWriter.WriteInt32(3, dest); break;
+                case NetMessages.Status.CORRUPTED: ProtoWriter.WriteInt32(4, dest); break;
+                case NetMessages.Status.NONE: ProtoWriter.WriteInt32(9, dest); break;
+                case NetMessages.Status.TOO_MANY_TOURNAMENTS: ProtoWriter.WriteInt32(11, dest); break;
+                case NetMessages.Status.TOURNAMENT_ENDED: ProtoWriter.WriteInt32(12, dest); break;
+                case NetMessages.Status.TIME_EXPIRED: ProtoWriter.WriteInt32(13, dest); break;
+                case NetMessages.Status.CLIENT_VERSION_OUT_OF_DATE: ProtoWriter.WriteInt32(14, dest); break;
+                case NetMessages.Status.BAD_DATA: ProtoWriter.WriteInt32(15, dest); break;
+                case NetMessages.Status.MISSING_ACCOUNT_ID: ProtoWriter.WriteInt32(16, dest); break;
+                case NetMessages.Status.DECKNOTFOUND: ProtoWriter.WriteInt32(17, dest); break;
+                case NetMessages.Status.NOT_ENROLLED: ProtoWriter.WriteInt32(18, dest); break;
+                case NetMessages.Status.ALREADY_ENROLLED: ProtoWriter.WriteInt32(19, dest); break;
+                case NetMessages.Status.USER_NOT_FOUND: ProtoWriter.WriteInt32(20, dest); break;
+                case NetMessages.Status.NOT_FOUND: ProtoWriter.WriteInt32(21, dest); break;
+                case NetMessages.Status.INCORRECT_BUILD: ProtoWriter.WriteInt32(22, dest); break;
+                case NetMessages.Status.DM_COMMUNICATION_ERROR: ProtoWriter.WriteInt32(23, dest); break;
+                case NetMessages.Status.SERVER_ERROR: ProtoWriter.WriteInt32(24, dest); break;
+                case NetMessages.Status.DM_COMM_ERROR: ProtoWriter.WriteInt32(25, dest); break;
+                case NetMessages.Status.OUTDATED_CLIENT: ProtoWriter.WriteInt32(26, dest); break;
+                case NetMessages.Status.MAINTENANCE: ProtoWriter.WriteInt32(27, dest); break;
+                case NetMessages.Status.CONNECTION_ERROR: ProtoWriter.WriteInt32(28, dest); break;
+                case NetMessages.Status.NOT_SUPPORTED_BY_CLIENT_VERSION: ProtoWriter.WriteInt32(29, dest); break;
+                case NetMessages.Status.BAD_REP_CLOSED: ProtoWriter.WriteInt32(30, dest); break;
+                case NetMessages.Status.BAD_REP_GRIEF: ProtoWriter.WriteInt32(31, dest); break;
+                case NetMessages.Status.BAD_REP_AFK: ProtoWriter.WriteInt32(32, dest); break;
+                case NetMessages.Status.BAD_REP_AWAY: ProtoWriter.WriteInt32(33, dest); break;
+                case NetMessages.Status.BAD_REP_THROW: ProtoWriter.WriteInt32(34, dest); break;
+                case NetMessages.Status.BAD_REP_LEAVER: ProtoWriter.WriteInt32(35, dest); break;
+                case NetMessages.Status.BAD_REP_GAME_PLAY: ProtoWriter.WriteInt32(36, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_LEAVER: ProtoWriter.WriteInt32(37, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_AFK: ProtoWriter.WriteInt32(38, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_WHISPER: ProtoWriter.WriteInt32(39, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_DISPUTE: ProtoWriter.WriteInt32(40, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_CHEATING: ProtoWriter.WriteInt32(41, dest); break;
+                case NetMessages.Status.BAD_REP_DAILYGAME_GRIEF: ProtoWriter.WriteInt32(42, dest); break;
+                case NetMessages.Status.BAD_REP_DAILYGAME_LEAVER: ProtoWriter.WriteInt32(43, dest); break;
+                case NetMessages.Status.BAD_REP_DAILYGAME_CHT: ProtoWriter.WriteInt32(44, dest); break;
+                case NetMessages.Status.BAD_REP_DAILYGAME_AWAY: ProtoWriter.WriteInt32(45, dest); break;
+                case NetMessages.Status.PROFILE_UPDATE_BLOCKED: ProtoWriter.WriteInt32(46, dest); break;
+                case NetMessages.Status.INVENTORY_UPDATE_BLOCKED: ProtoWriter.WriteInt32(47, dest); break;
+                case NetMessages.Status.BAD_USERNAME: ProtoWriter.WriteInt32(48, dest); break;
+                case NetMessages.Status.BAD_DEVICEID: ProtoWriter.WriteInt32(49, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_MATCH_AFK: ProtoWriter.WriteInt32(50, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_JOINED_TOO_LATE: ProtoWriter.WriteInt32(51, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_LEAVING_TOURNEY: ProtoWriter.WriteInt32(52, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_INVALID_APP_STATE: ProtoWriter.WriteInt32(53, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_MATCH_LEAVER: ProtoWriter.WriteInt32(54, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_WRONG_STATE_LEAVING: ProtoWriter.WriteInt32(55, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_MATCH_UPDATE_CHEAT: ProtoWriter.WriteInt32(56, dest); break;
+                case NetMessages.Status.BAD_REP_BOUNTY_TOURNEY_ALL_LOST: ProtoWriter.WriteInt32(57, dest); break;
+                case NetMessages.Status.RATE_LIMITED: ProtoWriter.WriteInt32(58, dest); break;
+                case NetMessages.Status.ALREADY_WON: ProtoWriter.WriteInt32(59, dest); break;
+                case NetMessages.Status.ALREADY_LOST: ProtoWriter.WriteInt32(60, dest); break;
+                case NetMessages.Status.RESULTS_ALREADY_CONFIRMED: ProtoWriter.WriteInt32(61, dest); break;
+                case NetMessages.Status.RESULTS_CONFIRM_INSERT_FAILED: ProtoWriter.WriteInt32(62, dest); break;
+                case NetMessages.Status.ALREADY_HAVE_PLAYER: ProtoWriter.WriteInt32(63, dest); break;
+                case NetMessages.Status.BAD_USAGE_SAVEGAME_LOST: ProtoWriter.WriteInt32(64, dest); break;
+                case NetMessages.Status.BAD_USAGE_EVENT_TIMING: ProtoWriter.WriteInt32(65, dest); break;
+                case NetMessages.Status.BAD_USAGE_DAILY_EVENT_TIMING: ProtoWriter.WriteInt32(66, dest); break;
+                case NetMessages.Status.BAD_USAGE_DOUBLE_LOST: ProtoWriter.WriteInt32(67, dest); break;
+                case NetMessages.Status.BAD_USAGE_NEXTGAME_OUT_OF_SYC: ProtoWriter.WriteInt32(68, dest); break;
+                case NetMessages.Status.BAD_USAGE_FAILED_PICK: ProtoWriter.WriteInt32(69, dest); break;
+                case NetMessages.Status.BAD_REP_APP_HEARTBEAT: ProtoWriter.WriteInt32(70, dest); break;
+                case NetMessages.Status.BAD_REP_WARNING: ProtoWriter.WriteInt32(71, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_TIMEOUT: ProtoWriter.WriteInt32(72, dest); break;
+                case NetMessages.Status.BAD_REP_TOURNEY_MATCH_REFUSAL: ProtoWriter.WriteInt32(73, dest); break;
+                case NetMessages.Status.BAD_REP_SPAM: ProtoWriter.WriteInt32(74, dest); break;
+                case NetMessages.Status.BAD_USAGE_CLEARED_DISPUTE: ProtoWriter.WriteInt32(75, dest); break;
+                case NetMessages.Status.BAD_REP_AUTO_CONCEDE: ProtoWriter.WriteInt32(76, dest); break;
+                case NetMessages.Status.BAD_REP_ACCEPTED_RIGS: ProtoWriter.WriteInt32(77, dest); break;
+                case NetMessages.Status.BAD_REP_NO_THANKS: ProtoWriter.WriteInt32(78, dest); break;
+                case NetMessages.Status.BAD_REP_SP_SMALLWORLD: ProtoWriter.WriteInt32(79, dest); break;
+                case NetMessages.Status.BAD_REP_PARTY: ProtoWriter.WriteInt32(80, dest); break;
+                case NetMessages.Status.DOES_NOT_QUALIFY: ProtoWriter.WriteInt32(81, dest); break;
+                case NetMessages.Status.BAD_USAGE_CANNOT_ALTER_COIN_BALANCE_DIRECTLY: ProtoWriter.WriteInt32(82, dest); break;
+                case NetMessages.Status.BAD_USAGE_SP_MATCH_IN_PROGRESS: ProtoWriter.WriteInt32(83, dest); break;
+                case NetMessages.Status.BAD_USAGE_MORE_TOURNAMENT_STARTS_THAN_EXPECTED: ProtoWriter.WriteInt32(84, dest); break;
+                case NetMessages.Status.BAD_USAGE_SPDAILYWIN_FRIEND_TICKET: ProtoWriter.WriteInt32(85, dest); break;
+                case NetMessages.Status.EXCEEDED_TOURNEY_LIMIT: ProtoWriter.WriteInt32(86, dest); break;
+                case NetMessages.Status.TIER_DOES_NOT_ACCEPT_TICKETS_OR_PRIZES: ProtoWriter.WriteInt32(87, dest); break;
+                case NetMessages.Status.NOT_SUBSCRIBER: ProtoWriter.WriteInt32(88, dest); break;
+                case NetMessages.Status.TOO_MANY_CLIENTS: ProtoWriter.WriteInt32(89, dest); break;
+                case NetMessages.Status.BAD_TICKET: ProtoWriter.WriteInt32(90, dest); break;
+                case NetMessages.Status.BAD_USAGE_TOURNEY_DEFINITON_MISSING: ProtoWriter.WriteInt32(91, dest); break;
+                case NetMessages.Status.BAD_USAGE_CHARACTER_PACK_UNLOCK_LOST: ProtoWriter.WriteInt32(92, dest); break;
+                case NetMessages.Status.BAD_REP_CLAN_ANNOUNCE: ProtoWriter.WriteInt32(93, dest); break;
+                case NetMessages.Status.DAILYGAME_IN_PROGRESS: ProtoWriter.WriteInt32(94, dest); break;
+                case NetMessages.Status.NOT_ENOUGH_COINS: ProtoWriter.WriteInt32(95, dest); break;
+                case NetMessages.Status.BAD_REP_GRIEF_MULTIPLAYER: ProtoWriter.WriteInt32(96, dest); break;
+                case NetMessages.Status.TIER_DOES_NOT_ACCEPT_TICKETS: ProtoWriter.WriteInt32(97, dest); break;
+                case NetMessages.Status.NOT_YET_IMPLEMENTED: ProtoWriter.WriteInt32(98, dest); break;
+                // A status value with no case above is never written as a number;
+                // ThrowEnumException ends the write with an exception partway through the message,
+                // after the field 2 header has already gone to dest.
+                default: ProtoWriter.ThrowEnumException(dest, status); break;
+            }
+            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        }
+    }
+}

@@ -1,0 +1,1199 @@
+using System;
+using System.Collections.Generic;
+using NetMessages;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace Merge.Blade
+{
+	public sealed partial class NetMessagesSerializer : TypeModel
+	{
+		/// <summary>
+		/// Reads one TournamentEnterResponse from the stream. Field 1 is tournament_id, field 2 is
+		/// status, and any other field is kept as extension data. The instance is created only when
+		/// the first field arrives or the message ends, so a caller-supplied object is filled in
+		/// place rather than replaced. If a field repeats, the later value overwrites the earlier
+		/// one.
+		/// </summary>
+		private static TournamentEnterResponse Read(TournamentEnterResponse tournamentEnterResponse, ProtoReader protoReader)
+		{
+			// This holds the decoded status between the table lookup and the assignment. Every
+			// occurrence of field 2 sets it again, so no value carries over from an earlier
+			// occurrence.
+			global::NetMessages.Status status = default(global::NetMessages.Status);
+			uint i;
+			// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
+			// loop. Fields may arrive in any order.
+			while ((i = (uint)protoReader.ReadFieldHeader()) > 0u)
+			{
+				int num;
+				if (i != 1u)
+				{
+					if (i != 2u)
+					{
+						// Unknown field numbers are stored instead of skipped. The matching Write
+						// calls AppendExtensionData, so the message keeps these fields when it is
+						// read and written again.
+						if (tournamentEnterResponse == null)
+						{
+							tournamentEnterResponse = new TournamentEnterResponse();
+							// NoteObject registers the new instance with the reader, so reference
+							// tracking can resolve the object while it is still being read.
+							ProtoReader.NoteObject(tournamentEnterResponse, protoReader);
+						}
+						protoReader.AppendExtensionData(tournamentEnterResponse);
+						continue;
+					}
+					if (tournamentEnterResponse == null)
+					{
+						tournamentEnterResponse = new TournamentEnterResponse();
+						ProtoReader.NoteObject(tournamentEnterResponse, protoReader);
+					}
+					// The status travels as a plain Int32 varint. Each wire number is mapped
+					// explicitly to an enum member, so the wire value depends on this table and
+					// not on the numeric value of the C# enum member. The Write switch for Status
+					// must hold the same pairs in the other direction, or a value would not
+					// survive a round trip.
+					num = protoReader.ReadInt32();
+					// Only the wire numbers 0 to 4, 9 and 11 to 98 have a mapping. Any other
+					// number, including 5 to 8, 10, negatives and anything above 98, reaches
+					// ThrowEnumException.
+					if (num != 0)
+					{
+						if (num != 1)
+						{
+							if (num != 2)
+							{
+								if (num != 3)
+								{
+									if (num != 4)
+									{
+										if (num != 9)
+										{
+											if (num != 11)
+											{
+												if (num != 12)
+												{
+													if (num != 13)
+													{
+														if (num != 14)
+														{
+															if (num != 15)
+															{
+																if (num != 16)
+																{
+																	if (num != 17)
+																	{
+																		if (num != 18)
+																		{
+																			if (num != 19)
+																			{
+																				if (num != 20)
+																				{
+																					if (num != 21)
+																					{
+																						if (num != 22)
+																						{
+																							if (num != 23)
+																							{
+																								if (num != 24)
+																								{
+																									if (num != 25)
+																									{
+																										if (num != 26)
+																										{
+																											if (num != 27)
+																											{
+																												if (num != 28)
+																												{
+																													if (num != 29)
+																													{
+																														if (num != 30)
+																														{
+																															if (num != 31)
+																															{
+																																if (num != 32)
+																																{
+																																	if (num != 33)
+																																	{
+																																		if (num != 34)
+																																		{
+																																			if (num != 35)
+																																			{
+																																				if (num != 36)
+																																				{
+																																					if (num != 37)
+																																					{
+																																						if (num != 38)
+																																						{
+																																							if (num != 39)
+																																							{
+																																								if (num != 40)
+																																								{
+																																									if (num != 41)
+																																									{
+																																										if (num != 42)
+																																										{
+																																											if (num != 43)
+																																											{
+																																												if (num != 44)
+																																												{
+																																													if (num != 45)
+																																													{
+																																														if (num != 46)
+																																														{
+																																															if (num != 47)
+																																															{
+																																																if (num != 48)
+																																																{
+																																																	if (num != 49)
+																																																	{
+																																																		if (num != 50)
+																																																		{
+																																																			if (num != 51)
+																																																			{
+																																																				if (num != 52)
+																																																				{
+																																																					if (num != 53)
+																																																					{
+																																																						if (num != 54)
+																																																						{
+																																																							if (num != 55)
+																																																							{
+																																																								if (num != 56)
+																																																								{
+																																																									if (num != 57)
+																																																									{
+																																																										if (num != 58)
+																																																										{
+																																																											if (num != 59)
+																																																											{
+																																																												if (num != 60)
+																																																												{
+																																																													if (num != 61)
+																																																													{
+																																																														if (num != 62)
+																																																														{
+																																																															if (num != 63)
+																																																															{
+																																																																if (num != 64)
+																																																																{
+																																																																	if (num != 65)
+																																																																	{
+																																																																		if (num != 66)
+																																																																		{
+																																																																			if (num != 67)
+																																																																			{
+																																																																				if (num != 68)
+																																																																				{
+																																																																					if (num != 69)
+																																																																					{
+																																																																						if (num != 70)
+																																																																						{
+																																																																							if (num != 71)
+																																																																							{
+																																																																								if (num != 72)
+																																																																								{
+																																																																									if (num != 73)
+																																																																									{
+																																																																										if (num != 74)
+																																																																										{
+																																																																											if (num != 75)
+																																																																											{
+																																																																												if (num != 76)
+																																																																												{
+																																																																													if (num != 77)
+																																																																													{
+																																																																														if (num != 78)
+																																																																														{
+																																																																															if (num != 79)
+																																																																															{
+																																																																																if (num != 80)
+																																																																																{
+																																																																																	if (num != 81)
+																																																																																	{
+																																																																																		if (num != 82)
+																																																																																		{
+																																																																																			if (num != 83)
+																																																																																			{
+																																																																																				if (num != 84)
+																																																																																				{
+																																																																																					if (num != 85)
+																																																																																					{
+																																																																																						if (num != 86)
+																																																																																						{
+																																																																																							if (num != 87)
+																																																																																							{
+																																																																																								if (num != 88)
+																																																																																								{
+																																																																																									if (num != 89)
+																																																																																									{
+																																																																																										if (num != 90)
+																																																																																										{
+																																																																																											if (num != 91)
+																																																																																											{
+																																																																																												if (num != 92)
+																																																																																												{
+																																																																																													if (num != 93)
+																																																																																													{
+																																																																																														if (num != 94)
+																																																																																														{
+																																																																																															if (num != 95)
+																																																																																															{
+																																																																																																if (num != 96)
+																																																																																																{
+																																																																																																	if (num != 97)
+																																																																																																	{
+																																																																																																		if (num != 98)
+																																																																																																		{
+																																																																																																			// ThrowEnumException throws, so status is never
+																																																																																																			// assigned here and the whole read fails. A status
+																																																																																																			// number unknown to this side is not stored as
+																																																																																																			// extension data.
+																																																																																																			protoReader.ThrowEnumException(typeof(global::NetMessages.Status), num);
+																																																																																																		}
+																																																																																																		else
+																																																																																																		{
+																																																																																																			status = global::NetMessages.Status.Auth_Google_LinkFailedAlreadyLinkedToAnother;
+																																																																																																		}
+																																																																																																	}
+																																																																																																	else
+																																																																																																	{
+																																																																																																		status = global::NetMessages.Status.Auth_Google_LinkFailedAlreadyLinkedToSelf;
+																																																																																																	}
+																																																																																																}
+																																																																																																else
+																																																																																																{
+																																																																																																	status = global::NetMessages.Status.Auth_Google_AccountNotLinked;
+																																																																																																}
+																																																																																															}
+																																																																																															else
+																																																																																															{
+																																																																																																status = global::NetMessages.Status.Auth_Google_ServerTokenInvalid;
+																																																																																															}
+																																																																																														}
+																																																																																														else
+																																																																																														{
+																																																																																															status = global::NetMessages.Status.Auth_Google_ServerTokenExpired;
+																																																																																														}
+																																																																																													}
+																																																																																													else
+																																																																																													{
+																																																																																														status = global::NetMessages.Status.Auth_Google_ServerTokenEmpty;
+																																																																																													}
+																																																																																												}
+																																																																																												else
+																																																																																												{
+																																																																																													status = global::NetMessages.Status.Auth_Google_ClientTokenInvalid;
+																																																																																												}
+																																																																																											}
+																																																																																											else
+																																																																																											{
+																																																																																												status = global::NetMessages.Status.Auth_Google_ClientTokenExpired;
+																																																																																											}
+																																																																																										}
+																																																																																										else
+																																																																																										{
+																																																																																											status = global::NetMessages.Status.Auth_Google_ClientTokenEmpty;
+																																																																																										}
+																																																																																									}
+																																																																																									else
+																																																																																									{
+																																																																																										status = global::NetMessages.Status.Auth_ActionReplayed;
+																																																																																									}
+																																																																																								}
+																																																																																								else
+																																																																																								{
+																																																																																									status = global::NetMessages.Status.Tournament_HardEndError;
+																																																																																								}
+																																																																																							}
+																																																																																							else
+																																																																																							{
+																																																																																								status = global::NetMessages.Status.Tournament_HardStartError;
+																																																																																							}
+																																																																																						}
+																																																																																						else
+																																																																																						{
+																																																																																							status = global::NetMessages.Status.Tournament_AlreadyWeekly;
+																																																																																						}
+																																																																																					}
+																																																																																					else
+																																																																																					{
+																																																																																						status = global::NetMessages.Status.Tournament_AlreadyScheduled;
+																																																																																					}
+																																																																																				}
+																																																																																				else
+																																																																																				{
+																																																																																					status = global::NetMessages.Status.Tournament_CannotLoadRecords;
+																																																																																				}
+																																																																																			}
+																																																																																			else
+																																																																																			{
+																																																																																				status = global::NetMessages.Status.Tournament_CannotStartRequest;
+																																																																																			}
+																																																																																		}
+																																																																																		else
+																																																																																		{
+																																																																																			status = global::NetMessages.Status.Tournament_Disabled;
+																																																																																		}
+																																																																																	}
+																																																																																	else
+																																																																																	{
+																																																																																		status = global::NetMessages.Status.Tournament_Ended;
+																																																																																	}
+																																																																																}
+																																																																																else
+																																																																																{
+																																																																																	status = global::NetMessages.Status.Tournament_NotYetStarted;
+																																																																																}
+																																																																															}
+																																																																															else
+																																																																															{
+																																																																																status = global::NetMessages.Status.Tournament_NotWeekly;
+																																																																															}
+																																																																														}
+																																																																														else
+																																																																														{
+																																																																															status = global::NetMessages.Status.Tournament_NotScheduled;
+																																																																														}
+																																																																													}
+																																																																													else
+																																																																													{
+																																																																														status = global::NetMessages.Status.Tournament_DoesntExist;
+																																																																													}
+																																																																												}
+																																																																												else
+																																																																												{
+																																																																													status = global::NetMessages.Status.VersionMismatchClient;
+																																																																												}
+																																																																											}
+																																																																											else
+																																																																											{
+																																																																												status = global::NetMessages.Status.VersionMismatchServer;
+																																																																											}
+																																																																										}
+																																																																										else
+																																																																										{
+																																																																											status = global::NetMessages.Status.UserDoesntExist;
+																																																																										}
+																																																																									}
+																																																																									else
+																																																																									{
+																																																																										status = global::NetMessages.Status.UserAlreadyExists;
+																																																																									}
+																																																																								}
+																																																																								else
+																																																																								{
+																																																																									status = global::NetMessages.Status.Unknown;
+																																																																								}
+																																																																							}
+																																																																							else
+																																																																							{
+																																																																								status = global::NetMessages.Status.UnknownPlayerId;
+																																																																							}
+																																																																						}
+																																																																						else
+																																																																						{
+																																																																							status = global::NetMessages.Status.Protocol_Reject_ServerRequiresSecureConnection;
+																																																																						}
+																																																																					}
+																																																																					else
+																																																																					{
+																																																																						status = global::NetMessages.Status.Lobby_PlayerAlreadyEnqueued;
+																																																																					}
+																																																																				}
+																																																																				else
+																																																																				{
+																																																																					status = global::NetMessages.Status.MessageInvalid;
+																																																																				}
+																																																																			}
+																																																																			else
+																																																																			{
+																																																																				status = global::NetMessages.Status.Protocol_NotSubscribedToEvents;
+																																																																			}
+																																																																		}
+																																																																		else
+																																																																		{
+																																																																			status = global::NetMessages.Status.Protocol_ActionOnlyAuthenticated;
+																																																																		}
+																																																																	}
+																																																																	else
+																																																																	{
+																																																																		status = global::NetMessages.Status.Protocol_ServerOverloaded;
+																																																																	}
+																																																																}
+																																																																else
+																																																																{
+																																																																	status = global::NetMessages.Status.Protocol_ActionNotImplemented;
+																																																																}
+																																																															}
+																																																															else
+																																																															{
+																																																																status = global::NetMessages.Status.Wallet_InsufficientPlayerCoins;
+																																																															}
+																																																														}
+																																																														else
+																																																														{
+																																																															status = global::NetMessages.Status.Tournament_NoAvailableSlot;
+																																																														}
+																																																													}
+																																																													else
+																																																													{
+																																																														status = global::NetMessages.Status.Tournament_AlreadyFull;
+																																																													}
+																																																												}
+																																																												else
+																																																												{
+																																																													status = global::NetMessages.Status.Tournament_AlreadyWonTrophy;
+																																																												}
+																																																											}
+																																																											else
+																																																											{
+																																																												status = global::NetMessages.Status.Tournament_AlreadyJoined;
+																																																											}
+																																																										}
+																																																										else
+																																																										{
+																																																											status = global::NetMessages.Status.Tournament_NoSuchDefinition;
+																																																										}
+																																																									}
+																																																									else
+																																																									{
+																																																										status = global::NetMessages.Status.Lobby_OpponentNotConnected;
+																																																									}
+																																																								}
+																																																								else
+																																																								{
+																																																									status = global::NetMessages.Status.Match_PlayerAlreadyMatching;
+																																																								}
+																																																							}
+																																																							else
+																																																							{
+																																																								status = global::NetMessages.Status.Lobby_PlayerAlreadyPlaying;
+																																																							}
+																																																						}
+																																																						else
+																																																						{
+																																																							status = global::NetMessages.Status.Lobby_NoSuchEventDefinition;
+																																																						}
+																																																					}
+																																																					else
+																																																					{
+																																																						status = global::NetMessages.Status.Lobby_NoSuchGameDefinition;
+																																																					}
+																																																				}
+																																																				else
+																																																				{
+																																																					status = global::NetMessages.Status.ExpiredAccountTokenError;
+																																																				}
+																																																			}
+																																																			else
+																																																			{
+																																																				status = global::NetMessages.Status.InvalidAccountTypeError;
+																																																			}
+																																																		}
+																																																		else
+																																																		{
+																																																			status = global::NetMessages.Status.InvalidAccountTokenError;
+																																																		}
+																																																	}
+																																																	else
+																																																	{
+																																																		status = global::NetMessages.Status.DuplicateAccountTypeError;
+																																																	}
+																																																}
+																																																else
+																																																{
+																																																	status = global::NetMessages.Status.MissingAccountTokenError;
+																																																}
+																																															}
+																																															else
+																																															{
+																																																status = global::NetMessages.Status.MissingAccountTypeError;
+																																															}
+																																														}
+																																														else
+																																														{
+																																															status = global::NetMessages.Status.LoginRequiredMissingToken;
+																																														}
+																																													}
+																																													else
+																																													{
+																																														status = global::NetMessages.Status.LoginRequiredMissingDevice;
+																																													}
+																																												}
+																																												else
+																																												{
+																																													status = global::NetMessages.Status.LoginRequiredMissingName;
+																																												}
+																																											}
+																																											else
+																																											{
+																																												status = global::NetMessages.Status.LoginRequiredMissingID;
+																																											}
+																																										}
+																																										else
+																																										{
+																																											status = global::NetMessages.Status.Lobby_PlayerCannotMatchSelf;
+																																										}
+																																									}
+																																									else
+																																									{
+																																										status = global::NetMessages.Status.Match_NoSuchDefinition;
+																																									}
+																																								}
+																																								else
+																																								{
+																																									status = global::NetMessages.Status.Match_DuplicateRoutableMessage;
+																																								}
+																																							}
+																																							else
+																																							{
+																																								status = global::NetMessages.Status.Match_NoSuchRoutingMessage;
+																																							}
+																																						}
+																																						else
+																																						{
+																																							status = global::NetMessages.Status.Match_SimnstateHashMismatch;
+																																						}
+																																					}
+																																					else
+																																					{
+																																						status = global::NetMessages.Status.Match_SimstateHashQueryMissing;
+																																					}
+																																				}
+																																				else
+																																				{
+																																					status = global::NetMessages.Status.Match_SimstateHashQueryFailed;
+																																				}
+																																			}
+																																			else
+																																			{
+																																				status = global::NetMessages.Status.WaitingToConnect;
+																																			}
+																																		}
+																																		else
+																																		{
+																																			status = global::NetMessages.Status.OutOfBounds;
+																																		}
+																																	}
+																																	else
+																																	{
+																																		status = global::NetMessages.Status.LeaderboardLoadFailed;
+																																	}
+																																}
+																																else
+																																{
+																																	status = global::NetMessages.Status.TournamentRewardClaimedAlready;
+																																}
+																															}
+																															else
+																															{
+																																status = global::NetMessages.Status.TournamentNotFinished;
+																															}
+																														}
+																														else
+																														{
+																															status = global::NetMessages.Status.TransactionError;
+																														}
+																													}
+																													else
+																													{
+																														status = global::NetMessages.Status.PartnerCompletionAlreadyConsumed;
+																													}
+																												}
+																												else
+																												{
+																													status = global::NetMessages.Status.PartnerCompletionInvalidData;
+																												}
+																											}
+																											else
+																											{
+																												status = global::NetMessages.Status.Partner_CompletionHashMissing;
+																											}
+																										}
+																										else
+																										{
+																											status = global::NetMessages.Status.Partner_CompletionHashInvalid;
+																										}
+																									}
+																									else
+																									{
+																										status = global::NetMessages.Status.FailedReadingTables;
+																									}
+																								}
+																								else
+																								{
+																									status = global::NetMessages.Status.FailedTablesVersioning;
+																								}
+																							}
+																							else
+																							{
+																								status = global::NetMessages.Status.FailedTablesHash;
+																							}
+																						}
+																						else
+																						{
+																							status = global::NetMessages.Status.Tournament_MismatchedTablesHash;
+																						}
+																					}
+																					else
+																					{
+																						status = global::NetMessages.Status.Tournament_MismatchedVersioning;
+																					}
+																				}
+																				else
+																				{
+																					status = global::NetMessages.Status.SteamOnAnotherAccount;
+																				}
+																			}
+																			else
+																			{
+																				status = global::NetMessages.Status.AccountLinkedOnAnother;
+																			}
+																		}
+																		else
+																		{
+																			status = global::NetMessages.Status.FailTokenInput;
+																		}
+																	}
+																	else
+																	{
+																		status = global::NetMessages.Status.InvalidTotalTimeError;
+																	}
+																}
+																else
+																{
+																	status = global::NetMessages.Status.InvalidSessionTimeError;
+																}
+															}
+															else
+															{
+																status = global::NetMessages.Status.InvalidClientHashError;
+															}
+														}
+														else
+														{
+															status = global::NetMessages.Status.MissingClientHashError;
+														}
+													}
+													else
+													{
+														status = global::NetMessages.Status.InvalidClientKeyDataError;
+													}
+												}
+												else
+												{
+													status = global::NetMessages.Status.MissingClientKeyDataError;
+												}
+											}
+											else
+											{
+												status = global::NetMessages.Status.UnknownError;
+											}
+										}
+										else
+										{
+											status = global::NetMessages.Status.InvalidClientKeyError;
+										}
+									}
+									else
+									{
+										status = global::NetMessages.Status.MissingClientKeyError;
+									}
+								}
+								else
+								{
+									status = global::NetMessages.Status.UntrustedPlatformError;
+								}
+							}
+							else
+							{
+								status = global::NetMessages.Status.InvalidPlatformError;
+							}
+						}
+						else
+						{
+							status = global::NetMessages.Status.MissingPlatformError;
+						}
+					}
+					else
+					{
+						// Wire value 0 maps to Success.
+						status = global::NetMessages.Status.Success;
+					}
+					// The object was created just above, so this assignment cannot hit a null
+					// reference even when status is the first field in the message.
+					tournamentEnterResponse.status = status;
+					continue;
+				}
+				if (tournamentEnterResponse == null)
+				{
+					tournamentEnterResponse = new TournamentEnterResponse();
+					ProtoReader.NoteObject(tournamentEnterResponse, protoReader);
+				}
+				// Field 1 is read as an unsigned varint into tournament_id. A repeated field 1
+				// keeps only the last value.
+				tournamentEnterResponse.tournament_id = protoReader.ReadUInt32();
+			}
+			// An empty message, or one holding only unknown fields that already created the
+			// object, still returns an instance. Absent fields keep whatever values the
+			// constructor gives them.
+			if (tournamentEnterResponse == null)
+			{
+				tournamentEnterResponse = new TournamentEnterResponse();
+				ProtoReader.NoteObject(tournamentEnterResponse, protoReader);
+			}
+			return tournamentEnterResponse;
+		}
+
+		/// <summary>
+		/// Writes a TournamentGetLeaderboardRequest as two varint fields followed by any stored
+		/// extension data. For example, tournament_id 5 and count 10 give the bytes 08 05 10 0A.
+		/// Here 08 is (1 &lt;&lt; 3) | 0, meaning field 1 with wire type Varint, and 10 is (2
+		/// &lt;&lt; 3) | 0.
+		/// </summary>
+		private static void Write(TournamentGetLeaderboardRequest tournamentGetLeaderboardRequest, ProtoWriter protoWriter)
+		{
+			// Only the exact type is accepted. A derived instance would lose its extra members on
+			// the wire, so it is rejected instead of being written as its base type.
+			if (tournamentGetLeaderboardRequest.GetType() != typeof(TournamentGetLeaderboardRequest))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(TournamentGetLeaderboardRequest), tournamentGetLeaderboardRequest.GetType());
+			}
+			uint tournament_id = tournamentGetLeaderboardRequest.tournament_id;
+			// tournament_id is always written, even when it is 0, so the encoded message is never
+			// empty.
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+			ProtoWriter.WriteUInt32(tournament_id, protoWriter);
+			uint count = tournamentGetLeaderboardRequest.count;
+			// count is always written as well. A count of 0 still costs two bytes: 10 00.
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+			ProtoWriter.WriteUInt32(count, protoWriter);
+			// Extension data goes out last, after the known fields. Fields that a previous Read
+			// kept from the stream are therefore sent back out.
+			ProtoWriter.AppendExtensionData(tournamentGetLeaderboardRequest, protoWriter);
+		}
+
+		/// <summary>
+		/// Reads a TournamentGetLeaderboardRequest. Field 1 is tournament_id, field 2 is count, and
+		/// any other field goes into extension data. As in the other readers, the instance is
+		/// created lazily and registered with NoteObject, and a repeated field keeps its last
+		/// value.
+		/// </summary>
+		private static TournamentGetLeaderboardRequest Read(TournamentGetLeaderboardRequest tournamentGetLeaderboardRequest, ProtoReader protoReader)
+		{
+			for (uint i; (i = (uint)protoReader.ReadFieldHeader()) > 0u; )
+			{
+				if (i != 1u)
+				{
+					if (i != 2u)
+					{
+						// This branch handles field numbers other than 1 and 2. They are stored so
+						// that Write can emit them again.
+						if (tournamentGetLeaderboardRequest == null)
+						{
+							tournamentGetLeaderboardRequest = new TournamentGetLeaderboardRequest();
+							ProtoReader.NoteObject(tournamentGetLeaderboardRequest, protoReader);
+						}
+						protoReader.AppendExtensionData(tournamentGetLeaderboardRequest);
+					}
+					else
+					{
+						if (tournamentGetLeaderboardRequest == null)
+						{
+							tournamentGetLeaderboardRequest = new TournamentGetLeaderboardRequest();
+							ProtoReader.NoteObject(tournamentGetLeaderboardRequest, protoReader);
+						}
+						// count is read as an unsigned varint. A value that does not fit in 32
+						// bits makes the reader throw rather than truncate.
+						tournamentGetLeaderboardRequest.count = protoReader.ReadUInt32();
+					}
+				}
+				else
+				{
+					if (tournamentGetLeaderboardRequest == null)
+					{
+						tournamentGetLeaderboardRequest = new TournamentGetLeaderboardRequest();
+						ProtoReader.NoteObject(tournamentGetLeaderboardRequest, protoReader);
+					}
+					// tournament_id is read the same way, as an unsigned 32-bit varint.
+					tournamentGetLeaderboardRequest.tournament_id = protoReader.ReadUInt32();
+				}
+			}
+			// An empty message still produces an instance, so callers never receive null from this
+			// reader.
+			if (tournamentGetLeaderboardRequest == null)
+			{
+				tournamentGetLeaderboardRequest = new TournamentGetLeaderboardRequest();
+				ProtoReader.NoteObject(tournamentGetLeaderboardRequest, protoReader);
+			}
+			return tournamentGetLeaderboardRequest;
+		}
+
+		/// <summary>
+		/// Writes a TournamentGetLeaderboardResponse in field order: 1 tournament_id, 2 status, 3
+		/// player_records repeated, 4 my_record, 5 my_rank, then extension data. Fields 1 and 2 are
+		/// always written. Fields 3 to 5 appear only when they have a value.
+		/// </summary>
+		private static void Write(TournamentGetLeaderboardResponse tournamentGetLeaderboardResponse, ProtoWriter protoWriter)
+		{
+			// Only the exact type is accepted, for the same reason as in the request writer: a
+			// subtype's extra data could not be encoded.
+			if (tournamentGetLeaderboardResponse.GetType() != typeof(TournamentGetLeaderboardResponse))
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(TournamentGetLeaderboardResponse), tournamentGetLeaderboardResponse.GetType());
+			}
+			uint tournament_id = tournamentGetLeaderboardResponse.tournament_id;
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+			// tournament_id is written even when it is 0.
+			ProtoWriter.WriteUInt32(tournament_id, protoWriter);
+			global::NetMessages.Status status = tournamentGetLeaderboardResponse.status;
+			// The field header goes out before the switch. If the switch throws for an unmapped
+			// status, the output already holds a header with no value, so the stream must not be
+			// used after that exception.
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+			// Each enum member is written as its fixed wire number. This table must stay the exact
+			// inverse of the one in the reader. A member added to Status needs an entry here and a
+			// matching branch there, or it throws on write or on read. Wire numbers 5 to 8 and 10
+			// have no member.
+			switch (status)
+			{
+			case global::NetMessages.Status.Success:
+				// Success goes out as 0, which encodes as the two bytes 10 00.
+				ProtoWriter.WriteInt32(0, protoWriter);
+				break;
+			case global::NetMessages.Status.MissingPlatformError:
+				ProtoWriter.WriteInt32(1, protoWriter);
+				break;
+			case global::NetMessages.Status.InvalidPlatformError:
+				ProtoWriter.WriteInt32(2, protoWriter);
+				break;
+			case global::NetMessages.Status.UntrustedPlatformError:
+				ProtoWriter.WriteInt32(3, protoWriter);
+				break;
+			case global::NetMessages.Status.MissingClientKeyError:
+				ProtoWriter.WriteInt32(4, protoWriter);
+				break;
+			case global::NetMessages.Status.InvalidClientKeyError:
+				ProtoWriter.WriteInt32(9, protoWriter);
+				break;
+			case global::NetMessages.Status.UnknownError:
+				ProtoWriter.WriteInt32(11, protoWriter);
+				break;
+			case global::NetMessages.Status.MissingClientKeyDataError:
+				ProtoWriter.WriteInt32(12, protoWriter);
+				break;
+			case global::NetMessages.Status.InvalidClientKeyDataError:
+				ProtoWriter.WriteInt32(13, protoWriter);
+				break;
+			case global::NetMessages.Status.MissingClientHashError:
+				ProtoWriter.WriteInt32(14, protoWriter);
+				break;
+			case global::NetMessages.Status.InvalidClientHashError:
+				ProtoWriter.WriteInt32(15, protoWriter);
+				break;
+			case global::NetMessages.Status.InvalidSessionTimeError:
+				ProtoWriter.WriteInt32(16, protoWriter);
+				break;
+			case global::NetMessages.Status.InvalidTotalTimeError:
+				ProtoWriter.WriteInt32(17, protoWriter);
+				break;
+			case global::NetMessages.Status.FailTokenInput:
+				ProtoWriter.WriteInt32(18, protoWriter);
+				break;
+			case global::NetMessages.Status.AccountLinkedOnAnother:
+				ProtoWriter.WriteInt32(19, protoWriter);
+				break;
+			case global::NetMessages.Status.SteamOnAnotherAccount:
+				ProtoWriter.WriteInt32(20, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_MismatchedVersioning:
+				ProtoWriter.WriteInt32(21, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_MismatchedTablesHash:
+				ProtoWriter.WriteInt32(22, protoWriter);
+				break;
+			case global::NetMessages.Status.FailedTablesHash:
+				ProtoWriter.WriteInt32(23, protoWriter);
+				break;
+			case global::NetMessages.Status.FailedTablesVersioning:
+				ProtoWriter.WriteInt32(24, protoWriter);
+				break;
+			case global::NetMessages.Status.FailedReadingTables:
+				ProtoWriter.WriteInt32(25, protoWriter);
+				break;
+			case global::NetMessages.Status.Partner_CompletionHashInvalid:
+				ProtoWriter.WriteInt32(26, protoWriter);
+				break;
+			case global::NetMessages.Status.Partner_CompletionHashMissing:
+				ProtoWriter.WriteInt32(27, protoWriter);
+				break;
+			case global::NetMessages.Status.PartnerCompletionInvalidData:
+				ProtoWriter.WriteInt32(28, protoWriter);
+				break;
+			case global::NetMessages.Status.PartnerCompletionAlreadyConsumed:
+				ProtoWriter.WriteInt32(29, protoWriter);
+				break;
+			case global::NetMessages.Status.TransactionError:
+				ProtoWriter.WriteInt32(30, protoWriter);
+				break;
+			case global::NetMessages.Status.TournamentNotFinished:
+				ProtoWriter.WriteInt32(31, protoWriter);
+				break;
+			case global::NetMessages.Status.TournamentRewardClaimedAlready:
+				ProtoWriter.WriteInt32(32, protoWriter);
+				break;
+			case global::NetMessages.Status.LeaderboardLoadFailed:
+				ProtoWriter.WriteInt32(33, protoWriter);
+				break;
+			case global::NetMessages.Status.OutOfBounds:
+				ProtoWriter.WriteInt32(34, protoWriter);
+				break;
+			case global::NetMessages.Status.WaitingToConnect:
+				ProtoWriter.WriteInt32(35, protoWriter);
+				break;
+			case global::NetMessages.Status.Match_SimstateHashQueryFailed:
+				ProtoWriter.WriteInt32(36, protoWriter);
+				break;
+			case global::NetMessages.Status.Match_SimstateHashQueryMissing:
+				ProtoWriter.WriteInt32(37, protoWriter);
+				break;
+			case global::NetMessages.Status.Match_SimnstateHashMismatch:
+				ProtoWriter.WriteInt32(38, protoWriter);
+				break;
+			case global::NetMessages.Status.Match_NoSuchRoutingMessage:
+				ProtoWriter.WriteInt32(39, protoWriter);
+				break;
+			case global::NetMessages.Status.Match_DuplicateRoutableMessage:
+				ProtoWriter.WriteInt32(40, protoWriter);
+				break;
+			case global::NetMessages.Status.Match_NoSuchDefinition:
+				ProtoWriter.WriteInt32(41, protoWriter);
+				break;
+			case global::NetMessages.Status.Lobby_PlayerCannotMatchSelf:
+				ProtoWriter.WriteInt32(42, protoWriter);
+				break;
+			case global::NetMessages.Status.LoginRequiredMissingID:
+				ProtoWriter.WriteInt32(43, protoWriter);
+				break;
+			case global::NetMessages.Status.LoginRequiredMissingName:
+				ProtoWriter.WriteInt32(44, protoWriter);
+				break;
+			case global::NetMessages.Status.LoginRequiredMissingDevice:
+				ProtoWriter.WriteInt32(45, protoWriter);
+				break;
+			case global::NetMessages.Status.LoginRequiredMissingToken:
+				ProtoWriter.WriteInt32(46, protoWriter);
+				break;
+			case global::NetMessages.Status.MissingAccountTypeError:
+				ProtoWriter.WriteInt32(47, protoWriter);
+				break;
+			case global::NetMessages.Status.MissingAccountTokenError:
+				ProtoWriter.WriteInt32(48, protoWriter);
+				break;
+			case global::NetMessages.Status.DuplicateAccountTypeError:
+				ProtoWriter.WriteInt32(49, protoWriter);
+				break;
+			case global::NetMessages.Status.InvalidAccountTokenError:
+				ProtoWriter.WriteInt32(50, protoWriter);
+				break;
+			case global::NetMessages.Status.InvalidAccountTypeError:
+				ProtoWriter.WriteInt32(51, protoWriter);
+				break;
+			case global::NetMessages.Status.ExpiredAccountTokenError:
+				ProtoWriter.WriteInt32(52, protoWriter);
+				break;
+			case global::NetMessages.Status.Lobby_NoSuchGameDefinition:
+				ProtoWriter.WriteInt32(53, protoWriter);
+				break;
+			case global::NetMessages.Status.Lobby_NoSuchEventDefinition:
+				ProtoWriter.WriteInt32(54, protoWriter);
+				break;
+			case global::NetMessages.Status.Lobby_PlayerAlreadyPlaying:
+				ProtoWriter.WriteInt32(55, protoWriter);
+				break;
+			case global::NetMessages.Status.Match_PlayerAlreadyMatching:
+				ProtoWriter.WriteInt32(56, protoWriter);
+				break;
+			case global::NetMessages.Status.Lobby_OpponentNotConnected:
+				ProtoWriter.WriteInt32(57, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_NoSuchDefinition:
+				ProtoWriter.WriteInt32(58, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_AlreadyJoined:
+				ProtoWriter.WriteInt32(59, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_AlreadyWonTrophy:
+				ProtoWriter.WriteInt32(60, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_AlreadyFull:
+				ProtoWriter.WriteInt32(61, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_NoAvailableSlot:
+				ProtoWriter.WriteInt32(62, protoWriter);
+				break;
+			case global::NetMessages.Status.Wallet_InsufficientPlayerCoins:
+				ProtoWriter.WriteInt32(63, protoWriter);
+				break;
+			case global::NetMessages.Status.Protocol_ActionNotImplemented:
+				ProtoWriter.WriteInt32(64, protoWriter);
+				break;
+			case global::NetMessages.Status.Protocol_ServerOverloaded:
+				ProtoWriter.WriteInt32(65, protoWriter);
+				break;
+			case global::NetMessages.Status.Protocol_ActionOnlyAuthenticated:
+				ProtoWriter.WriteInt32(66, protoWriter);
+				break;
+			case global::NetMessages.Status.Protocol_NotSubscribedToEvents:
+				ProtoWriter.WriteInt32(67, protoWriter);
+				break;
+			case global::NetMessages.Status.MessageInvalid:
+				ProtoWriter.WriteInt32(68, protoWriter);
+				break;
+			case global::NetMessages.Status.Lobby_PlayerAlreadyEnqueued:
+				ProtoWriter.WriteInt32(69, protoWriter);
+				break;
+			case global::NetMessages.Status.Protocol_Reject_ServerRequiresSecureConnection:
+				ProtoWriter.WriteInt32(70, protoWriter);
+				break;
+			case global::NetMessages.Status.UnknownPlayerId:
+				ProtoWriter.WriteInt32(71, protoWriter);
+				break;
+			case global::NetMessages.Status.UserAlreadyExists:
+				ProtoWriter.WriteInt32(72, protoWriter);
+				break;
+			case global::NetMessages.Status.Unknown:
+				ProtoWriter.WriteInt32(73, protoWriter);
+				break;
+			case global::NetMessages.Status.UserDoesntExist:
+				ProtoWriter.WriteInt32(74, protoWriter);
+				break;
+			case global::NetMessages.Status.VersionMismatchServer:
+				ProtoWriter.WriteInt32(75, protoWriter);
+				break;
+			case global::NetMessages.Status.VersionMismatchClient:
+				ProtoWriter.WriteInt32(76, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_DoesntExist:
+				ProtoWriter.WriteInt32(77, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_NotScheduled:
+				ProtoWriter.WriteInt32(78, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_NotWeekly:
+				ProtoWriter.WriteInt32(79, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_NotYetStarted:
+				ProtoWriter.WriteInt32(80, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_Ended:
+				ProtoWriter.WriteInt32(81, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_Disabled:
+				ProtoWriter.WriteInt32(82, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_CannotStartRequest:
+				ProtoWriter.WriteInt32(83, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_CannotLoadRecords:
+				ProtoWriter.WriteInt32(84, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_AlreadyScheduled:
+				ProtoWriter.WriteInt32(85, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_AlreadyWeekly:
+				ProtoWriter.WriteInt32(86, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_HardStartError:
+				ProtoWriter.WriteInt32(87, protoWriter);
+				break;
+			case global::NetMessages.Status.Tournament_HardEndError:
+				ProtoWriter.WriteInt32(88, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_ActionReplayed:
+				ProtoWriter.WriteInt32(89, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_ClientTokenEmpty:
+				ProtoWriter.WriteInt32(90, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_ClientTokenExpired:
+				ProtoWriter.WriteInt32(91, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_ClientTokenInvalid:
+				ProtoWriter.WriteInt32(92, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_ServerTokenEmpty:
+				ProtoWriter.WriteInt32(93, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_ServerTokenExpired:
+				ProtoWriter.WriteInt32(94, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_ServerTokenInvalid:
+				ProtoWriter.WriteInt32(95, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_AccountNotLinked:
+				ProtoWriter.WriteInt32(96, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_LinkFailedAlreadyLinkedToSelf:
+				ProtoWriter.WriteInt32(97, protoWriter);
+				break;
+			case global::NetMessages.Status.Auth_Google_LinkFailedAlreadyLinkedToAnother:
+				ProtoWriter.WriteInt32(98, protoWriter);
+				break;
+			default:
+				// Any Status value without a case throws instead of being written, for example an
+				// integer cast to the enum that matches no member. This keeps unreadable numbers
+				// off the wire.
+				ProtoWriter.ThrowEnumException(protoWriter, status);
+				break;
+			}
+			// A null list and an empty list both write nothing. A reader sees no field 3 in either
+			// case, so the wire cannot tell the two apart.
+			List<TournamentRecord> player_records = tournamentGetLeaderboardResponse.player_records;
+			if (player_records != null)
+			{
+				foreach (TournamentRecord tournamentRecord in player_records)
+				{
+					// Each record is its own length-delimited field 3 entry, in list order. Field
+					// 3 is not written as one packed block, so a reader rebuilds the list by
+					// appending the entries one by one.
+					ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter);
+					// StartSubItem and EndSubItem must pair up around the nested write. EndSubItem
+					// fills in the length prefix for the bytes that were written in between.
+					SubItemToken token = ProtoWriter.StartSubItem(tournamentRecord, protoWriter);
+					// This is the overload for TournamentRecord. It writes the nested fields
+					// inside the length prefix opened by StartSubItem.
+					Write(tournamentRecord, protoWriter);
+					ProtoWriter.EndSubItem(token, protoWriter);
+				}
+			}
+			TournamentRecord my_record = tournamentGetLeaderboardResponse.my_record;
+			// A null my_record is omitted entirely, so a reader sees no field 4 and leaves its own
+			// value unchanged.
+			if (my_record != null)
+			{
+				// my_record uses the same length-delimited layout as a single player_records
+				// entry, under field number 4.
+				ProtoWriter.WriteFieldHeader(4, WireType.String, protoWriter);
+				SubItemToken token2 = ProtoWriter.StartSubItem(my_record, protoWriter);
+				Write(my_record, protoWriter);
+				ProtoWriter.EndSubItem(token2, protoWriter);
+			}
+			// my_rank is written only when my_rankSpecified is true, so a rank of 0 is sent when
+			// it is flagged as set. In contrast, tournament_id and status are always written.
+			if (tournamentGetLeaderboardResponse.my_rankSpecified)
+			{
+				uint my_rank = tournamentGetLeaderboardResponse.my_rank;
+				// For example, my_rank 3 encodes as 28 03, where 28 is (5 << 3) | 0, meaning field
+				// 5 with wire type Varint.
+				ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+				ProtoWriter.WriteUInt32(my_rank, protoWriter);
+			}
+			// Unknown fields kept from an earlier read go out after all known fields, as in the
+			// request writer.
+			ProtoWriter.AppendExtensionData(tournamentGetLeaderboardResponse, protoWriter);
+		}
+	}
+}

@@ -1,0 +1,188 @@
+using System;
+using NetMessages;
+
+namespace Merge.Blade
+{
+    /// <summary>
+    /// Serializer for types that inherit ProtoBuf.IExtensible.
+    /// </summary>
+    public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
+    {
+        /// <summary>
+        /// Reads a ValidateReceiptResponse field by field; the instance is created lazily on the
+        /// first field, or at the end for an empty message, so the result is never null.
+        /// </summary>
+        private static NetMessages.ValidateReceiptResponse Read(NetMessages.ValidateReceiptResponse instance, ProtoBuf.ProtoReader source)
+        {
+            NetMessages.Status status = default(NetMessages.Status);
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
+            {
+                switch (field)
+                {
+                    case 1:
+                        if (instance == null)
+                        {
+                            NetMessages.ValidateReceiptResponse obj = new NetMessages.ValidateReceiptResponse();
+                            // The new object is registered with the reader before any field is
+                            // set, keeping the reader's object tracking in step with creation
+                            // order.
+                            ProtoBuf.ProtoReader.NoteObject(obj, source);
+                            instance = obj;
+                        }
+                        int value = source.ReadInt32();
+                        // Only codes 0–4, 9 and 11–98 are accepted; any other value (10, 5–8,
+                        // negatives, 99 and up) makes the read fail instead of being stored, so
+                        // adding a Status member outside these ranges also needs this check
+                        // widened.
+                        if ((value >= 0 && value <= 4) || value == 9 || (value >= 11 && value <= 98))
+                        {
+                            status = (NetMessages.Status)value;
+                        }
+                        else
+                        {
+                            source.ThrowEnumException(typeof(NetMessages.Status), value);
+                        }
+                        // Status carries no Specified flag, so it is assigned on every read of
+                        // field 1; a repeated field 1 keeps the last value.
+                        instance.status = status;
+                        break;
+                    case 2:
+                        if (instance == null)
+                        {
+                            NetMessages.ValidateReceiptResponse obj2 = new NetMessages.ValidateReceiptResponse();
+                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
+                            instance = obj2;
+                        }
+                        string text = source.ReadString();
+                        // A null string leaves the previous transaction_id in place, yet the
+                        // Specified flag below is still set.
+                        if (text != null)
+                        {
+                            instance.transaction_id = text;
+                        }
+                        instance.transaction_idSpecified = true;
+                        break;
+                    case 3:
+                        if (instance == null)
+                        {
+                            NetMessages.ValidateReceiptResponse obj3 = new NetMessages.ValidateReceiptResponse();
+                            ProtoBuf.ProtoReader.NoteObject(obj3, source);
+                            instance = obj3;
+                        }
+                        bool flag = source.ReadBoolean();
+                        instance.is_valid = flag;
+                        instance.is_validSpecified = true;
+                        break;
+                    default:
+                        if (instance == null)
+                        {
+                            NetMessages.ValidateReceiptResponse obj4 = new NetMessages.ValidateReceiptResponse();
+                            ProtoBuf.ProtoReader.NoteObject(obj4, source);
+                            instance = obj4;
+                        }
+                        // Unknown field numbers are kept as extension data rather than dropped, so
+                        // a later Write can send them on unchanged.
+                        source.AppendExtensionData(instance);
+                        break;
+                }
+            }
+            if (instance == null)
+            {
+                NetMessages.ValidateReceiptResponse obj5 = new NetMessages.ValidateReceiptResponse();
+                ProtoBuf.ProtoReader.NoteObject(obj5, source);
+                instance = obj5;
+            }
+            return instance;
+        }
+
+        /// <summary>
+        /// Only the exact type is written; a subclass is rejected so its extra members are not
+        /// silently lost.
+        /// </summary>
+        private static void Write(NetMessages.WithdrawInvitationRequest instance, ProtoBuf.ProtoWriter dest)
+        {
+            Type type = instance.GetType();
+            if (type != typeof(NetMessages.WithdrawInvitationRequest))
+            {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.WithdrawInvitationRequest), type);
+            }
+            string invitation_code = instance.invitation_code;
+            // A null invitation_code is left out of the output entirely; an empty string is still
+            // written.
+            if (invitation_code != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(invitation_code, dest);
+            }
+            // Extension data goes after the known fields, so preserved unknown fields follow field
+            // 1 on the wire.
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+
+        /// <summary>
+        /// Mirrors the response reader: field 1 sets invitation_code, anything else becomes
+        /// extension data, and an empty message still yields a fresh instance.
+        /// </summary>
+        private static NetMessages.WithdrawInvitationRequest Read(NetMessages.WithdrawInvitationRequest instance, ProtoBuf.ProtoReader source)
+        {
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
+            {
+                if (field == 1)
+                {
+                    if (instance == null)
+                    {
+                        NetMessages.WithdrawInvitationRequest obj = new NetMessages.WithdrawInvitationRequest();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
+                        instance = obj;
+                    }
+                    string text = source.ReadString();
+                    if (text != null)
+                    {
+                        instance.invitation_code = text;
+                    }
+                    continue;
+                }
+                if (instance == null)
+                {
+                    NetMessages.WithdrawInvitationRequest obj2 = new NetMessages.WithdrawInvitationRequest();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, source);
+                    instance = obj2;
+                }
+                source.AppendExtensionData(instance);
+            }
+            if (instance == null)
+            {
+                NetMessages.WithdrawInvitationRequest obj3 = new NetMessages.WithdrawInvitationRequest();
+                ProtoBuf.ProtoReader.NoteObject(obj3, source);
+                instance = obj3;
+            }
+            return instance;
+        }
+
+        private static void Write(NetMessages.WithdrawInvitationResponse instance, ProtoBuf.ProtoWriter dest)
+        {
+            Type type = instance.GetType();
+            if (type != typeof(NetMessages.WithdrawInvitationResponse))
+            {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.WithdrawInvitationResponse), type);
+            }
+            NetMessages.Status status = instance.status;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            int value = (int)status;
+            // Same accepted range as the ValidateReceiptResponse reader, so a status written here
+            // can be read back by it; the field header is already written above, so an
+            // out-of-range status throws mid-message.
+            if ((value >= 0 && value <= 4) || value == 9 || (value >= 11 && value <= 98))
+            {
+                ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            }
+            else
+            {
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
+            }
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+    }
+}

@@ -1,0 +1,697 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace Merge.Blade
+{
+
+    public sealed partial class NetMessagesSerializer : global
+::ProtoBuf.Meta.TypeModel
+    {
+        private static void Write(
+global::NetMessages.AmpUpdateGameProgressRequest obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            // Exact type match only. A derived instance would lose whatever its own members hold,
+            // so it throws instead of writing it as the base message.
+            if(obj.GetType() != typeof(global::NetMessages.AmpUpdateGameProgressRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpUpdateGameProgressRequest), obj.GetType());
+            // Fields go out in ascending field-number order (1, 2, 3, 4), with preserved unknown
+            // fields last.
+            uint _match_id = obj.match_id;
+            // match_id is written even when it is zero, so field 1 is always on the wire. A reader
+            // can never see it missing, only see it as 0.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(_match_id, writer);
+            // The score uses Fixed32, so it always takes exactly 4 bytes plus the header. For
+            // example, 0f and 123456.7f both cost 5 bytes for this field.
+            float _cumulative_score = obj.cumulative_score;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
+            global::ProtoBuf.ProtoWriter.WriteSingle(_cumulative_score, writer);
+            // progress is written unconditionally, like match_id. A varint keeps small values
+            // short: 0 to 127 take one byte, and 300 takes two.
+            uint _progress = obj.progress;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(_progress, writer);
+            // client_data goes out only when the Specified flag is set and the array is non-null.
+            // An empty array still writes the header and a zero length, and a reader sees that as
+            // present. A null array writes nothing, even with the flag set.
+            if(obj.client_dataSpecified)
+            {
+                byte[] _client_data = obj.client_data;
+                if (_client_data != null)
+                {
+                    // WireType.String is the length-delimited wire type that protobuf uses for
+                    // both text and raw bytes. The bytes are written as they are, with no
+                    // encoding.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteBytes(_client_data, writer);
+                }
+            }
+            // Fields that an earlier read did not recognise are written back here, after the known
+            // fields. A message can then pass through this code without losing data from newer
+            // senders.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+        /// <summary>
+        /// Reads fields until ReadFieldHeader returns 0 at the end of the message. A null obj means
+        /// "create on demand". A non-null obj is merged into: fields absent from the stream keep
+        /// their current values.
+        /// </summary>
+        private static global::NetMessages.AmpUpdateGameProgressRequest Read(
+global::NetMessages.AmpUpdateGameProgressRequest obj, global::ProtoBuf.ProtoReader reader)
+        {
+            int num;
+            while((num = reader.ReadFieldHeader()) > 0) { switch (num) {
+                case 1:
+                    {
+                        // The instance is created only when the first field arrives. It is
+                        // registered with the reader so that reference tracking sees the same
+                        // object that is returned.
+                        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader); }
+                        uint val;
+                        // If field 1 appears more than once, each occurrence overwrites the last,
+                        // so the final value on the wire wins.
+                        val = reader.ReadUInt32();
+                        obj.match_id = val;
+                        continue;
+                    }
+                case 2:
+                    {
+                        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader); }
+                        float val;
+                        // The matching Fixed32 read is always 4 bytes, little-endian as protobuf
+                        // defines it.
+                        val = reader.ReadSingle();
+                        obj.cumulative_score = val;
+                        continue;
+                    }
+                case 3:
+                    {
+                        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader); }
+                        uint val;
+                        val = reader.ReadUInt32();
+                        obj.progress = val;
+                        continue;
+                    }
+                case 4:
+                    {
+                        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader); }
+                        // AppendBytes adds the incoming bytes to any array already held. A
+                        // repeated field 4, or a merge into an object that already has
+                        // client_data, therefore concatenates rather than replaces. For example,
+                        // [1,2] followed by [3] yields [1,2,3].
+                        byte[] val = global::ProtoBuf.ProtoReader.AppendBytes(obj.client_data, reader);
+                        // A null result leaves the existing array in place.
+                        if (val != null) obj.client_data = val;
+                        // The flag is set whenever field 4 is seen, so even a zero-length payload
+                        // reads back as specified.
+                        obj.client_dataSpecified = true;
+                        continue;
+                    }
+                // An unknown field number is not an error. Its raw bytes are kept in extension
+                // data so that Write can emit them again.
+                default:
+                    {
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader);
+                        reader.AppendExtensionData(obj);
+                        continue;
+                    }
+                }
+            }
+            // An empty stream still yields a new instance with default values, never null.
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader);
+            return obj;
+        }
+        /// <summary>
+        /// The status is the only known field. Each enum member is mapped by hand to a fixed wire
+        /// number, so the numbers on the wire do not depend on the enum's underlying values.
+        /// </summary>
+        private static void Write(
+global::NetMessages.AmpUpdateGameProgressResponse obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            // Rejects derived types, for the same reason as the request writer.
+            if(obj.GetType() != typeof(global::NetMessages.AmpUpdateGameProgressResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpUpdateGameProgressResponse), obj.GetType());
+            global::NetMessages.Status _status = obj.status;
+            // Field 1 is written first for every member. The else-branch below throws for an enum
+            // value with no mapping, so nothing past the header is written for it.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            // SUCCES is 0 on the wire. The spelling is the member's own name and is kept as it
+            // stands.
+            if(_status == global::NetMessages.Status.SUCCES)
+            {
+                // Every mapped number here is between 0 and 98, so each value fits in a single
+                // varint byte.
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+            }
+            else if(_status == global::NetMessages.Status.BAD_REQUEST)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+            }
+            else if(_status == global::NetMessages.Status.FORBIDDEN)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+            }
+            else if(_status == global::NetMessages.Status.INTERNAL_ERROR)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+            }
+            else if(_status == global::NetMessages.Status.AMP_NOT_FOUND)
+            {
+                // Wire numbers 5 to 8 have no member, so after 4 the next mapped value is 9.
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCH_FINISHED)
+            {
+                // Number 10 is also unmapped, so the sequence resumes at 11. Existing numbers must
+                // not be reused or shifted, or peers will decode a different status.
+                global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
+            }
+            else if(_status == global::NetMessages.Status.WRONG_GAME)
+            {
+                // From 11 up to 98 the numbers run without gaps. To add a member, give it a new
+                // unused number, and add it both here and in the reader switch.
+                global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
+            }
+            else if(_status == global::NetMessages.Status.FORCE_LOGOUT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
+            }
+            else if(_status == global::NetMessages.Status.BLADE_INTERNAL_ERROR)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCH_NOT_FOUND)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
+            }
+            else if(_status == global::NetMessages.Status.STALE_MESSAGE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
+            }
+            else if(_status == global::NetMessages.Status.BAD_CREDENTIALS)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
+            }
+            else if(_status == global::NetMessages.Status.NO_OLD_NODE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
+            }
+            else if(_status == global::NetMessages.Status.SERVER_BUSY)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
+            }
+            else if(_status == global::NetMessages.Status.PAYLOAD_INTEGRITY_ERROR)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
+            }
+            else if(_status == global::NetMessages.Status.DUPLICATE_USER)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_USER_ID)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_PROTOCOL)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_PARAM)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_SERVER_ID)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
+            }
+            else if(_status == global::NetMessages.Status.RESOURCE_UNAVAILABLE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
+            }
+            else if(_status == global::NetMessages.Status.WRONG_URI)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCH_TERMINATED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
+            }
+            else if(_status == global::NetMessages.Status.BLADE_TIMED_OUT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
+            }
+            else if(_status == global::NetMessages.Status.BAD_SIGNATURE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
+            }
+            else if(_status == global::NetMessages.Status.REPLAY_DETECTED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
+            }
+            else if(_status == global::NetMessages.Status.BAD_PAYLOAD)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_USERNAME)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_USER_ID_OR_PASSWORD)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_PASSWORD)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_EMAIL)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
+            }
+            else if(_status == global::NetMessages.Status.USERNAME_TAKEN)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
+            }
+            else if(_status == global::NetMessages.Status.PASSWORD_SHOULD_NOT_BE_SAME)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
+            }
+            else if(_status == global::NetMessages.Status.MAX_FRIENDS_LIMIT_REACHED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
+            }
+            else if(_status == global::NetMessages.Status.INCORRECT_FRIEND_CODE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
+            }
+            else if(_status == global::NetMessages.Status.PASSWORD_MISMATCH)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
+            }
+            else if(_status == global::NetMessages.Status.ACCOUNT_ALREADY_EXISTS)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
+            }
+            else if(_status == global::NetMessages.Status.INSUFFICIENT_BALANCE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
+            }
+            else if(_status == global::NetMessages.Status.INSUFFICIENT_DIAMOND_BALANCE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCH_ALREADY_STARTED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
+            }
+            else if(_status == global::NetMessages.Status.AMP_ITEM_ALREADY_PURCHASED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
+            }
+            else if(_status == global::NetMessages.Status.SUBSCRIPTION_NOT_INSTALLED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_CONNECTION_ERROR)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_SCORER_COLLISION)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_REJECTED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_TIMEDOUT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_NOT_FOUND)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_MMG_REGISTRATION_FAILED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_FORCED_CANCELLATION)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_TOURNAMENT_EXPIRED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_STALE_MESSAGE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_REGION_REDIRECT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_JOINED_ANOTHER_TOURNAMENT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_SCORER_REDIRECT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_BLADENODE_REDIRECT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_UNKOWN_MSG)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_NO_AMP_POINTS)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
+            }
+            else if(_status == global::NetMessages.Status.ARENA_PLAYER_NOT_IN_MATCH)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
+            }
+            else if(_status == global::NetMessages.Status.ARENA_MATCH_NOT_IN_PROGRESS)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
+            }
+            else if(_status == global::NetMessages.Status.ARENA_HASH_MISMATCH)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
+            }
+            else if(_status == global::NetMessages.Status.ARENA_ELEMENT_OUT_OF_LIMIT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
+            }
+            else if(_status == global::NetMessages.Status.ARENA_SCORE_MISMATCH)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
+            }
+            else if(_status == global::NetMessages.Status.ARENA_INVALID_GIFT_BOX_COUNT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_MATCH_NOT_FOUND)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_MATCH_FINISHED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_LEFT_BEHIND)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_ALREADY_LEFT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_GIVEN_UP)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_DISCONNECTED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_UPDATE_COUNT_BEHIND_OPPONENT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_EMAIL_REGISTRATION_TYPE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_FBAI_GENDER)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_FB_USER_NAME)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_FB_USER_EMAIL)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_PARAMETER_PRIVILEGE_CODE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_PRIVILEGE_CODE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_GIFT_CODE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
+            }
+            else if(_status == global::NetMessages.Status.INVALID_GIFT_CODE_TYPE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
+            }
+            else if(_status == global::NetMessages.Status.DUPLICATED_EMAIL_ADDRESS)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
+            }
+            else if(_status == global::NetMessages.Status.BA_ALREADY_VERIFIED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
+            }
+            else if(_status == global::NetMessages.Status.BA_HAVE_NOT_VERIFIED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
+            }
+            else if(_status == global::NetMessages.Status.BA_WRONG_TOKEN)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
+            }
+            else if(_status == global::NetMessages.Status.BA_EXPIRED_TOKEN)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
+            }
+            else if(_status == global::NetMessages.Status.RESOURCE_EXPIRED)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
+            }
+            else if(_status == global::NetMessages.Status.ALREADY_RECEIVED_RESOURCE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
+            }
+            else if(_status == global::NetMessages.Status.INELIGIBLE_RESOURCE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
+            }
+            else if(_status == global::NetMessages.Status.NO_COPPA)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
+            }
+            else if(_status == global::NetMessages.Status.MATCHING_PLAYED_IN_THIS_TOURNAMENT_ALREADY)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_RECONNECT_TIMEOUT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_TERMINATION_TIMEOUT)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
+            }
+            else if(_status == global::NetMessages.Status.BATTLE_INVALID_UPDATE)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
+            }
+            else if(_status == global::NetMessages.Status.SNP_INVALID_REQ_TOKEN)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
+            }
+            else if(_status == global::NetMessages.Status.SNP_EXPIRED_REQ_TOKEN)
+            {
+                global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
+            }
+            else if(_status == global::NetMessages.Status.SNP_PROVIDER_ERROR)
+            {
+                // The last mapped value is 98. Any member added after SNP_PROVIDER_ERROR needs a
+                // branch here, or writing it reaches the throw below.
+                global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
+            }
+            else
+            {
+                // An enum value outside the table throws instead of being sent as a raw integer,
+                // so the peer never receives a number it cannot map.
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, _status);
+            }
+            // Preserved unknown fields are appended after status, as in the request writer.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+        private static global::NetMessages.AmpUpdateGameProgressResponse Read(
+global::NetMessages.AmpUpdateGameProgressResponse obj, global::ProtoBuf.ProtoReader reader)
+        {
+            // Declared outside the loop and given the enum default. If field 1 never arrives,
+            // obj.status is not assigned here at all, so a fresh object keeps the type's own
+            // default and a merged object keeps its prior status.
+            global::NetMessages.Status val = default(global::NetMessages.Status);
+            int num;
+            while((num = reader.ReadFieldHeader()) > 0) { switch (num) {
+                case 1:
+                    {
+                        // The instance is created lazily and registered with the reader, as in the
+                        // request reader.
+                        if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressResponse(), reader); }
+                        // The value is read as a signed Int32 and looked up in the table. It is
+                        // not cast to the enum, so the wire numbers and the member values can
+                        // differ.
+                        int wireValue = reader.ReadInt32();
+                        switch(wireValue)
+                        {
+                            case 0: val = global::NetMessages.Status.SUCCES;break;
+                            case 1: val = global::NetMessages.Status.BAD_REQUEST;break;
+                            case 2: val = global::NetMessages.Status.FORBIDDEN;break;
+                            case 3: val = global::NetMessages.Status.INTERNAL_ERROR;break;
+                            case 4: val = global::NetMessages.Status.AMP_NOT_FOUND;break;
+                            // The reader has the same gaps as the writer. Values 5 to 8 and 10
+                            // fall to the default branch.
+                            case 9: val = global::NetMessages.Status.MATCH_FINISHED;break;
+                            case 11: val = global::NetMessages.Status.WRONG_GAME;break;
+                            case 12: val = global::NetMessages.Status.FORCE_LOGOUT;break;
+                            case 13: val = global::NetMessages.Status.BLADE_INTERNAL_ERROR;break;
+                            case 14: val = global::NetMessages.Status.MATCH_NOT_FOUND;break;
+                            case 15: val = global::NetMessages.Status.STALE_MESSAGE;break;
+                            case 16: val = global::NetMessages.Status.BAD_CREDENTIALS;break;
+                            case 17: val = global::NetMessages.Status.NO_OLD_NODE;break;
+                            case 18: val = global::NetMessages.Status.SERVER_BUSY;break;
+                            case 19: val = global::NetMessages.Status.PAYLOAD_INTEGRITY_ERROR;break;
+                            case 20: val = global::NetMessages.Status.DUPLICATE_USER;break;
+                            case 21: val = global::NetMessages.Status.INVALID_USER_ID;break;
+                            case 22: val = global::NetMessages.Status.INVALID_PROTOCOL;break;
+                            case 23: val = global::NetMessages.Status.INVALID_PARAM;break;
+                            case 24: val = global::NetMessages.Status.INVALID_SERVER_ID;break;
+                            case 25: val = global::NetMessages.Status.RESOURCE_UNAVAILABLE;break;
+                            case 26: val = global::NetMessages.Status.WRONG_URI;break;
+                            case 27: val = global::NetMessages.Status.MATCH_TERMINATED;break;
+                            case 28: val = global::NetMessages.Status.BLADE_TIMED_OUT;break;
+                            case 29: val = global::NetMessages.Status.BAD_SIGNATURE;break;
+                            case 30: val = global::NetMessages.Status.REPLAY_DETECTED;break;
+                            case 31: val = global::NetMessages.Status.BAD_PAYLOAD;break;
+                            case 32: val = global::NetMessages.Status.INVALID_USERNAME;break;
+                            case 33: val = global::NetMessages.Status.INVALID_USER_ID_OR_PASSWORD;break;
+                            case 34: val = global::NetMessages.Status.INVALID_PASSWORD;break;
+                            case 35: val = global::NetMessages.Status.INVALID_EMAIL;break;
+                            case 36: val = global::NetMessages.Status.USERNAME_TAKEN;break;
+                            case 37: val = global::NetMessages.Status.PASSWORD_SHOULD_NOT_BE_SAME;break;
+                            case 38: val = global::NetMessages.Status.MAX_FRIENDS_LIMIT_REACHED;break;
+                            case 39: val = global::NetMessages.Status.INCORRECT_FRIEND_CODE;break;
+                            case 40: val = global::NetMessages.Status.PASSWORD_MISMATCH;break;
+                            case 41: val = global::NetMessages.Status.ACCOUNT_ALREADY_EXISTS;break;
+                            case 42: val = global::NetMessages.Status.INSUFFICIENT_BALANCE;break;
+                            case 43: val = global::NetMessages.Status.INSUFFICIENT_DIAMOND_BALANCE;break;
+                            case 44: val = global::NetMessages.Status.MATCH_ALREADY_STARTED;break;
+                            case 45: val = global::NetMessages.Status.AMP_ITEM_ALREADY_PURCHASED;break;
+                            case 46: val = global::NetMessages.Status.SUBSCRIPTION_NOT_INSTALLED;break;
+                            case 47: val = global::NetMessages.Status.MATCHING_CONNECTION_ERROR;break;
+                            case 48: val = global::NetMessages.Status.MATCHING_SCORER_COLLISION;break;
+                            case 49: val = global::NetMessages.Status.MATCHING_REJECTED;break;
+                            case 50: val = global::NetMessages.Status.MATCHING_TIMEDOUT;break;
+                            case 51: val = global::NetMessages.Status.MATCHING_NOT_FOUND;break;
+                            case 52: val = global::NetMessages.Status.MATCHING_MMG_REGISTRATION_FAILED;break;
+                            case 53: val = global::NetMessages.Status.MATCHING_FORCED_CANCELLATION;break;
+                            case 54: val = global::NetMessages.Status.MATCHING_TOURNAMENT_EXPIRED;break;
+                            case 55: val = global::NetMessages.Status.MATCHING_STALE_MESSAGE;break;
+                            case 56: val = global::NetMessages.Status.MATCHING_REGION_REDIRECT;break;
+                            case 57: val = global::NetMessages.Status.MATCHING_JOINED_ANOTHER_TOURNAMENT;break;
+                            case 58: val = global::NetMessages.Status.MATCHING_SCORER_REDIRECT;break;
+                            case 59: val = global::NetMessages.Status.MATCHING_BLADENODE_REDIRECT;break;
+                            case 60: val = global::NetMessages.Status.MATCHING_UNKOWN_MSG;break;
+                            case 61: val = global::NetMessages.Status.MATCHING_NO_AMP_POINTS;break;
+                            case 62: val = global::NetMessages.Status.ARENA_PLAYER_NOT_IN_MATCH;break;
+                            case 63: val = global::NetMessages.Status.ARENA_MATCH_NOT_IN_PROGRESS;break;
+                            case 64: val = global::NetMessages.Status.ARENA_HASH_MISMATCH;break;
+                            case 65: val = global::NetMessages.Status.ARENA_ELEMENT_OUT_OF_LIMIT;break;
+                            case 66: val = global::NetMessages.Status.ARENA_SCORE_MISMATCH;break;
+                            case 67: val = global::NetMessages.Status.ARENA_INVALID_GIFT_BOX_COUNT;break;
+                            case 68: val = global::NetMessages.Status.BATTLE_MATCH_NOT_FOUND;break;
+                            case 69: val = global::NetMessages.Status.BATTLE_MATCH_FINISHED;break;
+                            case 70: val = global::NetMessages.Status.BATTLE_OPPONENT_LEFT_BEHIND;break;
+                            case 71: val = global::NetMessages.Status.BATTLE_OPPONENT_ALREADY_LEFT;break;
+                            case 72: val = global::NetMessages.Status.BATTLE_OPPONENT_GIVEN_UP;break;
+                            case 73: val = global::NetMessages.Status.BATTLE_OPPONENT_DISCONNECTED;break;
+                            case 74: val = global::NetMessages.Status.BATTLE_UPDATE_COUNT_BEHIND_OPPONENT;break;
+                            case 75: val = global::NetMessages.Status.INVALID_EMAIL_REGISTRATION_TYPE;break;
+                            case 76: val = global::NetMessages.Status.INVALID_FBAI_GENDER;break;
+                            case 77: val = global::NetMessages.Status.INVALID_FB_USER_NAME;break;
+                            case 78: val = global::NetMessages.Status.INVALID_FB_USER_EMAIL;break;
+                            case 79: val = global::NetMessages.Status.INVALID_PARAMETER_PRIVILEGE_CODE;break;
+                            case 80: val = global::NetMessages.Status.INVALID_PRIVILEGE_CODE;break;
+                            case 81: val = global::NetMessages.Status.INVALID_GIFT_CODE;break;
+                            case 82: val = global::NetMessages.Status.INVALID_GIFT_CODE_TYPE;break;
+                            case 83: val = global::NetMessages.Status.DUPLICATED_EMAIL_ADDRESS;break;
+                            case 84: val = global::NetMessages.Status.BA_ALREADY_VERIFIED;break;
+                            case 85: val = global::NetMessages.Status.BA_HAVE_NOT_VERIFIED;break;
+                            case 86: val = global::NetMessages.Status.BA_WRONG_TOKEN;break;
+                            case 87: val = global::NetMessages.Status.BA_EXPIRED_TOKEN;break;
+                            case 88: val = global::NetMessages.Status.RESOURCE_EXPIRED;break;
+                            case 89: val = global::NetMessages.Status.ALREADY_RECEIVED_RESOURCE;break;
+                            case 90: val = global::NetMessages.Status.INELIGIBLE_RESOURCE;break;
+                            case 91: val = global::NetMessages.Status.NO_COPPA;break;
+                            case 92: val = global::NetMessages.Status.MATCHING_PLAYED_IN_THIS_TOURNAMENT_ALREADY;break;
+                            case 93: val = global::NetMessages.Status.BATTLE_OPPONENT_RECONNECT_TIMEOUT;break;
+                            case 94: val = global::NetMessages.Status.BATTLE_TERMINATION_TIMEOUT;break;
+                            case 95: val = global::NetMessages.Status.BATTLE_INVALID_UPDATE;break;
+                            case 96: val = global::NetMessages.Status.SNP_INVALID_REQ_TOKEN;break;
+                            case 97: val = global::NetMessages.Status.SNP_EXPIRED_REQ_TOKEN;break;
+                            case 98: val = global::NetMessages.Status.SNP_PROVIDER_ERROR;break;
+                            // Any unmapped wire value throws, including the gap numbers and
+                            // anything from a newer peer above 98. Unknown status codes therefore
+                            // fail the whole read; they are not stored.
+                            default: reader.ThrowEnumException(typeof(global::NetMessages.Status), wireValue); break;
+                        }
+                        // A repeated field 1 overwrites the status, so the last occurrence wins.
+                        obj.status = val;
+                        continue;
+                    }
+                // Fields other than 1 are kept as extension data for a later round trip.
+                default:
+                    {
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressResponse(), reader);
+                        reader.AppendExtensionData(obj);
+                        continue;
+                    }
+                }
+            }
+            // An empty stream yields a new response whose status is the enum default.
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressResponse(), reader);
+            return obj;
+        }
+        /// <summary>
+        /// Writes the invitation code and the accept flag, then any preserved unknown fields.
+        /// </summary>
+        private static void Write(
+global::NetMessages.AnswerInvitationRequest obj, global::ProtoBuf.ProtoWriter writer)
+        {
+            // An exact-type check, as in the other writers.
+            if(obj.GetType() != typeof(global::NetMessages.AnswerInvitationRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.AnswerInvitationRequest), obj.GetType());
+            string _invitation_code = obj.invitation_code;
+            // A null code omits field 1 entirely. An empty string is not null, so it still writes
+            // the header and a zero length, and a reader can tell the two apart.
+            if (_invitation_code != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                // The string goes out as length-prefixed UTF-8, the protobuf string encoding.
+                global::ProtoBuf.ProtoWriter.WriteString(_invitation_code, writer);
+            }
+            // The flag is always written, so false appears on the wire as field 2 with value 0
+            // instead of being left out.
+            bool _accept_invitation = obj.accept_invitation;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            // A bool is one varint byte: 1 for true, 0 for false.
+            global::ProtoBuf.ProtoWriter.WriteBoolean(_accept_invitation, writer);
+            // Unknown fields captured on an earlier read are written back last.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006
