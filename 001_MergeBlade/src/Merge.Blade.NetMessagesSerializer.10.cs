@@ -485,382 +485,382 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         // so reordering the enum does not change the wire. Changing a number here does change the
         // wire, and the reader must change to match.
         NetMessages.Status status2 = status;
-        if (status2 == NetMessages.Status.STATUS_NONE)
+        if (status2 == NetMessages.Status.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_OK)
+        else if (status2 == NetMessages.Status.GENERAL_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FAIL)
+        else if (status2 == NetMessages.Status.INTERNAL_SERVER_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_SERVICE_UNAVAILABLE)
+        else if (status2 == NetMessages.Status.ACCESS_DENIED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ACCOUNT_EXISTS)
+        else if (status2 == NetMessages.Status.NOT_SUFFICIENT_BALANCE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_INVALID_REQUEST)
+        else if (status2 == NetMessages.Status.INVALID_DATA)
         {
-            // STATUS_INVALID_REQUEST is written as 9, right after 4, not as 5.
+            // INVALID_DATA is written as 9, right after 4, not as 5.
             ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_UNSUPPORTED_CLIENT)
+        else if (status2 == NetMessages.Status.WAIT)
         {
-            // STATUS_UNSUPPORTED_CLIENT is written as 11. From here on, the numbers run without
+            // WAIT is written as 11. From here on, the numbers run without
             // gaps up to 98.
             ProtoBuf.ProtoWriter.WriteInt32(11, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_INELIGIBLE)
+        else if (status2 == NetMessages.Status.CARD_IS_REQUIRED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(12, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_NO_DRAFTS)
+        else if (status2 == NetMessages.Status.YOU_ARE_BLOCKED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(13, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_NO_PRIZES)
+        else if (status2 == NetMessages.Status.MAINTENANCE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(14, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_INVALID_DATE)
+        else if (status2 == NetMessages.Status.CUSTOM_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(15, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FORTUNE_WHEEL_INVALID_TIC_PAYOUT_AMOUNT)
+        else if (status2 == NetMessages.Status.NO_ITEM_IN_MARKET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(16, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_BADGE_ACCOUNT_NOT_FOUND)
+        else if (status2 == NetMessages.Status.INVALID_CURRENCY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(17, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_BADGE_INSUFFICIENT_SHARDS)
+        else if (status2 == NetMessages.Status.COIN_END_CROP_WARNING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(18, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_BADGE_INELIGIBLE)
+        else if (status2 == NetMessages.Status.UPGRADE_GAME)
         {
             ProtoBuf.ProtoWriter.WriteInt32(19, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ESTABLISH_LEGACY_ACCOUNT_WRONG_PASSWORD)
+        else if (status2 == NetMessages.Status.RESTORE_REQUIRED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(20, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ESTABLISH_LEGACY_ACCOUNT_NEW_PASSWORD_MATCH)
+        else if (status2 == NetMessages.Status.INVALID_TARGET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(21, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ESTABLISH_LEGACY_ACCOUNT_ACCOUNT_NOT_FOUND)
+        else if (status2 == NetMessages.Status.BONUSES_ARE_REQUIRED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(22, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ESTABLISH_LEGACY_ACCOUNT_OTHER_LINKED)
+        else if (status2 == NetMessages.Status.DYNAMIC_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(23, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_NOT_LOGGED_IN)
+        else if (status2 == NetMessages.Status.DEPRECATED_FUNCTIONALITY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(24, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_SURVEY_PRECONDITION_FAIL)
+        else if (status2 == NetMessages.Status.OPERATION_COST_SUSPICIOUS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(25, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_SURVEY_RECORDED)
+        else if (status2 == NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(26, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_MANUAL_UPDATE_CHECK)
+        else if (status2 == NetMessages.Status.INVALID_CAPTCHA_RESPONSE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(27, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_TOURNAMENT_ERROR_BASE)
+        else if (status2 == NetMessages.Status.FRACTION_BALANCE_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(28, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_TOURNAMENT_DNE)
+        else if (status2 == NetMessages.Status.TRY_AGAIN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(29, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_TOURNAMENT_ALREADY_STARTED)
+        else if (status2 == NetMessages.Status.LIMIT_OVERFLOW)
         {
             ProtoBuf.ProtoWriter.WriteInt32(30, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_MAX_TICKETS_REACHED)
+        else if (status2 == NetMessages.Status.OVERRIDE_VERSION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(31, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_INSUFFICIENT_TICKET_COST)
+        else if (status2 == NetMessages.Status.CONFLICT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(32, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_INSUFFICIENT_GEMS)
+        else if (status2 == NetMessages.Status.OUTDATED_CLIENT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(33, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_INSUFFICIENT_CARDBUCKS)
+        else if (status2 == NetMessages.Status.REQUIREMENT_NOT_MATCHED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(34, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_MULTIPLE_TICKETS_PURCHASED)
+        else if (status2 == NetMessages.Status.INVALID_INVENTORY_ITEM)
         {
             ProtoBuf.ProtoWriter.WriteInt32(35, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_PURCHASE_ITEM_ERROR)
+        else if (status2 == NetMessages.Status.BLADE_OPERATION_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(36, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_TOURNAMENT_NOT_STARTED)
+        else if (status2 == NetMessages.Status.UPGRADE_STATISTICS_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(37, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_PLAYER_QUALIFIED_ALREADY)
+        else if (status2 == NetMessages.Status.KEY_OWN_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(38, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_PLAYER_OUT_OF_LIVES)
+        else if (status2 == NetMessages.Status.RESET_API_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(39, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_QUALIFICATION_COST_MISMATCH)
+        else if (status2 == NetMessages.Status.API_RESET_DATA)
         {
             ProtoBuf.ProtoWriter.WriteInt32(40, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_TOURNAMENT_IS_TNG_ONLY)
+        else if (status2 == NetMessages.Status.INVALID_SUBSCIPTION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(41, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_UNDERAGE_USER)
+        else if (status2 == NetMessages.Status.INVALID_SUBSCIPTION_TYPE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(42, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_INVALID_GEM_FEE)
+        else if (status2 == NetMessages.Status.INVALID_SUBSCIPTION_PACK)
         {
             ProtoBuf.ProtoWriter.WriteInt32(43, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_INSUFFICIENT_DRAGONSTONES)
+        else if (status2 == NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(44, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_UNKNOWN_GENRE)
+        else if (status2 == NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(45, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PURCHASE_TOURNAMENT_TICKET_ERROR_UNMET_REQUIREMENTS)
+        else if (status2 == NetMessages.Status.GRAB_TUTORIAL_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(46, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_EARN_TOURNAMENT_REWARD_ERROR_TOURNAMENT_NOT_FOUND)
+        else if (status2 == NetMessages.Status.TUTORIAL_BEING_GRABBED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(47, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_EARN_TOURNAMENT_REWARD_ERROR_PLAYER_NOT_FOUND)
+        else if (status2 == NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW)
         {
             ProtoBuf.ProtoWriter.WriteInt32(48, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_EARN_TOURNAMENT_REWARD_ERROR_TOURNAMENT_NOT_COMPLETE)
+        else if (status2 == NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(49, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_EARN_TOURNAMENT_REWARD_ERROR_REWARD_EARNED_ALREADY)
+        else if (status2 == NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES)
         {
             ProtoBuf.ProtoWriter.WriteInt32(50, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_INVALID_ID)
+        else if (status2 == NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM)
         {
             ProtoBuf.ProtoWriter.WriteInt32(51, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_MAX_CLAIMS_REACHED)
+        else if (status2 == NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM)
         {
             ProtoBuf.ProtoWriter.WriteInt32(52, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_CODE_CLAIMED_ALREADY)
+        else if (status2 == NetMessages.Status.NO_FRIENDS_LIST)
         {
             ProtoBuf.ProtoWriter.WriteInt32(53, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_CODE_INVALID)
+        else if (status2 == NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(54, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_INVALID_REWARD)
+        else if (status2 == NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(55, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_ERROR_AGENCY_PROMOTION_NO_REWARD_FOUND)
+        else if (status2 == NetMessages.Status.INVALID_SERVICE_ACCOUNT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(56, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_MAIL_ERROR_BASE)
+        else if (status2 == NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(57, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_INVALID_ACCOUNT)
+        else if (status2 == NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(58, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_INSUFFICIENT_GEMS)
+        else if (status2 == NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(59, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_INVENTORY_EMPTY)
+        else if (status2 == NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(60, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_PAID_BUYING_GEMS)
+        else if (status2 == NetMessages.Status.INVALID_PAY_GATE_VALUE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(61, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_MAIL_SEND_ERROR_PAID_RECEIVING_GEMS)
+        else if (status2 == NetMessages.Status.API_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(62, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_POSITIVE_ENFORCEMENT_REWARD_ERROR_BASE)
+        else if (status2 == NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(63, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_POSITIVE_ENFORCEMENT_REWARD_TIMER_NOT_ELAPSED)
+        else if (status2 == NetMessages.Status.LEADBOLT_API_TOKEN_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(64, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_POSITIVE_ENFORCEMENT_REWARD_NOT_FOUND)
+        else if (status2 == NetMessages.Status.INVALID_ITEM_BITE_ID)
         {
             ProtoBuf.ProtoWriter.WriteInt32(65, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_COSMETIC_ERROR_BASE)
+        else if (status2 == NetMessages.Status.INVALID_AMONUT_FOR_ACTION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(66, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_COSMETIC_SAVE_INVALID_SET_IN_ARGUMENTS)
+        else if (status2 == NetMessages.Status.STORE_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(67, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_COSMETIC_SAVE_COSMETIC_NOT_OWNED)
+        else if (status2 == NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(68, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_COSMETIC_SAVE_SET_NOT_FOUND)
+        else if (status2 == NetMessages.Status.NO_FREE_ML_ORDER)
         {
             ProtoBuf.ProtoWriter.WriteInt32(69, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_BATTLE_PASS_ERROR_BASE)
+        else if (status2 == NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(70, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_BATTLE_PASS_ERROR_INVALID_ARGUMENT)
+        else if (status2 == NetMessages.Status.INVALID_FIGHT_ACTION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(71, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_BATTLE_PASS_INSUFFICIENT_GEMS)
+        else if (status2 == NetMessages.Status.INVALID_FAST_FIGHT_COST)
         {
             ProtoBuf.ProtoWriter.WriteInt32(72, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_BATTLE_PASS_NO_REWARDS_FOUND)
+        else if (status2 == NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(73, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_RARITY_ROULETTE_ERROR_BASE)
+        else if (status2 == NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(74, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_RARITY_ROULETTE_SPIN_INELIGIBLE)
+        else if (status2 == NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER)
         {
             ProtoBuf.ProtoWriter.WriteInt32(75, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_RARITY_ROULETTE_INVALID_OUTCOME)
+        else if (status2 == NetMessages.Status.ACTION_NEED_TO_BE_REJECTED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(76, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_RARITY_ROULETTE_UNEXPECTED_OUTCOME)
+        else if (status2 == NetMessages.Status.UP_BOMB_FOR_CROP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(77, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_BASE)
+        else if (status2 == NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(78, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_REQUEST)
+        else if (status2 == NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(79, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_CONTEXT)
+        else if (status2 == NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(80, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_PROMO)
+        else if (status2 == NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(81, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_ITEM)
+        else if (status2 == NetMessages.Status.FERMENTATION_IN_PROGRESS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(82, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_NO_ITEM_GIVEN)
+        else if (status2 == NetMessages.Status.CANNOT_START_MORPHING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(83, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_GEM_PURCHASE)
+        else if (status2 == NetMessages.Status.EXCEED_FERMENTER_LIMIT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(84, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_INCREASE_REQUEST)
+        else if (status2 == NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK)
         {
             ProtoBuf.ProtoWriter.WriteInt32(85, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_INVALID_PURCHASE)
+        else if (status2 == NetMessages.Status.CANNOT_UNMORPH)
         {
             ProtoBuf.ProtoWriter.WriteInt32(86, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_NO_PROMO_ASSET_FOUND)
+        else if (status2 == NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(87, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_ALREADY_PURCHASED)
+        else if (status2 == NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(88, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_MAX_STACK_REACHED)
+        else if (status2 == NetMessages.Status.BIND_USER_ALREADY_EXISTS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(89, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_AGENCY_NOT_FOUND)
+        else if (status2 == NetMessages.Status.INPUT_VALIDATION_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(90, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_MAX_CLAIMS_REACHED)
+        else if (status2 == NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(91, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_PROGRESSION_ERROR_NUM_ITEMS_GIVEN_MISMATCH)
+        else if (status2 == NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(92, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FLASH_PROMOTION_ERROR_BASE)
+        else if (status2 == NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(93, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FLASH_PROMOTION_ERROR_IMPRESSION_FAIL)
+        else if (status2 == NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(94, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FLASH_PROMOTION_ERROR_NOT_ENOUGH_CURRENCY)
+        else if (status2 == NetMessages.Status.CHEATERS_DETECTED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(95, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FEATURE_GATE_ERROR_BASE)
+        else if (status2 == NetMessages.Status.INVALID_BADGE_TYPE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(96, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_FEATURE_GATE_UNEXPECTED_ACTION_COUNT)
+        else if (status2 == NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(97, dest);
         }
-        else if (status2 == NetMessages.Status.STATUS_CUSTOM_CARD_BACK_NOT_ELIGIBLE)
+        else if (status2 == NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(98, dest);
         }

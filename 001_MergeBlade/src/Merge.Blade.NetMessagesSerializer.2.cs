@@ -22,295 +22,295 @@ namespace Merge.Blade
                 ThrowUnexpectedSubtype(typeof(AmpTokenMatchAcceptanceResponse), message.GetType());
             }
 
-            // Status is always written, even when it is ACCEPTED (0), so a reader always sees
+            // Status is always written, even when it is OK (0), so a reader always sees
             // field 1; there is no "specified" flag for it.
             Status status = message.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The wire integers are fixed per status and are not contiguous: 5 through 8 and 10
             // are never written. Renumbering or reordering the enum must not change these
             // constants, since the other side decodes by number, not by name.
             switch (status)
             {
-                case Status.ACCEPTED:
+                case Status.OK:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Status.BATTLE_ABORTED:
+                case Status.GENERAL_ERROR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Status.ACCOUNT_NOT_VERIFIED:
+                case Status.INTERNAL_SERVER_ERROR:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Status.SELF_ID_MISMATCH:
+                case Status.ACCESS_DENIED:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Status.REQUEST_CORRUPT:
+                case Status.NOT_SUFFICIENT_BALANCE:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case Status.INVALID_SERVER:
+                case Status.INVALID_DATA:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case Status.PEASANT_BATTLE_ABORTED:
+                case Status.WAIT:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case Status.UNKNOWN_ERROR:
+                case Status.CARD_IS_REQUIRED:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case Status.VERSION_MISMATCH:
+                case Status.YOU_ARE_BLOCKED:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case Status.ACTIVE_CHALLENGE_ALREADY_EXISTS:
+                case Status.MAINTENANCE:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case Status.NOT_IN_INVENTORY:
+                case Status.CUSTOM_ERROR:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case Status.RERECORD_NEEDED:
+                case Status.NO_ITEM_IN_MARKET:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case Status.PROVIDED_REPLAY_FILE_CORRUPT:
+                case Status.INVALID_CURRENCY:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case Status.AMP_OPPONENT_ERROR:
+                case Status.COIN_END_CROP_WARNING:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
-                case Status.AMP_STALE_INVENTORY:
+                case Status.UPGRADE_GAME:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
-                case Status.INVALID_CLIENT:
+                case Status.RESTORE_REQUIRED:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
-                case Status.INVITATION_DECLINED:
+                case Status.INVALID_TARGET:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
-                case Status.RULE_VIOLATED:
+                case Status.BONUSES_ARE_REQUIRED:
                     ProtoWriter.WriteInt32(22, writer);
                     break;
-                case Status.OVERLOADED:
+                case Status.DYNAMIC_ERROR:
                     ProtoWriter.WriteInt32(23, writer);
                     break;
-                case Status.TIMED_OUT:
+                case Status.DEPRECATED_FUNCTIONALITY:
                     ProtoWriter.WriteInt32(24, writer);
                     break;
-                case Status.INVALID_HAND:
+                case Status.OPERATION_COST_SUSPICIOUS:
                     ProtoWriter.WriteInt32(25, writer);
                     break;
-                case Status.SELF_INVITE:
+                case Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     ProtoWriter.WriteInt32(26, writer);
                     break;
-                case Status.ALREADY_INVITED:
+                case Status.INVALID_CAPTCHA_RESPONSE:
                     ProtoWriter.WriteInt32(27, writer);
                     break;
-                case Status.INVALID_CHALLENGE:
+                case Status.FRACTION_BALANCE_ERROR:
                     ProtoWriter.WriteInt32(28, writer);
                     break;
-                case Status.BUSY:
+                case Status.TRY_AGAIN:
                     ProtoWriter.WriteInt32(29, writer);
                     break;
-                case Status.INVITE_QUEUE_FULL:
+                case Status.LIMIT_OVERFLOW:
                     ProtoWriter.WriteInt32(30, writer);
                     break;
-                case Status.TEAM_MISSING:
+                case Status.OVERRIDE_VERSION:
                     ProtoWriter.WriteInt32(31, writer);
                     break;
-                case Status.OUT_OF_ENERGY:
+                case Status.CONFLICT:
                     ProtoWriter.WriteInt32(32, writer);
                     break;
-                case Status.INSUFFICIENT_TRANSACTABLE_FUNDS:
+                case Status.OUTDATED_CLIENT:
                     ProtoWriter.WriteInt32(33, writer);
                     break;
-                case Status.NON_SPEND_IAP_REQUIRED:
+                case Status.REQUIREMENT_NOT_MATCHED:
                     ProtoWriter.WriteInt32(34, writer);
                     break;
-                case Status.PIXEL_LIMIT_EXCEEDED:
+                case Status.INVALID_INVENTORY_ITEM:
                     ProtoWriter.WriteInt32(35, writer);
                     break;
-                case Status.GUARDIAN_ENERGY_OUT:
+                case Status.BLADE_OPERATION_ERROR:
                     ProtoWriter.WriteInt32(36, writer);
                     break;
-                case Status.TEAM_HAS_BUSY_PLAYER:
+                case Status.UPGRADE_STATISTICS_ERROR:
                     ProtoWriter.WriteInt32(37, writer);
                     break;
-                case Status.INSUFFICIENT_FUNDS:
+                case Status.KEY_OWN_ERROR:
                     ProtoWriter.WriteInt32(38, writer);
                     break;
-                case Status.CHALLENGE_ALREADY_ACCEPTED:
+                case Status.RESET_API_ERROR:
                     ProtoWriter.WriteInt32(39, writer);
                     break;
-                case Status.CHALLENGE_ALREADY_COMPLETED:
+                case Status.API_RESET_DATA:
                     ProtoWriter.WriteInt32(40, writer);
                     break;
-                case Status.MATCH_NOT_FOUND:
+                case Status.INVALID_SUBSCIPTION:
                     ProtoWriter.WriteInt32(41, writer);
                     break;
-                case Status.QUEUED:
+                case Status.INVALID_SUBSCIPTION_TYPE:
                     ProtoWriter.WriteInt32(42, writer);
                     break;
-                case Status.ALREADY_QUEUED:
+                case Status.INVALID_SUBSCIPTION_PACK:
                     ProtoWriter.WriteInt32(43, writer);
                     break;
-                case Status.INVITE_DECLINED:
+                case Status.SUBSCRIPTION_VALIDATION_ERROR:
                     ProtoWriter.WriteInt32(44, writer);
                     break;
-                case Status.INVITE_EXPIRED:
+                case Status.SUBSCRIPTION_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(45, writer);
                     break;
-                case Status.INVITE_CANCELED:
+                case Status.GRAB_TUTORIAL_ERROR:
                     ProtoWriter.WriteInt32(46, writer);
                     break;
-                case Status.INVITE_CANCELED_NOT_FOUND:
+                case Status.TUTORIAL_BEING_GRABBED:
                     ProtoWriter.WriteInt32(47, writer);
                     break;
-                case Status.MATCH_COMPLETE_AMP_CHALLENGE_MISSING:
+                case Status.CHAT_MSG_LIMIT_OVERFLOW:
                     ProtoWriter.WriteInt32(48, writer);
                     break;
-                case Status.INVALID_DATA:
+                case Status.CHAT_REPEATS_HISTORY_SIZE:
                     ProtoWriter.WriteInt32(49, writer);
                     break;
-                case Status.DUPLICATE_REQUEST:
+                case Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     ProtoWriter.WriteInt32(50, writer);
                     break;
-                case Status.TRIAL_EXPIRED:
+                case Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     ProtoWriter.WriteInt32(51, writer);
                     break;
-                case Status.AMP_TOKEN_MATCH_CHALLENGE_MULTIPLE_COLLECTIONS:
+                case Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     ProtoWriter.WriteInt32(52, writer);
                     break;
-                case Status.AMP_TOKEN_MATCH_CHALLENGE_ALREADY_ASKED_IN_COLLECTION:
+                case Status.NO_FRIENDS_LIST:
                     ProtoWriter.WriteInt32(53, writer);
                     break;
-                case Status.AMP_TOKEN_MATCH_CHALLENGE_COLLECTION_NOT_FOUND:
+                case Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     ProtoWriter.WriteInt32(54, writer);
                     break;
-                case Status.AMP_TOKEN_MATCH_CHALLENGE_NO_MATCH_TOKEN_FOUND:
+                case Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     ProtoWriter.WriteInt32(55, writer);
                     break;
-                case Status.AMP_TOKEN_MATCH_CHALLENGE_INVALID_PROGRESS_SLIDER_SETTING:
+                case Status.INVALID_SERVICE_ACCOUNT:
                     ProtoWriter.WriteInt32(56, writer);
                     break;
-                case Status.AMP_TOKEN_MATCH_CHALLENGE_MATCH_ALREADY_FINISHED:
+                case Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     ProtoWriter.WriteInt32(57, writer);
                     break;
-                case Status.AMP_TOKEN_MATCH_CHALLENGE_MATCH_RESTARTING:
+                case Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     ProtoWriter.WriteInt32(58, writer);
                     break;
-                case Status.AMP_TOKEN_MATCH_CHALLENGE_MATCH_RETRYABLE_ERROR:
+                case Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     ProtoWriter.WriteInt32(59, writer);
                     break;
-                case Status.ABORTED_BY_USER:
+                case Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     ProtoWriter.WriteInt32(60, writer);
                     break;
-                case Status.ABORTED_TIMEOUT:
+                case Status.INVALID_PAY_GATE_VALUE:
                     ProtoWriter.WriteInt32(61, writer);
                     break;
-                case Status.ABORTED_APP_RESTART:
+                case Status.API_ERROR:
                     ProtoWriter.WriteInt32(62, writer);
                     break;
-                case Status.ABORTED_SUSPEND:
+                case Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     ProtoWriter.WriteInt32(63, writer);
                     break;
-                case Status.ABORTED_WAIT_FOR_EVENT_TIMED_OUT:
+                case Status.LEADBOLT_API_TOKEN_ERROR:
                     ProtoWriter.WriteInt32(64, writer);
                     break;
-                case Status.TGT_SLOT_ABSENT:
+                case Status.INVALID_ITEM_BITE_ID:
                     ProtoWriter.WriteInt32(65, writer);
                     break;
-                case Status.SLOT_DEAD:
+                case Status.INVALID_AMONUT_FOR_ACTION:
                     ProtoWriter.WriteInt32(66, writer);
                     break;
-                case Status.SPELL_BLOCKED:
+                case Status.STORE_ERROR:
                     ProtoWriter.WriteInt32(67, writer);
                     break;
-                case Status.ATTACKER_SLOT_DEAD:
+                case Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     ProtoWriter.WriteInt32(68, writer);
                     break;
-                case Status.INSUFFICIENT_RESOURCES:
+                case Status.NO_FREE_ML_ORDER:
                     ProtoWriter.WriteInt32(69, writer);
                     break;
-                case Status.SPELL_ELEMENT_MISMATCH:
+                case Status.ALREADY_FIRST_AID_ML_GRABED:
                     ProtoWriter.WriteInt32(70, writer);
                     break;
-                case Status.ABILITY_CLIENT_ERROR:
+                case Status.INVALID_FIGHT_ACTION:
                     ProtoWriter.WriteInt32(71, writer);
                     break;
-                case Status.ABILITY_FAILED:
+                case Status.INVALID_FAST_FIGHT_COST:
                     ProtoWriter.WriteInt32(72, writer);
                     break;
-                case Status.ALREADY_IN_PROGRESS:
+                case Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     ProtoWriter.WriteInt32(73, writer);
                     break;
-                case Status.NOT_IN_PROGRESS:
+                case Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     ProtoWriter.WriteInt32(74, writer);
                     break;
-                case Status.TOO_EARLY:
+                case Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     ProtoWriter.WriteInt32(75, writer);
                     break;
-                case Status.TOO_LATE:
+                case Status.ACTION_NEED_TO_BE_REJECTED:
                     ProtoWriter.WriteInt32(76, writer);
                     break;
-                case Status.INVENTORY_MISMATCH:
+                case Status.UP_BOMB_FOR_CROP:
                     ProtoWriter.WriteInt32(77, writer);
                     break;
-                case Status.TURN_TRANSIENT_TIMED_OUT:
+                case Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     ProtoWriter.WriteInt32(78, writer);
                     break;
-                case Status.INSUFFICIENT_HEIGHT:
+                case Status.WRANG_FLORA_STORAGE_ENCODING:
                     ProtoWriter.WriteInt32(79, writer);
                     break;
-                case Status.INVALID_PROTO_VERSION:
+                case Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     ProtoWriter.WriteInt32(80, writer);
                     break;
-                case Status.TEST_CLIENT_DONT_SCREENSHOT:
+                case Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     ProtoWriter.WriteInt32(81, writer);
                     break;
-                case Status.MATCH_LOAD_ERROR:
+                case Status.FERMENTATION_IN_PROGRESS:
                     ProtoWriter.WriteInt32(82, writer);
                     break;
-                case Status.CLIENT_CRASH:
+                case Status.CANNOT_START_MORPHING:
                     ProtoWriter.WriteInt32(83, writer);
                     break;
-                case Status.REJECTED:
+                case Status.EXCEED_FERMENTER_LIMIT:
                     ProtoWriter.WriteInt32(84, writer);
                     break;
-                case Status.CONFIRMED:
+                case Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     ProtoWriter.WriteInt32(85, writer);
                     break;
-                case Status.TIMED_OUT_OPPONENT_CONFIRM:
+                case Status.CANNOT_UNMORPH:
                     ProtoWriter.WriteInt32(86, writer);
                     break;
-                case Status.COUNTERED:
+                case Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     ProtoWriter.WriteInt32(87, writer);
                     break;
-                case Status.TIMED_OUT_BOTH_CONFIRM:
+                case Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     ProtoWriter.WriteInt32(88, writer);
                     break;
-                case Status.INVALID_STATE:
+                case Status.BIND_USER_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32(89, writer);
                     break;
-                case Status.INVALID_FEATURE:
+                case Status.INPUT_VALIDATION_ERROR:
                     ProtoWriter.WriteInt32(90, writer);
                     break;
-                case Status.UNSUPPORTED:
+                case Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     ProtoWriter.WriteInt32(91, writer);
                     break;
-                case Status.REASON_ALREADY_REPORTED:
+                case Status.PAY_FOR_BONUS_ROLL_DICE:
                     ProtoWriter.WriteInt32(92, writer);
                     break;
-                case Status.INCRIMINATING_CHAT:
+                case Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     ProtoWriter.WriteInt32(93, writer);
                     break;
-                case Status.NEVER_COMPLETE:
+                case Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     ProtoWriter.WriteInt32(94, writer);
                     break;
-                case Status.ALREADY_PURCHASED:
+                case Status.CHEATERS_DETECTED:
                     ProtoWriter.WriteInt32(95, writer);
                     break;
-                case Status.INVALID_TARGET:
+                case Status.INVALID_BADGE_TYPE:
                     ProtoWriter.WriteInt32(96, writer);
                     break;
-                case Status.DELETED_HERO:
+                case Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     ProtoWriter.WriteInt32(97, writer);
                     break;
-                case Status.IAP_REQUIRED:
+                case Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     ProtoWriter.WriteInt32(98, writer);
                     break;
                 // A status value outside this table throws instead of writing an integer the
@@ -369,286 +369,286 @@ namespace Merge.Blade
                     switch (rawStatus)
                     {
                         case 0:
-                            status = Status.ACCEPTED;
+                            status = Status.OK;
                             break;
                         case 1:
-                            status = Status.BATTLE_ABORTED;
+                            status = Status.GENERAL_ERROR;
                             break;
                         case 2:
-                            status = Status.ACCOUNT_NOT_VERIFIED;
+                            status = Status.INTERNAL_SERVER_ERROR;
                             break;
                         case 3:
-                            status = Status.SELF_ID_MISMATCH;
+                            status = Status.ACCESS_DENIED;
                             break;
                         case 4:
-                            status = Status.REQUEST_CORRUPT;
+                            status = Status.NOT_SUFFICIENT_BALANCE;
                             break;
                         case 9:
-                            status = Status.INVALID_SERVER;
-                            break;
-                        case 11:
-                            status = Status.PEASANT_BATTLE_ABORTED;
-                            break;
-                        case 12:
-                            status = Status.UNKNOWN_ERROR;
-                            break;
-                        case 13:
-                            status = Status.VERSION_MISMATCH;
-                            break;
-                        case 14:
-                            status = Status.ACTIVE_CHALLENGE_ALREADY_EXISTS;
-                            break;
-                        case 15:
-                            status = Status.NOT_IN_INVENTORY;
-                            break;
-                        case 16:
-                            status = Status.RERECORD_NEEDED;
-                            break;
-                        case 17:
-                            status = Status.PROVIDED_REPLAY_FILE_CORRUPT;
-                            break;
-                        case 18:
-                            status = Status.AMP_OPPONENT_ERROR;
-                            break;
-                        case 19:
-                            status = Status.AMP_STALE_INVENTORY;
-                            break;
-                        case 20:
-                            status = Status.INVALID_CLIENT;
-                            break;
-                        case 21:
-                            status = Status.INVITATION_DECLINED;
-                            break;
-                        case 22:
-                            status = Status.RULE_VIOLATED;
-                            break;
-                        case 23:
-                            status = Status.OVERLOADED;
-                            break;
-                        case 24:
-                            status = Status.TIMED_OUT;
-                            break;
-                        case 25:
-                            status = Status.INVALID_HAND;
-                            break;
-                        case 26:
-                            status = Status.SELF_INVITE;
-                            break;
-                        case 27:
-                            status = Status.ALREADY_INVITED;
-                            break;
-                        case 28:
-                            status = Status.INVALID_CHALLENGE;
-                            break;
-                        case 29:
-                            status = Status.BUSY;
-                            break;
-                        case 30:
-                            status = Status.INVITE_QUEUE_FULL;
-                            break;
-                        case 31:
-                            status = Status.TEAM_MISSING;
-                            break;
-                        case 32:
-                            status = Status.OUT_OF_ENERGY;
-                            break;
-                        case 33:
-                            status = Status.INSUFFICIENT_TRANSACTABLE_FUNDS;
-                            break;
-                        case 34:
-                            status = Status.NON_SPEND_IAP_REQUIRED;
-                            break;
-                        case 35:
-                            status = Status.PIXEL_LIMIT_EXCEEDED;
-                            break;
-                        case 36:
-                            status = Status.GUARDIAN_ENERGY_OUT;
-                            break;
-                        case 37:
-                            status = Status.TEAM_HAS_BUSY_PLAYER;
-                            break;
-                        case 38:
-                            status = Status.INSUFFICIENT_FUNDS;
-                            break;
-                        case 39:
-                            status = Status.CHALLENGE_ALREADY_ACCEPTED;
-                            break;
-                        case 40:
-                            status = Status.CHALLENGE_ALREADY_COMPLETED;
-                            break;
-                        case 41:
-                            status = Status.MATCH_NOT_FOUND;
-                            break;
-                        case 42:
-                            status = Status.QUEUED;
-                            break;
-                        case 43:
-                            status = Status.ALREADY_QUEUED;
-                            break;
-                        case 44:
-                            status = Status.INVITE_DECLINED;
-                            break;
-                        case 45:
-                            status = Status.INVITE_EXPIRED;
-                            break;
-                        case 46:
-                            status = Status.INVITE_CANCELED;
-                            break;
-                        case 47:
-                            status = Status.INVITE_CANCELED_NOT_FOUND;
-                            break;
-                        case 48:
-                            status = Status.MATCH_COMPLETE_AMP_CHALLENGE_MISSING;
-                            break;
-                        case 49:
                             status = Status.INVALID_DATA;
                             break;
-                        case 50:
-                            status = Status.DUPLICATE_REQUEST;
+                        case 11:
+                            status = Status.WAIT;
                             break;
-                        case 51:
-                            status = Status.TRIAL_EXPIRED;
+                        case 12:
+                            status = Status.CARD_IS_REQUIRED;
                             break;
-                        case 52:
-                            status = Status.AMP_TOKEN_MATCH_CHALLENGE_MULTIPLE_COLLECTIONS;
+                        case 13:
+                            status = Status.YOU_ARE_BLOCKED;
                             break;
-                        case 53:
-                            status = Status.AMP_TOKEN_MATCH_CHALLENGE_ALREADY_ASKED_IN_COLLECTION;
+                        case 14:
+                            status = Status.MAINTENANCE;
                             break;
-                        case 54:
-                            status = Status.AMP_TOKEN_MATCH_CHALLENGE_COLLECTION_NOT_FOUND;
+                        case 15:
+                            status = Status.CUSTOM_ERROR;
                             break;
-                        case 55:
-                            status = Status.AMP_TOKEN_MATCH_CHALLENGE_NO_MATCH_TOKEN_FOUND;
+                        case 16:
+                            status = Status.NO_ITEM_IN_MARKET;
                             break;
-                        case 56:
-                            status = Status.AMP_TOKEN_MATCH_CHALLENGE_INVALID_PROGRESS_SLIDER_SETTING;
+                        case 17:
+                            status = Status.INVALID_CURRENCY;
                             break;
-                        case 57:
-                            status = Status.AMP_TOKEN_MATCH_CHALLENGE_MATCH_ALREADY_FINISHED;
+                        case 18:
+                            status = Status.COIN_END_CROP_WARNING;
                             break;
-                        case 58:
-                            status = Status.AMP_TOKEN_MATCH_CHALLENGE_MATCH_RESTARTING;
+                        case 19:
+                            status = Status.UPGRADE_GAME;
                             break;
-                        case 59:
-                            status = Status.AMP_TOKEN_MATCH_CHALLENGE_MATCH_RETRYABLE_ERROR;
+                        case 20:
+                            status = Status.RESTORE_REQUIRED;
                             break;
-                        case 60:
-                            status = Status.ABORTED_BY_USER;
-                            break;
-                        case 61:
-                            status = Status.ABORTED_TIMEOUT;
-                            break;
-                        case 62:
-                            status = Status.ABORTED_APP_RESTART;
-                            break;
-                        case 63:
-                            status = Status.ABORTED_SUSPEND;
-                            break;
-                        case 64:
-                            status = Status.ABORTED_WAIT_FOR_EVENT_TIMED_OUT;
-                            break;
-                        case 65:
-                            status = Status.TGT_SLOT_ABSENT;
-                            break;
-                        case 66:
-                            status = Status.SLOT_DEAD;
-                            break;
-                        case 67:
-                            status = Status.SPELL_BLOCKED;
-                            break;
-                        case 68:
-                            status = Status.ATTACKER_SLOT_DEAD;
-                            break;
-                        case 69:
-                            status = Status.INSUFFICIENT_RESOURCES;
-                            break;
-                        case 70:
-                            status = Status.SPELL_ELEMENT_MISMATCH;
-                            break;
-                        case 71:
-                            status = Status.ABILITY_CLIENT_ERROR;
-                            break;
-                        case 72:
-                            status = Status.ABILITY_FAILED;
-                            break;
-                        case 73:
-                            status = Status.ALREADY_IN_PROGRESS;
-                            break;
-                        case 74:
-                            status = Status.NOT_IN_PROGRESS;
-                            break;
-                        case 75:
-                            status = Status.TOO_EARLY;
-                            break;
-                        case 76:
-                            status = Status.TOO_LATE;
-                            break;
-                        case 77:
-                            status = Status.INVENTORY_MISMATCH;
-                            break;
-                        case 78:
-                            status = Status.TURN_TRANSIENT_TIMED_OUT;
-                            break;
-                        case 79:
-                            status = Status.INSUFFICIENT_HEIGHT;
-                            break;
-                        case 80:
-                            status = Status.INVALID_PROTO_VERSION;
-                            break;
-                        case 81:
-                            status = Status.TEST_CLIENT_DONT_SCREENSHOT;
-                            break;
-                        case 82:
-                            status = Status.MATCH_LOAD_ERROR;
-                            break;
-                        case 83:
-                            status = Status.CLIENT_CRASH;
-                            break;
-                        case 84:
-                            status = Status.REJECTED;
-                            break;
-                        case 85:
-                            status = Status.CONFIRMED;
-                            break;
-                        case 86:
-                            status = Status.TIMED_OUT_OPPONENT_CONFIRM;
-                            break;
-                        case 87:
-                            status = Status.COUNTERED;
-                            break;
-                        case 88:
-                            status = Status.TIMED_OUT_BOTH_CONFIRM;
-                            break;
-                        case 89:
-                            status = Status.INVALID_STATE;
-                            break;
-                        case 90:
-                            status = Status.INVALID_FEATURE;
-                            break;
-                        case 91:
-                            status = Status.UNSUPPORTED;
-                            break;
-                        case 92:
-                            status = Status.REASON_ALREADY_REPORTED;
-                            break;
-                        case 93:
-                            status = Status.INCRIMINATING_CHAT;
-                            break;
-                        case 94:
-                            status = Status.NEVER_COMPLETE;
-                            break;
-                        case 95:
-                            status = Status.ALREADY_PURCHASED;
-                            break;
-                        case 96:
+                        case 21:
                             status = Status.INVALID_TARGET;
                             break;
+                        case 22:
+                            status = Status.BONUSES_ARE_REQUIRED;
+                            break;
+                        case 23:
+                            status = Status.DYNAMIC_ERROR;
+                            break;
+                        case 24:
+                            status = Status.DEPRECATED_FUNCTIONALITY;
+                            break;
+                        case 25:
+                            status = Status.OPERATION_COST_SUSPICIOUS;
+                            break;
+                        case 26:
+                            status = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+                            break;
+                        case 27:
+                            status = Status.INVALID_CAPTCHA_RESPONSE;
+                            break;
+                        case 28:
+                            status = Status.FRACTION_BALANCE_ERROR;
+                            break;
+                        case 29:
+                            status = Status.TRY_AGAIN;
+                            break;
+                        case 30:
+                            status = Status.LIMIT_OVERFLOW;
+                            break;
+                        case 31:
+                            status = Status.OVERRIDE_VERSION;
+                            break;
+                        case 32:
+                            status = Status.CONFLICT;
+                            break;
+                        case 33:
+                            status = Status.OUTDATED_CLIENT;
+                            break;
+                        case 34:
+                            status = Status.REQUIREMENT_NOT_MATCHED;
+                            break;
+                        case 35:
+                            status = Status.INVALID_INVENTORY_ITEM;
+                            break;
+                        case 36:
+                            status = Status.BLADE_OPERATION_ERROR;
+                            break;
+                        case 37:
+                            status = Status.UPGRADE_STATISTICS_ERROR;
+                            break;
+                        case 38:
+                            status = Status.KEY_OWN_ERROR;
+                            break;
+                        case 39:
+                            status = Status.RESET_API_ERROR;
+                            break;
+                        case 40:
+                            status = Status.API_RESET_DATA;
+                            break;
+                        case 41:
+                            status = Status.INVALID_SUBSCIPTION;
+                            break;
+                        case 42:
+                            status = Status.INVALID_SUBSCIPTION_TYPE;
+                            break;
+                        case 43:
+                            status = Status.INVALID_SUBSCIPTION_PACK;
+                            break;
+                        case 44:
+                            status = Status.SUBSCRIPTION_VALIDATION_ERROR;
+                            break;
+                        case 45:
+                            status = Status.SUBSCRIPTION_UPDATE_ERROR;
+                            break;
+                        case 46:
+                            status = Status.GRAB_TUTORIAL_ERROR;
+                            break;
+                        case 47:
+                            status = Status.TUTORIAL_BEING_GRABBED;
+                            break;
+                        case 48:
+                            status = Status.CHAT_MSG_LIMIT_OVERFLOW;
+                            break;
+                        case 49:
+                            status = Status.CHAT_REPEATS_HISTORY_SIZE;
+                            break;
+                        case 50:
+                            status = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+                            break;
+                        case 51:
+                            status = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+                            break;
+                        case 52:
+                            status = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+                            break;
+                        case 53:
+                            status = Status.NO_FRIENDS_LIST;
+                            break;
+                        case 54:
+                            status = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+                            break;
+                        case 55:
+                            status = Status.CANT_REMOVE_SERVICE_ACCOUNT;
+                            break;
+                        case 56:
+                            status = Status.INVALID_SERVICE_ACCOUNT;
+                            break;
+                        case 57:
+                            status = Status.INVALID_SERVICE_ACCOUNT_TYPE;
+                            break;
+                        case 58:
+                            status = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+                            break;
+                        case 59:
+                            status = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+                            break;
+                        case 60:
+                            status = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+                            break;
+                        case 61:
+                            status = Status.INVALID_PAY_GATE_VALUE;
+                            break;
+                        case 62:
+                            status = Status.API_ERROR;
+                            break;
+                        case 63:
+                            status = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+                            break;
+                        case 64:
+                            status = Status.LEADBOLT_API_TOKEN_ERROR;
+                            break;
+                        case 65:
+                            status = Status.INVALID_ITEM_BITE_ID;
+                            break;
+                        case 66:
+                            status = Status.INVALID_AMONUT_FOR_ACTION;
+                            break;
+                        case 67:
+                            status = Status.STORE_ERROR;
+                            break;
+                        case 68:
+                            status = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+                            break;
+                        case 69:
+                            status = Status.NO_FREE_ML_ORDER;
+                            break;
+                        case 70:
+                            status = Status.ALREADY_FIRST_AID_ML_GRABED;
+                            break;
+                        case 71:
+                            status = Status.INVALID_FIGHT_ACTION;
+                            break;
+                        case 72:
+                            status = Status.INVALID_FAST_FIGHT_COST;
+                            break;
+                        case 73:
+                            status = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+                            break;
+                        case 74:
+                            status = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+                            break;
+                        case 75:
+                            status = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+                            break;
+                        case 76:
+                            status = Status.ACTION_NEED_TO_BE_REJECTED;
+                            break;
+                        case 77:
+                            status = Status.UP_BOMB_FOR_CROP;
+                            break;
+                        case 78:
+                            status = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+                            break;
+                        case 79:
+                            status = Status.WRANG_FLORA_STORAGE_ENCODING;
+                            break;
+                        case 80:
+                            status = Status.WRONG_FERMENTER_QUEUE_ENCODING;
+                            break;
+                        case 81:
+                            status = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+                            break;
+                        case 82:
+                            status = Status.FERMENTATION_IN_PROGRESS;
+                            break;
+                        case 83:
+                            status = Status.CANNOT_START_MORPHING;
+                            break;
+                        case 84:
+                            status = Status.EXCEED_FERMENTER_LIMIT;
+                            break;
+                        case 85:
+                            status = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+                            break;
+                        case 86:
+                            status = Status.CANNOT_UNMORPH;
+                            break;
+                        case 87:
+                            status = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+                            break;
+                        case 88:
+                            status = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+                            break;
+                        case 89:
+                            status = Status.BIND_USER_ALREADY_EXISTS;
+                            break;
+                        case 90:
+                            status = Status.INPUT_VALIDATION_ERROR;
+                            break;
+                        case 91:
+                            status = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+                            break;
+                        case 92:
+                            status = Status.PAY_FOR_BONUS_ROLL_DICE;
+                            break;
+                        case 93:
+                            status = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+                            break;
+                        case 94:
+                            status = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+                            break;
+                        case 95:
+                            status = Status.CHEATERS_DETECTED;
+                            break;
+                        case 96:
+                            status = Status.INVALID_BADGE_TYPE;
+                            break;
                         case 97:
-                            status = Status.DELETED_HERO;
+                            status = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                             break;
                         case 98:
-                            status = Status.IAP_REQUIRED;
+                            status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                             break;
                         // An unrecognised integer throws rather than mapping to a fallback status,
                         // so a peer sending a newer status code makes the whole read fail.
@@ -739,7 +739,7 @@ namespace Merge.Blade
             // max_progress is written unconditionally, including 0; a zero costs two bytes (header
             // and a single zero byte).
             uint maxProgress = message.max_progress;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(maxProgress, writer);
 
             // client_data is only sent when client_dataSpecified is set; a non-null array with the

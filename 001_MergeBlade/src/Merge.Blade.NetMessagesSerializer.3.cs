@@ -437,7 +437,7 @@ namespace Merge.Blade
            }
            {
                // The Status wire numbers are not contiguous. For example, 5 to 8 and 10 have no
-               // member here, and GET_MY_TASKS is 9. A reader with a full table must agree with
+               // member here, and INVALID_DATA is 9. A reader with a full table must agree with
                // these numbers, so renumbering any of them breaks compatibility with existing
                // peers.
                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -447,286 +447,286 @@ namespace Merge.Blade
                    default:
                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                        break;
-                   case global::NetMessages.Status.GENERAL_ERROR:
+                   case global::NetMessages.Status.OK:
                        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                        break;
-                   case global::NetMessages.Status.SUCCESS:
+                   case global::NetMessages.Status.GENERAL_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                        break;
-                   case global::NetMessages.Status.PARTIAL_SUCCESS:
+                   case global::NetMessages.Status.INTERNAL_SERVER_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                        break;
-                   case global::NetMessages.Status.FAILED_VALIDATION:
+                   case global::NetMessages.Status.ACCESS_DENIED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                        break;
-                   case global::NetMessages.Status.FAILED_VERSION:
+                   case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                        break;
-                   case global::NetMessages.Status.GET_MY_TASKS:
+                   case global::NetMessages.Status.INVALID_DATA:
                        global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                        break;
-                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_MISSING_KEY:
+                   case global::NetMessages.Status.WAIT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                        break;
-                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_FILTER_NOT_IMPLEMENTED:
+                   case global::NetMessages.Status.CARD_IS_REQUIRED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                        break;
-                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_MALFORMED_ARGS:
+                   case global::NetMessages.Status.YOU_ARE_BLOCKED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                        break;
-                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_DB_QUERY:
+                   case global::NetMessages.Status.MAINTENANCE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                        break;
-                   case global::NetMessages.Status.GET_MY_RATING_COUNTS_NO_OPEN:
+                   case global::NetMessages.Status.CUSTOM_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                        break;
-                   case global::NetMessages.Status.GET_RATING_REPLIES:
+                   case global::NetMessages.Status.NO_ITEM_IN_MARKET:
                        global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                        break;
-                   case global::NetMessages.Status.GET_RATING_REPLIES_DBQUERY_ERROR:
+                   case global::NetMessages.Status.INVALID_CURRENCY:
                        global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                        break;
-                   case global::NetMessages.Status.GET_RATING_REPLIES_NO_SUBMISSION_OWNER:
+                   case global::NetMessages.Status.COIN_END_CROP_WARNING:
                        global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                        break;
-                   case global::NetMessages.Status.GET_RATING_REPLIES_NO_SUBMISSION_TYPE:
+                   case global::NetMessages.Status.UPGRADE_GAME:
                        global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                        break;
-                   case global::NetMessages.Status.GET_RATING_REPLIES_SUBMISSION_TYPE_NOT_IMPLEMENTED:
+                   case global::NetMessages.Status.RESTORE_REQUIRED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                        break;
-                   case global::NetMessages.Status.GET_RATING_REPLIES_NO_USER:
+                   case global::NetMessages.Status.INVALID_TARGET:
                        global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                        break;
-                   case global::NetMessages.Status.GET_RATING_REPLIES_INVALID_REQUEST:
+                   case global::NetMessages.Status.BONUSES_ARE_REQUIRED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                        break;
-                   case global::NetMessages.Status.GET_MY_GROUPS_INTERNAL_ERROR:
+                   case global::NetMessages.Status.DYNAMIC_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                        break;
-                   case global::NetMessages.Status.IGNORERATING_BADRATINGID:
+                   case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                        global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                        break;
-                   case global::NetMessages.Status.IGNORERATING_BADSUBMISSIONID:
+                   case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                        global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                        break;
-                   case global::NetMessages.Status.IGNORERATING_BADGROUPID:
+                   case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                        break;
-                   case global::NetMessages.Status.IGNORERATING_GROUPDENIED:
+                   case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                        break;
-                   case global::NetMessages.Status.IGNORERATING_NOTRATOR:
+                   case global::NetMessages.Status.FRACTION_BALANCE_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                        break;
-                   case global::NetMessages.Status.IGNORERATING_RQFAILED:
+                   case global::NetMessages.Status.TRY_AGAIN:
                        global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                        break;
-                   case global::NetMessages.Status.SET_RATING_WEIGHT_SUCCESS:
+                   case global::NetMessages.Status.LIMIT_OVERFLOW:
                        global::ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                        break;
-                   case global::NetMessages.Status.SET_RATING_WEIGHT_GENERAL_ERROR:
+                   case global::NetMessages.Status.OVERRIDE_VERSION:
                        global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                        break;
-                   case global::NetMessages.Status.SET_RATING_WEIGHT_MISSING_FIELD:
+                   case global::NetMessages.Status.CONFLICT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                        break;
-                   case global::NetMessages.Status.SET_RATING_WEIGHT_BAD_RATING_ID:
+                   case global::NetMessages.Status.OUTDATED_CLIENT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                        break;
-                   case global::NetMessages.Status.SET_RATING_WEIGHT_GROUP_DENIED:
+                   case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                        break;
-                   case global::NetMessages.Status.SET_RATING_WEIGHT_MALFORMED:
+                   case global::NetMessages.Status.INVALID_INVENTORY_ITEM:
                        global::ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                        break;
-                   case global::NetMessages.Status.SEND_GROUP_EMAIL_GENERAL_EROR:
+                   case global::NetMessages.Status.BLADE_OPERATION_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                        break;
-                   case global::NetMessages.Status.SEND_GROUP_EMAIL_SUCCESS:
+                   case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                        break;
-                   case global::NetMessages.Status.SEND_GROUP_EMAIL_FAILURE:
+                   case global::NetMessages.Status.KEY_OWN_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUP_EMAIL_SUCCESS:
+                   case global::NetMessages.Status.RESET_API_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUP_EMAIL_FAILURE:
+                   case global::NetMessages.Status.API_RESET_DATA:
                        global::ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUP_EMAIL_PARTIAL_SUCCESS:
+                   case global::NetMessages.Status.INVALID_SUBSCIPTION:
                        global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUP_EMAIL_INVALID_HANDLES:
+                   case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUP_EMAIL_INVALID_PARAMS:
+                   case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                        global::ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                        break;
-                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_SUCCESS:
+                   case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                        break;
-                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_FAILURE:
+                   case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                        break;
-                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_PARTIAL_SUCCESS:
+                   case global::NetMessages.Status.GRAB_TUTORIAL_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                        break;
-                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_INVALID_HANDLES:
+                   case global::NetMessages.Status.TUTORIAL_BEING_GRABBED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                        break;
-                   case global::NetMessages.Status.REMOVE_GROUP_EMAIL_INVALID_PARAMS:
+                   case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                        global::ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                        break;
-                   case global::NetMessages.Status.GET_GROUP_MEMBERS_GENERAL_ERROR:
+                   case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                        break;
-                   case global::NetMessages.Status.GET_GROUP_MEMBERS_SUCCESS:
+                   case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                        global::ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                        break;
-                   case global::NetMessages.Status.GET_GROUP_MEMBERS_DBQUERY_FAILURE:
+                   case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                        global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                        break;
-                   case global::NetMessages.Status.GET_GROUP_MEMBERS_MISSING_FIELD:
+                   case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                        global::ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                        break;
-                   case global::NetMessages.Status.GET_GROUP_MEMBERS_DENIED:
+                   case global::NetMessages.Status.NO_FRIENDS_LIST:
                        global::ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                        break;
-                   case global::NetMessages.Status.GET_GROUP_MEMBERS_MALFORMED:
+                   case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                        global::ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                        break;
-                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_GENERAL_ERROR:
+                   case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                        break;
-                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_SUCCESS:
+                   case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                        break;
-                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_PARTIAL_SUCCESS:
+                   case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                        break;
-                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_MISSING_FIELD:
+                   case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                        global::ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                        break;
-                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_MALFORMED:
+                   case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                        break;
-                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_DBQUERY_ERROR:
+                   case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                        global::ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                        break;
-                   case global::NetMessages.Status.GET_SUBMISSION_NOTIFY_DENIED:
+                   case global::NetMessages.Status.INVALID_PAY_GATE_VALUE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                        break;
-                   case global::NetMessages.Status.BROADCAST_EMAIL_GENERAL_EROR:
+                   case global::NetMessages.Status.API_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                        break;
-                   case global::NetMessages.Status.BROADCAST_EMAIL_SUCCESS:
+                   case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                        break;
-                   case global::NetMessages.Status.BROADCAST_EMAIL_FAILURE:
+                   case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                        break;
-                   case global::NetMessages.Status.BLADE_RUNNER_GENERAL_ERROR:
+                   case global::NetMessages.Status.INVALID_ITEM_BITE_ID:
                        global::ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                        break;
-                   case global::NetMessages.Status.BLADE_RUNNER_SUCCESS:
+                   case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                        global::ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                        break;
-                   case global::NetMessages.Status.APP_LAUNCH_MALFORMED:
+                   case global::NetMessages.Status.STORE_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                        break;
-                   case global::NetMessages.Status.APP_LAUNCH_SUCCESS:
+                   case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                        break;
-                   case global::NetMessages.Status.APP_LAUNCH_FORBIDDEN:
+                   case global::NetMessages.Status.NO_FREE_ML_ORDER:
                        global::ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                        break;
-                   case global::NetMessages.Status.APP_LAUNCH_INTERNAL_ERROR:
+                   case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                        break;
-                   case global::NetMessages.Status.FRP_SET_FLAGS_SUCCESS:
+                   case global::NetMessages.Status.INVALID_FIGHT_ACTION:
                        global::ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                        break;
-                   case global::NetMessages.Status.FRP_SET_FLAGS_MALFORMED:
+                   case global::NetMessages.Status.INVALID_FAST_FIGHT_COST:
                        global::ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                        break;
-                   case global::NetMessages.Status.FRP_SET_FLAGS_AUTH_FAIL:
+                   case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                        break;
-                   case global::NetMessages.Status.FRP_SET_FLAGS_DBQUERY_FAIL:
+                   case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                        global::ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                        break;
-                   case global::NetMessages.Status.FRP_GET_FLAGS_SUCCESS:
+                   case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                        global::ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                        break;
-                   case global::NetMessages.Status.FRP_GET_FLAGS_MALFORMED:
+                   case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                        break;
-                   case global::NetMessages.Status.FRP_GET_FLAGS_AUTH_FAIL:
+                   case global::NetMessages.Status.UP_BOMB_FOR_CROP:
                        global::ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                        break;
-                   case global::NetMessages.Status.FRP_GET_FLAGS_DBQUERY_FAIL:
+                   case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                        global::ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                        break;
-                   case global::NetMessages.Status.GROUP_ID_NOT_FOUND:
+                   case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                        global::ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                        break;
-                   case global::NetMessages.Status.PROFILE_NOT_FOUND:
+                   case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                        global::ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                        break;
-                   case global::NetMessages.Status.ERROR_ADDING_MEMBER_ALREADY_IN_GROUP:
+                   case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                        global::ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                        break;
-                   case global::NetMessages.Status.ZERO_MEMBERS_UPDATED:
+                   case global::NetMessages.Status.FERMENTATION_IN_PROGRESS:
                        global::ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                        break;
-                   case global::NetMessages.Status.NOT_A_MEMBER_OF_GROUP:
+                   case global::NetMessages.Status.CANNOT_START_MORPHING:
                        global::ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                        break;
-                   case global::NetMessages.Status.GETRATING_INVALIDREQUEST:
+                   case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                        break;
-                   case global::NetMessages.Status.GIVERATING_INVALID_RATING_SCALE:
+                   case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                        global::ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                        break;
-                   case global::NetMessages.Status.GIVERATING_MISSING_SCALE_VALUE:
+                   case global::NetMessages.Status.CANNOT_UNMORPH:
                        global::ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_SUCCESS:
+                   case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                        global::ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_STAGEID:
+                   case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                        global::ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_STAGENAME:
+                   case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                        global::ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_STAGETYPE:
+                   case global::NetMessages.Status.INPUT_VALIDATION_ERROR:
                        global::ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_STAGETYPE:
+                   case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_ORDERINGKEY:
+                   case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_NO_SUBMISSIONTYPE:
+                   case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_SUBMISSIONTYPE:
+                   case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_GROUPS:
+                   case global::NetMessages.Status.CHEATERS_DETECTED:
                        global::ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_CHECKPOINTS_FIELD:
+                   case global::NetMessages.Status.INVALID_BADGE_TYPE:
                        global::ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_INVALID_GROUP_CHECKPOINT:
+                   case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                        global::ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                        break;
-                   case global::NetMessages.Status.ADD_GROUPS_TO_SERIES_GENERIC_FAIL:
+                   case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                        global::ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                        break;
                }

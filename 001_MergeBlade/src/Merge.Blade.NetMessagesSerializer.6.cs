@@ -47,286 +47,286 @@ namespace Merge.Blade
                             switch (value)
                             {
                                 case 0:
-                                    val = Status.SUCCESS;
+                                    val = Status.OK;
                                     break;
                                 case 1:
-                                    val = Status.AS_SUBMITTIONS;
+                                    val = Status.GENERAL_ERROR;
                                     break;
                                 case 2:
-                                    val = Status.TS_SUBMITTIONS;
+                                    val = Status.INTERNAL_SERVER_ERROR;
                                     break;
                                 case 3:
-                                    val = Status.SERVER_ERROR;
+                                    val = Status.ACCESS_DENIED;
                                     break;
                                 case 4:
-                                    val = Status.PROTOCOL_ERROR;
+                                    val = Status.NOT_SUFFICIENT_BALANCE;
                                     break;
                                 case 9:
-                                    val = Status.RC_NOT_FOUND;
+                                    val = Status.INVALID_DATA;
                                     break;
                                 case 11:
-                                    val = Status.SERVICE_DELETING;
+                                    val = Status.WAIT;
                                     break;
                                 case 12:
-                                    val = Status.SERVICE_DELETED;
+                                    val = Status.CARD_IS_REQUIRED;
                                     break;
                                 case 13:
-                                    val = Status.SERVER_DELETING;
+                                    val = Status.YOU_ARE_BLOCKED;
                                     break;
                                 case 14:
-                                    val = Status.SERVER_DELETED;
+                                    val = Status.MAINTENANCE;
                                     break;
                                 case 15:
-                                    val = Status.SERVICE_STOPPED;
+                                    val = Status.CUSTOM_ERROR;
                                     break;
                                 case 16:
-                                    val = Status.SERVICE_RUNNING;
+                                    val = Status.NO_ITEM_IN_MARKET;
                                     break;
                                 case 17:
-                                    val = Status.SERVICE_ALREADY_STOPPED;
+                                    val = Status.INVALID_CURRENCY;
                                     break;
                                 case 18:
-                                    val = Status.SERVICE_ALREADY_RUNNING;
+                                    val = Status.COIN_END_CROP_WARNING;
                                     break;
                                 case 19:
-                                    val = Status.SERVER_YOU;
+                                    val = Status.UPGRADE_GAME;
                                     break;
                                 case 20:
-                                    val = Status.SERVER_I;
+                                    val = Status.RESTORE_REQUIRED;
                                     break;
                                 case 21:
-                                    val = Status.SERVER_CREATING;
+                                    val = Status.INVALID_TARGET;
                                     break;
                                 case 22:
-                                    val = Status.SERVER_CREATED;
+                                    val = Status.BONUSES_ARE_REQUIRED;
                                     break;
                                 case 23:
-                                    val = Status.SERVICE_AVAIL;
+                                    val = Status.DYNAMIC_ERROR;
                                     break;
                                 case 24:
-                                    val = Status.INVENTORY_KEY_NOT_FOUND;
+                                    val = Status.DEPRECATED_FUNCTIONALITY;
                                     break;
                                 case 25:
-                                    val = Status.ACTIVATION_KEY_NOT_FOUND;
+                                    val = Status.OPERATION_COST_SUSPICIOUS;
                                     break;
                                 case 26:
-                                    val = Status.DB_UNKNOWN_ERROR;
+                                    val = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                     break;
                                 case 27:
-                                    val = Status.FS_UNKNOWN_ERROR;
+                                    val = Status.INVALID_CAPTCHA_RESPONSE;
                                     break;
                                 case 28:
-                                    val = Status.NOT_ACTIVATED;
+                                    val = Status.FRACTION_BALANCE_ERROR;
                                     break;
                                 case 29:
-                                    val = Status.OUTDATED_CLIENT;
+                                    val = Status.TRY_AGAIN;
                                     break;
                                 case 30:
-                                    val = Status.SECKEY_CREATION_FAIL;
+                                    val = Status.LIMIT_OVERFLOW;
                                     break;
                                 case 31:
-                                    val = Status.USER_NOT_FOUND;
+                                    val = Status.OVERRIDE_VERSION;
                                     break;
                                 case 32:
-                                    val = Status.CONNECTION_FAIL;
+                                    val = Status.CONFLICT;
                                     break;
                                 case 33:
-                                    val = Status.USERNAME_EXIST;
+                                    val = Status.OUTDATED_CLIENT;
                                     break;
                                 case 34:
-                                    val = Status.IVALID_USERNAME;
+                                    val = Status.REQUIREMENT_NOT_MATCHED;
                                     break;
                                 case 35:
-                                    val = Status.INVALID_PASSWORD;
+                                    val = Status.INVALID_INVENTORY_ITEM;
                                     break;
                                 case 36:
-                                    val = Status.ALREADY_ACTIVATED;
+                                    val = Status.BLADE_OPERATION_ERROR;
                                     break;
                                 case 37:
-                                    val = Status.PRODUCT_NOT_FOUND;
+                                    val = Status.UPGRADE_STATISTICS_ERROR;
                                     break;
                                 case 38:
-                                    val = Status.CHANNEL_NOT_FOUND;
+                                    val = Status.KEY_OWN_ERROR;
                                     break;
                                 case 39:
-                                    val = Status.INFO_NOT_FOUND;
+                                    val = Status.RESET_API_ERROR;
                                     break;
                                 case 40:
-                                    val = Status.STATISTIC_NOT_FOUND;
+                                    val = Status.API_RESET_DATA;
                                     break;
                                 case 41:
-                                    val = Status.T_S_NOT_FOUND;
+                                    val = Status.INVALID_SUBSCIPTION;
                                     break;
                                 case 42:
-                                    val = Status.MEMORY_ERROR;
+                                    val = Status.INVALID_SUBSCIPTION_TYPE;
                                     break;
                                 case 43:
-                                    val = Status.LOGIN_FAIL;
+                                    val = Status.INVALID_SUBSCIPTION_PACK;
                                     break;
                                 case 44:
-                                    val = Status.CONTAINER_NOT_FOUND;
+                                    val = Status.SUBSCRIPTION_VALIDATION_ERROR;
                                     break;
                                 case 45:
-                                    val = Status.HAVE_ACTIVATION;
+                                    val = Status.SUBSCRIPTION_UPDATE_ERROR;
                                     break;
                                 case 46:
-                                    val = Status.CALL_FORBIDDEN;
+                                    val = Status.GRAB_TUTORIAL_ERROR;
                                     break;
                                 case 47:
-                                    val = Status.KEY_NOT_FOUND;
+                                    val = Status.TUTORIAL_BEING_GRABBED;
                                     break;
                                 case 48:
-                                    val = Status.OWNER_MISMACH;
+                                    val = Status.CHAT_MSG_LIMIT_OVERFLOW;
                                     break;
                                 case 49:
-                                    val = Status.TOKEN_NOT_FOUND;
+                                    val = Status.CHAT_REPEATS_HISTORY_SIZE;
                                     break;
                                 case 50:
-                                    val = Status.FOLDER_NOT_FOUND;
+                                    val = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                     break;
                                 case 51:
-                                    val = Status.SRC_AS_EXIST;
+                                    val = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                     break;
                                 case 52:
-                                    val = Status.SRC_TS_EXIST;
+                                    val = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                     break;
                                 case 53:
-                                    val = Status.DST_LS_NOT_FOUND;
+                                    val = Status.NO_FRIENDS_LIST;
                                     break;
                                 case 54:
-                                    val = Status.WRONG_KEY_TYPE;
+                                    val = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                     break;
                                 case 55:
-                                    val = Status.CANNOT_REMOVE_FOLDER;
+                                    val = Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                     break;
                                 case 56:
-                                    val = Status.OUTDATED_SERVER;
+                                    val = Status.INVALID_SERVICE_ACCOUNT;
                                     break;
                                 case 57:
-                                    val = Status.OUTDATED_PROTOCOL;
+                                    val = Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                     break;
                                 case 58:
-                                    val = Status.RELTYPE_NOT_FOUND;
+                                    val = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                     break;
                                 case 59:
-                                    val = Status.RELURL_NOT_FOUND;
+                                    val = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                     break;
                                 case 60:
-                                    val = Status.FILE_NOT_FOUND;
+                                    val = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                     break;
                                 case 61:
-                                    val = Status.DIR_NOT_FOUND;
+                                    val = Status.INVALID_PAY_GATE_VALUE;
                                     break;
                                 case 62:
-                                    val = Status.INVALID_FILENAME;
+                                    val = Status.API_ERROR;
                                     break;
                                 case 63:
-                                    val = Status.USER_EXIST;
+                                    val = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                     break;
                                 case 64:
-                                    val = Status.P_S_NOT_FOUND;
+                                    val = Status.LEADBOLT_API_TOKEN_ERROR;
                                     break;
                                 case 65:
-                                    val = Status.SRC_PS_EXIST;
+                                    val = Status.INVALID_ITEM_BITE_ID;
                                     break;
                                 case 66:
-                                    val = Status.RIGHT_NOT_FOUND;
+                                    val = Status.INVALID_AMONUT_FOR_ACTION;
                                     break;
                                 case 67:
-                                    val = Status.GROUP_MISMACH;
+                                    val = Status.STORE_ERROR;
                                     break;
                                 case 68:
-                                    val = Status.ACCESS_RIGHTS;
+                                    val = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                     break;
                                 case 69:
-                                    val = Status.NOT_CACHED;
+                                    val = Status.NO_FREE_ML_ORDER;
                                     break;
                                 case 70:
-                                    val = Status.SCANCODE_NOT_FOUND;
+                                    val = Status.ALREADY_FIRST_AID_ML_GRABED;
                                     break;
                                 case 71:
-                                    val = Status.SCANCODE_WRONG_FORMAT;
+                                    val = Status.INVALID_FIGHT_ACTION;
                                     break;
                                 case 72:
-                                    val = Status.PRODUCT_IS_LINKED;
+                                    val = Status.INVALID_FAST_FIGHT_COST;
                                     break;
                                 case 73:
-                                    val = Status.PASTEMODE_NOT_SUPPORTED;
+                                    val = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                     break;
                                 case 74:
-                                    val = Status.SCANCODE_DISABLED;
+                                    val = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                     break;
                                 case 75:
-                                    val = Status.RIGHT_ALREADY_DEFINED;
+                                    val = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                     break;
                                 case 76:
-                                    val = Status.MAC_NOT_FOUND;
+                                    val = Status.ACTION_NEED_TO_BE_REJECTED;
                                     break;
                                 case 77:
-                                    val = Status.MAC_LIKELY;
+                                    val = Status.UP_BOMB_FOR_CROP;
                                     break;
                                 case 78:
-                                    val = Status.MAC_UNLIKELY;
+                                    val = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                     break;
                                 case 79:
-                                    val = Status.MAC_NOT_DEFINED;
+                                    val = Status.WRANG_FLORA_STORAGE_ENCODING;
                                     break;
                                 case 80:
-                                    val = Status.USER_ALREADY_EXIST;
+                                    val = Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                     break;
                                 case 81:
-                                    val = Status.GROUP_ALREADY_EXIST;
+                                    val = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                     break;
                                 case 82:
-                                    val = Status.GROUP_NOT_FOUND;
+                                    val = Status.FERMENTATION_IN_PROGRESS;
                                     break;
                                 case 83:
-                                    val = Status.ALBUM_NOT_FOUND;
+                                    val = Status.CANNOT_START_MORPHING;
                                     break;
                                 case 84:
-                                    val = Status.SONG_NOT_FOUND;
+                                    val = Status.EXCEED_FERMENTER_LIMIT;
                                     break;
                                 case 85:
-                                    val = Status.FILE_ALREADY_EXIST;
+                                    val = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                     break;
                                 case 86:
-                                    val = Status.MAC_NOT_AVAILABLE;
+                                    val = Status.CANNOT_UNMORPH;
                                     break;
                                 case 87:
-                                    val = Status.RESERVED;
+                                    val = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                     break;
                                 case 88:
-                                    val = Status.DEFAULT_RIGHTS_NOT_SET;
+                                    val = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                     break;
                                 case 89:
-                                    val = Status.LEFT_NOT_FOUND;
+                                    val = Status.BIND_USER_ALREADY_EXISTS;
                                     break;
                                 case 90:
-                                    val = Status.OWNER_MUST_NOT_HAVE;
+                                    val = Status.INPUT_VALIDATION_ERROR;
                                     break;
                                 case 91:
-                                    val = Status.RIGHTLESS;
+                                    val = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                     break;
                                 case 92:
-                                    val = Status.CURRENT_USER_ALREADY_EXIST;
+                                    val = Status.PAY_FOR_BONUS_ROLL_DICE;
                                     break;
                                 case 93:
-                                    val = Status.HIERARCHY_EXCEED;
+                                    val = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                     break;
                                 case 94:
-                                    val = Status.PROTOCOL_STRING_ERROR;
+                                    val = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                     break;
                                 case 95:
-                                    val = Status.MISSING_PARAM;
+                                    val = Status.CHEATERS_DETECTED;
                                     break;
                                 case 96:
-                                    val = Status.PARAM_ERROR;
+                                    val = Status.INVALID_BADGE_TYPE;
                                     break;
                                 case 97:
-                                    val = Status.SURVEY_NOT_FOUND;
+                                    val = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                     break;
                                 case 98:
-                                    val = Status.WORKSTATIONID_ERROR;
+                                    val = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(Status), value);
@@ -423,17 +423,17 @@ namespace Merge.Blade
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Enum members are mapped to explicit wire numbers instead of being cast, so a
                 // change to the C# enum's underlying values does not change the bytes on the wire.
-                // USER_GROUP is written as 0, USER_TRACK as 1 and USER_ALBUM as 2. Any other
+                // ALL is written as 0, OPEN as 1 and CLOSED as 2. Any other
                 // value, such as a cast integer, throws.
                 switch (fieldValue)
                 {
-                    case FilterType.USER_GROUP:
+                    case FilterType.ALL:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case FilterType.USER_TRACK:
+                    case FilterType.OPEN:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case FilterType.USER_ALBUM:
+                    case FilterType.CLOSED:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -457,10 +457,10 @@ namespace Merge.Blade
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 switch (fieldValue3)
                 {
-                    case OrderType.RANDOM:
+                    case OrderType.DESCENDING:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case OrderType.USER_RATING:
+                    case OrderType.ASCENDING:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
@@ -473,9 +473,9 @@ namespace Merge.Blade
             {
                 KeyType fieldValue4 = obj.key;
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                // KeyType has a single mapped member, so TRACK is the only value that can be sent,
+                // KeyType has a single mapped member, so CLOSING_TIME_STAMP is the only value that can be sent,
                 // and it is written as 0.
-                if (fieldValue4 == KeyType.TRACK)
+                if (fieldValue4 == KeyType.CLOSING_TIME_STAMP)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
@@ -521,13 +521,13 @@ namespace Merge.Blade
                             switch (value)
                             {
                                 case 0:
-                                    filterType = FilterType.USER_GROUP;
+                                    filterType = FilterType.ALL;
                                     break;
                                 case 1:
-                                    filterType = FilterType.USER_TRACK;
+                                    filterType = FilterType.OPEN;
                                     break;
                                 case 2:
-                                    filterType = FilterType.USER_ALBUM;
+                                    filterType = FilterType.CLOSED;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(FilterType), value);
@@ -566,10 +566,10 @@ namespace Merge.Blade
                             switch (value)
                             {
                                 case 0:
-                                    orderType = OrderType.RANDOM;
+                                    orderType = OrderType.DESCENDING;
                                     break;
                                 case 1:
-                                    orderType = OrderType.USER_RATING;
+                                    orderType = OrderType.ASCENDING;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(OrderType), value);
@@ -590,12 +590,12 @@ namespace Merge.Blade
                             }
 
                             // Only 0 is a valid key. Any other number throws, which matches the
-                            // Write side, where only TRACK can be encoded.
+                            // Write side, where only CLOSING_TIME_STAMP can be encoded.
                             int value = reader.ReadInt32();
                             switch (value)
                             {
                                 case 0:
-                                    keyType = KeyType.TRACK;
+                                    keyType = KeyType.CLOSING_TIME_STAMP;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(KeyType), value);
@@ -642,13 +642,13 @@ namespace Merge.Blade
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case FilterType.USER_GROUP:
+                case FilterType.ALL:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case FilterType.USER_TRACK:
+                case FilterType.OPEN:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case FilterType.USER_ALBUM:
+                case FilterType.CLOSED:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -670,13 +670,13 @@ namespace Merge.Blade
             switch (value)
             {
                 case 0:
-                    result = FilterType.USER_GROUP;
+                    result = FilterType.ALL;
                     break;
                 case 1:
-                    result = FilterType.USER_TRACK;
+                    result = FilterType.OPEN;
                     break;
                 case 2:
-                    result = FilterType.USER_ALBUM;
+                    result = FilterType.CLOSED;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(FilterType), value);
@@ -687,13 +687,13 @@ namespace Merge.Blade
         }
 
         /// <summary>
-        /// Writes a standalone KeyType under field 1. Only TRACK, as 0, can be encoded, and any
+        /// Writes a standalone KeyType under field 1. Only CLOSING_TIME_STAMP, as 0, can be encoded, and any
         /// other value throws.
         /// </summary>
         private static void Write(KeyType obj, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (obj == KeyType.TRACK)
+            if (obj == KeyType.CLOSING_TIME_STAMP)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
@@ -704,7 +704,7 @@ namespace Merge.Blade
         }
 
         /// <summary>
-        /// Reads a standalone KeyType. Only 0 is accepted, mapping to TRACK. obj is ignored.
+        /// Reads a standalone KeyType. Only 0 is accepted, mapping to CLOSING_TIME_STAMP. obj is ignored.
         /// </summary>
         private static KeyType Read(KeyType obj, ProtoReader reader)
         {
@@ -712,7 +712,7 @@ namespace Merge.Blade
             int value = reader.ReadInt32();
             if (value == 0)
             {
-                result = KeyType.TRACK;
+                result = KeyType.CLOSING_TIME_STAMP;
             }
             else
             {
@@ -723,7 +723,7 @@ namespace Merge.Blade
         }
 
         /// <summary>
-        /// Writes a standalone OrderType under field 1. RANDOM is written as 0 and USER_RATING as
+        /// Writes a standalone OrderType under field 1. DESCENDING is written as 0 and ASCENDING as
         /// 1, the same numbers the request's field 3 uses.
         /// </summary>
         private static void Write(OrderType obj, ProtoWriter writer)
@@ -731,10 +731,10 @@ namespace Merge.Blade
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj)
             {
-                case OrderType.RANDOM:
+                case OrderType.DESCENDING:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case OrderType.USER_RATING:
+                case OrderType.ASCENDING:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -744,7 +744,7 @@ namespace Merge.Blade
         }
 
         /// <summary>
-        /// Reads a standalone OrderType. 0 maps to RANDOM and 1 to USER_RATING, and any other
+        /// Reads a standalone OrderType. 0 maps to DESCENDING and 1 to ASCENDING, and any other
         /// number throws. obj is ignored.
         /// </summary>
         private static OrderType Read(OrderType obj, ProtoReader reader)
@@ -754,10 +754,10 @@ namespace Merge.Blade
             switch (value)
             {
                 case 0:
-                    result = OrderType.RANDOM;
+                    result = OrderType.DESCENDING;
                     break;
                 case 1:
-                    result = OrderType.USER_RATING;
+                    result = OrderType.ASCENDING;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(OrderType), value);

@@ -237,477 +237,477 @@ namespace Merge.Blade
             // the peer read a different status.
             NetMessages.Status o0 = NetMessages_PMGetNameResponse.status;
             // The status header is written without a check, so field 1 is always present even when
-            // the status is STATUS_SUCCESS and encodes as 0. Readers can therefore tell an
+            // the status is OK and encodes as 0. Readers can therefore tell an
             // explicit success from a missing field.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (o0)
             {
-                case NetMessages.Status.STATUS_SUCCESS:
+                case NetMessages.Status.OK:
                     {
                         ProtoWriter.WriteInt32(0, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_INVALID_EMAIL:
+                case NetMessages.Status.GENERAL_ERROR:
                     {
                         ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_EMAIL_ALREADY_REGISTERED:
+                case NetMessages.Status.INTERNAL_SERVER_ERROR:
                     {
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_PASSWORD_WEAK:
+                case NetMessages.Status.ACCESS_DENIED:
                     {
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUTHENTICATION_PARTNER_ERROR:
+                case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                     {
                         ProtoWriter.WriteInt32(4, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_USERNAME_ALREADY_REGISTERED:
+                case NetMessages.Status.INVALID_DATA:
                     {
                         ProtoWriter.WriteInt32(9, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_CHALLENGE_INVALID:
+                case NetMessages.Status.WAIT:
                     {
                         ProtoWriter.WriteInt32(11, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_COPPA_USER:
+                case NetMessages.Status.CARD_IS_REQUIRED:
                     {
                         ProtoWriter.WriteInt32(12, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_UNDERAGED_USER:
+                case NetMessages.Status.YOU_ARE_BLOCKED:
                     {
                         ProtoWriter.WriteInt32(13, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_NONCHALLENGE_EMAIL_AUTHED_USER:
+                case NetMessages.Status.MAINTENANCE:
                     {
                         ProtoWriter.WriteInt32(14, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_CHALLENGE_PASSWORD_RESET:
+                case NetMessages.Status.CUSTOM_ERROR:
                     {
                         ProtoWriter.WriteInt32(15, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SSA_FAILED:
+                case NetMessages.Status.NO_ITEM_IN_MARKET:
                     {
                         ProtoWriter.WriteInt32(16, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_NON_STEAM_LOGIN:
+                case NetMessages.Status.INVALID_CURRENCY:
                     {
                         ProtoWriter.WriteInt32(17, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_ALREADY_SUBSCRIBED:
+                case NetMessages.Status.COIN_END_CROP_WARNING:
                     {
                         ProtoWriter.WriteInt32(18, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_ALREAD_REDEEMED:
+                case NetMessages.Status.UPGRADE_GAME:
                     {
                         ProtoWriter.WriteInt32(19, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_FREE_TRIAL_ALREADY_USED:
+                case NetMessages.Status.RESTORE_REQUIRED:
                     {
                         ProtoWriter.WriteInt32(20, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_INVALID_INSTALL_TYPE:
+                case NetMessages.Status.INVALID_TARGET:
                     {
                         ProtoWriter.WriteInt32(21, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_INVALID_PARAM:
+                case NetMessages.Status.BONUSES_ARE_REQUIRED:
                     {
                         ProtoWriter.WriteInt32(22, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_FILE_NOT_FOUND:
+                case NetMessages.Status.DYNAMIC_ERROR:
                     {
                         ProtoWriter.WriteInt32(23, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_BUSY:
+                case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                     {
                         ProtoWriter.WriteInt32(24, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_INVALID_STATE:
+                case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                     {
                         ProtoWriter.WriteInt32(25, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_INVALID_NAME:
+                case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     {
                         ProtoWriter.WriteInt32(26, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_INVALID_EMAIL_PASSWORD:
+                case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                     {
                         ProtoWriter.WriteInt32(27, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_NOT_FRIENDS:
+                case NetMessages.Status.FRACTION_BALANCE_ERROR:
                     {
                         ProtoWriter.WriteInt32(28, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_NAME_NOT_UNIQUE:
+                case NetMessages.Status.TRY_AGAIN:
                     {
                         ProtoWriter.WriteInt32(29, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GROTTO_FULL:
+                case NetMessages.Status.LIMIT_OVERFLOW:
                     {
                         ProtoWriter.WriteInt32(30, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GROTTO_MEMBER_UNAVAILABLE:
+                case NetMessages.Status.OVERRIDE_VERSION:
                     {
                         ProtoWriter.WriteInt32(31, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_EMAIL_NOT_VALIDATED:
+                case NetMessages.Status.CONFLICT:
                     {
                         ProtoWriter.WriteInt32(32, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_ACCESS_DENIED:
+                case NetMessages.Status.OUTDATED_CLIENT:
                     {
                         ProtoWriter.WriteInt32(33, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SERVER_FULL:
+                case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                     {
                         ProtoWriter.WriteInt32(34, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GROTTO_ALREADY_EXISTS:
+                case NetMessages.Status.INVALID_INVENTORY_ITEM:
                     {
                         ProtoWriter.WriteInt32(35, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_LFG_INVALID_OPTION:
+                case NetMessages.Status.BLADE_OPERATION_ERROR:
                     {
                         ProtoWriter.WriteInt32(36, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_CREDITS_REMAINING:
+                case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                     {
                         ProtoWriter.WriteInt32(37, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_DELETED:
+                case NetMessages.Status.KEY_OWN_ERROR:
                     {
                         ProtoWriter.WriteInt32(38, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_CREATION_FAILED:
+                case NetMessages.Status.RESET_API_ERROR:
                     {
                         ProtoWriter.WriteInt32(39, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_LISTING_FAILED:
+                case NetMessages.Status.API_RESET_DATA:
                     {
                         ProtoWriter.WriteInt32(40, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_NO_ITEMS_LISTED:
+                case NetMessages.Status.INVALID_SUBSCIPTION:
                     {
                         ProtoWriter.WriteInt32(41, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_AUCTION_CLOSED:
+                case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                     {
                         ProtoWriter.WriteInt32(42, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_OUTBID:
+                case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                     {
                         ProtoWriter.WriteInt32(43, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_EXPIRED:
+                case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                     {
                         ProtoWriter.WriteInt32(44, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_KEEPSAKE_NOT_EMPTY:
+                case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                     {
                         ProtoWriter.WriteInt32(45, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_CANCELED_ON_AUCTION:
+                case NetMessages.Status.GRAB_TUTORIAL_ERROR:
                     {
                         ProtoWriter.WriteInt32(46, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_FEATURE_NOT_IMPLEMENTED:
+                case NetMessages.Status.TUTORIAL_BEING_GRABBED:
                     {
                         ProtoWriter.WriteInt32(47, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SHARE_GAME_UNIT_FAILED:
+                case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                     {
                         ProtoWriter.WriteInt32(48, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_LFG_NO_MATCHES:
+                case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                     {
                         ProtoWriter.WriteInt32(49, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_PRICE_OUTSIDE_ACCEPTABLE_RANGE:
+                case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     {
                         ProtoWriter.WriteInt32(50, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_OUT_OF_MONEY:
+                case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     {
                         ProtoWriter.WriteInt32(51, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_TOO_MANY_ITEMS_LISTED:
+                case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     {
                         ProtoWriter.WriteInt32(52, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_LISTING_ON_COOLDOWN:
+                case NetMessages.Status.NO_FRIENDS_LIST:
                     {
                         ProtoWriter.WriteInt32(53, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AUCTIONHOUSE_LISTING_CANCEL_ON_COOLDOWN:
+                case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     {
                         ProtoWriter.WriteInt32(54, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_REPLAY_NOT_AVAILABLE:
+                case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     {
                         ProtoWriter.WriteInt32(55, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_CONSUMABLE_USED_THIS_TURN:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                     {
                         ProtoWriter.WriteInt32(56, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GIFT_INSUFFICIENT_AP:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     {
                         ProtoWriter.WriteInt32(57, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GIFT_ADD_FRIEND:
+                case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     {
                         ProtoWriter.WriteInt32(58, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GIFT_COOLDOWN:
+                case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     {
                         ProtoWriter.WriteInt32(59, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GIFQ_QUEUE_FULL:
+                case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     {
                         ProtoWriter.WriteInt32(60, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GIFT_QUEST_ALREDY_EXISTS:
+                case NetMessages.Status.INVALID_PAY_GATE_VALUE:
                     {
                         ProtoWriter.WriteInt32(61, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_END_TURN_TIMER_TOO_SHORT:
+                case NetMessages.Status.API_ERROR:
                     {
                         ProtoWriter.WriteInt32(62, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_EVENT_NOT_FOUND:
+                case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     {
                         ProtoWriter.WriteInt32(63, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_DUNGEON_INSTANCE_STEP_FINSHED:
+                case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                     {
                         ProtoWriter.WriteInt32(64, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_EVENT_INSTANCE_STEP_FINISHED:
+                case NetMessages.Status.INVALID_ITEM_BITE_ID:
                     {
                         ProtoWriter.WriteInt32(65, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_EVENT_INSTANCE_STEP_NO_APS:
+                case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                     {
                         ProtoWriter.WriteInt32(66, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_EVENT_INSTANCE_STEP_NO_TURNS:
+                case NetMessages.Status.STORE_ERROR:
                     {
                         ProtoWriter.WriteInt32(67, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GUILD_REQUEST_EXISTS:
+                case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     {
                         ProtoWriter.WriteInt32(68, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GUILD_REQUEST_NO_EXISTS:
+                case NetMessages.Status.NO_FREE_ML_ORDER:
                     {
                         ProtoWriter.WriteInt32(69, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GUILD_INVITE_SELF:
+                case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                     {
                         ProtoWriter.WriteInt32(70, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GUILD_REQUEST_EXPIRE:
+                case NetMessages.Status.INVALID_FIGHT_ACTION:
                     {
                         ProtoWriter.WriteInt32(71, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_GUILD_NO_BANK:
+                case NetMessages.Status.INVALID_FAST_FIGHT_COST:
                     {
                         ProtoWriter.WriteInt32(72, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_INVALID_NAME_UTF:
+                case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     {
                         ProtoWriter.WriteInt32(73, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SKIRMISH_TOO_MANY_SUMMONING_USUAGES:
+                case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     {
                         ProtoWriter.WriteInt32(74, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SKIRMISH_CELL_OCCUPIED:
+                case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     {
                         ProtoWriter.WriteInt32(75, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SKIRMISH_ADVENTURER_DEAD:
+                case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                     {
                         ProtoWriter.WriteInt32(76, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SKIRMISH_CANT_SUMMON_DIFFERENT_SIDE:
+                case NetMessages.Status.UP_BOMB_FOR_CROP:
                     {
                         ProtoWriter.WriteInt32(77, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SKIRMISH_OPPONENT_TEAM_FULL:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     {
                         ProtoWriter.WriteInt32(78, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SKIRMISH_MY_TEAM_FULL:
+                case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                     {
                         ProtoWriter.WriteInt32(79, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SKIRMISH_NOT_ENOUGH_AP:
+                case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     {
                         ProtoWriter.WriteInt32(80, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SKIRMISH_FAILED:
+                case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     {
                         ProtoWriter.WriteInt32(81, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_ACCOUNT_NOT_FOUND:
+                case NetMessages.Status.FERMENTATION_IN_PROGRESS:
                     {
                         ProtoWriter.WriteInt32(82, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_NOT_VALID_TOURNAMENT:
+                case NetMessages.Status.CANNOT_START_MORPHING:
                     {
                         ProtoWriter.WriteInt32(83, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_AVATAR_NEEDS_ASSOCIATING:
+                case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                     {
                         ProtoWriter.WriteInt32(84, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_DEVOTION_COMPLETION_NEEDED:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     {
                         ProtoWriter.WriteInt32(85, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_MYSTERY_BOX_FIND_FAILED:
+                case NetMessages.Status.CANNOT_UNMORPH:
                     {
                         ProtoWriter.WriteInt32(86, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_MYSTERY_BOX_ALREADY_OPENED:
+                case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     {
                         ProtoWriter.WriteInt32(87, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_MYSTERY_BOX_TILE_TOO_FAR_FROM_MINION:
+                case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     {
                         ProtoWriter.WriteInt32(88, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_MYSTERY_BOX_TILE_IS_NOT_ADJACENT:
+                case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                     {
                         ProtoWriter.WriteInt32(89, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_PRESENT_HAS_BEEN_OPENED:
+                case NetMessages.Status.INPUT_VALIDATION_ERROR:
                     {
                         ProtoWriter.WriteInt32(90, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_PRESENT_CREATION_FAILED:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     {
                         ProtoWriter.WriteInt32(91, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_PRESENT_OPENING_FAILED:
+                case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                     {
                         ProtoWriter.WriteInt32(92, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_PRESENT_INVALID_COSMETIC_SELECTION:
+                case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     {
                         ProtoWriter.WriteInt32(93, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_PERFECT_WORLD_FRIENDS_LIST_FULL:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     {
                         ProtoWriter.WriteInt32(94, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_UNSUPPORTED_PURCHASE_TYPE:
+                case NetMessages.Status.CHEATERS_DETECTED:
                     {
                         ProtoWriter.WriteInt32(95, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_TOO_MANY_TURNS:
+                case NetMessages.Status.INVALID_BADGE_TYPE:
                     {
                         ProtoWriter.WriteInt32(96, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_SHARE_GAME_NON_STARTER_UNIT_NOT_FOUND:
+                case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     {
                         ProtoWriter.WriteInt32(97, dest);
                         break;
                     }
-                case NetMessages.Status.STATUS_VIRAL_GIFT_ALPHA_STARTER_SEEN:
+                case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     {
                         ProtoWriter.WriteInt32(98, dest);
                         break;

@@ -13,7 +13,7 @@ namespace Merge.Blade {
             // Only the exact type is accepted. A derived instance is rejected rather than written
             // without its extra members.
             if (actualType != typeof(global::NetMessages.AuthorizeTwitterAccountResponse)) ThrowUnexpectedSubtype(typeof(global::NetMessages.AuthorizeTwitterAccountResponse), actualType);
-            // The status is written every time, even when it is STATUS_OK. So a zero status still
+            // The status is written every time, even when it is OK. So a zero status still
             // appears on the wire as field 1 with value 0.
             global::NetMessages.Status tmp6 = value.status;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -21,286 +21,286 @@ namespace Merge.Blade {
             // contiguous. For example, 5 to 8 and 10 have no member. Adding a member needs a case
             // here and a matching case in Read.
             switch (tmp6) {
-                case global::NetMessages.Status.STATUS_OK:
+                case global::NetMessages.Status.OK:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_REQUEST:
+                case global::NetMessages.Status.GENERAL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PLAYER_NOT_FOUND:
+                case global::NetMessages.Status.INTERNAL_SERVER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_PASSWORD:
+                case global::NetMessages.Status.ACCESS_DENIED:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PLAYER_ALREADY_EXISTS:
+                case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::NetMessages.Status.STATUS_VERSION_MISMATCH:
+                case global::NetMessages.Status.INVALID_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_AVATAR:
+                case global::NetMessages.Status.WAIT:
                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::NetMessages.Status.STATUS_MAX_PLAYER_NUMBER_REACHED:
+                case global::NetMessages.Status.CARD_IS_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::NetMessages.Status.STATUS_SERVER_NOT_READY:
+                case global::NetMessages.Status.YOU_ARE_BLOCKED:
                     ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_TOKEN:
+                case global::NetMessages.Status.MAINTENANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::NetMessages.Status.STATUS_MISSING_SYNERGETIC_PURCHASE:
+                case global::NetMessages.Status.CUSTOM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::NetMessages.Status.STATUS_SCENE_PROGRESS_CORRUPTED:
+                case global::NetMessages.Status.NO_ITEM_IN_MARKET:
                     ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::NetMessages.Status.STATUS_FIRST_CONTACT_ERROR:
+                case global::NetMessages.Status.INVALID_CURRENCY:
                     ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CANNOT_SEND_FRIEND_REQUEST_YET:
+                case global::NetMessages.Status.COIN_END_CROP_WARNING:
                     ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PLAYER_IGNORES_YOU:
+                case global::NetMessages.Status.UPGRADE_GAME:
                     ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                     break;
-                case global::NetMessages.Status.STATUS_BOT_PLAYER:
+                case global::NetMessages.Status.RESTORE_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
-                case global::NetMessages.Status.STATUS_FRIEND_REQUEST_ALREADY_SENT:
+                case global::NetMessages.Status.INVALID_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
-                case global::NetMessages.Status.STATUS_FRIEND_REQUEST_ALREADY_RECEIVED:
+                case global::NetMessages.Status.BONUSES_ARE_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                     break;
-                case global::NetMessages.Status.STATUS_IGNORE_REQUEST_REJECTED:
+                case global::NetMessages.Status.DYNAMIC_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                     break;
-                case global::NetMessages.Status.STATUS_GAME_WITH_USER_INGAME_ALREADY_STARTED:
+                case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                     ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                     break;
-                case global::NetMessages.Status.STATUS_SAVEGAME_ALREADY_EXISTS:
+                case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                     ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                     break;
-                case global::NetMessages.Status.STATUS_SAVEGAME_NOT_FOUND:
+                case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CORRUPTED_CHARACTER:
+                case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                     ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PLAYER_ALREADY_IN_GAME:
+                case global::NetMessages.Status.FRACTION_BALANCE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PLAYER_ALREADY_LOGGED_IN:
+                case global::NetMessages.Status.TRY_AGAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_FIRST_NAME:
+                case global::NetMessages.Status.LIMIT_OVERFLOW:
                     ProtoBuf.ProtoWriter.WriteInt32(30, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_LAST_NAME:
+                case global::NetMessages.Status.OVERRIDE_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_NICKNAME:
+                case global::NetMessages.Status.CONFLICT:
                     ProtoBuf.ProtoWriter.WriteInt32(32, dest);
                     break;
-                case global::NetMessages.Status.STATUS_NICKNAME_USED:
+                case global::NetMessages.Status.OUTDATED_CLIENT:
                     ProtoBuf.ProtoWriter.WriteInt32(33, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_PASSWORD_CONFIRMATION:
+                case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32(34, dest);
                     break;
-                case global::NetMessages.Status.STATUS_BLADES_MISSING:
+                case global::NetMessages.Status.INVALID_INVENTORY_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(35, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_BIRTH_DATE:
+                case global::NetMessages.Status.BLADE_OPERATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(36, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_GENDER:
+                case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37, dest);
                     break;
-                case global::NetMessages.Status.STATUS_OLD_CHARACTER_FORMAT:
+                case global::NetMessages.Status.KEY_OWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(38, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PLAYER_ALREADY_ONLINE_IN_ANOTHER_WORLD:
+                case global::NetMessages.Status.RESET_API_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_VERIFICATION_CODE:
+                case global::NetMessages.Status.API_RESET_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(40, dest);
                     break;
-                case global::NetMessages.Status.STATUS_QUEST_UNFINISHED:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION:
                     ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
-                case global::NetMessages.Status.STATUS_EXPANSION_MISSING:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(42, dest);
                     break;
-                case global::NetMessages.Status.STATUS_BOMBARDMENT_QUEST_NOT_FINISHED:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                     ProtoBuf.ProtoWriter.WriteInt32(43, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ACCOUNT_LIMIT_REACHED:
+                case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(44, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ACCOUNT_BLOCKED_TEMPORARILY:
+                case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(45, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CLASS_REQUIREMENTS_NOT_MET:
+                case global::NetMessages.Status.GRAB_TUTORIAL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(46, dest);
                     break;
-                case global::NetMessages.Status.STATUS_MAX_RECOMMENDED_FRIENDS_REACHED:
+                case global::NetMessages.Status.TUTORIAL_BEING_GRABBED:
                     ProtoBuf.ProtoWriter.WriteInt32(47, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PLAYER_BUSTED:
+                case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                     ProtoBuf.ProtoWriter.WriteInt32(48, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PLAYER_IN_GAME_NOW:
+                case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                     ProtoBuf.ProtoWriter.WriteInt32(49, dest);
                     break;
-                case global::NetMessages.Status.STATUS_MISSING_BLADE_PURCHASE_OR_UPGRADE:
+                case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     ProtoBuf.ProtoWriter.WriteInt32(50, dest);
                     break;
-                case global::NetMessages.Status.STATUS_UNEXPECTED_ERROR:
+                case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CHALLENGE_UNREACHABLE:
+                case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     ProtoBuf.ProtoWriter.WriteInt32(52, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CHALLENGE_WRONG_RESPONSE:
+                case global::NetMessages.Status.NO_FRIENDS_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(53, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_DEVELOPER_ACCESS:
+                case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32(54, dest);
                     break;
-                case global::NetMessages.Status.STATUS_FACEBOOK_ACCOUNT_SWITCH:
+                case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(55, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_ACTIVATION_CODE:
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(56, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ACTIVATION_CODES_UNAVAILABLE:
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(57, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ACTIVATION_CODE_ALREADY_USED:
+                case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     ProtoBuf.ProtoWriter.WriteInt32(58, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ACTIVATION_REQUIRED:
+                case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32(59, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_UID:
+                case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(60, dest);
                     break;
-                case global::NetMessages.Status.STATUS_RATE_LIMIT_EXCEEDED:
+                case global::NetMessages.Status.INVALID_PAY_GATE_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(61, dest);
                     break;
-                case global::NetMessages.Status.STATUS_NOT_ENOUGH_MONNIES:
+                case global::NetMessages.Status.API_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(62, dest);
                     break;
-                case global::NetMessages.Status.STATUS_PERMANENT_BLADES_ONLY:
+                case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32(63, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ZPOINTS_MODERATION_FAIL:
+                case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(64, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CHALLENGE_TOO_EARLY:
+                case global::NetMessages.Status.INVALID_ITEM_BITE_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(65, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CHALLENGE_TOO_LATE:
+                case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(66, dest);
                     break;
-                case global::NetMessages.Status.STATUS_DUEL_RECENTLY_USED:
+                case global::NetMessages.Status.STORE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(67, dest);
                     break;
-                case global::NetMessages.Status.STATUS_DUEL_INVALID_OPPONENT:
+                case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     ProtoBuf.ProtoWriter.WriteInt32(68, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_EXPANSION_LICENCE:
+                case global::NetMessages.Status.NO_FREE_ML_ORDER:
                     ProtoBuf.ProtoWriter.WriteInt32(69, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CLIENT_BLOCKED:
+                case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                     ProtoBuf.ProtoWriter.WriteInt32(70, dest);
                     break;
-                case global::NetMessages.Status.STATUS_DOUBLE_CLIENT_LOGIN:
+                case global::NetMessages.Status.INVALID_FIGHT_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(71, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_TRADE_ITEM:
+                case global::NetMessages.Status.INVALID_FAST_FIGHT_COST:
                     ProtoBuf.ProtoWriter.WriteInt32(72, dest);
                     break;
-                case global::NetMessages.Status.STATUS_NOT_ENOUGH_LGM:
+                case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32(73, dest);
                     break;
-                case global::NetMessages.Status.STATUS_SENDER_CANT_SET_AVATAR:
+                case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     ProtoBuf.ProtoWriter.WriteInt32(74, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ARMORY_LIMITED:
+                case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32(75, dest);
                     break;
-                case global::NetMessages.Status.STATUS_OBJECT_NOT_FOUND:
+                case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                     ProtoBuf.ProtoWriter.WriteInt32(76, dest);
                     break;
-                case global::NetMessages.Status.STATUS_MAX_NUMBER_REACHED:
+                case global::NetMessages.Status.UP_BOMB_FOR_CROP:
                     ProtoBuf.ProtoWriter.WriteInt32(77, dest);
                     break;
-                case global::NetMessages.Status.STATUS_VC_MISSING:
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     ProtoBuf.ProtoWriter.WriteInt32(78, dest);
                     break;
-                case global::NetMessages.Status.STATUS_NOT_A_PARTY_LEADER:
+                case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32(79, dest);
                     break;
-                case global::NetMessages.Status.STATUS_TOO_MANY_APP_ENTRIES:
+                case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32(80, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_COMPONENT_USED:
+                case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32(81, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CREATED:
+                case global::NetMessages.Status.FERMENTATION_IN_PROGRESS:
                     ProtoBuf.ProtoWriter.WriteInt32(82, dest);
                     break;
-                case global::NetMessages.Status.STATUS_RESUME_CAMPAIGN:
+                case global::NetMessages.Status.CANNOT_START_MORPHING:
                     ProtoBuf.ProtoWriter.WriteInt32(83, dest);
                     break;
-                case global::NetMessages.Status.STATUS_MALFORMED_REQUEST:
+                case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(84, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ITEM_ALREADY_EXISTS:
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     ProtoBuf.ProtoWriter.WriteInt32(85, dest);
                     break;
-                case global::NetMessages.Status.STATUS_BLADE_ZONES_NOT_UNLOCKED:
+                case global::NetMessages.Status.CANNOT_UNMORPH:
                     ProtoBuf.ProtoWriter.WriteInt32(86, dest);
                     break;
-                case global::NetMessages.Status.STATUS_BLADE_REQUIREMENTS_NOT_MET:
+                case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     ProtoBuf.ProtoWriter.WriteInt32(87, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ITEM_LOCKED:
+                case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     ProtoBuf.ProtoWriter.WriteInt32(88, dest);
                     break;
-                case global::NetMessages.Status.STATUS_ITEM_UNLOCKED:
+                case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(89, dest);
                     break;
-                case global::NetMessages.Status.STATUS_BLADE_REQUIREMENTS_FAILED:
+                case global::NetMessages.Status.INPUT_VALIDATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(90, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_RANK_TIER_COMBINATION:
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     ProtoBuf.ProtoWriter.WriteInt32(91, dest);
                     break;
-                case global::NetMessages.Status.STATUS_TOO_LOW_RANK_TIER:
+                case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                     ProtoBuf.ProtoWriter.WriteInt32(92, dest);
                     break;
-                case global::NetMessages.Status.STATUS_NOT_ENOUGH_AP:
+                case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(93, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CRAFTING_INVALID_COST_ZPOINTS:
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(94, dest);
                     break;
-                case global::NetMessages.Status.STATUS_CRAFTING_INVALID_COST_INGREDIENTS:
+                case global::NetMessages.Status.CHEATERS_DETECTED:
                     ProtoBuf.ProtoWriter.WriteInt32(95, dest);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_BLADE_FOR_CURRENT_SLOT:
+                case global::NetMessages.Status.INVALID_BADGE_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(96, dest);
                     break;
-                case global::NetMessages.Status.STATUS_BLADE_REQUIREMENTS_BLOCKED:
+                case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     ProtoBuf.ProtoWriter.WriteInt32(97, dest);
                     break;
-                case global::NetMessages.Status.STATUS_NOT_PARTY_MEMBER:
+                case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     ProtoBuf.ProtoWriter.WriteInt32(98, dest);
                     break;
                 // Any status value without a case throws instead of being written. This includes
@@ -353,290 +353,290 @@ namespace Merge.Blade {
                         // values.
                         switch (tmp10) {
                             case 0:
-                                tmp9 = global::NetMessages.Status.STATUS_OK;
+                                tmp9 = global::NetMessages.Status.OK;
                                 break;
                             case 1:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_REQUEST;
+                                tmp9 = global::NetMessages.Status.GENERAL_ERROR;
                                 break;
                             case 2:
-                                tmp9 = global::NetMessages.Status.STATUS_PLAYER_NOT_FOUND;
+                                tmp9 = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             case 3:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_PASSWORD;
+                                tmp9 = global::NetMessages.Status.ACCESS_DENIED;
                                 break;
                             case 4:
-                                tmp9 = global::NetMessages.Status.STATUS_PLAYER_ALREADY_EXISTS;
+                                tmp9 = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             case 9:
-                                tmp9 = global::NetMessages.Status.STATUS_VERSION_MISMATCH;
+                                tmp9 = global::NetMessages.Status.INVALID_DATA;
                                 break;
                             case 11:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_AVATAR;
+                                tmp9 = global::NetMessages.Status.WAIT;
                                 break;
                             case 12:
-                                tmp9 = global::NetMessages.Status.STATUS_MAX_PLAYER_NUMBER_REACHED;
+                                tmp9 = global::NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             case 13:
-                                tmp9 = global::NetMessages.Status.STATUS_SERVER_NOT_READY;
+                                tmp9 = global::NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             case 14:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_TOKEN;
+                                tmp9 = global::NetMessages.Status.MAINTENANCE;
                                 break;
                             case 15:
-                                tmp9 = global::NetMessages.Status.STATUS_MISSING_SYNERGETIC_PURCHASE;
+                                tmp9 = global::NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             case 16:
-                                tmp9 = global::NetMessages.Status.STATUS_SCENE_PROGRESS_CORRUPTED;
+                                tmp9 = global::NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             case 17:
-                                tmp9 = global::NetMessages.Status.STATUS_FIRST_CONTACT_ERROR;
+                                tmp9 = global::NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             case 18:
-                                tmp9 = global::NetMessages.Status.STATUS_CANNOT_SEND_FRIEND_REQUEST_YET;
+                                tmp9 = global::NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             case 19:
-                                tmp9 = global::NetMessages.Status.STATUS_PLAYER_IGNORES_YOU;
+                                tmp9 = global::NetMessages.Status.UPGRADE_GAME;
                                 break;
                             case 20:
-                                tmp9 = global::NetMessages.Status.STATUS_BOT_PLAYER;
+                                tmp9 = global::NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             case 21:
-                                tmp9 = global::NetMessages.Status.STATUS_FRIEND_REQUEST_ALREADY_SENT;
+                                tmp9 = global::NetMessages.Status.INVALID_TARGET;
                                 break;
                             case 22:
-                                tmp9 = global::NetMessages.Status.STATUS_FRIEND_REQUEST_ALREADY_RECEIVED;
+                                tmp9 = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             case 23:
-                                tmp9 = global::NetMessages.Status.STATUS_IGNORE_REQUEST_REJECTED;
+                                tmp9 = global::NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             case 24:
-                                tmp9 = global::NetMessages.Status.STATUS_GAME_WITH_USER_INGAME_ALREADY_STARTED;
+                                tmp9 = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             case 25:
-                                tmp9 = global::NetMessages.Status.STATUS_SAVEGAME_ALREADY_EXISTS;
+                                tmp9 = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             case 26:
-                                tmp9 = global::NetMessages.Status.STATUS_SAVEGAME_NOT_FOUND;
+                                tmp9 = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             case 27:
-                                tmp9 = global::NetMessages.Status.STATUS_CORRUPTED_CHARACTER;
+                                tmp9 = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             case 28:
-                                tmp9 = global::NetMessages.Status.STATUS_PLAYER_ALREADY_IN_GAME;
+                                tmp9 = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             case 29:
-                                tmp9 = global::NetMessages.Status.STATUS_PLAYER_ALREADY_LOGGED_IN;
+                                tmp9 = global::NetMessages.Status.TRY_AGAIN;
                                 break;
                             case 30:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_FIRST_NAME;
+                                tmp9 = global::NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             case 31:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_LAST_NAME;
+                                tmp9 = global::NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             case 32:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_NICKNAME;
+                                tmp9 = global::NetMessages.Status.CONFLICT;
                                 break;
                             case 33:
-                                tmp9 = global::NetMessages.Status.STATUS_NICKNAME_USED;
+                                tmp9 = global::NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             case 34:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_PASSWORD_CONFIRMATION;
+                                tmp9 = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             case 35:
-                                tmp9 = global::NetMessages.Status.STATUS_BLADES_MISSING;
+                                tmp9 = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             case 36:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_BIRTH_DATE;
+                                tmp9 = global::NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             case 37:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_GENDER;
+                                tmp9 = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             case 38:
-                                tmp9 = global::NetMessages.Status.STATUS_OLD_CHARACTER_FORMAT;
+                                tmp9 = global::NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             case 39:
-                                tmp9 = global::NetMessages.Status.STATUS_PLAYER_ALREADY_ONLINE_IN_ANOTHER_WORLD;
+                                tmp9 = global::NetMessages.Status.RESET_API_ERROR;
                                 break;
                             case 40:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_VERIFICATION_CODE;
+                                tmp9 = global::NetMessages.Status.API_RESET_DATA;
                                 break;
                             case 41:
-                                tmp9 = global::NetMessages.Status.STATUS_QUEST_UNFINISHED;
+                                tmp9 = global::NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             case 42:
-                                tmp9 = global::NetMessages.Status.STATUS_EXPANSION_MISSING;
+                                tmp9 = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             case 43:
-                                tmp9 = global::NetMessages.Status.STATUS_BOMBARDMENT_QUEST_NOT_FINISHED;
+                                tmp9 = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             case 44:
-                                tmp9 = global::NetMessages.Status.STATUS_ACCOUNT_LIMIT_REACHED;
+                                tmp9 = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             case 45:
-                                tmp9 = global::NetMessages.Status.STATUS_ACCOUNT_BLOCKED_TEMPORARILY;
+                                tmp9 = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             case 46:
-                                tmp9 = global::NetMessages.Status.STATUS_CLASS_REQUIREMENTS_NOT_MET;
+                                tmp9 = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             case 47:
-                                tmp9 = global::NetMessages.Status.STATUS_MAX_RECOMMENDED_FRIENDS_REACHED;
+                                tmp9 = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             case 48:
-                                tmp9 = global::NetMessages.Status.STATUS_PLAYER_BUSTED;
+                                tmp9 = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             case 49:
-                                tmp9 = global::NetMessages.Status.STATUS_PLAYER_IN_GAME_NOW;
+                                tmp9 = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             case 50:
-                                tmp9 = global::NetMessages.Status.STATUS_MISSING_BLADE_PURCHASE_OR_UPGRADE;
+                                tmp9 = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             case 51:
-                                tmp9 = global::NetMessages.Status.STATUS_UNEXPECTED_ERROR;
+                                tmp9 = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             case 52:
-                                tmp9 = global::NetMessages.Status.STATUS_CHALLENGE_UNREACHABLE;
+                                tmp9 = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             case 53:
-                                tmp9 = global::NetMessages.Status.STATUS_CHALLENGE_WRONG_RESPONSE;
+                                tmp9 = global::NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             case 54:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_DEVELOPER_ACCESS;
+                                tmp9 = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             case 55:
-                                tmp9 = global::NetMessages.Status.STATUS_FACEBOOK_ACCOUNT_SWITCH;
+                                tmp9 = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             case 56:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_ACTIVATION_CODE;
+                                tmp9 = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             case 57:
-                                tmp9 = global::NetMessages.Status.STATUS_ACTIVATION_CODES_UNAVAILABLE;
+                                tmp9 = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             case 58:
-                                tmp9 = global::NetMessages.Status.STATUS_ACTIVATION_CODE_ALREADY_USED;
+                                tmp9 = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             case 59:
-                                tmp9 = global::NetMessages.Status.STATUS_ACTIVATION_REQUIRED;
+                                tmp9 = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             case 60:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_UID;
+                                tmp9 = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             case 61:
-                                tmp9 = global::NetMessages.Status.STATUS_RATE_LIMIT_EXCEEDED;
+                                tmp9 = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             case 62:
-                                tmp9 = global::NetMessages.Status.STATUS_NOT_ENOUGH_MONNIES;
+                                tmp9 = global::NetMessages.Status.API_ERROR;
                                 break;
                             case 63:
-                                tmp9 = global::NetMessages.Status.STATUS_PERMANENT_BLADES_ONLY;
+                                tmp9 = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             case 64:
-                                tmp9 = global::NetMessages.Status.STATUS_ZPOINTS_MODERATION_FAIL;
+                                tmp9 = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             case 65:
-                                tmp9 = global::NetMessages.Status.STATUS_CHALLENGE_TOO_EARLY;
+                                tmp9 = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             case 66:
-                                tmp9 = global::NetMessages.Status.STATUS_CHALLENGE_TOO_LATE;
+                                tmp9 = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             case 67:
-                                tmp9 = global::NetMessages.Status.STATUS_DUEL_RECENTLY_USED;
+                                tmp9 = global::NetMessages.Status.STORE_ERROR;
                                 break;
                             case 68:
-                                tmp9 = global::NetMessages.Status.STATUS_DUEL_INVALID_OPPONENT;
+                                tmp9 = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             case 69:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_EXPANSION_LICENCE;
+                                tmp9 = global::NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             case 70:
-                                tmp9 = global::NetMessages.Status.STATUS_CLIENT_BLOCKED;
+                                tmp9 = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             case 71:
-                                tmp9 = global::NetMessages.Status.STATUS_DOUBLE_CLIENT_LOGIN;
+                                tmp9 = global::NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             case 72:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_TRADE_ITEM;
+                                tmp9 = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             case 73:
-                                tmp9 = global::NetMessages.Status.STATUS_NOT_ENOUGH_LGM;
+                                tmp9 = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             case 74:
-                                tmp9 = global::NetMessages.Status.STATUS_SENDER_CANT_SET_AVATAR;
+                                tmp9 = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             case 75:
-                                tmp9 = global::NetMessages.Status.STATUS_ARMORY_LIMITED;
+                                tmp9 = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             case 76:
-                                tmp9 = global::NetMessages.Status.STATUS_OBJECT_NOT_FOUND;
+                                tmp9 = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             case 77:
-                                tmp9 = global::NetMessages.Status.STATUS_MAX_NUMBER_REACHED;
+                                tmp9 = global::NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             case 78:
-                                tmp9 = global::NetMessages.Status.STATUS_VC_MISSING;
+                                tmp9 = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             case 79:
-                                tmp9 = global::NetMessages.Status.STATUS_NOT_A_PARTY_LEADER;
+                                tmp9 = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             case 80:
-                                tmp9 = global::NetMessages.Status.STATUS_TOO_MANY_APP_ENTRIES;
+                                tmp9 = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             case 81:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_COMPONENT_USED;
+                                tmp9 = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             case 82:
-                                tmp9 = global::NetMessages.Status.STATUS_CREATED;
+                                tmp9 = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             case 83:
-                                tmp9 = global::NetMessages.Status.STATUS_RESUME_CAMPAIGN;
+                                tmp9 = global::NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             case 84:
-                                tmp9 = global::NetMessages.Status.STATUS_MALFORMED_REQUEST;
+                                tmp9 = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             case 85:
-                                tmp9 = global::NetMessages.Status.STATUS_ITEM_ALREADY_EXISTS;
+                                tmp9 = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             case 86:
-                                tmp9 = global::NetMessages.Status.STATUS_BLADE_ZONES_NOT_UNLOCKED;
+                                tmp9 = global::NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             case 87:
-                                tmp9 = global::NetMessages.Status.STATUS_BLADE_REQUIREMENTS_NOT_MET;
+                                tmp9 = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             case 88:
-                                tmp9 = global::NetMessages.Status.STATUS_ITEM_LOCKED;
+                                tmp9 = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             case 89:
-                                tmp9 = global::NetMessages.Status.STATUS_ITEM_UNLOCKED;
+                                tmp9 = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             case 90:
-                                tmp9 = global::NetMessages.Status.STATUS_BLADE_REQUIREMENTS_FAILED;
+                                tmp9 = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             case 91:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_RANK_TIER_COMBINATION;
+                                tmp9 = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 92:
-                                tmp9 = global::NetMessages.Status.STATUS_TOO_LOW_RANK_TIER;
+                                tmp9 = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 93:
-                                tmp9 = global::NetMessages.Status.STATUS_NOT_ENOUGH_AP;
+                                tmp9 = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             case 94:
-                                tmp9 = global::NetMessages.Status.STATUS_CRAFTING_INVALID_COST_ZPOINTS;
+                                tmp9 = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             case 95:
-                                tmp9 = global::NetMessages.Status.STATUS_CRAFTING_INVALID_COST_INGREDIENTS;
+                                tmp9 = global::NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             case 96:
-                                tmp9 = global::NetMessages.Status.STATUS_INVALID_BLADE_FOR_CURRENT_SLOT;
+                                tmp9 = global::NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             case 97:
-                                tmp9 = global::NetMessages.Status.STATUS_BLADE_REQUIREMENTS_BLOCKED;
+                                tmp9 = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             case 98:
-                                tmp9 = global::NetMessages.Status.STATUS_NOT_PARTY_MEMBER;
+                                tmp9 = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             default:
                                 // An unrecognized status number aborts the read instead of
-                                // defaulting to STATUS_OK.
+                                // defaulting to OK.
                                 source.ThrowEnumException(typeof(global::NetMessages.Status), tmp10);
                                 break;
                         }

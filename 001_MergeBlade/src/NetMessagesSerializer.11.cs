@@ -26,209 +26,209 @@ namespace Merge.Blade
 			case NetMessages.Status.OK:
 				ProtoWriter.WriteInt32((Int32)Status.OK, writer);
 				break;
-			case NetMessages.Status.ERROR:
-				ProtoWriter.WriteInt32((Int32)Status.ERROR, writer);
+			case NetMessages.Status.GENERAL_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.GENERAL_ERROR, writer);
 				break;
-			case NetMessages.Status.INVALID_VERSION:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_VERSION, writer);
+			case NetMessages.Status.INTERNAL_SERVER_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.INTERNAL_SERVER_ERROR, writer);
 				break;
-			case NetMessages.Status.NOT_LOGGED_IN:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_LOGGED_IN, writer);
+			case NetMessages.Status.ACCESS_DENIED:
+				ProtoWriter.WriteInt32((Int32)Status.ACCESS_DENIED, writer);
 				break;
-			case NetMessages.Status.INTERNAL_ERROR:
-				ProtoWriter.WriteInt32((Int32)Status.INTERNAL_ERROR, writer);
+			case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
+				ProtoWriter.WriteInt32((Int32)Status.NOT_SUFFICIENT_BALANCE, writer);
 				break;
-			case NetMessages.Status.UNAUTHORIZED:
-				ProtoWriter.WriteInt32((Int32)Status.UNAUTHORIZED, writer);
+			case NetMessages.Status.INVALID_DATA:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_DATA, writer);
 				break;
-			case NetMessages.Status.INVALID_RESPONSE:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_RESPONSE, writer);
+			case NetMessages.Status.WAIT:
+				ProtoWriter.WriteInt32((Int32)Status.WAIT, writer);
 				break;
-			case NetMessages.Status.EXCEPTION_THROWN:
-				ProtoWriter.WriteInt32((Int32)Status.EXCEPTION_THROWN, writer);
+			case NetMessages.Status.CARD_IS_REQUIRED:
+				ProtoWriter.WriteInt32((Int32)Status.CARD_IS_REQUIRED, writer);
 				break;
-			case NetMessages.Status.WRONG_PASSWORD:
-				ProtoWriter.WriteInt32((Int32)Status.WRONG_PASSWORD, writer);
+			case NetMessages.Status.YOU_ARE_BLOCKED:
+				ProtoWriter.WriteInt32((Int32)Status.YOU_ARE_BLOCKED, writer);
 				break;
-			case NetMessages.Status.INACTIVE_USER:
-				ProtoWriter.WriteInt32((Int32)Status.INACTIVE_USER, writer);
+			case NetMessages.Status.MAINTENANCE:
+				ProtoWriter.WriteInt32((Int32)Status.MAINTENANCE, writer);
 				break;
-			case NetMessages.Status.NOT_FOUND:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_FOUND, writer);
+			case NetMessages.Status.CUSTOM_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.CUSTOM_ERROR, writer);
 				break;
-			case NetMessages.Status.DEPRECATED_CRAWLER:
-				ProtoWriter.WriteInt32((Int32)Status.DEPRECATED_CRAWLER, writer);
+			case NetMessages.Status.NO_ITEM_IN_MARKET:
+				ProtoWriter.WriteInt32((Int32)Status.NO_ITEM_IN_MARKET, writer);
 				break;
-			case NetMessages.Status.INCOMPATIBLE_CRAWLER_VERSION:
-				ProtoWriter.WriteInt32((Int32)Status.INCOMPATIBLE_CRAWLER_VERSION, writer);
+			case NetMessages.Status.INVALID_CURRENCY:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_CURRENCY, writer);
 				break;
-			case NetMessages.Status.MALFORMED_HTTP:
-				ProtoWriter.WriteInt32((Int32)Status.MALFORMED_HTTP, writer);
+			case NetMessages.Status.COIN_END_CROP_WARNING:
+				ProtoWriter.WriteInt32((Int32)Status.COIN_END_CROP_WARNING, writer);
 				break;
-			case NetMessages.Status.NOT_IMPLEMENTED:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_IMPLEMENTED, writer);
+			case NetMessages.Status.UPGRADE_GAME:
+				ProtoWriter.WriteInt32((Int32)Status.UPGRADE_GAME, writer);
 				break;
-			case NetMessages.Status.INDEXING_ERROR:
-				ProtoWriter.WriteInt32((Int32)Status.INDEXING_ERROR, writer);
+			case NetMessages.Status.RESTORE_REQUIRED:
+				ProtoWriter.WriteInt32((Int32)Status.RESTORE_REQUIRED, writer);
 				break;
-			case NetMessages.Status.INVALID_ACCOUNT:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_ACCOUNT, writer);
+			case NetMessages.Status.INVALID_TARGET:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_TARGET, writer);
 				break;
-			case NetMessages.Status.INVALID_CHECKSUM:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_CHECKSUM, writer);
+			case NetMessages.Status.BONUSES_ARE_REQUIRED:
+				ProtoWriter.WriteInt32((Int32)Status.BONUSES_ARE_REQUIRED, writer);
 				break;
-			case NetMessages.Status.NEW_PASSWORD_SENT:
-				ProtoWriter.WriteInt32((Int32)Status.NEW_PASSWORD_SENT, writer);
+			case NetMessages.Status.DYNAMIC_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.DYNAMIC_ERROR, writer);
 				break;
-			case NetMessages.Status.NOT_YET_IMPLEMENTED:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_YET_IMPLEMENTED, writer);
+			case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
+				ProtoWriter.WriteInt32((Int32)Status.DEPRECATED_FUNCTIONALITY, writer);
 				break;
-			case NetMessages.Status.ALREADY_EXECUTING:
-				ProtoWriter.WriteInt32((Int32)Status.ALREADY_EXECUTING, writer);
+			case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
+				ProtoWriter.WriteInt32((Int32)Status.OPERATION_COST_SUSPICIOUS, writer);
 				break;
-			case NetMessages.Status.NOT_LOGGED_IN_ON_DELICIOUS:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_LOGGED_IN_ON_DELICIOUS, writer);
+			case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
+				ProtoWriter.WriteInt32((Int32)Status.OPERATION_INVALID_MULTIPLIER_VALUE, writer);
 				break;
-			case NetMessages.Status.ALREADY_LOGGED_IN_FACEBOOK:
-				ProtoWriter.WriteInt32((Int32)Status.ALREADY_LOGGED_IN_FACEBOOK, writer);
+			case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_CAPTCHA_RESPONSE, writer);
 				break;
-			case NetMessages.Status.ANTI_CSRF_INVALID_TOKEN:
-				ProtoWriter.WriteInt32((Int32)Status.ANTI_CSRF_INVALID_TOKEN, writer);
+			case NetMessages.Status.FRACTION_BALANCE_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.FRACTION_BALANCE_ERROR, writer);
 				break;
-			case NetMessages.Status.ANTI_CSRF_FORGED_HEADER:
-				ProtoWriter.WriteInt32((Int32)Status.ANTI_CSRF_FORGED_HEADER, writer);
+			case NetMessages.Status.TRY_AGAIN:
+				ProtoWriter.WriteInt32((Int32)Status.TRY_AGAIN, writer);
 				break;
-			case NetMessages.Status.ACCOUNT_NOT_FOUND:
-				ProtoWriter.WriteInt32((Int32)Status.ACCOUNT_NOT_FOUND, writer);
+			case NetMessages.Status.LIMIT_OVERFLOW:
+				ProtoWriter.WriteInt32((Int32)Status.LIMIT_OVERFLOW, writer);
 				break;
-			case NetMessages.Status.NOT_LOGGED_IN_ON_REDDIT:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_LOGGED_IN_ON_REDDIT, writer);
+			case NetMessages.Status.OVERRIDE_VERSION:
+				ProtoWriter.WriteInt32((Int32)Status.OVERRIDE_VERSION, writer);
 				break;
-			case NetMessages.Status.NOT_LOGGED_IN_ON_MATCHMAKING:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_LOGGED_IN_ON_MATCHMAKING, writer);
+			case NetMessages.Status.CONFLICT:
+				ProtoWriter.WriteInt32((Int32)Status.CONFLICT, writer);
 				break;
-			case NetMessages.Status.MATCHMAKING_ERROR:
-				ProtoWriter.WriteInt32((Int32)Status.MATCHMAKING_ERROR, writer);
+			case NetMessages.Status.OUTDATED_CLIENT:
+				ProtoWriter.WriteInt32((Int32)Status.OUTDATED_CLIENT, writer);
 				break;
-			case NetMessages.Status.IMAGE_NOT_FOUND:
-				ProtoWriter.WriteInt32((Int32)Status.IMAGE_NOT_FOUND, writer);
+			case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
+				ProtoWriter.WriteInt32((Int32)Status.REQUIREMENT_NOT_MATCHED, writer);
 				break;
-			case NetMessages.Status.NOT_FOUND_BUT_CACHED:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_FOUND_BUT_CACHED, writer);
+			case NetMessages.Status.INVALID_INVENTORY_ITEM:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_INVENTORY_ITEM, writer);
 				break;
-			case NetMessages.Status.NOT_IMPLEMENTED_BUT_CACHED:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_IMPLEMENTED_BUT_CACHED, writer);
+			case NetMessages.Status.BLADE_OPERATION_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.BLADE_OPERATION_ERROR, writer);
 				break;
-			case NetMessages.Status.REDIRECT_BUT_CACHED:
-				ProtoWriter.WriteInt32((Int32)Status.REDIRECT_BUT_CACHED, writer);
+			case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.UPGRADE_STATISTICS_ERROR, writer);
 				break;
-			case NetMessages.Status.ERROR_BUT_CACHED:
-				ProtoWriter.WriteInt32((Int32)Status.ERROR_BUT_CACHED, writer);
+			case NetMessages.Status.KEY_OWN_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.KEY_OWN_ERROR, writer);
 				break;
-			case NetMessages.Status.UNAUTHORIZED_BUT_CACHED:
-				ProtoWriter.WriteInt32((Int32)Status.UNAUTHORIZED_BUT_CACHED, writer);
+			case NetMessages.Status.RESET_API_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.RESET_API_ERROR, writer);
 				break;
-			case NetMessages.Status.FORBIDDEN:
-				ProtoWriter.WriteInt32((Int32)Status.FORBIDDEN, writer);
+			case NetMessages.Status.API_RESET_DATA:
+				ProtoWriter.WriteInt32((Int32)Status.API_RESET_DATA, writer);
 				break;
-			case NetMessages.Status.FORBIDDEN_BUT_CACHED:
-				ProtoWriter.WriteInt32((Int32)Status.FORBIDDEN_BUT_CACHED, writer);
+			case NetMessages.Status.INVALID_SUBSCIPTION:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_SUBSCIPTION, writer);
 				break;
-			case NetMessages.Status.BROKEN_LINK_BUT_CACHED:
-				ProtoWriter.WriteInt32((Int32)Status.BROKEN_LINK_BUT_CACHED, writer);
+			case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_SUBSCIPTION_TYPE, writer);
 				break;
-			case NetMessages.Status.REDIRECT:
-				ProtoWriter.WriteInt32((Int32)Status.REDIRECT, writer);
+			case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_SUBSCIPTION_PACK, writer);
 				break;
-			case NetMessages.Status.INVALID_EMAIL:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_EMAIL, writer);
+			case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.SUBSCRIPTION_VALIDATION_ERROR, writer);
 				break;
-			case NetMessages.Status.INVALID_PASSWORD:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_PASSWORD, writer);
+			case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.SUBSCRIPTION_UPDATE_ERROR, writer);
 				break;
-			case NetMessages.Status.EMAIL_ALREADY_TAKEN:
-				ProtoWriter.WriteInt32((Int32)Status.EMAIL_ALREADY_TAKEN, writer);
+			case NetMessages.Status.GRAB_TUTORIAL_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.GRAB_TUTORIAL_ERROR, writer);
 				break;
-			case NetMessages.Status.INVALID_CAPTCHA:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_CAPTCHA, writer);
+			case NetMessages.Status.TUTORIAL_BEING_GRABBED:
+				ProtoWriter.WriteInt32((Int32)Status.TUTORIAL_BEING_GRABBED, writer);
 				break;
-			case NetMessages.Status.IMAGE_TOO_LARGE:
-				ProtoWriter.WriteInt32((Int32)Status.IMAGE_TOO_LARGE, writer);
+			case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
+				ProtoWriter.WriteInt32((Int32)Status.CHAT_MSG_LIMIT_OVERFLOW, writer);
 				break;
-			case NetMessages.Status.NOT_UPLOADING:
-				ProtoWriter.WriteInt32((Int32)Status.NOT_UPLOADING, writer);
+			case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
+				ProtoWriter.WriteInt32((Int32)Status.CHAT_REPEATS_HISTORY_SIZE, writer);
 				break;
-			case NetMessages.Status.UPLOAD_FAILED:
-				ProtoWriter.WriteInt32((Int32)Status.UPLOAD_FAILED, writer);
+			case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
+				ProtoWriter.WriteInt32((Int32)Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES, writer);
 				break;
-			case NetMessages.Status.VERIFICATION_EMAIL_NOT_SENT:
-				ProtoWriter.WriteInt32((Int32)Status.VERIFICATION_EMAIL_NOT_SENT, writer);
+			case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
+				ProtoWriter.WriteInt32((Int32)Status.FAILED_ACTIVATE_REFERRAL_PROGRAM, writer);
 				break;
-			case NetMessages.Status.ACCOUNT_ALREADY_VERIFIED:
-				ProtoWriter.WriteInt32((Int32)Status.ACCOUNT_ALREADY_VERIFIED, writer);
+			case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
+				ProtoWriter.WriteInt32((Int32)Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM, writer);
 				break;
-			case NetMessages.Status.ACCOUNT_ALREADY_ACTIVE:
-				ProtoWriter.WriteInt32((Int32)Status.ACCOUNT_ALREADY_ACTIVE, writer);
+			case NetMessages.Status.NO_FRIENDS_LIST:
+				ProtoWriter.WriteInt32((Int32)Status.NO_FRIENDS_LIST, writer);
 				break;
-			case NetMessages.Status.QUOTA_EXCEEDED:
-				ProtoWriter.WriteInt32((Int32)Status.QUOTA_EXCEEDED, writer);
+			case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
+				ProtoWriter.WriteInt32((Int32)Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION, writer);
 				break;
-			case NetMessages.Status.INVALID_FACEBOOK_TOKEN:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_FACEBOOK_TOKEN, writer);
+			case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
+				ProtoWriter.WriteInt32((Int32)Status.CANT_REMOVE_SERVICE_ACCOUNT, writer);
 				break;
-			case NetMessages.Status.FACEBOOK_ACCOUNT_NOT_FOUND:
-				ProtoWriter.WriteInt32((Int32)Status.FACEBOOK_ACCOUNT_NOT_FOUND, writer);
+			case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_SERVICE_ACCOUNT, writer);
 				break;
-			case NetMessages.Status.ACCOUNT_NOT_INDEXED:
-				ProtoWriter.WriteInt32((Int32)Status.ACCOUNT_NOT_INDEXED, writer);
+			case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_SERVICE_ACCOUNT_TYPE, writer);
 				break;
-			case NetMessages.Status.NAME_CONTAINS_ILLEGAL_CHARACTERS:
-				ProtoWriter.WriteInt32((Int32)Status.NAME_CONTAINS_ILLEGAL_CHARACTERS, writer);
+			case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN, writer);
 				break;
-			case NetMessages.Status.DESCRIPTION_TOO_LONG:
-				ProtoWriter.WriteInt32((Int32)Status.DESCRIPTION_TOO_LONG, writer);
+			case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
+				ProtoWriter.WriteInt32((Int32)Status.SERVICE_ACCOUNT_ALREADY_REGISTERED, writer);
 				break;
-			case NetMessages.Status.NO_FREE_SKU_REMAINING:
-				ProtoWriter.WriteInt32((Int32)Status.NO_FREE_SKU_REMAINING, writer);
+			case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
+				ProtoWriter.WriteInt32((Int32)Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY, writer);
 				break;
-			case NetMessages.Status.INVALID_CONTENT:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_CONTENT, writer);
+			case NetMessages.Status.INVALID_PAY_GATE_VALUE:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_PAY_GATE_VALUE, writer);
 				break;
-			case NetMessages.Status.PARSE_ERROR:
-				ProtoWriter.WriteInt32((Int32)Status.PARSE_ERROR, writer);
+			case NetMessages.Status.API_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.API_ERROR, writer);
 				break;
-			case NetMessages.Status.LOW_QUALITY:
-				ProtoWriter.WriteInt32((Int32)Status.LOW_QUALITY, writer);
+			case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
+				ProtoWriter.WriteInt32((Int32)Status.SERVICE_ACCOUNT_NOT_REGISTERED, writer);
 				break;
-			case NetMessages.Status.UPLOAD_ALREADY_DONE:
-				ProtoWriter.WriteInt32((Int32)Status.UPLOAD_ALREADY_DONE, writer);
+			case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.LEADBOLT_API_TOKEN_ERROR, writer);
 				break;
-			case NetMessages.Status.INVALID_PHOTOS:
-				ProtoWriter.WriteInt32((Int32)Status.INVALID_PHOTOS, writer);
+			case NetMessages.Status.INVALID_ITEM_BITE_ID:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_ITEM_BITE_ID, writer);
 				break;
-			case NetMessages.Status.ACCOUNT_EXISTING:
-				ProtoWriter.WriteInt32((Int32)Status.ACCOUNT_EXISTING, writer);
+			case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_AMONUT_FOR_ACTION, writer);
 				break;
-			case NetMessages.Status.MIGRATION_FAILED:
-				ProtoWriter.WriteInt32((Int32)Status.MIGRATION_FAILED, writer);
+			case NetMessages.Status.STORE_ERROR:
+				ProtoWriter.WriteInt32((Int32)Status.STORE_ERROR, writer);
 				break;
-			case NetMessages.Status.RESET_STATE_TIMEOUT:
-				ProtoWriter.WriteInt32((Int32)Status.RESET_STATE_TIMEOUT, writer);
+			case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
+				ProtoWriter.WriteInt32((Int32)Status.CANT_SEND_PUSH_AT_THIS_MOMENT, writer);
 				break;
-			case NetMessages.Status.BANNED:
-				ProtoWriter.WriteInt32((Int32)Status.BANNED, writer);
+			case NetMessages.Status.NO_FREE_ML_ORDER:
+				ProtoWriter.WriteInt32((Int32)Status.NO_FREE_ML_ORDER, writer);
 				break;
-			case NetMessages.Status.NEED_MORE_PIECES:
-				ProtoWriter.WriteInt32((Int32)Status.NEED_MORE_PIECES, writer);
+			case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
+				ProtoWriter.WriteInt32((Int32)Status.ALREADY_FIRST_AID_ML_GRABED, writer);
 				break;
-			case NetMessages.Status.MATCH_FINISHED:
-				ProtoWriter.WriteInt32((Int32)Status.MATCH_FINISHED, writer);
+			case NetMessages.Status.INVALID_FIGHT_ACTION:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_FIGHT_ACTION, writer);
 				break;
-			case NetMessages.Status.CREATION_DISABLED:
-				ProtoWriter.WriteInt32((Int32)Status.CREATION_DISABLED, writer);
+			case NetMessages.Status.INVALID_FAST_FIGHT_COST:
+				ProtoWriter.WriteInt32((Int32)Status.INVALID_FAST_FIGHT_COST, writer);
 				break;
-			case NetMessages.Status.IMAGE_CONTAINS_AD:
-				ProtoWriter.WriteInt32((Int32)Status.IMAGE_CONTAINS_AD, writer);
+			case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
+				ProtoWriter.WriteInt32((Int32)Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT, writer);
 				break;
 			default:
 				// Values 74 to 98 have no named case here but are still accepted and written as
@@ -300,208 +300,208 @@ namespace Merge.Blade
 						status = NetMessages.Status.OK;
 						break;
 					case 1:
-						status = NetMessages.Status.ERROR;
+						status = NetMessages.Status.GENERAL_ERROR;
 						break;
 					case 2:
-						status = NetMessages.Status.INVALID_VERSION;
+						status = NetMessages.Status.INTERNAL_SERVER_ERROR;
 						break;
 					case 3:
-						status = NetMessages.Status.NOT_LOGGED_IN;
+						status = NetMessages.Status.ACCESS_DENIED;
 						break;
 					case 4:
-						status = NetMessages.Status.INTERNAL_ERROR;
+						status = NetMessages.Status.NOT_SUFFICIENT_BALANCE;
 						break;
 					case 9:
-						status = NetMessages.Status.UNAUTHORIZED;
+						status = NetMessages.Status.INVALID_DATA;
 						break;
 					case 11:
-						status = NetMessages.Status.INVALID_RESPONSE;
+						status = NetMessages.Status.WAIT;
 						break;
 					case 12:
-						status = NetMessages.Status.EXCEPTION_THROWN;
+						status = NetMessages.Status.CARD_IS_REQUIRED;
 						break;
 					case 13:
-						status = NetMessages.Status.WRONG_PASSWORD;
+						status = NetMessages.Status.YOU_ARE_BLOCKED;
 						break;
 					case 14:
-						status = NetMessages.Status.INACTIVE_USER;
+						status = NetMessages.Status.MAINTENANCE;
 						break;
 					case 15:
-						status = NetMessages.Status.NOT_FOUND;
+						status = NetMessages.Status.CUSTOM_ERROR;
 						break;
 					case 16:
-						status = NetMessages.Status.DEPRECATED_CRAWLER;
+						status = NetMessages.Status.NO_ITEM_IN_MARKET;
 						break;
 					case 17:
-						status = NetMessages.Status.INCOMPATIBLE_CRAWLER_VERSION;
+						status = NetMessages.Status.INVALID_CURRENCY;
 						break;
 					case 18:
-						status = NetMessages.Status.MALFORMED_HTTP;
+						status = NetMessages.Status.COIN_END_CROP_WARNING;
 						break;
 					case 19:
-						status = NetMessages.Status.NOT_IMPLEMENTED;
+						status = NetMessages.Status.UPGRADE_GAME;
 						break;
 					case 20:
-						status = NetMessages.Status.INDEXING_ERROR;
+						status = NetMessages.Status.RESTORE_REQUIRED;
 						break;
 					case 21:
-						status = NetMessages.Status.INVALID_ACCOUNT;
+						status = NetMessages.Status.INVALID_TARGET;
 						break;
 					case 22:
-						status = NetMessages.Status.INVALID_CHECKSUM;
+						status = NetMessages.Status.BONUSES_ARE_REQUIRED;
 						break;
 					case 23:
-						status = NetMessages.Status.NEW_PASSWORD_SENT;
+						status = NetMessages.Status.DYNAMIC_ERROR;
 						break;
 					case 24:
-						status = NetMessages.Status.NOT_YET_IMPLEMENTED;
+						status = NetMessages.Status.DEPRECATED_FUNCTIONALITY;
 						break;
 					case 25:
-						status = NetMessages.Status.ALREADY_EXECUTING;
+						status = NetMessages.Status.OPERATION_COST_SUSPICIOUS;
 						break;
 					case 26:
-						status = NetMessages.Status.NOT_LOGGED_IN_ON_DELICIOUS;
+						status = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 						break;
 					case 27:
-						status = NetMessages.Status.ALREADY_LOGGED_IN_FACEBOOK;
+						status = NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
 						break;
 					case 28:
-						status = NetMessages.Status.ANTI_CSRF_INVALID_TOKEN;
+						status = NetMessages.Status.FRACTION_BALANCE_ERROR;
 						break;
 					case 29:
-						status = NetMessages.Status.ANTI_CSRF_FORGED_HEADER;
+						status = NetMessages.Status.TRY_AGAIN;
 						break;
 					case 30:
-						status = NetMessages.Status.ACCOUNT_NOT_FOUND;
+						status = NetMessages.Status.LIMIT_OVERFLOW;
 						break;
 					case 31:
-						status = NetMessages.Status.NOT_LOGGED_IN_ON_REDDIT;
+						status = NetMessages.Status.OVERRIDE_VERSION;
 						break;
 					case 32:
-						status = NetMessages.Status.NOT_LOGGED_IN_ON_MATCHMAKING;
+						status = NetMessages.Status.CONFLICT;
 						break;
 					case 33:
-						status = NetMessages.Status.MATCHMAKING_ERROR;
+						status = NetMessages.Status.OUTDATED_CLIENT;
 						break;
 					case 34:
-						status = NetMessages.Status.IMAGE_NOT_FOUND;
+						status = NetMessages.Status.REQUIREMENT_NOT_MATCHED;
 						break;
 					case 35:
-						status = NetMessages.Status.NOT_FOUND_BUT_CACHED;
+						status = NetMessages.Status.INVALID_INVENTORY_ITEM;
 						break;
 					case 36:
-						status = NetMessages.Status.NOT_IMPLEMENTED_BUT_CACHED;
+						status = NetMessages.Status.BLADE_OPERATION_ERROR;
 						break;
 					case 37:
-						status = NetMessages.Status.REDIRECT_BUT_CACHED;
+						status = NetMessages.Status.UPGRADE_STATISTICS_ERROR;
 						break;
 					case 38:
-						status = NetMessages.Status.ERROR_BUT_CACHED;
+						status = NetMessages.Status.KEY_OWN_ERROR;
 						break;
 					case 39:
-						status = NetMessages.Status.UNAUTHORIZED_BUT_CACHED;
+						status = NetMessages.Status.RESET_API_ERROR;
 						break;
 					case 40:
-						status = NetMessages.Status.FORBIDDEN;
+						status = NetMessages.Status.API_RESET_DATA;
 						break;
 					case 41:
-						status = NetMessages.Status.FORBIDDEN_BUT_CACHED;
+						status = NetMessages.Status.INVALID_SUBSCIPTION;
 						break;
 					case 42:
-						status = NetMessages.Status.BROKEN_LINK_BUT_CACHED;
+						status = NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
 						break;
 					case 43:
-						status = NetMessages.Status.REDIRECT;
+						status = NetMessages.Status.INVALID_SUBSCIPTION_PACK;
 						break;
 					case 44:
-						status = NetMessages.Status.INVALID_EMAIL;
+						status = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
 						break;
 					case 45:
-						status = NetMessages.Status.INVALID_PASSWORD;
+						status = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
 						break;
 					case 46:
-						status = NetMessages.Status.EMAIL_ALREADY_TAKEN;
+						status = NetMessages.Status.GRAB_TUTORIAL_ERROR;
 						break;
 					case 47:
-						status = NetMessages.Status.INVALID_CAPTCHA;
+						status = NetMessages.Status.TUTORIAL_BEING_GRABBED;
 						break;
 					case 48:
-						status = NetMessages.Status.IMAGE_TOO_LARGE;
+						status = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
 						break;
 					case 49:
-						status = NetMessages.Status.NOT_UPLOADING;
+						status = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
 						break;
 					case 50:
-						status = NetMessages.Status.UPLOAD_FAILED;
+						status = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 						break;
 					case 51:
-						status = NetMessages.Status.VERIFICATION_EMAIL_NOT_SENT;
+						status = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 						break;
 					case 52:
-						status = NetMessages.Status.ACCOUNT_ALREADY_VERIFIED;
+						status = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 						break;
 					case 53:
-						status = NetMessages.Status.ACCOUNT_ALREADY_ACTIVE;
+						status = NetMessages.Status.NO_FRIENDS_LIST;
 						break;
 					case 54:
-						status = NetMessages.Status.QUOTA_EXCEEDED;
+						status = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 						break;
 					case 55:
-						status = NetMessages.Status.INVALID_FACEBOOK_TOKEN;
+						status = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
 						break;
 					case 56:
-						status = NetMessages.Status.FACEBOOK_ACCOUNT_NOT_FOUND;
+						status = NetMessages.Status.INVALID_SERVICE_ACCOUNT;
 						break;
 					case 57:
-						status = NetMessages.Status.ACCOUNT_NOT_INDEXED;
+						status = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
 						break;
 					case 58:
-						status = NetMessages.Status.NAME_CONTAINS_ILLEGAL_CHARACTERS;
+						status = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 						break;
 					case 59:
-						status = NetMessages.Status.DESCRIPTION_TOO_LONG;
+						status = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 						break;
 					case 60:
-						status = NetMessages.Status.NO_FREE_SKU_REMAINING;
+						status = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 						break;
 					case 61:
-						status = NetMessages.Status.INVALID_CONTENT;
+						status = NetMessages.Status.INVALID_PAY_GATE_VALUE;
 						break;
 					case 62:
-						status = NetMessages.Status.PARSE_ERROR;
+						status = NetMessages.Status.API_ERROR;
 						break;
 					case 63:
-						status = NetMessages.Status.LOW_QUALITY;
+						status = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 						break;
 					case 64:
-						status = NetMessages.Status.UPLOAD_ALREADY_DONE;
+						status = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
 						break;
 					case 65:
-						status = NetMessages.Status.INVALID_PHOTOS;
+						status = NetMessages.Status.INVALID_ITEM_BITE_ID;
 						break;
 					case 66:
-						status = NetMessages.Status.ACCOUNT_EXISTING;
+						status = NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
 						break;
 					case 67:
-						status = NetMessages.Status.MIGRATION_FAILED;
+						status = NetMessages.Status.STORE_ERROR;
 						break;
 					case 68:
-						status = NetMessages.Status.RESET_STATE_TIMEOUT;
+						status = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 						break;
 					case 69:
-						status = NetMessages.Status.BANNED;
+						status = NetMessages.Status.NO_FREE_ML_ORDER;
 						break;
 					case 70:
-						status = NetMessages.Status.NEED_MORE_PIECES;
+						status = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
 						break;
 					case 71:
-						status = NetMessages.Status.MATCH_FINISHED;
+						status = NetMessages.Status.INVALID_FIGHT_ACTION;
 						break;
 					case 72:
-						status = NetMessages.Status.CREATION_DISABLED;
+						status = NetMessages.Status.INVALID_FAST_FIGHT_COST;
 						break;
 					case 73:
-						status = NetMessages.Status.IMAGE_CONTAINS_AD;
+						status = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 						break;
 					default:
 						// Mirrors the writer: unnamed values 74 to 98 are cast straight into

@@ -10,7 +10,7 @@ namespace Merge.Blade
 			if(object.ReferenceEquals(object_content.GetType(), typeof(global::NetMessages.CoinWithdrawResponse)) == false)
 			ThrowUnexpectedSubtype(typeof(global::NetMessages.CoinWithdrawResponse), object_content.GetType());
 			global::NetMessages.Status field_local = object_content.status;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Field 1 is always written, even for OK, which is sent as 0. The switch sends a fixed
 			// integer per member, and the numbers are not contiguous: 5 to 8 and 10 are never
 			// produced. Any Status value without a case, including one added to the enum later,
@@ -309,7 +309,7 @@ namespace Merge.Blade
 			// Balance is written on every call, including when it is zero, so field 2 is always
 			// present in the output. It uses the plain int32 varint, so a negative balance such as
 			// -1 takes ten bytes on the wire.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(object_content.balance, writer);
 			string string_local = object_content.transaction_id;
 			// A null transaction_id is omitted entirely. The reader then leaves the target's

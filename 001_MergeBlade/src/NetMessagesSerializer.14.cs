@@ -22,285 +22,285 @@ using MessagesNetMessages = NetMessages;
         case MessagesNetMessages.Status.OK:
           ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case MessagesNetMessages.Status.BAD_VERSION:
+        case MessagesNetMessages.Status.GENERAL_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case MessagesNetMessages.Status.NEEDS_VALID_PUZZLE_SOLUTION:
+        case MessagesNetMessages.Status.INTERNAL_SERVER_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case MessagesNetMessages.Status.INVITATION_REQUIRED:
+        case MessagesNetMessages.Status.ACCESS_DENIED:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case MessagesNetMessages.Status.NAME_ALREADY_EXISTS:
+        case MessagesNetMessages.Status.NOT_SUFFICIENT_BALANCE:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         // Wire numbers 5 to 8 and 10 have no status here. The reader rejects them, so the
         // numbering must not be closed up.
-        case MessagesNetMessages.Status.NAME_DOES_NOT_EXIST:
+        case MessagesNetMessages.Status.INVALID_DATA:
           ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case MessagesNetMessages.Status.UNAUTHORIZED:
+        case MessagesNetMessages.Status.WAIT:
           ProtoBuf.ProtoWriter.WriteInt32(11, dest);
           break;
-        case MessagesNetMessages.Status.NO_LONGER_VALID:
+        case MessagesNetMessages.Status.CARD_IS_REQUIRED:
           ProtoBuf.ProtoWriter.WriteInt32(12, dest);
           break;
-        case MessagesNetMessages.Status.QUEUE_UPDATE_REQUIRED:
+        case MessagesNetMessages.Status.YOU_ARE_BLOCKED:
           ProtoBuf.ProtoWriter.WriteInt32(13, dest);
           break;
-        case MessagesNetMessages.Status.PARTY_UPDATE_REQUIRED:
+        case MessagesNetMessages.Status.MAINTENANCE:
           ProtoBuf.ProtoWriter.WriteInt32(14, dest);
           break;
-        case MessagesNetMessages.Status.PARTY_FULL:
+        case MessagesNetMessages.Status.CUSTOM_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(15, dest);
           break;
-        case MessagesNetMessages.Status.QUEUE_NOT_ALLOWED_IN_PARTY:
+        case MessagesNetMessages.Status.NO_ITEM_IN_MARKET:
           ProtoBuf.ProtoWriter.WriteInt32(16, dest);
           break;
-        case MessagesNetMessages.Status.PARTY_QUEUEING_ERROR:
+        case MessagesNetMessages.Status.INVALID_CURRENCY:
           ProtoBuf.ProtoWriter.WriteInt32(17, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_FRIENDS:
+        case MessagesNetMessages.Status.COIN_END_CROP_WARNING:
           ProtoBuf.ProtoWriter.WriteInt32(18, dest);
           break;
-        case MessagesNetMessages.Status.FRIEND_LIST_FULL:
+        case MessagesNetMessages.Status.UPGRADE_GAME:
           ProtoBuf.ProtoWriter.WriteInt32(19, dest);
           break;
-        case MessagesNetMessages.Status.COMMUNITY_ALREADY_FOLLOWED:
+        case MessagesNetMessages.Status.RESTORE_REQUIRED:
           ProtoBuf.ProtoWriter.WriteInt32(20, dest);
           break;
-        case MessagesNetMessages.Status.COMMUNITY_LIST_FULL:
+        case MessagesNetMessages.Status.INVALID_TARGET:
           ProtoBuf.ProtoWriter.WriteInt32(21, dest);
           break;
-        case MessagesNetMessages.Status.INBOX_FULL:
+        case MessagesNetMessages.Status.BONUSES_ARE_REQUIRED:
           ProtoBuf.ProtoWriter.WriteInt32(22, dest);
           break;
-        case MessagesNetMessages.Status.UPGRADE_REQUIRED:
+        case MessagesNetMessages.Status.DYNAMIC_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(23, dest);
           break;
-        case MessagesNetMessages.Status.UPGRADE_NOW_AVAILABLE:
+        case MessagesNetMessages.Status.DEPRECATED_FUNCTIONALITY:
           ProtoBuf.ProtoWriter.WriteInt32(24, dest);
           break;
-        case MessagesNetMessages.Status.BOARD_REQUESTS_EXHAUSTED:
+        case MessagesNetMessages.Status.OPERATION_COST_SUSPICIOUS:
           ProtoBuf.ProtoWriter.WriteInt32(25, dest);
           break;
-        case MessagesNetMessages.Status.CHARACTER_REQUESTS_EXHAUSTED:
+        case MessagesNetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
           ProtoBuf.ProtoWriter.WriteInt32(26, dest);
           break;
-        case MessagesNetMessages.Status.EVENT_REQUESTS_EXHAUSTED:
+        case MessagesNetMessages.Status.INVALID_CAPTCHA_RESPONSE:
           ProtoBuf.ProtoWriter.WriteInt32(27, dest);
           break;
-        case MessagesNetMessages.Status.NOT_IGNORED:
+        case MessagesNetMessages.Status.FRACTION_BALANCE_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(28, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_IGNORED:
+        case MessagesNetMessages.Status.TRY_AGAIN:
           ProtoBuf.ProtoWriter.WriteInt32(29, dest);
           break;
-        case MessagesNetMessages.Status.IGNORE_LIST_FULL:
+        case MessagesNetMessages.Status.LIMIT_OVERFLOW:
           ProtoBuf.ProtoWriter.WriteInt32(30, dest);
           break;
-        case MessagesNetMessages.Status.UNKNOWN_USER:
+        case MessagesNetMessages.Status.OVERRIDE_VERSION:
           ProtoBuf.ProtoWriter.WriteInt32(31, dest);
           break;
-        case MessagesNetMessages.Status.USER_OFFLINE:
+        case MessagesNetMessages.Status.CONFLICT:
           ProtoBuf.ProtoWriter.WriteInt32(32, dest);
           break;
-        case MessagesNetMessages.Status.INCOMPATIBLE_PLATFORM:
+        case MessagesNetMessages.Status.OUTDATED_CLIENT:
           ProtoBuf.ProtoWriter.WriteInt32(33, dest);
           break;
-        case MessagesNetMessages.Status.INCOMPATIBLE_RANK:
+        case MessagesNetMessages.Status.REQUIREMENT_NOT_MATCHED:
           ProtoBuf.ProtoWriter.WriteInt32(34, dest);
           break;
-        case MessagesNetMessages.Status.BANNED:
+        case MessagesNetMessages.Status.INVALID_INVENTORY_ITEM:
           ProtoBuf.ProtoWriter.WriteInt32(35, dest);
           break;
-        case MessagesNetMessages.Status.RECON_GROUP_CHANGED:
+        case MessagesNetMessages.Status.BLADE_OPERATION_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(36, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_LOGGED_IN:
+        case MessagesNetMessages.Status.UPGRADE_STATISTICS_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(37, dest);
           break;
-        case MessagesNetMessages.Status.CONVERT_REQUIRES_EMAIL:
+        case MessagesNetMessages.Status.KEY_OWN_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(38, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_A_GIFT_OWNER:
+        case MessagesNetMessages.Status.RESET_API_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(39, dest);
           break;
-        case MessagesNetMessages.Status.CANNOT_GIFT_TO_AN_EXISTING_USER:
+        case MessagesNetMessages.Status.API_RESET_DATA:
           ProtoBuf.ProtoWriter.WriteInt32(40, dest);
           break;
-        case MessagesNetMessages.Status.CANNOT_REGISTER_WITH_NAME_ON_GIFTING_LIST:
+        case MessagesNetMessages.Status.INVALID_SUBSCIPTION:
           ProtoBuf.ProtoWriter.WriteInt32(41, dest);
           break;
-        case MessagesNetMessages.Status.ACCOUNT_RESTRICTED:
+        case MessagesNetMessages.Status.INVALID_SUBSCIPTION_TYPE:
           ProtoBuf.ProtoWriter.WriteInt32(42, dest);
           break;
-        case MessagesNetMessages.Status.OUTPACED:
+        case MessagesNetMessages.Status.INVALID_SUBSCIPTION_PACK:
           ProtoBuf.ProtoWriter.WriteInt32(43, dest);
           break;
-        case MessagesNetMessages.Status.SALE_EXPIRED:
+        case MessagesNetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(44, dest);
           break;
-        case MessagesNetMessages.Status.SERVER_ERROR:
+        case MessagesNetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(45, dest);
           break;
-        case MessagesNetMessages.Status.CAN_ONLY_GIFT_CARD_PURCHASE_ONCE:
+        case MessagesNetMessages.Status.GRAB_TUTORIAL_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(46, dest);
           break;
-        case MessagesNetMessages.Status.FRIEND_NOT_ONLINE:
+        case MessagesNetMessages.Status.TUTORIAL_BEING_GRABBED:
           ProtoBuf.ProtoWriter.WriteInt32(47, dest);
           break;
-        case MessagesNetMessages.Status.INVITATION_NON_EXISTANT:
+        case MessagesNetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
           ProtoBuf.ProtoWriter.WriteInt32(48, dest);
           break;
-        case MessagesNetMessages.Status.TRADE_CURRENCY_LIMIT_EXCEEDED:
+        case MessagesNetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
           ProtoBuf.ProtoWriter.WriteInt32(49, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_SENT:
+        case MessagesNetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
           ProtoBuf.ProtoWriter.WriteInt32(50, dest);
           break;
-        case MessagesNetMessages.Status.AUTH_SERVER_UNAVAIL:
+        case MessagesNetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
           ProtoBuf.ProtoWriter.WriteInt32(51, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_PERSISTED:
+        case MessagesNetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
           ProtoBuf.ProtoWriter.WriteInt32(52, dest);
           break;
-        case MessagesNetMessages.Status.HAS_ECARD_BALANCE:
+        case MessagesNetMessages.Status.NO_FRIENDS_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(53, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_SELL_OFFER:
+        case MessagesNetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
           ProtoBuf.ProtoWriter.WriteInt32(54, dest);
           break;
-        case MessagesNetMessages.Status.SELL_OFFER_NOT_FOUND:
+        case MessagesNetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
           ProtoBuf.ProtoWriter.WriteInt32(55, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_BUY_OFFER:
+        case MessagesNetMessages.Status.INVALID_SERVICE_ACCOUNT:
           ProtoBuf.ProtoWriter.WriteInt32(56, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_NOT_FOUND:
+        case MessagesNetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
           ProtoBuf.ProtoWriter.WriteInt32(57, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_QUANTITY_MISMATCH:
+        case MessagesNetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
           ProtoBuf.ProtoWriter.WriteInt32(58, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_TRIB_PRICE_MISMATCH:
+        case MessagesNetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
           ProtoBuf.ProtoWriter.WriteInt32(59, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_NON_TRIB_PRICE_MISMATCH:
+        case MessagesNetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
           ProtoBuf.ProtoWriter.WriteInt32(60, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_SELL_GUID_MISMATCH:
+        case MessagesNetMessages.Status.INVALID_PAY_GATE_VALUE:
           ProtoBuf.ProtoWriter.WriteInt32(61, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_EXPIRATION_MISMATCH:
+        case MessagesNetMessages.Status.API_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(62, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_PRICE_TOO_LOW:
+        case MessagesNetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
           ProtoBuf.ProtoWriter.WriteInt32(63, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_PRICE_UNDER_MARKET_FLOOR:
+        case MessagesNetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(64, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_PRICE_OVER_MARKET_CAP:
+        case MessagesNetMessages.Status.INVALID_ITEM_BITE_ID:
           ProtoBuf.ProtoWriter.WriteInt32(65, dest);
           break;
-        case MessagesNetMessages.Status.SELL_OFFER_PRICE_OVER_MARKET_CAP:
+        case MessagesNetMessages.Status.INVALID_AMONUT_FOR_ACTION:
           ProtoBuf.ProtoWriter.WriteInt32(66, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_HIGHEST_BID_OVER_MARKET_CAP:
+        case MessagesNetMessages.Status.STORE_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(67, dest);
           break;
-        case MessagesNetMessages.Status.BUY_OFFER_QUANTITY_OVER_MAX_BUYONE_LIMIT:
+        case MessagesNetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
           ProtoBuf.ProtoWriter.WriteInt32(68, dest);
           break;
-        case MessagesNetMessages.Status.BG_ALREADY_ACTIVE:
+        case MessagesNetMessages.Status.NO_FREE_ML_ORDER:
           ProtoBuf.ProtoWriter.WriteInt32(69, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_FOLLOWED:
+        case MessagesNetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
           ProtoBuf.ProtoWriter.WriteInt32(70, dest);
           break;
-        case MessagesNetMessages.Status.ALREADY_FOLLOWING:
+        case MessagesNetMessages.Status.INVALID_FIGHT_ACTION:
           ProtoBuf.ProtoWriter.WriteInt32(71, dest);
           break;
-        case MessagesNetMessages.Status.INVALID_NAME:
+        case MessagesNetMessages.Status.INVALID_FAST_FIGHT_COST:
           ProtoBuf.ProtoWriter.WriteInt32(72, dest);
           break;
-        case MessagesNetMessages.Status.CANNOT_FOLLOW_OFFICIAL_COMMUNITIES:
+        case MessagesNetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
           ProtoBuf.ProtoWriter.WriteInt32(73, dest);
           break;
-        case MessagesNetMessages.Status.CANNOT_FOLLOW_YOURSELF:
+        case MessagesNetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
           ProtoBuf.ProtoWriter.WriteInt32(74, dest);
           break;
-        case MessagesNetMessages.Status.INSUFFICIENT_FUNDS:
+        case MessagesNetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
           ProtoBuf.ProtoWriter.WriteInt32(75, dest);
           break;
-        case MessagesNetMessages.Status.SELL_BUY_CREDITS_INSUFFICIENT:
+        case MessagesNetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
           ProtoBuf.ProtoWriter.WriteInt32(76, dest);
           break;
-        case MessagesNetMessages.Status.NOT_ENOUGH_ITEMS:
+        case MessagesNetMessages.Status.UP_BOMB_FOR_CROP:
           ProtoBuf.ProtoWriter.WriteInt32(77, dest);
           break;
-        case MessagesNetMessages.Status.SELLER_NO_LONGER_AVAILABLE:
+        case MessagesNetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
           ProtoBuf.ProtoWriter.WriteInt32(78, dest);
           break;
-        case MessagesNetMessages.Status.INVALID_PRICE:
+        case MessagesNetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
           ProtoBuf.ProtoWriter.WriteInt32(79, dest);
           break;
-        case MessagesNetMessages.Status.INVALID_QUANTITY:
+        case MessagesNetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
           ProtoBuf.ProtoWriter.WriteInt32(80, dest);
           break;
-        case MessagesNetMessages.Status.INSUFFICIENT_CREDITS:
+        case MessagesNetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
           ProtoBuf.ProtoWriter.WriteInt32(81, dest);
           break;
-        case MessagesNetMessages.Status.ACCOUNT_BALANCE_INSUFFICIENT:
+        case MessagesNetMessages.Status.FERMENTATION_IN_PROGRESS:
           ProtoBuf.ProtoWriter.WriteInt32(82, dest);
           break;
-        case MessagesNetMessages.Status.WORLD_MUST_BE_OPENED:
+        case MessagesNetMessages.Status.CANNOT_START_MORPHING:
           ProtoBuf.ProtoWriter.WriteInt32(83, dest);
           break;
-        case MessagesNetMessages.Status.EVENT_IS_FULL:
+        case MessagesNetMessages.Status.EXCEED_FERMENTER_LIMIT:
           ProtoBuf.ProtoWriter.WriteInt32(84, dest);
           break;
-        case MessagesNetMessages.Status.PASSWORD_IS_INCORRECT:
+        case MessagesNetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
           ProtoBuf.ProtoWriter.WriteInt32(85, dest);
           break;
-        case MessagesNetMessages.Status.CHARACTER_IS_AFK:
+        case MessagesNetMessages.Status.CANNOT_UNMORPH:
           ProtoBuf.ProtoWriter.WriteInt32(86, dest);
           break;
-        case MessagesNetMessages.Status.GLEAM_CREDITS_BALANCING:
+        case MessagesNetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
           ProtoBuf.ProtoWriter.WriteInt32(87, dest);
           break;
-        case MessagesNetMessages.Status.FOLLOW_JOIN_GUILD:
+        case MessagesNetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
           ProtoBuf.ProtoWriter.WriteInt32(88, dest);
           break;
-        case MessagesNetMessages.Status.FOLLOW_REQUIRES_REGISTRATION:
+        case MessagesNetMessages.Status.BIND_USER_ALREADY_EXISTS:
           ProtoBuf.ProtoWriter.WriteInt32(89, dest);
           break;
-        case MessagesNetMessages.Status.RESOLUTION:
+        case MessagesNetMessages.Status.INPUT_VALIDATION_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(90, dest);
           break;
-        case MessagesNetMessages.Status.MARKET_BAN_ITEM_LA_LIMIT:
+        case MessagesNetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
           ProtoBuf.ProtoWriter.WriteInt32(91, dest);
           break;
-        case MessagesNetMessages.Status.MARKET_BAN_ITEM_SA_LIMIT:
+        case MessagesNetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
           ProtoBuf.ProtoWriter.WriteInt32(92, dest);
           break;
-        case MessagesNetMessages.Status.MARKET_BAN_TOTAL_LA_LIMIT:
+        case MessagesNetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
           ProtoBuf.ProtoWriter.WriteInt32(93, dest);
           break;
-        case MessagesNetMessages.Status.MARKET_BAN_TOTAL_SA_LIMIT:
+        case MessagesNetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
           ProtoBuf.ProtoWriter.WriteInt32(94, dest);
           break;
-        case MessagesNetMessages.Status.TCP_PORT_FAILURE:
+        case MessagesNetMessages.Status.CHEATERS_DETECTED:
           ProtoBuf.ProtoWriter.WriteInt32(95, dest);
           break;
-        case MessagesNetMessages.Status.CLAN_ALREADY_IN_WAR:
+        case MessagesNetMessages.Status.INVALID_BADGE_TYPE:
           ProtoBuf.ProtoWriter.WriteInt32(96, dest);
           break;
-        case MessagesNetMessages.Status.KGS_PERSIST_FAILED:
+        case MessagesNetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
           ProtoBuf.ProtoWriter.WriteInt32(97, dest);
           break;
-        case MessagesNetMessages.Status.CLIENT_FORCED_CLOSE:
+        case MessagesNetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
           ProtoBuf.ProtoWriter.WriteInt32(98, dest);
           break;
         // A status value outside this list, such as an integer cast to the enum, throws here. By
@@ -352,283 +352,283 @@ using MessagesNetMessages = NetMessages;
                 status = MessagesNetMessages.Status.OK;
                 break;
               case 1:
-                status = MessagesNetMessages.Status.BAD_VERSION;
+                status = MessagesNetMessages.Status.GENERAL_ERROR;
                 break;
               case 2:
-                status = MessagesNetMessages.Status.NEEDS_VALID_PUZZLE_SOLUTION;
+                status = MessagesNetMessages.Status.INTERNAL_SERVER_ERROR;
                 break;
               case 3:
-                status = MessagesNetMessages.Status.INVITATION_REQUIRED;
+                status = MessagesNetMessages.Status.ACCESS_DENIED;
                 break;
               case 4:
-                status = MessagesNetMessages.Status.NAME_ALREADY_EXISTS;
+                status = MessagesNetMessages.Status.NOT_SUFFICIENT_BALANCE;
                 break;
               case 9:
-                status = MessagesNetMessages.Status.NAME_DOES_NOT_EXIST;
+                status = MessagesNetMessages.Status.INVALID_DATA;
                 break;
               case 11:
-                status = MessagesNetMessages.Status.UNAUTHORIZED;
+                status = MessagesNetMessages.Status.WAIT;
                 break;
               case 12:
-                status = MessagesNetMessages.Status.NO_LONGER_VALID;
+                status = MessagesNetMessages.Status.CARD_IS_REQUIRED;
                 break;
               case 13:
-                status = MessagesNetMessages.Status.QUEUE_UPDATE_REQUIRED;
+                status = MessagesNetMessages.Status.YOU_ARE_BLOCKED;
                 break;
               case 14:
-                status = MessagesNetMessages.Status.PARTY_UPDATE_REQUIRED;
+                status = MessagesNetMessages.Status.MAINTENANCE;
                 break;
               case 15:
-                status = MessagesNetMessages.Status.PARTY_FULL;
+                status = MessagesNetMessages.Status.CUSTOM_ERROR;
                 break;
               case 16:
-                status = MessagesNetMessages.Status.QUEUE_NOT_ALLOWED_IN_PARTY;
+                status = MessagesNetMessages.Status.NO_ITEM_IN_MARKET;
                 break;
               case 17:
-                status = MessagesNetMessages.Status.PARTY_QUEUEING_ERROR;
+                status = MessagesNetMessages.Status.INVALID_CURRENCY;
                 break;
               case 18:
-                status = MessagesNetMessages.Status.ALREADY_FRIENDS;
+                status = MessagesNetMessages.Status.COIN_END_CROP_WARNING;
                 break;
               case 19:
-                status = MessagesNetMessages.Status.FRIEND_LIST_FULL;
+                status = MessagesNetMessages.Status.UPGRADE_GAME;
                 break;
               case 20:
-                status = MessagesNetMessages.Status.COMMUNITY_ALREADY_FOLLOWED;
+                status = MessagesNetMessages.Status.RESTORE_REQUIRED;
                 break;
               case 21:
-                status = MessagesNetMessages.Status.COMMUNITY_LIST_FULL;
+                status = MessagesNetMessages.Status.INVALID_TARGET;
                 break;
               case 22:
-                status = MessagesNetMessages.Status.INBOX_FULL;
+                status = MessagesNetMessages.Status.BONUSES_ARE_REQUIRED;
                 break;
               case 23:
-                status = MessagesNetMessages.Status.UPGRADE_REQUIRED;
+                status = MessagesNetMessages.Status.DYNAMIC_ERROR;
                 break;
               case 24:
-                status = MessagesNetMessages.Status.UPGRADE_NOW_AVAILABLE;
+                status = MessagesNetMessages.Status.DEPRECATED_FUNCTIONALITY;
                 break;
               case 25:
-                status = MessagesNetMessages.Status.BOARD_REQUESTS_EXHAUSTED;
+                status = MessagesNetMessages.Status.OPERATION_COST_SUSPICIOUS;
                 break;
               case 26:
-                status = MessagesNetMessages.Status.CHARACTER_REQUESTS_EXHAUSTED;
+                status = MessagesNetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                 break;
               case 27:
-                status = MessagesNetMessages.Status.EVENT_REQUESTS_EXHAUSTED;
+                status = MessagesNetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                 break;
               case 28:
-                status = MessagesNetMessages.Status.NOT_IGNORED;
+                status = MessagesNetMessages.Status.FRACTION_BALANCE_ERROR;
                 break;
               case 29:
-                status = MessagesNetMessages.Status.ALREADY_IGNORED;
+                status = MessagesNetMessages.Status.TRY_AGAIN;
                 break;
               case 30:
-                status = MessagesNetMessages.Status.IGNORE_LIST_FULL;
+                status = MessagesNetMessages.Status.LIMIT_OVERFLOW;
                 break;
               case 31:
-                status = MessagesNetMessages.Status.UNKNOWN_USER;
+                status = MessagesNetMessages.Status.OVERRIDE_VERSION;
                 break;
               case 32:
-                status = MessagesNetMessages.Status.USER_OFFLINE;
+                status = MessagesNetMessages.Status.CONFLICT;
                 break;
               case 33:
-                status = MessagesNetMessages.Status.INCOMPATIBLE_PLATFORM;
+                status = MessagesNetMessages.Status.OUTDATED_CLIENT;
                 break;
               case 34:
-                status = MessagesNetMessages.Status.INCOMPATIBLE_RANK;
+                status = MessagesNetMessages.Status.REQUIREMENT_NOT_MATCHED;
                 break;
               case 35:
-                status = MessagesNetMessages.Status.BANNED;
+                status = MessagesNetMessages.Status.INVALID_INVENTORY_ITEM;
                 break;
               case 36:
-                status = MessagesNetMessages.Status.RECON_GROUP_CHANGED;
+                status = MessagesNetMessages.Status.BLADE_OPERATION_ERROR;
                 break;
               case 37:
-                status = MessagesNetMessages.Status.ALREADY_LOGGED_IN;
+                status = MessagesNetMessages.Status.UPGRADE_STATISTICS_ERROR;
                 break;
               case 38:
-                status = MessagesNetMessages.Status.CONVERT_REQUIRES_EMAIL;
+                status = MessagesNetMessages.Status.KEY_OWN_ERROR;
                 break;
               case 39:
-                status = MessagesNetMessages.Status.ALREADY_A_GIFT_OWNER;
+                status = MessagesNetMessages.Status.RESET_API_ERROR;
                 break;
               case 40:
-                status = MessagesNetMessages.Status.CANNOT_GIFT_TO_AN_EXISTING_USER;
+                status = MessagesNetMessages.Status.API_RESET_DATA;
                 break;
               case 41:
-                status = MessagesNetMessages.Status.CANNOT_REGISTER_WITH_NAME_ON_GIFTING_LIST;
+                status = MessagesNetMessages.Status.INVALID_SUBSCIPTION;
                 break;
               case 42:
-                status = MessagesNetMessages.Status.ACCOUNT_RESTRICTED;
+                status = MessagesNetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                 break;
               case 43:
-                status = MessagesNetMessages.Status.OUTPACED;
+                status = MessagesNetMessages.Status.INVALID_SUBSCIPTION_PACK;
                 break;
               case 44:
-                status = MessagesNetMessages.Status.SALE_EXPIRED;
+                status = MessagesNetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                 break;
               case 45:
-                status = MessagesNetMessages.Status.SERVER_ERROR;
+                status = MessagesNetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                 break;
               case 46:
-                status = MessagesNetMessages.Status.CAN_ONLY_GIFT_CARD_PURCHASE_ONCE;
+                status = MessagesNetMessages.Status.GRAB_TUTORIAL_ERROR;
                 break;
               case 47:
-                status = MessagesNetMessages.Status.FRIEND_NOT_ONLINE;
+                status = MessagesNetMessages.Status.TUTORIAL_BEING_GRABBED;
                 break;
               case 48:
-                status = MessagesNetMessages.Status.INVITATION_NON_EXISTANT;
+                status = MessagesNetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                 break;
               case 49:
-                status = MessagesNetMessages.Status.TRADE_CURRENCY_LIMIT_EXCEEDED;
+                status = MessagesNetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                 break;
               case 50:
-                status = MessagesNetMessages.Status.ALREADY_SENT;
+                status = MessagesNetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                 break;
               case 51:
-                status = MessagesNetMessages.Status.AUTH_SERVER_UNAVAIL;
+                status = MessagesNetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                 break;
               case 52:
-                status = MessagesNetMessages.Status.ALREADY_PERSISTED;
+                status = MessagesNetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                 break;
               case 53:
-                status = MessagesNetMessages.Status.HAS_ECARD_BALANCE;
+                status = MessagesNetMessages.Status.NO_FRIENDS_LIST;
                 break;
               case 54:
-                status = MessagesNetMessages.Status.ALREADY_SELL_OFFER;
+                status = MessagesNetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                 break;
               case 55:
-                status = MessagesNetMessages.Status.SELL_OFFER_NOT_FOUND;
+                status = MessagesNetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                 break;
               case 56:
-                status = MessagesNetMessages.Status.ALREADY_BUY_OFFER;
+                status = MessagesNetMessages.Status.INVALID_SERVICE_ACCOUNT;
                 break;
               case 57:
-                status = MessagesNetMessages.Status.BUY_OFFER_NOT_FOUND;
+                status = MessagesNetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                 break;
               case 58:
-                status = MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_QUANTITY_MISMATCH;
+                status = MessagesNetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                 break;
               case 59:
-                status = MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_TRIB_PRICE_MISMATCH;
+                status = MessagesNetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                 break;
               case 60:
-                status = MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_NON_TRIB_PRICE_MISMATCH;
+                status = MessagesNetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                 break;
               case 61:
-                status = MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_SELL_GUID_MISMATCH;
+                status = MessagesNetMessages.Status.INVALID_PAY_GATE_VALUE;
                 break;
               case 62:
-                status = MessagesNetMessages.Status.BUY_OFFER_SELL_OFFER_EXPIRATION_MISMATCH;
+                status = MessagesNetMessages.Status.API_ERROR;
                 break;
               case 63:
-                status = MessagesNetMessages.Status.BUY_OFFER_PRICE_TOO_LOW;
+                status = MessagesNetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                 break;
               case 64:
-                status = MessagesNetMessages.Status.BUY_OFFER_PRICE_UNDER_MARKET_FLOOR;
+                status = MessagesNetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                 break;
               case 65:
-                status = MessagesNetMessages.Status.BUY_OFFER_PRICE_OVER_MARKET_CAP;
+                status = MessagesNetMessages.Status.INVALID_ITEM_BITE_ID;
                 break;
               case 66:
-                status = MessagesNetMessages.Status.SELL_OFFER_PRICE_OVER_MARKET_CAP;
+                status = MessagesNetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                 break;
               case 67:
-                status = MessagesNetMessages.Status.BUY_OFFER_HIGHEST_BID_OVER_MARKET_CAP;
+                status = MessagesNetMessages.Status.STORE_ERROR;
                 break;
               case 68:
-                status = MessagesNetMessages.Status.BUY_OFFER_QUANTITY_OVER_MAX_BUYONE_LIMIT;
+                status = MessagesNetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                 break;
               case 69:
-                status = MessagesNetMessages.Status.BG_ALREADY_ACTIVE;
+                status = MessagesNetMessages.Status.NO_FREE_ML_ORDER;
                 break;
               case 70:
-                status = MessagesNetMessages.Status.ALREADY_FOLLOWED;
+                status = MessagesNetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                 break;
               case 71:
-                status = MessagesNetMessages.Status.ALREADY_FOLLOWING;
+                status = MessagesNetMessages.Status.INVALID_FIGHT_ACTION;
                 break;
               case 72:
-                status = MessagesNetMessages.Status.INVALID_NAME;
+                status = MessagesNetMessages.Status.INVALID_FAST_FIGHT_COST;
                 break;
               case 73:
-                status = MessagesNetMessages.Status.CANNOT_FOLLOW_OFFICIAL_COMMUNITIES;
+                status = MessagesNetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                 break;
               case 74:
-                status = MessagesNetMessages.Status.CANNOT_FOLLOW_YOURSELF;
+                status = MessagesNetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                 break;
               case 75:
-                status = MessagesNetMessages.Status.INSUFFICIENT_FUNDS;
+                status = MessagesNetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                 break;
               case 76:
-                status = MessagesNetMessages.Status.SELL_BUY_CREDITS_INSUFFICIENT;
+                status = MessagesNetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                 break;
               case 77:
-                status = MessagesNetMessages.Status.NOT_ENOUGH_ITEMS;
+                status = MessagesNetMessages.Status.UP_BOMB_FOR_CROP;
                 break;
               case 78:
-                status = MessagesNetMessages.Status.SELLER_NO_LONGER_AVAILABLE;
+                status = MessagesNetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                 break;
               case 79:
-                status = MessagesNetMessages.Status.INVALID_PRICE;
+                status = MessagesNetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                 break;
               case 80:
-                status = MessagesNetMessages.Status.INVALID_QUANTITY;
+                status = MessagesNetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                 break;
               case 81:
-                status = MessagesNetMessages.Status.INSUFFICIENT_CREDITS;
+                status = MessagesNetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                 break;
               case 82:
-                status = MessagesNetMessages.Status.ACCOUNT_BALANCE_INSUFFICIENT;
+                status = MessagesNetMessages.Status.FERMENTATION_IN_PROGRESS;
                 break;
               case 83:
-                status = MessagesNetMessages.Status.WORLD_MUST_BE_OPENED;
+                status = MessagesNetMessages.Status.CANNOT_START_MORPHING;
                 break;
               case 84:
-                status = MessagesNetMessages.Status.EVENT_IS_FULL;
+                status = MessagesNetMessages.Status.EXCEED_FERMENTER_LIMIT;
                 break;
               case 85:
-                status = MessagesNetMessages.Status.PASSWORD_IS_INCORRECT;
+                status = MessagesNetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                 break;
               case 86:
-                status = MessagesNetMessages.Status.CHARACTER_IS_AFK;
+                status = MessagesNetMessages.Status.CANNOT_UNMORPH;
                 break;
               case 87:
-                status = MessagesNetMessages.Status.GLEAM_CREDITS_BALANCING;
+                status = MessagesNetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                 break;
               case 88:
-                status = MessagesNetMessages.Status.FOLLOW_JOIN_GUILD;
+                status = MessagesNetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                 break;
               case 89:
-                status = MessagesNetMessages.Status.FOLLOW_REQUIRES_REGISTRATION;
+                status = MessagesNetMessages.Status.BIND_USER_ALREADY_EXISTS;
                 break;
               case 90:
-                status = MessagesNetMessages.Status.RESOLUTION;
+                status = MessagesNetMessages.Status.INPUT_VALIDATION_ERROR;
                 break;
               case 91:
-                status = MessagesNetMessages.Status.MARKET_BAN_ITEM_LA_LIMIT;
+                status = MessagesNetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                 break;
               case 92:
-                status = MessagesNetMessages.Status.MARKET_BAN_ITEM_SA_LIMIT;
+                status = MessagesNetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                 break;
               case 93:
-                status = MessagesNetMessages.Status.MARKET_BAN_TOTAL_LA_LIMIT;
+                status = MessagesNetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                 break;
               case 94:
-                status = MessagesNetMessages.Status.MARKET_BAN_TOTAL_SA_LIMIT;
+                status = MessagesNetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                 break;
               case 95:
-                status = MessagesNetMessages.Status.TCP_PORT_FAILURE;
+                status = MessagesNetMessages.Status.CHEATERS_DETECTED;
                 break;
               case 96:
-                status = MessagesNetMessages.Status.CLAN_ALREADY_IN_WAR;
+                status = MessagesNetMessages.Status.INVALID_BADGE_TYPE;
                 break;
               case 97:
-                status = MessagesNetMessages.Status.KGS_PERSIST_FAILED;
+                status = MessagesNetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                 break;
               case 98:
-                status = MessagesNetMessages.Status.CLIENT_FORCED_CLOSE;
+                status = MessagesNetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                 break;
               // An unlisted wire number, for example 7 or anything above 98, throws instead of
               // being stored as a raw enum value. An unknown status therefore fails the whole read

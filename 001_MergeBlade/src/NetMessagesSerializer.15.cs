@@ -18,296 +18,296 @@ namespace Merge.Blade
             if((object)(obj.GetType()) != (object)(typeof(NetMessages.CreateInvitationResponse))) ThrowUnexpectedSubtype(typeof(NetMessages.CreateInvitationResponse), obj.GetType());
             // Status is written on every call, even when it holds the default, so the field is
             // always present on the wire. With field 1 and varint, the key byte is 0x08, and
-            // SUCCESS (1) goes out as 08 01.
+            // GENERAL_ERROR (1) goes out as 08 01.
             NetMessages.Status state = obj.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The enum value is mapped to its wire number case by case rather than cast, so
             // renumbering a member in code does not change what is sent. Only the number in each
             // case counts on the wire.
             switch (state)
             {
-                case NetMessages.Status.INVALID_STATUS:
+                case NetMessages.Status.OK:
                     ProtoWriter.WriteInt32((int)(0), writer);
                     break;
-                case NetMessages.Status.SUCCESS:
+                case NetMessages.Status.GENERAL_ERROR:
                     ProtoWriter.WriteInt32((int)(1), writer);
                     break;
                 case NetMessages.Status.INTERNAL_SERVER_ERROR:
                     ProtoWriter.WriteInt32((int)(2), writer);
                     break;
-                case NetMessages.Status.INVALID_REQUEST:
+                case NetMessages.Status.ACCESS_DENIED:
                     ProtoWriter.WriteInt32((int)(3), writer);
                     break;
-                case NetMessages.Status.TOKEN_VERIFY_FAILED:
+                case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                     ProtoWriter.WriteInt32((int)(4), writer);
                     break;
                 // The wire numbers are not contiguous: 5 to 8 and 10 have no member. A new member
                 // needs a matching case both here and in the reader.
-                case NetMessages.Status.VERSION_NOT_MATCH:
+                case NetMessages.Status.INVALID_DATA:
                     ProtoWriter.WriteInt32((int)(9), writer);
                     break;
-                case NetMessages.Status.HOST_NOT_ENOUGH_CHAT_FRAME:
+                case NetMessages.Status.WAIT:
                     ProtoWriter.WriteInt32((int)(11), writer);
                     break;
-                case NetMessages.Status.ADD_GROUP_CHAT_FAILED:
+                case NetMessages.Status.CARD_IS_REQUIRED:
                     ProtoWriter.WriteInt32((int)(12), writer);
                     break;
-                case NetMessages.Status.ADD_LEAGUE_INFO_FAILED:
+                case NetMessages.Status.YOU_ARE_BLOCKED:
                     ProtoWriter.WriteInt32((int)(13), writer);
                     break;
-                case NetMessages.Status.BOT_FULL:
+                case NetMessages.Status.MAINTENANCE:
                     ProtoWriter.WriteInt32((int)(14), writer);
                     break;
-                case NetMessages.Status.SETUP_INFO_NOT_EXISTED:
+                case NetMessages.Status.CUSTOM_ERROR:
                     ProtoWriter.WriteInt32((int)(15), writer);
                     break;
-                case NetMessages.Status.PLATFORM_ERROR:
+                case NetMessages.Status.NO_ITEM_IN_MARKET:
                     ProtoWriter.WriteInt32((int)(16), writer);
                     break;
-                case NetMessages.Status.FLSGAME_ERROR:
+                case NetMessages.Status.INVALID_CURRENCY:
                     ProtoWriter.WriteInt32((int)(17), writer);
                     break;
-                case NetMessages.Status.ACCOUNT_EXIST_IN_GROUP:
+                case NetMessages.Status.COIN_END_CROP_WARNING:
                     ProtoWriter.WriteInt32((int)(18), writer);
                     break;
-                case NetMessages.Status.GROUP_NOT_EXIST:
+                case NetMessages.Status.UPGRADE_GAME:
                     ProtoWriter.WriteInt32((int)(19), writer);
                     break;
-                case NetMessages.Status.GROUP_NOT_EXIST_IN_GAME:
+                case NetMessages.Status.RESTORE_REQUIRED:
                     ProtoWriter.WriteInt32((int)(20), writer);
                     break;
-                case NetMessages.Status.GROUP_FULL:
+                case NetMessages.Status.INVALID_TARGET:
                     ProtoWriter.WriteInt32((int)(21), writer);
                     break;
-                case NetMessages.Status.GROUP_AREADY_START:
+                case NetMessages.Status.BONUSES_ARE_REQUIRED:
                     ProtoWriter.WriteInt32((int)(22), writer);
                     break;
-                case NetMessages.Status.GROUP_KICKED:
+                case NetMessages.Status.DYNAMIC_ERROR:
                     ProtoWriter.WriteInt32((int)(23), writer);
                     break;
-                case NetMessages.Status.ACCOUNT_NOT_IN_GROUP:
+                case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                     ProtoWriter.WriteInt32((int)(24), writer);
                     break;
-                case NetMessages.Status.GROUP_ALREADY_START:
+                case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                     ProtoWriter.WriteInt32((int)(25), writer);
                     break;
-                case NetMessages.Status.PLAYING_IN_GAME:
+                case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     ProtoWriter.WriteInt32((int)(26), writer);
                     break;
-                case NetMessages.Status.BOT_NOT_END:
+                case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                     ProtoWriter.WriteInt32((int)(27), writer);
                     break;
-                case NetMessages.Status.ALREADY_EXIST_GAME_DATA:
+                case NetMessages.Status.FRACTION_BALANCE_ERROR:
                     ProtoWriter.WriteInt32((int)(28), writer);
                     break;
-                case NetMessages.Status.SYNC_INFO_FAILED:
+                case NetMessages.Status.TRY_AGAIN:
                     ProtoWriter.WriteInt32((int)(29), writer);
                     break;
-                case NetMessages.Status.END_BATTLE_FAILED:
+                case NetMessages.Status.LIMIT_OVERFLOW:
                     ProtoWriter.WriteInt32((int)(30), writer);
                     break;
-                case NetMessages.Status.HANDLE_GAME_RESULT_FAILED:
+                case NetMessages.Status.OVERRIDE_VERSION:
                     ProtoWriter.WriteInt32((int)(31), writer);
                     break;
-                case NetMessages.Status.START_BATTLE_FAILED:
+                case NetMessages.Status.CONFLICT:
                     ProtoWriter.WriteInt32((int)(32), writer);
                     break;
-                case NetMessages.Status.DISCONNECT_BATTLE_FAILED:
+                case NetMessages.Status.OUTDATED_CLIENT:
                     ProtoWriter.WriteInt32((int)(33), writer);
                     break;
-                case NetMessages.Status.RECONNECT_BATTLE_FAILED:
+                case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                     ProtoWriter.WriteInt32((int)(34), writer);
                     break;
-                case NetMessages.Status.ENTER_BATTLE_INFO_NOT_VALID:
+                case NetMessages.Status.INVALID_INVENTORY_ITEM:
                     ProtoWriter.WriteInt32((int)(35), writer);
                     break;
-                case NetMessages.Status.RECONNECT_BATTLE_INFO_NOT_VALID:
+                case NetMessages.Status.BLADE_OPERATION_ERROR:
                     ProtoWriter.WriteInt32((int)(36), writer);
                     break;
-                case NetMessages.Status.ROOM_NUM_INVALID:
+                case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                     ProtoWriter.WriteInt32((int)(37), writer);
                     break;
-                case NetMessages.Status.BET_GOLD_INVALID:
+                case NetMessages.Status.KEY_OWN_ERROR:
                     ProtoWriter.WriteInt32((int)(38), writer);
                     break;
-                case NetMessages.Status.ANDROID_ROBOT_MODE_INVALID:
+                case NetMessages.Status.RESET_API_ERROR:
                     ProtoWriter.WriteInt32((int)(39), writer);
                     break;
-                case NetMessages.Status.ANDROID_ROBOT_NUM_INVALID:
+                case NetMessages.Status.API_RESET_DATA:
                     ProtoWriter.WriteInt32((int)(40), writer);
                     break;
-                case NetMessages.Status.ALREADY_IN_APPROPRIATE_ROOM:
+                case NetMessages.Status.INVALID_SUBSCIPTION:
                     ProtoWriter.WriteInt32((int)(41), writer);
                     break;
-                case NetMessages.Status.PREMIUM_PURCHASE_FAILED:
+                case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                     ProtoWriter.WriteInt32((int)(42), writer);
                     break;
-                case NetMessages.Status.PREMIUM_NOT_FOUND:
+                case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                     ProtoWriter.WriteInt32((int)(43), writer);
                     break;
-                case NetMessages.Status.PREMIUM_TIME_NOT_ENOUGH:
+                case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                     ProtoWriter.WriteInt32((int)(44), writer);
                     break;
-                case NetMessages.Status.PREMIUM_ALREADY_ACTIVE:
+                case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                     ProtoWriter.WriteInt32((int)(45), writer);
                     break;
-                case NetMessages.Status.ENERGY_NOT_ENOUGH:
+                case NetMessages.Status.GRAB_TUTORIAL_ERROR:
                     ProtoWriter.WriteInt32((int)(46), writer);
                     break;
-                case NetMessages.Status.REWARD_NOT_FOUND:
+                case NetMessages.Status.TUTORIAL_BEING_GRABBED:
                     ProtoWriter.WriteInt32((int)(47), writer);
                     break;
-                case NetMessages.Status.REWARD_ALREADY_GETED:
+                case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                     ProtoWriter.WriteInt32((int)(48), writer);
                     break;
-                case NetMessages.Status.COUNT_NOT_AFFECT:
+                case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                     ProtoWriter.WriteInt32((int)(49), writer);
                     break;
-                case NetMessages.Status.CLIENT_COUNT_INCONSISTANT:
+                case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     ProtoWriter.WriteInt32((int)(50), writer);
                     break;
-                case NetMessages.Status.PROCESS_VF_INFO_FAIL:
+                case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     ProtoWriter.WriteInt32((int)(51), writer);
                     break;
-                case NetMessages.Status.NO_STRATEGY:
+                case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     ProtoWriter.WriteInt32((int)(52), writer);
                     break;
-                case NetMessages.Status.INVALID_STRATEGY_LID:
+                case NetMessages.Status.NO_FRIENDS_LIST:
                     ProtoWriter.WriteInt32((int)(53), writer);
                     break;
-                case NetMessages.Status.ADD_STRATEGY_FAILED:
+                case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     ProtoWriter.WriteInt32((int)(54), writer);
                     break;
-                case NetMessages.Status.MODIFY_STRATEGY_FAILED:
+                case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     ProtoWriter.WriteInt32((int)(55), writer);
                     break;
-                case NetMessages.Status.REMOVE_STRATEGY_FAILED:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                     ProtoWriter.WriteInt32((int)(56), writer);
                     break;
-                case NetMessages.Status.STRATEGY_ALREADY_EXIST:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     ProtoWriter.WriteInt32((int)(57), writer);
                     break;
-                case NetMessages.Status.STRATEGY_FULL:
+                case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     ProtoWriter.WriteInt32((int)(58), writer);
                     break;
-                case NetMessages.Status.MAX_STRATEGY_NUM_EXCEEDED:
+                case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     ProtoWriter.WriteInt32((int)(59), writer);
                     break;
-                case NetMessages.Status.STRATEGY_ALREADY_DELETED:
+                case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     ProtoWriter.WriteInt32((int)(60), writer);
                     break;
-                case NetMessages.Status.STRATEGY_HAD_TEAM:
+                case NetMessages.Status.INVALID_PAY_GATE_VALUE:
                     ProtoWriter.WriteInt32((int)(61), writer);
                     break;
-                case NetMessages.Status.STRATEGY_NO_TEAM:
+                case NetMessages.Status.API_ERROR:
                     ProtoWriter.WriteInt32((int)(62), writer);
                     break;
-                case NetMessages.Status.STRATEGY_NO_NAME:
+                case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     ProtoWriter.WriteInt32((int)(63), writer);
                     break;
-                case NetMessages.Status.INVALID_STRATEGY_HID:
+                case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                     ProtoWriter.WriteInt32((int)(64), writer);
                     break;
-                case NetMessages.Status.INVALID_SUMMONER_TYPE:
+                case NetMessages.Status.INVALID_ITEM_BITE_ID:
                     ProtoWriter.WriteInt32((int)(65), writer);
                     break;
-                case NetMessages.Status.INVALID_ICON_NAME:
+                case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                     ProtoWriter.WriteInt32((int)(66), writer);
                     break;
-                case NetMessages.Status.INVALID_GROUP:
+                case NetMessages.Status.STORE_ERROR:
                     ProtoWriter.WriteInt32((int)(67), writer);
                     break;
-                case NetMessages.Status.GROUP_ALREADY_STARTED:
+                case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     ProtoWriter.WriteInt32((int)(68), writer);
                     break;
-                case NetMessages.Status.MATCH_NUM_MAX:
+                case NetMessages.Status.NO_FREE_ML_ORDER:
                     ProtoWriter.WriteInt32((int)(69), writer);
                     break;
-                case NetMessages.Status.MAN_MACHINE_NUM_MAX:
+                case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                     ProtoWriter.WriteInt32((int)(70), writer);
                     break;
-                case NetMessages.Status.LEFT_DIAMOND_NOT_ENOUGH:
+                case NetMessages.Status.INVALID_FIGHT_ACTION:
                     ProtoWriter.WriteInt32((int)(71), writer);
                     break;
-                case NetMessages.Status.INVALID_ITEM_NAME:
+                case NetMessages.Status.INVALID_FAST_FIGHT_COST:
                     ProtoWriter.WriteInt32((int)(72), writer);
                     break;
-                case NetMessages.Status.GROUP_NOT_EXIST_IN_REPLAY:
+                case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     ProtoWriter.WriteInt32((int)(73), writer);
                     break;
-                case NetMessages.Status.EDIT_TRIAL_FAILED:
+                case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     ProtoWriter.WriteInt32((int)(74), writer);
                     break;
-                case NetMessages.Status.PLAYING_MATCH_NUM_MAX:
+                case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     ProtoWriter.WriteInt32((int)(75), writer);
                     break;
-                case NetMessages.Status.RID_IS_INVALID:
+                case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                     ProtoWriter.WriteInt32((int)(76), writer);
                     break;
-                case NetMessages.Status.PURCHASE_HISTORY_IS_INVALID:
+                case NetMessages.Status.UP_BOMB_FOR_CROP:
                     ProtoWriter.WriteInt32((int)(77), writer);
                     break;
-                case NetMessages.Status.PURCHASE_HISTORY_IS_FINISHED:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     ProtoWriter.WriteInt32((int)(78), writer);
                     break;
-                case NetMessages.Status.PURCHASE_TIME_IS_INVALID:
+                case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                     ProtoWriter.WriteInt32((int)(79), writer);
                     break;
-                case NetMessages.Status.HISTORY_STAGE_IS_INVALID:
+                case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     ProtoWriter.WriteInt32((int)(80), writer);
                     break;
-                case NetMessages.Status.GROUP_DATA_IS_INVALID:
+                case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     ProtoWriter.WriteInt32((int)(81), writer);
                     break;
-                case NetMessages.Status.ADD_REPLAY_FAILED:
+                case NetMessages.Status.FERMENTATION_IN_PROGRESS:
                     ProtoWriter.WriteInt32((int)(82), writer);
                     break;
-                case NetMessages.Status.PLAYING_STRATEGY_NUM_MAX:
+                case NetMessages.Status.CANNOT_START_MORPHING:
                     ProtoWriter.WriteInt32((int)(83), writer);
                     break;
-                case NetMessages.Status.SECRET_KEY_INVALID:
+                case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                     ProtoWriter.WriteInt32((int)(84), writer);
                     break;
-                case NetMessages.Status.INVALID_INPUT_VERSION:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     ProtoWriter.WriteInt32((int)(85), writer);
                     break;
-                case NetMessages.Status.WORD_FILTER_ILLEGLE_WORD:
+                case NetMessages.Status.CANNOT_UNMORPH:
                     ProtoWriter.WriteInt32((int)(86), writer);
                     break;
-                case NetMessages.Status.CONTENT_IS_NULL:
+                case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     ProtoWriter.WriteInt32((int)(87), writer);
                     break;
-                case NetMessages.Status.RECORD_NOT_FOUND:
+                case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     ProtoWriter.WriteInt32((int)(88), writer);
                     break;
-                case NetMessages.Status.RANK_ID_NOT_FOUND:
+                case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32((int)(89), writer);
                     break;
-                case NetMessages.Status.RANK_GET_INVALID:
+                case NetMessages.Status.INPUT_VALIDATION_ERROR:
                     ProtoWriter.WriteInt32((int)(90), writer);
                     break;
-                case NetMessages.Status.NOT_SIGN_UP_NOW:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     ProtoWriter.WriteInt32((int)(91), writer);
                     break;
-                case NetMessages.Status.RESET_WALLET_FAIL:
+                case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                     ProtoWriter.WriteInt32((int)(92), writer);
                     break;
-                case NetMessages.Status.RESET_WALLET_NO_NEED:
+                case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     ProtoWriter.WriteInt32((int)(93), writer);
                     break;
-                case NetMessages.Status.RESET_WALLET_TIMES_LIMIT:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     ProtoWriter.WriteInt32((int)(94), writer);
                     break;
-                case NetMessages.Status.GROUP_DATA_NOT_EQUAL:
+                case NetMessages.Status.CHEATERS_DETECTED:
                     ProtoWriter.WriteInt32((int)(95), writer);
                     break;
-                case NetMessages.Status.ORDER_CHECK_FALIED:
+                case NetMessages.Status.INVALID_BADGE_TYPE:
                     ProtoWriter.WriteInt32((int)(96), writer);
                     break;
-                case NetMessages.Status.AWARD_INDEX_INVALID:
+                case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     ProtoWriter.WriteInt32((int)(97), writer);
                     break;
-                case NetMessages.Status.ALREADY_COLLECTED:
+                case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     ProtoWriter.WriteInt32((int)(98), writer);
                     break;
                 // Enum values with no case here throw instead of being written. This includes the
@@ -361,100 +361,100 @@ namespace Merge.Blade
                         int number = reader.ReadInt32();
                         switch (number)
                         {
-                            case (int)(0): state = NetMessages.Status.INVALID_STATUS; break;
-                            case (int)(1): state = NetMessages.Status.SUCCESS; break;
+                            case (int)(0): state = NetMessages.Status.OK; break;
+                            case (int)(1): state = NetMessages.Status.GENERAL_ERROR; break;
                             case (int)(2): state = NetMessages.Status.INTERNAL_SERVER_ERROR; break;
-                            case (int)(3): state = NetMessages.Status.INVALID_REQUEST; break;
-                            case (int)(4): state = NetMessages.Status.TOKEN_VERIFY_FAILED; break;
-                            case (int)(9): state = NetMessages.Status.VERSION_NOT_MATCH; break;
-                            case (int)(11): state = NetMessages.Status.HOST_NOT_ENOUGH_CHAT_FRAME; break;
-                            case (int)(12): state = NetMessages.Status.ADD_GROUP_CHAT_FAILED; break;
-                            case (int)(13): state = NetMessages.Status.ADD_LEAGUE_INFO_FAILED; break;
-                            case (int)(14): state = NetMessages.Status.BOT_FULL; break;
-                            case (int)(15): state = NetMessages.Status.SETUP_INFO_NOT_EXISTED; break;
-                            case (int)(16): state = NetMessages.Status.PLATFORM_ERROR; break;
-                            case (int)(17): state = NetMessages.Status.FLSGAME_ERROR; break;
-                            case (int)(18): state = NetMessages.Status.ACCOUNT_EXIST_IN_GROUP; break;
-                            case (int)(19): state = NetMessages.Status.GROUP_NOT_EXIST; break;
-                            case (int)(20): state = NetMessages.Status.GROUP_NOT_EXIST_IN_GAME; break;
-                            case (int)(21): state = NetMessages.Status.GROUP_FULL; break;
-                            case (int)(22): state = NetMessages.Status.GROUP_AREADY_START; break;
-                            case (int)(23): state = NetMessages.Status.GROUP_KICKED; break;
-                            case (int)(24): state = NetMessages.Status.ACCOUNT_NOT_IN_GROUP; break;
-                            case (int)(25): state = NetMessages.Status.GROUP_ALREADY_START; break;
-                            case (int)(26): state = NetMessages.Status.PLAYING_IN_GAME; break;
-                            case (int)(27): state = NetMessages.Status.BOT_NOT_END; break;
-                            case (int)(28): state = NetMessages.Status.ALREADY_EXIST_GAME_DATA; break;
-                            case (int)(29): state = NetMessages.Status.SYNC_INFO_FAILED; break;
-                            case (int)(30): state = NetMessages.Status.END_BATTLE_FAILED; break;
-                            case (int)(31): state = NetMessages.Status.HANDLE_GAME_RESULT_FAILED; break;
-                            case (int)(32): state = NetMessages.Status.START_BATTLE_FAILED; break;
-                            case (int)(33): state = NetMessages.Status.DISCONNECT_BATTLE_FAILED; break;
-                            case (int)(34): state = NetMessages.Status.RECONNECT_BATTLE_FAILED; break;
-                            case (int)(35): state = NetMessages.Status.ENTER_BATTLE_INFO_NOT_VALID; break;
-                            case (int)(36): state = NetMessages.Status.RECONNECT_BATTLE_INFO_NOT_VALID; break;
-                            case (int)(37): state = NetMessages.Status.ROOM_NUM_INVALID; break;
-                            case (int)(38): state = NetMessages.Status.BET_GOLD_INVALID; break;
-                            case (int)(39): state = NetMessages.Status.ANDROID_ROBOT_MODE_INVALID; break;
-                            case (int)(40): state = NetMessages.Status.ANDROID_ROBOT_NUM_INVALID; break;
-                            case (int)(41): state = NetMessages.Status.ALREADY_IN_APPROPRIATE_ROOM; break;
-                            case (int)(42): state = NetMessages.Status.PREMIUM_PURCHASE_FAILED; break;
-                            case (int)(43): state = NetMessages.Status.PREMIUM_NOT_FOUND; break;
-                            case (int)(44): state = NetMessages.Status.PREMIUM_TIME_NOT_ENOUGH; break;
-                            case (int)(45): state = NetMessages.Status.PREMIUM_ALREADY_ACTIVE; break;
-                            case (int)(46): state = NetMessages.Status.ENERGY_NOT_ENOUGH; break;
-                            case (int)(47): state = NetMessages.Status.REWARD_NOT_FOUND; break;
-                            case (int)(48): state = NetMessages.Status.REWARD_ALREADY_GETED; break;
-                            case (int)(49): state = NetMessages.Status.COUNT_NOT_AFFECT; break;
-                            case (int)(50): state = NetMessages.Status.CLIENT_COUNT_INCONSISTANT; break;
-                            case (int)(51): state = NetMessages.Status.PROCESS_VF_INFO_FAIL; break;
-                            case (int)(52): state = NetMessages.Status.NO_STRATEGY; break;
-                            case (int)(53): state = NetMessages.Status.INVALID_STRATEGY_LID; break;
-                            case (int)(54): state = NetMessages.Status.ADD_STRATEGY_FAILED; break;
-                            case (int)(55): state = NetMessages.Status.MODIFY_STRATEGY_FAILED; break;
-                            case (int)(56): state = NetMessages.Status.REMOVE_STRATEGY_FAILED; break;
-                            case (int)(57): state = NetMessages.Status.STRATEGY_ALREADY_EXIST; break;
-                            case (int)(58): state = NetMessages.Status.STRATEGY_FULL; break;
-                            case (int)(59): state = NetMessages.Status.MAX_STRATEGY_NUM_EXCEEDED; break;
-                            case (int)(60): state = NetMessages.Status.STRATEGY_ALREADY_DELETED; break;
-                            case (int)(61): state = NetMessages.Status.STRATEGY_HAD_TEAM; break;
-                            case (int)(62): state = NetMessages.Status.STRATEGY_NO_TEAM; break;
-                            case (int)(63): state = NetMessages.Status.STRATEGY_NO_NAME; break;
-                            case (int)(64): state = NetMessages.Status.INVALID_STRATEGY_HID; break;
-                            case (int)(65): state = NetMessages.Status.INVALID_SUMMONER_TYPE; break;
-                            case (int)(66): state = NetMessages.Status.INVALID_ICON_NAME; break;
-                            case (int)(67): state = NetMessages.Status.INVALID_GROUP; break;
-                            case (int)(68): state = NetMessages.Status.GROUP_ALREADY_STARTED; break;
-                            case (int)(69): state = NetMessages.Status.MATCH_NUM_MAX; break;
-                            case (int)(70): state = NetMessages.Status.MAN_MACHINE_NUM_MAX; break;
-                            case (int)(71): state = NetMessages.Status.LEFT_DIAMOND_NOT_ENOUGH; break;
-                            case (int)(72): state = NetMessages.Status.INVALID_ITEM_NAME; break;
-                            case (int)(73): state = NetMessages.Status.GROUP_NOT_EXIST_IN_REPLAY; break;
-                            case (int)(74): state = NetMessages.Status.EDIT_TRIAL_FAILED; break;
-                            case (int)(75): state = NetMessages.Status.PLAYING_MATCH_NUM_MAX; break;
-                            case (int)(76): state = NetMessages.Status.RID_IS_INVALID; break;
-                            case (int)(77): state = NetMessages.Status.PURCHASE_HISTORY_IS_INVALID; break;
-                            case (int)(78): state = NetMessages.Status.PURCHASE_HISTORY_IS_FINISHED; break;
-                            case (int)(79): state = NetMessages.Status.PURCHASE_TIME_IS_INVALID; break;
-                            case (int)(80): state = NetMessages.Status.HISTORY_STAGE_IS_INVALID; break;
-                            case (int)(81): state = NetMessages.Status.GROUP_DATA_IS_INVALID; break;
-                            case (int)(82): state = NetMessages.Status.ADD_REPLAY_FAILED; break;
-                            case (int)(83): state = NetMessages.Status.PLAYING_STRATEGY_NUM_MAX; break;
-                            case (int)(84): state = NetMessages.Status.SECRET_KEY_INVALID; break;
-                            case (int)(85): state = NetMessages.Status.INVALID_INPUT_VERSION; break;
-                            case (int)(86): state = NetMessages.Status.WORD_FILTER_ILLEGLE_WORD; break;
-                            case (int)(87): state = NetMessages.Status.CONTENT_IS_NULL; break;
-                            case (int)(88): state = NetMessages.Status.RECORD_NOT_FOUND; break;
-                            case (int)(89): state = NetMessages.Status.RANK_ID_NOT_FOUND; break;
-                            case (int)(90): state = NetMessages.Status.RANK_GET_INVALID; break;
-                            case (int)(91): state = NetMessages.Status.NOT_SIGN_UP_NOW; break;
-                            case (int)(92): state = NetMessages.Status.RESET_WALLET_FAIL; break;
-                            case (int)(93): state = NetMessages.Status.RESET_WALLET_NO_NEED; break;
-                            case (int)(94): state = NetMessages.Status.RESET_WALLET_TIMES_LIMIT; break;
-                            case (int)(95): state = NetMessages.Status.GROUP_DATA_NOT_EQUAL; break;
-                            case (int)(96): state = NetMessages.Status.ORDER_CHECK_FALIED; break;
-                            case (int)(97): state = NetMessages.Status.AWARD_INDEX_INVALID; break;
-                            case (int)(98): state = NetMessages.Status.ALREADY_COLLECTED; break;
+                            case (int)(3): state = NetMessages.Status.ACCESS_DENIED; break;
+                            case (int)(4): state = NetMessages.Status.NOT_SUFFICIENT_BALANCE; break;
+                            case (int)(9): state = NetMessages.Status.INVALID_DATA; break;
+                            case (int)(11): state = NetMessages.Status.WAIT; break;
+                            case (int)(12): state = NetMessages.Status.CARD_IS_REQUIRED; break;
+                            case (int)(13): state = NetMessages.Status.YOU_ARE_BLOCKED; break;
+                            case (int)(14): state = NetMessages.Status.MAINTENANCE; break;
+                            case (int)(15): state = NetMessages.Status.CUSTOM_ERROR; break;
+                            case (int)(16): state = NetMessages.Status.NO_ITEM_IN_MARKET; break;
+                            case (int)(17): state = NetMessages.Status.INVALID_CURRENCY; break;
+                            case (int)(18): state = NetMessages.Status.COIN_END_CROP_WARNING; break;
+                            case (int)(19): state = NetMessages.Status.UPGRADE_GAME; break;
+                            case (int)(20): state = NetMessages.Status.RESTORE_REQUIRED; break;
+                            case (int)(21): state = NetMessages.Status.INVALID_TARGET; break;
+                            case (int)(22): state = NetMessages.Status.BONUSES_ARE_REQUIRED; break;
+                            case (int)(23): state = NetMessages.Status.DYNAMIC_ERROR; break;
+                            case (int)(24): state = NetMessages.Status.DEPRECATED_FUNCTIONALITY; break;
+                            case (int)(25): state = NetMessages.Status.OPERATION_COST_SUSPICIOUS; break;
+                            case (int)(26): state = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE; break;
+                            case (int)(27): state = NetMessages.Status.INVALID_CAPTCHA_RESPONSE; break;
+                            case (int)(28): state = NetMessages.Status.FRACTION_BALANCE_ERROR; break;
+                            case (int)(29): state = NetMessages.Status.TRY_AGAIN; break;
+                            case (int)(30): state = NetMessages.Status.LIMIT_OVERFLOW; break;
+                            case (int)(31): state = NetMessages.Status.OVERRIDE_VERSION; break;
+                            case (int)(32): state = NetMessages.Status.CONFLICT; break;
+                            case (int)(33): state = NetMessages.Status.OUTDATED_CLIENT; break;
+                            case (int)(34): state = NetMessages.Status.REQUIREMENT_NOT_MATCHED; break;
+                            case (int)(35): state = NetMessages.Status.INVALID_INVENTORY_ITEM; break;
+                            case (int)(36): state = NetMessages.Status.BLADE_OPERATION_ERROR; break;
+                            case (int)(37): state = NetMessages.Status.UPGRADE_STATISTICS_ERROR; break;
+                            case (int)(38): state = NetMessages.Status.KEY_OWN_ERROR; break;
+                            case (int)(39): state = NetMessages.Status.RESET_API_ERROR; break;
+                            case (int)(40): state = NetMessages.Status.API_RESET_DATA; break;
+                            case (int)(41): state = NetMessages.Status.INVALID_SUBSCIPTION; break;
+                            case (int)(42): state = NetMessages.Status.INVALID_SUBSCIPTION_TYPE; break;
+                            case (int)(43): state = NetMessages.Status.INVALID_SUBSCIPTION_PACK; break;
+                            case (int)(44): state = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR; break;
+                            case (int)(45): state = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR; break;
+                            case (int)(46): state = NetMessages.Status.GRAB_TUTORIAL_ERROR; break;
+                            case (int)(47): state = NetMessages.Status.TUTORIAL_BEING_GRABBED; break;
+                            case (int)(48): state = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW; break;
+                            case (int)(49): state = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE; break;
+                            case (int)(50): state = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break;
+                            case (int)(51): state = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break;
+                            case (int)(52): state = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break;
+                            case (int)(53): state = NetMessages.Status.NO_FRIENDS_LIST; break;
+                            case (int)(54): state = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break;
+                            case (int)(55): state = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT; break;
+                            case (int)(56): state = NetMessages.Status.INVALID_SERVICE_ACCOUNT; break;
+                            case (int)(57): state = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE; break;
+                            case (int)(58): state = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break;
+                            case (int)(59): state = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break;
+                            case (int)(60): state = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break;
+                            case (int)(61): state = NetMessages.Status.INVALID_PAY_GATE_VALUE; break;
+                            case (int)(62): state = NetMessages.Status.API_ERROR; break;
+                            case (int)(63): state = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED; break;
+                            case (int)(64): state = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR; break;
+                            case (int)(65): state = NetMessages.Status.INVALID_ITEM_BITE_ID; break;
+                            case (int)(66): state = NetMessages.Status.INVALID_AMONUT_FOR_ACTION; break;
+                            case (int)(67): state = NetMessages.Status.STORE_ERROR; break;
+                            case (int)(68): state = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break;
+                            case (int)(69): state = NetMessages.Status.NO_FREE_ML_ORDER; break;
+                            case (int)(70): state = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED; break;
+                            case (int)(71): state = NetMessages.Status.INVALID_FIGHT_ACTION; break;
+                            case (int)(72): state = NetMessages.Status.INVALID_FAST_FIGHT_COST; break;
+                            case (int)(73): state = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break;
+                            case (int)(74): state = NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break;
+                            case (int)(75): state = NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break;
+                            case (int)(76): state = NetMessages.Status.ACTION_NEED_TO_BE_REJECTED; break;
+                            case (int)(77): state = NetMessages.Status.UP_BOMB_FOR_CROP; break;
+                            case (int)(78): state = NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break;
+                            case (int)(79): state = NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING; break;
+                            case (int)(80): state = NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING; break;
+                            case (int)(81): state = NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break;
+                            case (int)(82): state = NetMessages.Status.FERMENTATION_IN_PROGRESS; break;
+                            case (int)(83): state = NetMessages.Status.CANNOT_START_MORPHING; break;
+                            case (int)(84): state = NetMessages.Status.EXCEED_FERMENTER_LIMIT; break;
+                            case (int)(85): state = NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break;
+                            case (int)(86): state = NetMessages.Status.CANNOT_UNMORPH; break;
+                            case (int)(87): state = NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break;
+                            case (int)(88): state = NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break;
+                            case (int)(89): state = NetMessages.Status.BIND_USER_ALREADY_EXISTS; break;
+                            case (int)(90): state = NetMessages.Status.INPUT_VALIDATION_ERROR; break;
+                            case (int)(91): state = NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break;
+                            case (int)(92): state = NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE; break;
+                            case (int)(93): state = NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break;
+                            case (int)(94): state = NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break;
+                            case (int)(95): state = NetMessages.Status.CHEATERS_DETECTED; break;
+                            case (int)(96): state = NetMessages.Status.INVALID_BADGE_TYPE; break;
+                            case (int)(97): state = NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break;
+                            case (int)(98): state = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break;
                             // An unlisted number throws rather than falling back to a default. A
                             // negative varint reads as a negative int and also lands here. A peer
                             // sending a status this side does not know makes the whole message
@@ -501,7 +501,7 @@ namespace Merge.Blade
             // The group number is always written, including 0. There is no Specified flag for this
             // field, so "not set" and 0 cannot be told apart on the wire.
             uint value = obj.group_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // An unsigned varint uses 7 bits per byte. For example, 300 is sent as AC 02 after the
             // key byte 08, and the largest value, 4294967295, takes five bytes.
             ProtoWriter.WriteUInt32((uint)(value), writer);

@@ -53,10 +53,10 @@ namespace Merge.Blade {
                         int tmpEnum_448e6214eb3e49da86c51d6f0f4f527b = source.ReadInt32();
                         switch (tmpEnum_448e6214eb3e49da86c51d6f0f4f527b) {
                             case 0:
-                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = NetMessages.DownloadResourceRequest.AuthorizationType.NO_AUTHORIZATION;
+                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = NetMessages.DownloadResourceRequest.AuthorizationType.NONE;
                                 break;
                             case 1:
-                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = NetMessages.DownloadResourceRequest.AuthorizationType.SEC_UTIL_V1;
+                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = NetMessages.DownloadResourceRequest.AuthorizationType.ITUNES_RECEIPT;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(NetMessages.DownloadResourceRequest.AuthorizationType), tmpEnum_448e6214eb3e49da86c51d6f0f4f527b);
@@ -130,12 +130,12 @@ namespace Merge.Blade {
         /// not a field inside DownloadResourceRequest, where authorization_type is field 3.
         /// </summary>
         private static void Write(NetMessages.DownloadResourceRequest.AuthorizationType value, ProtoBuf.ProtoWriter dest) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value) {
-                case NetMessages.DownloadResourceRequest.AuthorizationType.NO_AUTHORIZATION:
+                case NetMessages.DownloadResourceRequest.AuthorizationType.NONE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
                     break;
-                case NetMessages.DownloadResourceRequest.AuthorizationType.SEC_UTIL_V1:
+                case NetMessages.DownloadResourceRequest.AuthorizationType.ITUNES_RECEIPT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
                     break;
                 default:
@@ -155,13 +155,13 @@ namespace Merge.Blade {
             int tmpEnum_38239c3381d649c484370e458c56cd6f = source.ReadInt32();
             switch (tmpEnum_38239c3381d649c484370e458c56cd6f) {
                 case 0:
-                    eNum = NetMessages.DownloadResourceRequest.AuthorizationType.NO_AUTHORIZATION;
+                    eNum = NetMessages.DownloadResourceRequest.AuthorizationType.NONE;
                     break;
                 case 1:
-                    eNum = NetMessages.DownloadResourceRequest.AuthorizationType.SEC_UTIL_V1;
+                    eNum = NetMessages.DownloadResourceRequest.AuthorizationType.ITUNES_RECEIPT;
                     break;
                 default:
-                    // eNum keeps its default (NO_AUTHORIZATION) in this branch only if
+                    // eNum keeps its default (NONE) in this branch only if
                     // ThrowEnumException returns, so the call is relied on to stop the read.
                     source.ThrowEnumException(typeof(NetMessages.DownloadResourceRequest.AuthorizationType), tmpEnum_38239c3381d649c484370e458c56cd6f);
                     break;
@@ -174,292 +174,292 @@ namespace Merge.Blade {
             // base type.
             if ((((object)(value)).GetType() != typeof(NetMessages.DownloadResourceResponse))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.DownloadResourceResponse), ((object)(value)).GetType()); }
             NetMessages.Status tmpEnum_39a06f5963634b6eb3f42a2ad1e069fb = value.status;
-            // Status is always written, even when it is STATUS_UNKNOWN (0), so a reader always
+            // Status is always written, even when it is OK (0), so a reader always
             // sees field 1 and never has to guess a default for it.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (tmpEnum_39a06f5963634b6eb3f42a2ad1e069fb) {
-                case NetMessages.Status.STATUS_UNKNOWN:
+                case NetMessages.Status.OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
                     break;
-                case NetMessages.Status.STATUS_SUCCESS:
+                case NetMessages.Status.GENERAL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(1), dest);
                     break;
-                case NetMessages.Status.STATUS_UNFINISHED:
+                case NetMessages.Status.INTERNAL_SERVER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(2), dest);
                     break;
-                case NetMessages.Status.STATUS_BAD_REQUEST:
+                case NetMessages.Status.ACCESS_DENIED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(3), dest);
                     break;
-                case NetMessages.Status.STATUS_NOT_FOUND:
+                case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(4), dest);
                     break;
                 // The wire numbers are not contiguous: 5 to 8 and 10 are never produced, so a peer
                 // reading these values must map them by number, not by position in the list.
-                case NetMessages.Status.STATUS_RESOURCE_NOT_COMMITED_YET:
+                case NetMessages.Status.INVALID_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(9), dest);
                     break;
-                case NetMessages.Status.STATUS_CHUNK_SIZE_BEYOND_RESOURCE_SIZE:
+                case NetMessages.Status.WAIT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(11), dest);
                     break;
-                case NetMessages.Status.STATUS_CHUNK_SIZE_NOT_MATCH_EXPECTED:
+                case NetMessages.Status.CARD_IS_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(12), dest);
                     break;
-                case NetMessages.Status.STATUS_CONTENT_DATA_SIZE_NOT_MATCH_DATA_SIZE:
+                case NetMessages.Status.YOU_ARE_BLOCKED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(13), dest);
                     break;
-                case NetMessages.Status.STATUS_RESOURCE_VERSION_NOT_MATCH_EXPECTED:
+                case NetMessages.Status.MAINTENANCE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(14), dest);
                     break;
-                case NetMessages.Status.STATUS_INTERNAL_ERROR:
+                case NetMessages.Status.CUSTOM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(15), dest);
                     break;
-                case NetMessages.Status.STATUS_ACCESS_DENIED:
+                case NetMessages.Status.NO_ITEM_IN_MARKET:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(16), dest);
                     break;
-                case NetMessages.Status.STATUS_INSUFFICIENT_DISK_SPACE:
+                case NetMessages.Status.INVALID_CURRENCY:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(17), dest);
                     break;
-                case NetMessages.Status.STATUS_MAXIMUM_SIZE_EXCEEDED:
+                case NetMessages.Status.COIN_END_CROP_WARNING:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(18), dest);
                     break;
-                case NetMessages.Status.STATUS_UPLOAD_ID_DO_NOT_CORRESPOND_TO_SENDER:
+                case NetMessages.Status.UPGRADE_GAME:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(19), dest);
                     break;
-                case NetMessages.Status.STATUS_UPLOAD_ID_BAD_FORMAT:
+                case NetMessages.Status.RESTORE_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(20), dest);
                     break;
-                case NetMessages.Status.STATUS_UPLOAD_ID_NOT_VALID:
+                case NetMessages.Status.INVALID_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(21), dest);
                     break;
-                case NetMessages.Status.STATUS_UPLOAD_ID_DIFFERENT_THAN_NEXT_CHUNK_INDEX:
+                case NetMessages.Status.BONUSES_ARE_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(22), dest);
                     break;
-                case NetMessages.Status.STATUS_CHUNK_INDEX_NOT_VALID:
+                case NetMessages.Status.DYNAMIC_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(23), dest);
                     break;
-                case NetMessages.Status.STATUS_RESOURCE_CHECKSUM_FAILED:
+                case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(24), dest);
                     break;
-                case NetMessages.Status.STATUS_AUTHORIZATION_ERROR:
+                case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(25), dest);
                     break;
-                case NetMessages.Status.STATUS_SERVICE_UNAVAILABLE:
+                case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(26), dest);
                     break;
-                case NetMessages.Status.STATUS_RESOURCE_DELETED:
+                case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(27), dest);
                     break;
-                case NetMessages.Status.STATUS_RESOURCE_BEING_UPLOADED:
+                case NetMessages.Status.FRACTION_BALANCE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(28), dest);
                     break;
-                case NetMessages.Status.STATUS_OBFUSCATION_CLIENT_PUBLIC_KEY_MALFORMED:
+                case NetMessages.Status.TRY_AGAIN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(29), dest);
                     break;
-                case NetMessages.Status.STATUS_OBFUSCATION_SERVER_PUBLIC_KEY_MALFORMED:
+                case NetMessages.Status.LIMIT_OVERFLOW:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(30), dest);
                     break;
-                case NetMessages.Status.STATUS_OBFUSCATION_CLIENT_NONCE_MALFORMED:
+                case NetMessages.Status.OVERRIDE_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(31), dest);
                     break;
-                case NetMessages.Status.STATUS_OBFUSCATION_SERVER_NONCE_MALFORMED:
+                case NetMessages.Status.CONFLICT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(32), dest);
                     break;
-                case NetMessages.Status.STATUS_MALFORMED_REQUEST:
+                case NetMessages.Status.OUTDATED_CLIENT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(33), dest);
                     break;
-                case NetMessages.Status.STATUS_LOBBY_NOT_FOUND:
+                case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(34), dest);
                     break;
-                case NetMessages.Status.STATUS_LOBBY_MAXIMUM_VOTERS:
+                case NetMessages.Status.INVALID_INVENTORY_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(35), dest);
                     break;
-                case NetMessages.Status.STATUS_ALREADY_VOTED:
+                case NetMessages.Status.BLADE_OPERATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(36), dest);
                     break;
-                case NetMessages.Status.STATUS_LOBBY_FULL:
+                case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(37), dest);
                     break;
-                case NetMessages.Status.STATUS_ALREADY_JOINED_LOBBY:
+                case NetMessages.Status.KEY_OWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(38), dest);
                     break;
-                case NetMessages.Status.STATUS_ALREADY_IN_MATCH:
+                case NetMessages.Status.RESET_API_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(39), dest);
                     break;
-                case NetMessages.Status.STATUS_NOT_THE_HOST:
+                case NetMessages.Status.API_RESET_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(40), dest);
                     break;
-                case NetMessages.Status.STATUS_INVALID_MAP_CHOICE:
+                case NetMessages.Status.INVALID_SUBSCIPTION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(41), dest);
                     break;
-                case NetMessages.Status.STATUS_CANCEL_VOTE:
+                case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(42), dest);
                     break;
-                case NetMessages.Status.STATUS_REMOVE_MATCH:
+                case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(43), dest);
                     break;
-                case NetMessages.Status.STATUS_MATCH_INFO_UPDATED:
+                case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(44), dest);
                     break;
-                case NetMessages.Status.STATUS_MATCH_ALREADY_OVER:
+                case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(45), dest);
                     break;
-                case NetMessages.Status.STATUS_MATCH_ALREADY_STARTED:
+                case NetMessages.Status.GRAB_TUTORIAL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(46), dest);
                     break;
-                case NetMessages.Status.STATUS_INITIALIZATION_ALREADY_STARTED:
+                case NetMessages.Status.TUTORIAL_BEING_GRABBED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(47), dest);
                     break;
-                case NetMessages.Status.STATUS_ALREADY_SENT_INITIALIZE_REQUEST:
+                case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(48), dest);
                     break;
-                case NetMessages.Status.STATUS_INITIALIZATION_FAILED:
+                case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(49), dest);
                     break;
-                case NetMessages.Status.STATUS_NOT_CONNECTED_TO_A_LOBBY:
+                case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(50), dest);
                     break;
-                case NetMessages.Status.STATUS_MISSING_TEAM_PHASE_TIMER:
+                case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(51), dest);
                     break;
-                case NetMessages.Status.STATUS_MISSING_STRATEGY_PHASE_TIMER:
+                case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(52), dest);
                     break;
-                case NetMessages.Status.STATUS_MISSING_EXECUTION_PHASE_TIMER:
+                case NetMessages.Status.NO_FRIENDS_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(53), dest);
                     break;
-                case NetMessages.Status.STATUS_MISSING_PLAYER_SELECTION_TIMER:
+                case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(54), dest);
                     break;
-                case NetMessages.Status.STATUS_INVALID_PLAYER_SCHEMES_COUNT:
+                case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(55), dest);
                     break;
-                case NetMessages.Status.STATUS_INVALID_LOCATION_SCHEMES_COUNT:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(56), dest);
                     break;
-                case NetMessages.Status.STATUS_INVALID_SCHEME_INDEX:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(57), dest);
                     break;
-                case NetMessages.Status.STATUS_EMPTY_LOCATION_SCHEME:
+                case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(58), dest);
                     break;
-                case NetMessages.Status.STATUS_CANT_GET_TEAM_PROP_DEF:
+                case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(59), dest);
                     break;
-                case NetMessages.Status.STATUS_TEAM_LOCKED:
+                case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(60), dest);
                     break;
-                case NetMessages.Status.STATUS_TEAM_NONEXISTENT:
+                case NetMessages.Status.INVALID_PAY_GATE_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(61), dest);
                     break;
-                case NetMessages.Status.STATUS_TEAM_FULL:
+                case NetMessages.Status.API_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(62), dest);
                     break;
-                case NetMessages.Status.STATUS_LACKING_RESOURCES:
+                case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(63), dest);
                     break;
-                case NetMessages.Status.STATUS_COMMAND_NONEXISTENT:
+                case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(64), dest);
                     break;
-                case NetMessages.Status.STATUS_ALREADY_CASTED_COMMAND:
+                case NetMessages.Status.INVALID_ITEM_BITE_ID:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(65), dest);
                     break;
-                case NetMessages.Status.STATUS_INVALID_USING_COMMAND_REQUEST:
+                case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(66), dest);
                     break;
-                case NetMessages.Status.STATUS_CANT_GET_COMMAND_DEF:
+                case NetMessages.Status.STORE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(67), dest);
                     break;
-                case NetMessages.Status.STATUS_COMMAND_REQUIREMENTS_NOT_FULFILLED:
+                case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(68), dest);
                     break;
-                case NetMessages.Status.STATUS_UNKNOWN_TEAM_COMMAND:
+                case NetMessages.Status.NO_FREE_ML_ORDER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(69), dest);
                     break;
-                case NetMessages.Status.STATUS_UNKNOWN_PHASE:
+                case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(70), dest);
                     break;
-                case NetMessages.Status.STATUS_SENDER_BANNED_FROM_LOBBY:
+                case NetMessages.Status.INVALID_FIGHT_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(71), dest);
                     break;
-                case NetMessages.Status.STATUS_NO_RECORD_OF_LOBBY_INFO:
+                case NetMessages.Status.INVALID_FAST_FIGHT_COST:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(72), dest);
                     break;
-                case NetMessages.Status.STATUS_NO_RECORD_OF_LOBBY_MEMBER:
+                case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(73), dest);
                     break;
-                case NetMessages.Status.STATUS_SERVER_IS_SHUTTING_DOWN:
+                case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(74), dest);
                     break;
-                case NetMessages.Status.STATUS_INVALID_LOGIN_INFORMATION:
+                case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(75), dest);
                     break;
-                case NetMessages.Status.STATUS_NOT_ENOUGH_OT_POINTS:
+                case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(76), dest);
                     break;
-                case NetMessages.Status.STATUS_NO_S_SCHEMES_AVAILABLE:
+                case NetMessages.Status.UP_BOMB_FOR_CROP:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(77), dest);
                     break;
-                case NetMessages.Status.STATUS_IN_PHASE_TRANSITION:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(78), dest);
                     break;
-                case NetMessages.Status.STATUS_GET_CLIENT_INFO_FAILED_NO_RECORD:
+                case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(79), dest);
                     break;
-                case NetMessages.Status.STATUS_GET_CLIENT_INFO_FAILED:
+                case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(80), dest);
                     break;
-                case NetMessages.Status.STATUS_CLIENT_INFO_DOES_NOT_EXIST:
+                case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(81), dest);
                     break;
-                case NetMessages.Status.STATUS_NEW_QUEUE_TIME_MUST_BE_LARGER_THAN_CURRENT:
+                case NetMessages.Status.FERMENTATION_IN_PROGRESS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(82), dest);
                     break;
-                case NetMessages.Status.STATUS_EXTERNAL_NOTIFICATION_PAYLOAD_EMPTY:
+                case NetMessages.Status.CANNOT_START_MORPHING:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(83), dest);
                     break;
-                case NetMessages.Status.STATUS_TOO_MANY_PLAYERS_IN_LOBBY_TO_CREATE_NEW_MATCH:
+                case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(84), dest);
                     break;
-                case NetMessages.Status.STATUS_TOO_MANY_TEAMS_ON_MATCH:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(85), dest);
                     break;
-                case NetMessages.Status.STATUS_COMMAND_ALREADY_ACTIVE:
+                case NetMessages.Status.CANNOT_UNMORPH:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(86), dest);
                     break;
-                case NetMessages.Status.STATUS_RECEIVER_COULD_NOT_FIND_USER:
+                case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(87), dest);
                     break;
-                case NetMessages.Status.STATUS_FAIRY_TALE_DOES_NOT_EXIST:
+                case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(88), dest);
                     break;
-                case NetMessages.Status.STATUS_FAIRY_TALE_REQUIREMENTS_NOT_FULFILLED:
+                case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(89), dest);
                     break;
-                case NetMessages.Status.STATUS_STILL_NEED_CHOICES_BEFORE_TUTORIAL_FINISHES:
+                case NetMessages.Status.INPUT_VALIDATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(90), dest);
                     break;
-                case NetMessages.Status.STATUS_NEED_TO_FINISH_TUTORIAL_FIRST:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(91), dest);
                     break;
-                case NetMessages.Status.STATUS_NEED_MORE_TEAM_PLAYER_CHOICES:
+                case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(92), dest);
                     break;
-                case NetMessages.Status.STATUS_NEED_MORE_TEAM_LOCATION_CHOICES:
+                case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(93), dest);
                     break;
-                case NetMessages.Status.STATUS_NEED_SC_PLAYER_CHOICE:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(94), dest);
                     break;
-                case NetMessages.Status.STATUS_NEED_SC_LOCATION_CHOICE:
+                case NetMessages.Status.CHEATERS_DETECTED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(95), dest);
                     break;
-                case NetMessages.Status.STATUS_NEED_PLAYER_MULLIGAN:
+                case NetMessages.Status.INVALID_BADGE_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(96), dest);
                     break;
-                case NetMessages.Status.STATUS_NEED_LOCATION_MULLIGAN:
+                case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(97), dest);
                     break;
-                case NetMessages.Status.STATUS_NEED_OBFUSCATION_FIRST:
+                case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(98), dest);
                     break;
                 // A status value with no case here, for example one added to the enum without a
@@ -483,7 +483,7 @@ namespace Merge.Blade {
             if (value.resource_versionSpecified) {
                 int __typed_val = value.resource_version;
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     // resource_version is signed and written with WriteInt32. A negative version
                     // is sign-extended and takes 10 bytes on the wire.
                     ProtoBuf.ProtoWriter.WriteInt32((int)(__typed_val), dest);
@@ -494,14 +494,14 @@ namespace Merge.Blade {
                 // byte, and larger values take up to 5 bytes.
                 uint __typed_val = value.chunk_index;
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
                 }
             }
             if (value.chunk_countSpecified) {
                 uint __typed_val = value.chunk_count;
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
                 }
             }
@@ -526,7 +526,7 @@ namespace Merge.Blade {
             if (value.download_idSpecified) {
                 uint __typed_val = value.download_id;
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     // download_id is an unsigned varint as well, so ids below 128 take a single
                     // byte on the wire.
                     ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);

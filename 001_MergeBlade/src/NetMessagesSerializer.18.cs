@@ -85,100 +85,100 @@ int tmp1 = reader.ReadInt32();
 // Adding a status value means adding a case here and in the matching writer, or replies carrying
 // it will fail to read.
 switch(tmp1) {
-case (int)global::NetMessages.Status.STATUS_OK: { token__status = global::NetMessages.Status.STATUS_OK; break; }
-case (int)global::NetMessages.Status.STATUS_IN_PROGRESS: { token__status = global::NetMessages.Status.STATUS_IN_PROGRESS; break; }
-case (int)global::NetMessages.Status.STATUS_INVALID: { token__status = global::NetMessages.Status.STATUS_INVALID; break; }
-case (int)global::NetMessages.Status.STATUS_EXPIRED: { token__status = global::NetMessages.Status.STATUS_EXPIRED; break; }
-case (int)global::NetMessages.Status.STATUS_AUTH_FAILED: { token__status = global::NetMessages.Status.STATUS_AUTH_FAILED; break; }
-case (int)global::NetMessages.Status.STATUS_IVALID_BLUEPRINT_DIMENSIONS: { token__status = global::NetMessages.Status.STATUS_IVALID_BLUEPRINT_DIMENSIONS; break; }
-case (int)global::NetMessages.Status.STATUS_BUILDER_EQUIPMENT_BROKEN: { token__status = global::NetMessages.Status.STATUS_BUILDER_EQUIPMENT_BROKEN; break; }
-case (int)global::NetMessages.Status.STATUS_INCORRECT_PASSWORD: { token__status = global::NetMessages.Status.STATUS_INCORRECT_PASSWORD; break; }
-case (int)global::NetMessages.Status.STATUS_NO_SUCH_USER: { token__status = global::NetMessages.Status.STATUS_NO_SUCH_USER; break; }
-case (int)global::NetMessages.Status.STATUS_RESOURCE_NOT_FOUND: { token__status = global::NetMessages.Status.STATUS_RESOURCE_NOT_FOUND; break; }
-case (int)global::NetMessages.Status.STATUS_CHUNK_INVALID: { token__status = global::NetMessages.Status.STATUS_CHUNK_INVALID; break; }
-case (int)global::NetMessages.Status.STATUS_CHUNK_INVALID_CHECKSUM: { token__status = global::NetMessages.Status.STATUS_CHUNK_INVALID_CHECKSUM; break; }
-case (int)global::NetMessages.Status.STATUS_UNKNOWN_NETWORK_ERROR: { token__status = global::NetMessages.Status.STATUS_UNKNOWN_NETWORK_ERROR; break; }
-case (int)global::NetMessages.Status.STATUS_REQUEST_REDIRECTED: { token__status = global::NetMessages.Status.STATUS_REQUEST_REDIRECTED; break; }
-case (int)global::NetMessages.Status.STATUS_SIGNATURES_ONLY_ALLOWED_FOR_TESTING: { token__status = global::NetMessages.Status.STATUS_SIGNATURES_ONLY_ALLOWED_FOR_TESTING; break; }
-case (int)global::NetMessages.Status.STATUS_BLADE_NET_NOT_AVAILABLE: { token__status = global::NetMessages.Status.STATUS_BLADE_NET_NOT_AVAILABLE; break; }
-case (int)global::NetMessages.Status.STATUS_IP_BLOCKED: { token__status = global::NetMessages.Status.STATUS_IP_BLOCKED; break; }
-case (int)global::NetMessages.Status.STATUS_USER_BLOCKED: { token__status = global::NetMessages.Status.STATUS_USER_BLOCKED; break; }
-case (int)global::NetMessages.Status.STATUS_INCORRECT_REQUEST_ENDPOINT: { token__status = global::NetMessages.Status.STATUS_INCORRECT_REQUEST_ENDPOINT; break; }
-case (int)global::NetMessages.Status.STATUS_RESOURCE_PACK_UPDATE_REQUIRED: { token__status = global::NetMessages.Status.STATUS_RESOURCE_PACK_UPDATE_REQUIRED; break; }
-case (int)global::NetMessages.Status.STATUS_PAYMENTS_DISABLED: { token__status = global::NetMessages.Status.STATUS_PAYMENTS_DISABLED; break; }
-case (int)global::NetMessages.Status.STATUS_PREVIOUS_SESSION_LOG_OUT_IN_PROGRESS: { token__status = global::NetMessages.Status.STATUS_PREVIOUS_SESSION_LOG_OUT_IN_PROGRESS; break; }
-case (int)global::NetMessages.Status.STATUS_SESSION_CONFLICT: { token__status = global::NetMessages.Status.STATUS_SESSION_CONFLICT; break; }
-case (int)global::NetMessages.Status.STATUS_IAP_VERIFICATION_FAILED: { token__status = global::NetMessages.Status.STATUS_IAP_VERIFICATION_FAILED; break; }
-case (int)global::NetMessages.Status.STATUS_RECAPTCHA_CHALLENGE_REQUIRED: { token__status = global::NetMessages.Status.STATUS_RECAPTCHA_CHALLENGE_REQUIRED; break; }
-case (int)global::NetMessages.Status.STATUS_RESOURCE_SERVER_MAINTENANCE: { token__status = global::NetMessages.Status.STATUS_RESOURCE_SERVER_MAINTENANCE; break; }
-case (int)global::NetMessages.Status.STATUS_BOARD_TIER_MISMATCH: { token__status = global::NetMessages.Status.STATUS_BOARD_TIER_MISMATCH; break; }
-case (int)global::NetMessages.Status.STATUS_INSUFFICIENT_COINS: { token__status = global::NetMessages.Status.STATUS_INSUFFICIENT_COINS; break; }
-case (int)global::NetMessages.Status.STATUS_INSUFFICIENT_PRESTIGE: { token__status = global::NetMessages.Status.STATUS_INSUFFICIENT_PRESTIGE; break; }
-case (int)global::NetMessages.Status.STATUS_ITEM_NOT_FOUND: { token__status = global::NetMessages.Status.STATUS_ITEM_NOT_FOUND; break; }
-case (int)global::NetMessages.Status.STATUS_INVALID_ITEM_TYPE: { token__status = global::NetMessages.Status.STATUS_INVALID_ITEM_TYPE; break; }
-case (int)global::NetMessages.Status.STATUS_INVALID_ITEM_REQUEST: { token__status = global::NetMessages.Status.STATUS_INVALID_ITEM_REQUEST; break; }
-case (int)global::NetMessages.Status.STATUS_UNKNOWN_GAME_PROTOCOL_VERSION: { token__status = global::NetMessages.Status.STATUS_UNKNOWN_GAME_PROTOCOL_VERSION; break; }
-case (int)global::NetMessages.Status.STATUS_NO_INVENTORY_SPACE: { token__status = global::NetMessages.Status.STATUS_NO_INVENTORY_SPACE; break; }
-case (int)global::NetMessages.Status.STATUS_INUFFICENT_INVENTORY_ITEM_QUANTITY: { token__status = global::NetMessages.Status.STATUS_INUFFICENT_INVENTORY_ITEM_QUANTITY; break; }
-case (int)global::NetMessages.Status.STATUS_STORAGE_FULL: { token__status = global::NetMessages.Status.STATUS_STORAGE_FULL; break; }
-case (int)global::NetMessages.Status.STATUS_ALREADY_SEEN: { token__status = global::NetMessages.Status.STATUS_ALREADY_SEEN; break; }
-case (int)global::NetMessages.Status.STATUS_INVALID_TRANSACTION: { token__status = global::NetMessages.Status.STATUS_INVALID_TRANSACTION; break; }
-case (int)global::NetMessages.Status.STATUS_ITEM_ALREADY_OWNED: { token__status = global::NetMessages.Status.STATUS_ITEM_ALREADY_OWNED; break; }
-case (int)global::NetMessages.Status.STATUS_REDEMPTION_PRIZES_EXPIRED: { token__status = global::NetMessages.Status.STATUS_REDEMPTION_PRIZES_EXPIRED; break; }
-case (int)global::NetMessages.Status.STATUS_INVALID_REDEMPTION_PRIZE_CODE: { token__status = global::NetMessages.Status.STATUS_INVALID_REDEMPTION_PRIZE_CODE; break; }
-case (int)global::NetMessages.Status.STATUS_REDEMPTION_ALREADY_USED: { token__status = global::NetMessages.Status.STATUS_REDEMPTION_ALREADY_USED; break; }
-case (int)global::NetMessages.Status.STATUS_REDEMPTION_REQUIRES_SIGNUP: { token__status = global::NetMessages.Status.STATUS_REDEMPTION_REQUIRES_SIGNUP; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_LEVEL_LOCKED: { token__status = global::NetMessages.Status.ERROR_QUEST_LEVEL_LOCKED; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_NOT_ENOUGH_PARTS: { token__status = global::NetMessages.Status.ERROR_QUEST_NOT_ENOUGH_PARTS; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_MAX_ASSIGNERS_REACHED: { token__status = global::NetMessages.Status.ERROR_QUEST_MAX_ASSIGNERS_REACHED; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_MAX_ITEM_REQUESTS_REACHED: { token__status = global::NetMessages.Status.ERROR_QUEST_MAX_ITEM_REQUESTS_REACHED; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_ON_COOLDOWN: { token__status = global::NetMessages.Status.ERROR_QUEST_ON_COOLDOWN; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_EQUIP_NOT_ACQUIRED: { token__status = global::NetMessages.Status.ERROR_QUEST_EQUIP_NOT_ACQUIRED; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_ALREADY_REWARDED: { token__status = global::NetMessages.Status.ERROR_QUEST_ALREADY_REWARDED; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_CANT_PROGRESS: { token__status = global::NetMessages.Status.ERROR_QUEST_CANT_PROGRESS; break; }
-case (int)global::NetMessages.Status.ERROR_QUEST_COMPLETE: { token__status = global::NetMessages.Status.ERROR_QUEST_COMPLETE; break; }
-case (int)global::NetMessages.Status.ERROR_INVALID_QUEST_DATA: { token__status = global::NetMessages.Status.ERROR_INVALID_QUEST_DATA; break; }
-case (int)global::NetMessages.Status.STATUS_INVALID_ARGUMENT: { token__status = global::NetMessages.Status.STATUS_INVALID_ARGUMENT; break; }
-case (int)global::NetMessages.Status.STATUS_ALREADY_REWARDED: { token__status = global::NetMessages.Status.STATUS_ALREADY_REWARDED; break; }
-case (int)global::NetMessages.Status.STATUS_INSUFFICENT_PIECES: { token__status = global::NetMessages.Status.STATUS_INSUFFICENT_PIECES; break; }
-case (int)global::NetMessages.Status.STATUS_TARGET_LOCKED: { token__status = global::NetMessages.Status.STATUS_TARGET_LOCKED; break; }
-case (int)global::NetMessages.Status.STATUS_TIMED_OUT: { token__status = global::NetMessages.Status.STATUS_TIMED_OUT; break; }
-case (int)global::NetMessages.Status.STATUS_NO_PENDING_CHALLENGE: { token__status = global::NetMessages.Status.STATUS_NO_PENDING_CHALLENGE; break; }
-case (int)global::NetMessages.Status.STATUS_NOT_ENOUGH_COINS: { token__status = global::NetMessages.Status.STATUS_NOT_ENOUGH_COINS; break; }
-case (int)global::NetMessages.Status.STATUS_NOT_ENOUGH_PRESTIGE: { token__status = global::NetMessages.Status.STATUS_NOT_ENOUGH_PRESTIGE; break; }
-case (int)global::NetMessages.Status.ROCK_CANNOT_BE_REMOVED: { token__status = global::NetMessages.Status.ROCK_CANNOT_BE_REMOVED; break; }
-case (int)global::NetMessages.Status.ROCK_ALREADY_REMOVED: { token__status = global::NetMessages.Status.ROCK_ALREADY_REMOVED; break; }
-case (int)global::NetMessages.Status.INSUFFICIENT_ENERGY: { token__status = global::NetMessages.Status.INSUFFICIENT_ENERGY; break; }
-case (int)global::NetMessages.Status.ERROR_ACTION_USED: { token__status = global::NetMessages.Status.ERROR_ACTION_USED; break; }
-case (int)global::NetMessages.Status.INSUFFICIENT_FUEL: { token__status = global::NetMessages.Status.INSUFFICIENT_FUEL; break; }
-case (int)global::NetMessages.Status.ERROR_CELL_SLOT_NEIGHBOR_IS_MISSION_TARGET: { token__status = global::NetMessages.Status.ERROR_CELL_SLOT_NEIGHBOR_IS_MISSION_TARGET; break; }
-case (int)global::NetMessages.Status.ERROR_INADEQUATE_RESOURCE: { token__status = global::NetMessages.Status.ERROR_INADEQUATE_RESOURCE; break; }
-case (int)global::NetMessages.Status.ERROR_ALREADY_DRIVABLE: { token__status = global::NetMessages.Status.ERROR_ALREADY_DRIVABLE; break; }
-case (int)global::NetMessages.Status.ERROR_ALREADY_IGNITED: { token__status = global::NetMessages.Status.ERROR_ALREADY_IGNITED; break; }
-case (int)global::NetMessages.Status.ERROR_NONE_PREPARED: { token__status = global::NetMessages.Status.ERROR_NONE_PREPARED; break; }
-case (int)global::NetMessages.Status.ERROR_NOT_IGNITED: { token__status = global::NetMessages.Status.ERROR_NOT_IGNITED; break; }
-case (int)global::NetMessages.Status.ERROR_COOLDOWN: { token__status = global::NetMessages.Status.ERROR_COOLDOWN; break; }
-case (int)global::NetMessages.Status.STATUS_INCOMPLETE_QUESTS: { token__status = global::NetMessages.Status.STATUS_INCOMPLETE_QUESTS; break; }
-case (int)global::NetMessages.Status.SLIDE_REQUIRED: { token__status = global::NetMessages.Status.SLIDE_REQUIRED; break; }
-case (int)global::NetMessages.Status.ERROR_CHEATING: { token__status = global::NetMessages.Status.ERROR_CHEATING; break; }
-case (int)global::NetMessages.Status.ERROR_MAX: { token__status = global::NetMessages.Status.ERROR_MAX; break; }
-case (int)global::NetMessages.Status.STATUS_REWARD_OFFERED: { token__status = global::NetMessages.Status.STATUS_REWARD_OFFERED; break; }
-case (int)global::NetMessages.Status.STATUS_VERIFY_CLIENT_VERSION: { token__status = global::NetMessages.Status.STATUS_VERIFY_CLIENT_VERSION; break; }
-case (int)global::NetMessages.Status.ERROR_INCOMPATIBLE_BOARDS: { token__status = global::NetMessages.Status.ERROR_INCOMPATIBLE_BOARDS; break; }
-case (int)global::NetMessages.Status.ITEM_POST_OFFICE_REQUIRED: { token__status = global::NetMessages.Status.ITEM_POST_OFFICE_REQUIRED; break; }
-case (int)global::NetMessages.Status.STATUS_BLUEPRINT_ALREADY_ACQUIRED: { token__status = global::NetMessages.Status.STATUS_BLUEPRINT_ALREADY_ACQUIRED; break; }
-case (int)global::NetMessages.Status.HOUSE_MAX_STREETS_REACHED: { token__status = global::NetMessages.Status.HOUSE_MAX_STREETS_REACHED; break; }
-case (int)global::NetMessages.Status.GC_TIME_NOT_ELAPSED: { token__status = global::NetMessages.Status.GC_TIME_NOT_ELAPSED; break; }
-case (int)global::NetMessages.Status.STATUS_DAILY_REWARD_COLLECTED: { token__status = global::NetMessages.Status.STATUS_DAILY_REWARD_COLLECTED; break; }
-case (int)global::NetMessages.Status.STATUS_EVENT_NOT_ACTIVE: { token__status = global::NetMessages.Status.STATUS_EVENT_NOT_ACTIVE; break; }
-case (int)global::NetMessages.Status.STATUS_EVENT_ALREADY_COMPLETED: { token__status = global::NetMessages.Status.STATUS_EVENT_ALREADY_COMPLETED; break; }
-case (int)global::NetMessages.Status.STATUS_OFFER_EXPIRED: { token__status = global::NetMessages.Status.STATUS_OFFER_EXPIRED; break; }
-case (int)global::NetMessages.Status.STATUS_OFFER_ALREADY_PURCHASED: { token__status = global::NetMessages.Status.STATUS_OFFER_ALREADY_PURCHASED; break; }
-case (int)global::NetMessages.Status.STATUS_FRIEND_NOT_FOUND: { token__status = global::NetMessages.Status.STATUS_FRIEND_NOT_FOUND; break; }
-case (int)global::NetMessages.Status.STATUS_FRIEND_LIMIT_REACHED: { token__status = global::NetMessages.Status.STATUS_FRIEND_LIMIT_REACHED; break; }
-case (int)global::NetMessages.Status.STATUS_GIFT_ALREADY_SENT: { token__status = global::NetMessages.Status.STATUS_GIFT_ALREADY_SENT; break; }
-case (int)global::NetMessages.Status.STATUS_GIFT_ALREADY_CLAIMED: { token__status = global::NetMessages.Status.STATUS_GIFT_ALREADY_CLAIMED; break; }
-case (int)global::NetMessages.Status.STATUS_NAME_UNAVAILABLE: { token__status = global::NetMessages.Status.STATUS_NAME_UNAVAILABLE; break; }
+case (int)global::NetMessages.Status.OK: { token__status = global::NetMessages.Status.OK; break; }
+case (int)global::NetMessages.Status.GENERAL_ERROR: { token__status = global::NetMessages.Status.GENERAL_ERROR; break; }
+case (int)global::NetMessages.Status.INTERNAL_SERVER_ERROR: { token__status = global::NetMessages.Status.INTERNAL_SERVER_ERROR; break; }
+case (int)global::NetMessages.Status.ACCESS_DENIED: { token__status = global::NetMessages.Status.ACCESS_DENIED; break; }
+case (int)global::NetMessages.Status.NOT_SUFFICIENT_BALANCE: { token__status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE; break; }
+case (int)global::NetMessages.Status.INVALID_DATA: { token__status = global::NetMessages.Status.INVALID_DATA; break; }
+case (int)global::NetMessages.Status.WAIT: { token__status = global::NetMessages.Status.WAIT; break; }
+case (int)global::NetMessages.Status.CARD_IS_REQUIRED: { token__status = global::NetMessages.Status.CARD_IS_REQUIRED; break; }
+case (int)global::NetMessages.Status.YOU_ARE_BLOCKED: { token__status = global::NetMessages.Status.YOU_ARE_BLOCKED; break; }
+case (int)global::NetMessages.Status.MAINTENANCE: { token__status = global::NetMessages.Status.MAINTENANCE; break; }
+case (int)global::NetMessages.Status.CUSTOM_ERROR: { token__status = global::NetMessages.Status.CUSTOM_ERROR; break; }
+case (int)global::NetMessages.Status.NO_ITEM_IN_MARKET: { token__status = global::NetMessages.Status.NO_ITEM_IN_MARKET; break; }
+case (int)global::NetMessages.Status.INVALID_CURRENCY: { token__status = global::NetMessages.Status.INVALID_CURRENCY; break; }
+case (int)global::NetMessages.Status.COIN_END_CROP_WARNING: { token__status = global::NetMessages.Status.COIN_END_CROP_WARNING; break; }
+case (int)global::NetMessages.Status.UPGRADE_GAME: { token__status = global::NetMessages.Status.UPGRADE_GAME; break; }
+case (int)global::NetMessages.Status.RESTORE_REQUIRED: { token__status = global::NetMessages.Status.RESTORE_REQUIRED; break; }
+case (int)global::NetMessages.Status.INVALID_TARGET: { token__status = global::NetMessages.Status.INVALID_TARGET; break; }
+case (int)global::NetMessages.Status.BONUSES_ARE_REQUIRED: { token__status = global::NetMessages.Status.BONUSES_ARE_REQUIRED; break; }
+case (int)global::NetMessages.Status.DYNAMIC_ERROR: { token__status = global::NetMessages.Status.DYNAMIC_ERROR; break; }
+case (int)global::NetMessages.Status.DEPRECATED_FUNCTIONALITY: { token__status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY; break; }
+case (int)global::NetMessages.Status.OPERATION_COST_SUSPICIOUS: { token__status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS; break; }
+case (int)global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: { token__status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE; break; }
+case (int)global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE: { token__status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE; break; }
+case (int)global::NetMessages.Status.FRACTION_BALANCE_ERROR: { token__status = global::NetMessages.Status.FRACTION_BALANCE_ERROR; break; }
+case (int)global::NetMessages.Status.TRY_AGAIN: { token__status = global::NetMessages.Status.TRY_AGAIN; break; }
+case (int)global::NetMessages.Status.LIMIT_OVERFLOW: { token__status = global::NetMessages.Status.LIMIT_OVERFLOW; break; }
+case (int)global::NetMessages.Status.OVERRIDE_VERSION: { token__status = global::NetMessages.Status.OVERRIDE_VERSION; break; }
+case (int)global::NetMessages.Status.CONFLICT: { token__status = global::NetMessages.Status.CONFLICT; break; }
+case (int)global::NetMessages.Status.OUTDATED_CLIENT: { token__status = global::NetMessages.Status.OUTDATED_CLIENT; break; }
+case (int)global::NetMessages.Status.REQUIREMENT_NOT_MATCHED: { token__status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED; break; }
+case (int)global::NetMessages.Status.INVALID_INVENTORY_ITEM: { token__status = global::NetMessages.Status.INVALID_INVENTORY_ITEM; break; }
+case (int)global::NetMessages.Status.BLADE_OPERATION_ERROR: { token__status = global::NetMessages.Status.BLADE_OPERATION_ERROR; break; }
+case (int)global::NetMessages.Status.UPGRADE_STATISTICS_ERROR: { token__status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR; break; }
+case (int)global::NetMessages.Status.KEY_OWN_ERROR: { token__status = global::NetMessages.Status.KEY_OWN_ERROR; break; }
+case (int)global::NetMessages.Status.RESET_API_ERROR: { token__status = global::NetMessages.Status.RESET_API_ERROR; break; }
+case (int)global::NetMessages.Status.API_RESET_DATA: { token__status = global::NetMessages.Status.API_RESET_DATA; break; }
+case (int)global::NetMessages.Status.INVALID_SUBSCIPTION: { token__status = global::NetMessages.Status.INVALID_SUBSCIPTION; break; }
+case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE: { token__status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE; break; }
+case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_PACK: { token__status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK; break; }
+case (int)global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: { token__status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR; break; }
+case (int)global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: { token__status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR; break; }
+case (int)global::NetMessages.Status.GRAB_TUTORIAL_ERROR: { token__status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR; break; }
+case (int)global::NetMessages.Status.TUTORIAL_BEING_GRABBED: { token__status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED; break; }
+case (int)global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: { token__status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW; break; }
+case (int)global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: { token__status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE; break; }
+case (int)global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: { token__status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break; }
+case (int)global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: { token__status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break; }
+case (int)global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: { token__status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break; }
+case (int)global::NetMessages.Status.NO_FRIENDS_LIST: { token__status = global::NetMessages.Status.NO_FRIENDS_LIST; break; }
+case (int)global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: { token__status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break; }
+case (int)global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: { token__status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT; break; }
+case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT: { token__status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT; break; }
+case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: { token__status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE; break; }
+case (int)global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: { token__status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break; }
+case (int)global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: { token__status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break; }
+case (int)global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: { token__status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break; }
+case (int)global::NetMessages.Status.INVALID_PAY_GATE_VALUE: { token__status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE; break; }
+case (int)global::NetMessages.Status.API_ERROR: { token__status = global::NetMessages.Status.API_ERROR; break; }
+case (int)global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: { token__status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED; break; }
+case (int)global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: { token__status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR; break; }
+case (int)global::NetMessages.Status.INVALID_ITEM_BITE_ID: { token__status = global::NetMessages.Status.INVALID_ITEM_BITE_ID; break; }
+case (int)global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION: { token__status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION; break; }
+case (int)global::NetMessages.Status.STORE_ERROR: { token__status = global::NetMessages.Status.STORE_ERROR; break; }
+case (int)global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: { token__status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break; }
+case (int)global::NetMessages.Status.NO_FREE_ML_ORDER: { token__status = global::NetMessages.Status.NO_FREE_ML_ORDER; break; }
+case (int)global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: { token__status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED; break; }
+case (int)global::NetMessages.Status.INVALID_FIGHT_ACTION: { token__status = global::NetMessages.Status.INVALID_FIGHT_ACTION; break; }
+case (int)global::NetMessages.Status.INVALID_FAST_FIGHT_COST: { token__status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: { token__status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break; }
+case (int)global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: { token__status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break; }
+case (int)global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: { token__status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break; }
+case (int)global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: { token__status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED; break; }
+case (int)global::NetMessages.Status.UP_BOMB_FOR_CROP: { token__status = global::NetMessages.Status.UP_BOMB_FOR_CROP; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: { token__status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break; }
+case (int)global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: { token__status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING; break; }
+case (int)global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: { token__status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING; break; }
+case (int)global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: { token__status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break; }
+case (int)global::NetMessages.Status.FERMENTATION_IN_PROGRESS: { token__status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS; break; }
+case (int)global::NetMessages.Status.CANNOT_START_MORPHING: { token__status = global::NetMessages.Status.CANNOT_START_MORPHING; break; }
+case (int)global::NetMessages.Status.EXCEED_FERMENTER_LIMIT: { token__status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: { token__status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break; }
+case (int)global::NetMessages.Status.CANNOT_UNMORPH: { token__status = global::NetMessages.Status.CANNOT_UNMORPH; break; }
+case (int)global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: { token__status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break; }
+case (int)global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: { token__status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break; }
+case (int)global::NetMessages.Status.BIND_USER_ALREADY_EXISTS: { token__status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS; break; }
+case (int)global::NetMessages.Status.INPUT_VALIDATION_ERROR: { token__status = global::NetMessages.Status.INPUT_VALIDATION_ERROR; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: { token__status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break; }
+case (int)global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: { token__status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE; break; }
+case (int)global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: { token__status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: { token__status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break; }
+case (int)global::NetMessages.Status.CHEATERS_DETECTED: { token__status = global::NetMessages.Status.CHEATERS_DETECTED; break; }
+case (int)global::NetMessages.Status.INVALID_BADGE_TYPE: { token__status = global::NetMessages.Status.INVALID_BADGE_TYPE; break; }
+case (int)global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: { token__status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break; }
+case (int)global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: { token__status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break; }
 // An unknown status code ends the whole read with an exception. Fields already read are not handed
 // back to the caller.
 default: reader.ThrowEnumException(typeof(global::NetMessages.Status), tmp1); break;
@@ -342,100 +342,100 @@ reader.AppendExtensionData(obj);
 			switch(tmp__status) {
 // Each case writes the numeric value of its status. The wire form depends only on the enum's
 // integer values, so renaming a member keeps compatibility but renumbering one does not.
-case global::NetMessages.Status.STATUS_OK: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_OK, writer); break; }
-case global::NetMessages.Status.STATUS_IN_PROGRESS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_IN_PROGRESS, writer); break; }
-case global::NetMessages.Status.STATUS_INVALID: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID, writer); break; }
-case global::NetMessages.Status.STATUS_EXPIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_EXPIRED, writer); break; }
-case global::NetMessages.Status.STATUS_AUTH_FAILED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_AUTH_FAILED, writer); break; }
-case global::NetMessages.Status.STATUS_IVALID_BLUEPRINT_DIMENSIONS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_IVALID_BLUEPRINT_DIMENSIONS, writer); break; }
-case global::NetMessages.Status.STATUS_BUILDER_EQUIPMENT_BROKEN: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_BUILDER_EQUIPMENT_BROKEN, writer); break; }
-case global::NetMessages.Status.STATUS_INCORRECT_PASSWORD: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INCORRECT_PASSWORD, writer); break; }
-case global::NetMessages.Status.STATUS_NO_SUCH_USER: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NO_SUCH_USER, writer); break; }
-case global::NetMessages.Status.STATUS_RESOURCE_NOT_FOUND: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_RESOURCE_NOT_FOUND, writer); break; }
-case global::NetMessages.Status.STATUS_CHUNK_INVALID: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CHUNK_INVALID, writer); break; }
-case global::NetMessages.Status.STATUS_CHUNK_INVALID_CHECKSUM: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CHUNK_INVALID_CHECKSUM, writer); break; }
-case global::NetMessages.Status.STATUS_UNKNOWN_NETWORK_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNKNOWN_NETWORK_ERROR, writer); break; }
-case global::NetMessages.Status.STATUS_REQUEST_REDIRECTED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_REQUEST_REDIRECTED, writer); break; }
-case global::NetMessages.Status.STATUS_SIGNATURES_ONLY_ALLOWED_FOR_TESTING: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_SIGNATURES_ONLY_ALLOWED_FOR_TESTING, writer); break; }
-case global::NetMessages.Status.STATUS_BLADE_NET_NOT_AVAILABLE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_BLADE_NET_NOT_AVAILABLE, writer); break; }
-case global::NetMessages.Status.STATUS_IP_BLOCKED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_IP_BLOCKED, writer); break; }
-case global::NetMessages.Status.STATUS_USER_BLOCKED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_USER_BLOCKED, writer); break; }
-case global::NetMessages.Status.STATUS_INCORRECT_REQUEST_ENDPOINT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INCORRECT_REQUEST_ENDPOINT, writer); break; }
-case global::NetMessages.Status.STATUS_RESOURCE_PACK_UPDATE_REQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_RESOURCE_PACK_UPDATE_REQUIRED, writer); break; }
-case global::NetMessages.Status.STATUS_PAYMENTS_DISABLED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_PAYMENTS_DISABLED, writer); break; }
-case global::NetMessages.Status.STATUS_PREVIOUS_SESSION_LOG_OUT_IN_PROGRESS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_PREVIOUS_SESSION_LOG_OUT_IN_PROGRESS, writer); break; }
-case global::NetMessages.Status.STATUS_SESSION_CONFLICT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_SESSION_CONFLICT, writer); break; }
-case global::NetMessages.Status.STATUS_IAP_VERIFICATION_FAILED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_IAP_VERIFICATION_FAILED, writer); break; }
-case global::NetMessages.Status.STATUS_RECAPTCHA_CHALLENGE_REQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_RECAPTCHA_CHALLENGE_REQUIRED, writer); break; }
-case global::NetMessages.Status.STATUS_RESOURCE_SERVER_MAINTENANCE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_RESOURCE_SERVER_MAINTENANCE, writer); break; }
-case global::NetMessages.Status.STATUS_BOARD_TIER_MISMATCH: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_BOARD_TIER_MISMATCH, writer); break; }
-case global::NetMessages.Status.STATUS_INSUFFICIENT_COINS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INSUFFICIENT_COINS, writer); break; }
-case global::NetMessages.Status.STATUS_INSUFFICIENT_PRESTIGE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INSUFFICIENT_PRESTIGE, writer); break; }
-case global::NetMessages.Status.STATUS_ITEM_NOT_FOUND: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ITEM_NOT_FOUND, writer); break; }
-case global::NetMessages.Status.STATUS_INVALID_ITEM_TYPE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_ITEM_TYPE, writer); break; }
-case global::NetMessages.Status.STATUS_INVALID_ITEM_REQUEST: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_ITEM_REQUEST, writer); break; }
-case global::NetMessages.Status.STATUS_UNKNOWN_GAME_PROTOCOL_VERSION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNKNOWN_GAME_PROTOCOL_VERSION, writer); break; }
-case global::NetMessages.Status.STATUS_NO_INVENTORY_SPACE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NO_INVENTORY_SPACE, writer); break; }
-case global::NetMessages.Status.STATUS_INUFFICENT_INVENTORY_ITEM_QUANTITY: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INUFFICENT_INVENTORY_ITEM_QUANTITY, writer); break; }
-case global::NetMessages.Status.STATUS_STORAGE_FULL: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_STORAGE_FULL, writer); break; }
-case global::NetMessages.Status.STATUS_ALREADY_SEEN: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ALREADY_SEEN, writer); break; }
-case global::NetMessages.Status.STATUS_INVALID_TRANSACTION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_TRANSACTION, writer); break; }
-case global::NetMessages.Status.STATUS_ITEM_ALREADY_OWNED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ITEM_ALREADY_OWNED, writer); break; }
-case global::NetMessages.Status.STATUS_REDEMPTION_PRIZES_EXPIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_REDEMPTION_PRIZES_EXPIRED, writer); break; }
-case global::NetMessages.Status.STATUS_INVALID_REDEMPTION_PRIZE_CODE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_REDEMPTION_PRIZE_CODE, writer); break; }
-case global::NetMessages.Status.STATUS_REDEMPTION_ALREADY_USED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_REDEMPTION_ALREADY_USED, writer); break; }
-case global::NetMessages.Status.STATUS_REDEMPTION_REQUIRES_SIGNUP: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_REDEMPTION_REQUIRES_SIGNUP, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_LEVEL_LOCKED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_LEVEL_LOCKED, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_NOT_ENOUGH_PARTS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_NOT_ENOUGH_PARTS, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_MAX_ASSIGNERS_REACHED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_MAX_ASSIGNERS_REACHED, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_MAX_ITEM_REQUESTS_REACHED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_MAX_ITEM_REQUESTS_REACHED, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_ON_COOLDOWN: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_ON_COOLDOWN, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_EQUIP_NOT_ACQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_EQUIP_NOT_ACQUIRED, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_ALREADY_REWARDED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_ALREADY_REWARDED, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_CANT_PROGRESS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_CANT_PROGRESS, writer); break; }
-case global::NetMessages.Status.ERROR_QUEST_COMPLETE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_QUEST_COMPLETE, writer); break; }
-case global::NetMessages.Status.ERROR_INVALID_QUEST_DATA: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_INVALID_QUEST_DATA, writer); break; }
-case global::NetMessages.Status.STATUS_INVALID_ARGUMENT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_ARGUMENT, writer); break; }
-case global::NetMessages.Status.STATUS_ALREADY_REWARDED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ALREADY_REWARDED, writer); break; }
-case global::NetMessages.Status.STATUS_INSUFFICENT_PIECES: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INSUFFICENT_PIECES, writer); break; }
-case global::NetMessages.Status.STATUS_TARGET_LOCKED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_TARGET_LOCKED, writer); break; }
-case global::NetMessages.Status.STATUS_TIMED_OUT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_TIMED_OUT, writer); break; }
-case global::NetMessages.Status.STATUS_NO_PENDING_CHALLENGE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NO_PENDING_CHALLENGE, writer); break; }
-case global::NetMessages.Status.STATUS_NOT_ENOUGH_COINS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NOT_ENOUGH_COINS, writer); break; }
-case global::NetMessages.Status.STATUS_NOT_ENOUGH_PRESTIGE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NOT_ENOUGH_PRESTIGE, writer); break; }
-case global::NetMessages.Status.ROCK_CANNOT_BE_REMOVED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ROCK_CANNOT_BE_REMOVED, writer); break; }
-case global::NetMessages.Status.ROCK_ALREADY_REMOVED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ROCK_ALREADY_REMOVED, writer); break; }
-case global::NetMessages.Status.INSUFFICIENT_ENERGY: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INSUFFICIENT_ENERGY, writer); break; }
-case global::NetMessages.Status.ERROR_ACTION_USED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_ACTION_USED, writer); break; }
-case global::NetMessages.Status.INSUFFICIENT_FUEL: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INSUFFICIENT_FUEL, writer); break; }
-case global::NetMessages.Status.ERROR_CELL_SLOT_NEIGHBOR_IS_MISSION_TARGET: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_CELL_SLOT_NEIGHBOR_IS_MISSION_TARGET, writer); break; }
-case global::NetMessages.Status.ERROR_INADEQUATE_RESOURCE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_INADEQUATE_RESOURCE, writer); break; }
-case global::NetMessages.Status.ERROR_ALREADY_DRIVABLE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_ALREADY_DRIVABLE, writer); break; }
-case global::NetMessages.Status.ERROR_ALREADY_IGNITED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_ALREADY_IGNITED, writer); break; }
-case global::NetMessages.Status.ERROR_NONE_PREPARED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_NONE_PREPARED, writer); break; }
-case global::NetMessages.Status.ERROR_NOT_IGNITED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_NOT_IGNITED, writer); break; }
-case global::NetMessages.Status.ERROR_COOLDOWN: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_COOLDOWN, writer); break; }
-case global::NetMessages.Status.STATUS_INCOMPLETE_QUESTS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INCOMPLETE_QUESTS, writer); break; }
-case global::NetMessages.Status.SLIDE_REQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SLIDE_REQUIRED, writer); break; }
-case global::NetMessages.Status.ERROR_CHEATING: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_CHEATING, writer); break; }
-case global::NetMessages.Status.ERROR_MAX: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_MAX, writer); break; }
-case global::NetMessages.Status.STATUS_REWARD_OFFERED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_REWARD_OFFERED, writer); break; }
-case global::NetMessages.Status.STATUS_VERIFY_CLIENT_VERSION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_VERIFY_CLIENT_VERSION, writer); break; }
-case global::NetMessages.Status.ERROR_INCOMPATIBLE_BOARDS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ERROR_INCOMPATIBLE_BOARDS, writer); break; }
-case global::NetMessages.Status.ITEM_POST_OFFICE_REQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ITEM_POST_OFFICE_REQUIRED, writer); break; }
-case global::NetMessages.Status.STATUS_BLUEPRINT_ALREADY_ACQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_BLUEPRINT_ALREADY_ACQUIRED, writer); break; }
-case global::NetMessages.Status.HOUSE_MAX_STREETS_REACHED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.HOUSE_MAX_STREETS_REACHED, writer); break; }
-case global::NetMessages.Status.GC_TIME_NOT_ELAPSED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.GC_TIME_NOT_ELAPSED, writer); break; }
-case global::NetMessages.Status.STATUS_DAILY_REWARD_COLLECTED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_DAILY_REWARD_COLLECTED, writer); break; }
-case global::NetMessages.Status.STATUS_EVENT_NOT_ACTIVE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_EVENT_NOT_ACTIVE, writer); break; }
-case global::NetMessages.Status.STATUS_EVENT_ALREADY_COMPLETED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_EVENT_ALREADY_COMPLETED, writer); break; }
-case global::NetMessages.Status.STATUS_OFFER_EXPIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_OFFER_EXPIRED, writer); break; }
-case global::NetMessages.Status.STATUS_OFFER_ALREADY_PURCHASED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_OFFER_ALREADY_PURCHASED, writer); break; }
-case global::NetMessages.Status.STATUS_FRIEND_NOT_FOUND: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_FRIEND_NOT_FOUND, writer); break; }
-case global::NetMessages.Status.STATUS_FRIEND_LIMIT_REACHED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_FRIEND_LIMIT_REACHED, writer); break; }
-case global::NetMessages.Status.STATUS_GIFT_ALREADY_SENT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_GIFT_ALREADY_SENT, writer); break; }
-case global::NetMessages.Status.STATUS_GIFT_ALREADY_CLAIMED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_GIFT_ALREADY_CLAIMED, writer); break; }
-case global::NetMessages.Status.STATUS_NAME_UNAVAILABLE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NAME_UNAVAILABLE, writer); break; }
+case global::NetMessages.Status.OK: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OK, writer); break; }
+case global::NetMessages.Status.GENERAL_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.GENERAL_ERROR, writer); break; }
+case global::NetMessages.Status.INTERNAL_SERVER_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INTERNAL_SERVER_ERROR, writer); break; }
+case global::NetMessages.Status.ACCESS_DENIED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ACCESS_DENIED, writer); break; }
+case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_SUFFICIENT_BALANCE, writer); break; }
+case global::NetMessages.Status.INVALID_DATA: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_DATA, writer); break; }
+case global::NetMessages.Status.WAIT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.WAIT, writer); break; }
+case global::NetMessages.Status.CARD_IS_REQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CARD_IS_REQUIRED, writer); break; }
+case global::NetMessages.Status.YOU_ARE_BLOCKED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.YOU_ARE_BLOCKED, writer); break; }
+case global::NetMessages.Status.MAINTENANCE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.MAINTENANCE, writer); break; }
+case global::NetMessages.Status.CUSTOM_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CUSTOM_ERROR, writer); break; }
+case global::NetMessages.Status.NO_ITEM_IN_MARKET: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_ITEM_IN_MARKET, writer); break; }
+case global::NetMessages.Status.INVALID_CURRENCY: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_CURRENCY, writer); break; }
+case global::NetMessages.Status.COIN_END_CROP_WARNING: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.COIN_END_CROP_WARNING, writer); break; }
+case global::NetMessages.Status.UPGRADE_GAME: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.UPGRADE_GAME, writer); break; }
+case global::NetMessages.Status.RESTORE_REQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.RESTORE_REQUIRED, writer); break; }
+case global::NetMessages.Status.INVALID_TARGET: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_TARGET, writer); break; }
+case global::NetMessages.Status.BONUSES_ARE_REQUIRED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.BONUSES_ARE_REQUIRED, writer); break; }
+case global::NetMessages.Status.DYNAMIC_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.DYNAMIC_ERROR, writer); break; }
+case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.DEPRECATED_FUNCTIONALITY, writer); break; }
+case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OPERATION_COST_SUSPICIOUS, writer); break; }
+case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE, writer); break; }
+case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE, writer); break; }
+case global::NetMessages.Status.FRACTION_BALANCE_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.FRACTION_BALANCE_ERROR, writer); break; }
+case global::NetMessages.Status.TRY_AGAIN: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.TRY_AGAIN, writer); break; }
+case global::NetMessages.Status.LIMIT_OVERFLOW: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.LIMIT_OVERFLOW, writer); break; }
+case global::NetMessages.Status.OVERRIDE_VERSION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OVERRIDE_VERSION, writer); break; }
+case global::NetMessages.Status.CONFLICT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CONFLICT, writer); break; }
+case global::NetMessages.Status.OUTDATED_CLIENT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OUTDATED_CLIENT, writer); break; }
+case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.REQUIREMENT_NOT_MATCHED, writer); break; }
+case global::NetMessages.Status.INVALID_INVENTORY_ITEM: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_INVENTORY_ITEM, writer); break; }
+case global::NetMessages.Status.BLADE_OPERATION_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.BLADE_OPERATION_ERROR, writer); break; }
+case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.UPGRADE_STATISTICS_ERROR, writer); break; }
+case global::NetMessages.Status.KEY_OWN_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.KEY_OWN_ERROR, writer); break; }
+case global::NetMessages.Status.RESET_API_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.RESET_API_ERROR, writer); break; }
+case global::NetMessages.Status.API_RESET_DATA: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.API_RESET_DATA, writer); break; }
+case global::NetMessages.Status.INVALID_SUBSCIPTION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SUBSCIPTION, writer); break; }
+case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE, writer); break; }
+case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SUBSCIPTION_PACK, writer); break; }
+case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR, writer); break; }
+case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR, writer); break; }
+case global::NetMessages.Status.GRAB_TUTORIAL_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.GRAB_TUTORIAL_ERROR, writer); break; }
+case global::NetMessages.Status.TUTORIAL_BEING_GRABBED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.TUTORIAL_BEING_GRABBED, writer); break; }
+case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW, writer); break; }
+case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE, writer); break; }
+case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES, writer); break; }
+case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM, writer); break; }
+case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM, writer); break; }
+case global::NetMessages.Status.NO_FRIENDS_LIST: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_FRIENDS_LIST, writer); break; }
+case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION, writer); break; }
+case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT, writer); break; }
+case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT, writer); break; }
+case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE, writer); break; }
+case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN, writer); break; }
+case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED, writer); break; }
+case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY, writer); break; }
+case global::NetMessages.Status.INVALID_PAY_GATE_VALUE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_PAY_GATE_VALUE, writer); break; }
+case global::NetMessages.Status.API_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.API_ERROR, writer); break; }
+case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED, writer); break; }
+case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR, writer); break; }
+case global::NetMessages.Status.INVALID_ITEM_BITE_ID: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_ITEM_BITE_ID, writer); break; }
+case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION, writer); break; }
+case global::NetMessages.Status.STORE_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STORE_ERROR, writer); break; }
+case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT, writer); break; }
+case global::NetMessages.Status.NO_FREE_ML_ORDER: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_FREE_ML_ORDER, writer); break; }
+case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED, writer); break; }
+case global::NetMessages.Status.INVALID_FIGHT_ACTION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_FIGHT_ACTION, writer); break; }
+case global::NetMessages.Status.INVALID_FAST_FIGHT_COST: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_FAST_FIGHT_COST, writer); break; }
+case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT, writer); break; }
+case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS, writer); break; }
+case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER, writer); break; }
+case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED, writer); break; }
+case global::NetMessages.Status.UP_BOMB_FOR_CROP: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.UP_BOMB_FOR_CROP, writer); break; }
+case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP, writer); break; }
+case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING, writer); break; }
+case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING, writer); break; }
+case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING, writer); break; }
+case global::NetMessages.Status.FERMENTATION_IN_PROGRESS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.FERMENTATION_IN_PROGRESS, writer); break; }
+case global::NetMessages.Status.CANNOT_START_MORPHING: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANNOT_START_MORPHING, writer); break; }
+case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.EXCEED_FERMENTER_LIMIT, writer); break; }
+case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK, writer); break; }
+case global::NetMessages.Status.CANNOT_UNMORPH: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANNOT_UNMORPH, writer); break; }
+case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION, writer); break; }
+case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL, writer); break; }
+case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.BIND_USER_ALREADY_EXISTS, writer); break; }
+case global::NetMessages.Status.INPUT_VALIDATION_ERROR: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INPUT_VALIDATION_ERROR, writer); break; }
+case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE, writer); break; }
+case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE, writer); break; }
+case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE, writer); break; }
+case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE, writer); break; }
+case global::NetMessages.Status.CHEATERS_DETECTED: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CHEATERS_DETECTED, writer); break; }
+case global::NetMessages.Status.INVALID_BADGE_TYPE: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_BADGE_TYPE, writer); break; }
+case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL, writer); break; }
+case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS, writer); break; }
 // Any value outside the listed codes throws. This includes integers cast into the enum type that
 // match no member.
 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.status); break; }

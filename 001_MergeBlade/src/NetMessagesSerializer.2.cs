@@ -56,287 +56,287 @@ namespace Merge.Blade
             // for a round trip to work.
             switch (status)
             {
-                case global::NetMessages.Status.STATUS_INVALID_PARAM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_PARAM, writer);
+                case global::NetMessages.Status.OK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OK, writer);
                     break;
-                case global::NetMessages.Status.STATUS_FAILURE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_FAILURE, writer);
+                case global::NetMessages.Status.GENERAL_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.GENERAL_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_LOGIN, writer);
+                case global::NetMessages.Status.INTERNAL_SERVER_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INTERNAL_SERVER_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_ENV:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_ENV, writer);
+                case global::NetMessages.Status.ACCESS_DENIED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ACCESS_DENIED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_BUSY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_BUSY, writer);
+                case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_SUFFICIENT_BALANCE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_PEER_UNAVAILABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_PEER_UNAVAILABLE, writer);
+                case global::NetMessages.Status.INVALID_DATA:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_DATA, writer);
                     break;
-                case global::NetMessages.Status.STATUS_THROTTLED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_THROTTLED, writer);
+                case global::NetMessages.Status.WAIT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.WAIT, writer);
                     break;
-                case global::NetMessages.Status.STATUS_NOT_CONNECTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NOT_CONNECTED, writer);
+                case global::NetMessages.Status.CARD_IS_REQUIRED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CARD_IS_REQUIRED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_DEPENDENCY_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_DEPENDENCY_NOT_FOUND, writer);
+                case global::NetMessages.Status.YOU_ARE_BLOCKED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.YOU_ARE_BLOCKED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_BROKER_RANGE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_BROKER_RANGE, writer);
+                case global::NetMessages.Status.MAINTENANCE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.MAINTENANCE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_MSG_LOCATION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_MSG_LOCATION, writer);
+                case global::NetMessages.Status.CUSTOM_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CUSTOM_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_CNC_PROXY_ONLY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CNC_PROXY_ONLY, writer);
+                case global::NetMessages.Status.NO_ITEM_IN_MARKET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_ITEM_IN_MARKET, writer);
                     break;
-                case global::NetMessages.Status.STATUS_BUFFER_OVERFLOW:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_BUFFER_OVERFLOW, writer);
+                case global::NetMessages.Status.INVALID_CURRENCY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_CURRENCY, writer);
                     break;
-                case global::NetMessages.Status.STATUS_UPDATE_IN_PROGRESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UPDATE_IN_PROGRESS, writer);
+                case global::NetMessages.Status.COIN_END_CROP_WARNING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.COIN_END_CROP_WARNING, writer);
                     break;
-                case global::NetMessages.Status.STATUS_CONNECTION_TO_TRIAL_SERVICE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CONNECTION_TO_TRIAL_SERVICE, writer);
+                case global::NetMessages.Status.UPGRADE_GAME:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.UPGRADE_GAME, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_SIGNATURE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_SIGNATURE, writer);
+                case global::NetMessages.Status.RESTORE_REQUIRED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.RESTORE_REQUIRED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_TIMESTAMP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_TIMESTAMP, writer);
+                case global::NetMessages.Status.INVALID_TARGET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_TARGET, writer);
                     break;
-                case global::NetMessages.Status.STATUS_ID_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ID_MISMATCH, writer);
+                case global::NetMessages.Status.BONUSES_ARE_REQUIRED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.BONUSES_ARE_REQUIRED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_ID_UNKNOWN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ID_UNKNOWN, writer);
+                case global::NetMessages.Status.DYNAMIC_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.DYNAMIC_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_CONNECTION_FAILURE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CONNECTION_FAILURE, writer);
+                case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.DEPRECATED_FUNCTIONALITY, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_DATA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_DATA, writer);
+                case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OPERATION_COST_SUSPICIOUS, writer);
                     break;
-                case global::NetMessages.Status.STATUS_UNKNOWN_MSG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNKNOWN_MSG, writer);
+                case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_NEVER_PUBLISHED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NEVER_PUBLISHED, writer);
+                case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_OUT_OF_SESSIONS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_OUT_OF_SESSIONS, writer);
+                case global::NetMessages.Status.FRACTION_BALANCE_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.FRACTION_BALANCE_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_LIVE_CHANNEL_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_LIVE_CHANNEL_ID, writer);
+                case global::NetMessages.Status.TRY_AGAIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.TRY_AGAIN, writer);
                     break;
-                case global::NetMessages.Status.STATUS_CALIPER_MSG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CALIPER_MSG, writer);
+                case global::NetMessages.Status.LIMIT_OVERFLOW:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.LIMIT_OVERFLOW, writer);
                     break;
-                case global::NetMessages.Status.STATUS_CALIPER_ERROR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CALIPER_ERROR, writer);
+                case global::NetMessages.Status.OVERRIDE_VERSION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OVERRIDE_VERSION, writer);
                     break;
-                case global::NetMessages.Status.STATUS_BILLING_ERROR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_BILLING_ERROR, writer);
+                case global::NetMessages.Status.CONFLICT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CONFLICT, writer);
                     break;
-                case global::NetMessages.Status.STATUS_AD_NOT_PURCHASED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_AD_NOT_PURCHASED, writer);
+                case global::NetMessages.Status.OUTDATED_CLIENT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OUTDATED_CLIENT, writer);
                     break;
-                case global::NetMessages.Status.STATUS_ECARD_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ECARD_NOT_FOUND, writer);
+                case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.REQUIREMENT_NOT_MATCHED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INSUFFICIENT_BALANCE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INSUFFICIENT_BALANCE, writer);
+                case global::NetMessages.Status.INVALID_INVENTORY_ITEM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_INVENTORY_ITEM, writer);
                     break;
-                case global::NetMessages.Status.STATUS_SERVICES_MGR_UNAVAILABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_SERVICES_MGR_UNAVAILABLE, writer);
+                case global::NetMessages.Status.BLADE_OPERATION_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.BLADE_OPERATION_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_ORDER_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_ORDER_ID, writer);
+                case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.UPGRADE_STATISTICS_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_TIMEOUT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_TIMEOUT, writer);
+                case global::NetMessages.Status.KEY_OWN_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.KEY_OWN_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INTERNAL_ERROR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INTERNAL_ERROR, writer);
+                case global::NetMessages.Status.RESET_API_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.RESET_API_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_PLAYER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_PLAYER, writer);
+                case global::NetMessages.Status.API_RESET_DATA:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.API_RESET_DATA, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_PLAYSERVICE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_PLAYSERVICE, writer);
+                case global::NetMessages.Status.INVALID_SUBSCIPTION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SUBSCIPTION, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_ASSET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_ASSET, writer);
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_ASSET_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_ASSET_ID, writer);
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SUBSCIPTION_PACK, writer);
                     break;
-                case global::NetMessages.Status.STATUS_DUPLICATE_SEND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_DUPLICATE_SEND, writer);
+                case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_FILTER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_FILTER, writer);
+                case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_VALUE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_VALUE, writer);
+                case global::NetMessages.Status.GRAB_TUTORIAL_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.GRAB_TUTORIAL_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_OPERATOR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_OPERATOR, writer);
+                case global::NetMessages.Status.TUTORIAL_BEING_GRABBED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.TUTORIAL_BEING_GRABBED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_FIELD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_FIELD, writer);
+                case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW, writer);
                     break;
-                case global::NetMessages.Status.STATUS_FILE_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_FILE_NOT_FOUND, writer);
+                case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_DUPLICATE_SEQUENCE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_DUPLICATE_SEQUENCE, writer);
+                case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES, writer);
                     break;
-                case global::NetMessages.Status.STATUS_SERVICE_CONFIG_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_SERVICE_CONFIG_MISMATCH, writer);
+                case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_CONTENT_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_CONTENT_ID, writer);
+                case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM, writer);
                     break;
-                case global::NetMessages.Status.STATUS_METERING_SET_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_METERING_SET_MISMATCH, writer);
+                case global::NetMessages.Status.NO_FRIENDS_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_FRIENDS_LIST, writer);
                     break;
-                case global::NetMessages.Status.STATUS_ENCODING_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ENCODING_MISMATCH, writer);
+                case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_MEDIA_SECONDS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_MEDIA_SECONDS, writer);
+                case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT, writer);
                     break;
-                case global::NetMessages.Status.STATUS_PENDING_NOTIFICATIONS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_PENDING_NOTIFICATIONS, writer);
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT, writer);
                     break;
-                case global::NetMessages.Status.STATUS_EMPTY_CAPS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_EMPTY_CAPS, writer);
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_CAPS_DELTA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_CAPS_DELTA, writer);
+                case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN, writer);
                     break;
-                case global::NetMessages.Status.STATUS_ACTIVE_PROFILE_SET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_ACTIVE_PROFILE_SET, writer);
+                case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_DUPLICATE_RECEIPT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_DUPLICATE_RECEIPT, writer);
+                case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY, writer);
                     break;
-                case global::NetMessages.Status.STATUS_DUPLICATE_REQUEST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_DUPLICATE_REQUEST, writer);
+                case global::NetMessages.Status.INVALID_PAY_GATE_VALUE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_PAY_GATE_VALUE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_VALET_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_VALET_NOT_FOUND, writer);
+                case global::NetMessages.Status.API_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.API_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_VALET_PARAM_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_VALET_PARAM_MISMATCH, writer);
+                case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_VALET_NOT_CONFIGURED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_VALET_NOT_CONFIGURED, writer);
+                case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_CONFIG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_CONFIG, writer);
+                case global::NetMessages.Status.INVALID_ITEM_BITE_ID:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_ITEM_BITE_ID, writer);
                     break;
-                case global::NetMessages.Status.STATUS_COUNT_MISSING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_COUNT_MISSING, writer);
+                case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION, writer);
                     break;
-                case global::NetMessages.Status.STATUS_MSGS_PENDING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_MSGS_PENDING, writer);
+                case global::NetMessages.Status.STORE_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STORE_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_LOGIN_CHALLENGED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_LOGIN_CHALLENGED, writer);
+                case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT, writer);
                     break;
-                case global::NetMessages.Status.STATUS_CANDIDATE_MISMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CANDIDATE_MISMATCH, writer);
+                case global::NetMessages.Status.NO_FREE_ML_ORDER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_FREE_ML_ORDER, writer);
                     break;
-                case global::NetMessages.Status.STATUS_MATCHMAKING_SERVICE_NOT_REGSTERED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_MATCHMAKING_SERVICE_NOT_REGSTERED, writer);
+                case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_MATCHMAKING_NO_CANDIDATES_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_MATCHMAKING_NO_CANDIDATES_FOUND, writer);
+                case global::NetMessages.Status.INVALID_FIGHT_ACTION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_FIGHT_ACTION, writer);
                     break;
-                case global::NetMessages.Status.STATUS_UNSUPPORTED_LOCATION_FOR_SERVICE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNSUPPORTED_LOCATION_FOR_SERVICE, writer);
+                case global::NetMessages.Status.INVALID_FAST_FIGHT_COST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_FAST_FIGHT_COST, writer);
                     break;
-                case global::NetMessages.Status.STATUS_UNSUPPORTED_LOCATION_FOR_USER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNSUPPORTED_LOCATION_FOR_USER, writer);
+                case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT, writer);
                     break;
-                case global::NetMessages.Status.STATUS_UNSUPPORTED_BATCH_QUERY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNSUPPORTED_BATCH_QUERY, writer);
+                case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS, writer);
                     break;
-                case global::NetMessages.Status.STATUS_UNSUPPORTED_INPUT_FOR_SERVICE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNSUPPORTED_INPUT_FOR_SERVICE, writer);
+                case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER, writer);
                     break;
-                case global::NetMessages.Status.STATUS_FB_USER_SESSION_ERROR:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_FB_USER_SESSION_ERROR, writer);
+                case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_CANT_FRIEND_SELF:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CANT_FRIEND_SELF, writer);
+                case global::NetMessages.Status.UP_BOMB_FOR_CROP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.UP_BOMB_FOR_CROP, writer);
                     break;
-                case global::NetMessages.Status.STATUS_GAME_INSTANCE_IN_SESSION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_GAME_INSTANCE_IN_SESSION, writer);
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP, writer);
                     break;
-                case global::NetMessages.Status.STATUS_CONCURRENT_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_CONCURRENT_LOGIN, writer);
+                case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING, writer);
                     break;
-                case global::NetMessages.Status.STATUS_LIVE_CHANNEL_CLOSED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_LIVE_CHANNEL_CLOSED, writer);
+                case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_DATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_DATE, writer);
+                case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_TIMEZONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_TIMEZONE, writer);
+                case global::NetMessages.Status.FERMENTATION_IN_PROGRESS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.FERMENTATION_IN_PROGRESS, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INCOMPLETE_POST_DATA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INCOMPLETE_POST_DATA, writer);
+                case global::NetMessages.Status.CANNOT_START_MORPHING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANNOT_START_MORPHING, writer);
                     break;
-                case global::NetMessages.Status.STATUS_GAME_INSTANCE_NOT_INITIALIZED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_GAME_INSTANCE_NOT_INITIALIZED, writer);
+                case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.EXCEED_FERMENTER_LIMIT, writer);
                     break;
-                case global::NetMessages.Status.STATUS_GAME_SVCS_ERR_MSG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_GAME_SVCS_ERR_MSG, writer);
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK, writer);
                     break;
-                case global::NetMessages.Status.STATUS_UNREGISTERED_AD_NETWORK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNREGISTERED_AD_NETWORK, writer);
+                case global::NetMessages.Status.CANNOT_UNMORPH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANNOT_UNMORPH, writer);
                     break;
-                case global::NetMessages.Status.STATUS_REGISTERED_AD_NETWORK_WITHOUT_ZONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_REGISTERED_AD_NETWORK_WITHOUT_ZONE, writer);
+                case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION, writer);
                     break;
-                case global::NetMessages.Status.STATUS_DUPLICATE_AD_NETWORK_ZONES:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_DUPLICATE_AD_NETWORK_ZONES, writer);
+                case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL, writer);
                     break;
-                case global::NetMessages.Status.STATUS_NO_ACTIVE_AD_NETWORKS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NO_ACTIVE_AD_NETWORKS, writer);
+                case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.BIND_USER_ALREADY_EXISTS, writer);
                     break;
-                case global::NetMessages.Status.STATUS_OPENGAMER_ERR_MSG_SVC:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_OPENGAMER_ERR_MSG_SVC, writer);
+                case global::NetMessages.Status.INPUT_VALIDATION_ERROR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INPUT_VALIDATION_ERROR, writer);
                     break;
-                case global::NetMessages.Status.STATUS_UNREGISTERED_AD_NETWORK_COMPANY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_UNREGISTERED_AD_NETWORK_COMPANY, writer);
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_CLIENT_ID_SECRET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_CLIENT_ID_SECRET, writer);
+                case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_REWARDED_AD_NOT_ALLOWED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_REWARDED_AD_NOT_ALLOWED, writer);
+                case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_REWARDED_AD_NOT_REQUESTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_REWARDED_AD_NOT_REQUESTED, writer);
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_CHARITY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_CHARITY, writer);
+                case global::NetMessages.Status.CHEATERS_DETECTED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.CHEATERS_DETECTED, writer);
                     break;
-                case global::NetMessages.Status.STATUS_INVALID_MATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_INVALID_MATCH, writer);
+                case global::NetMessages.Status.INVALID_BADGE_TYPE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.INVALID_BADGE_TYPE, writer);
                     break;
-                case global::NetMessages.Status.STATUS_NOT_A_TOURNAMENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_NOT_A_TOURNAMENT, writer);
+                case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL, writer);
                     break;
-                case global::NetMessages.Status.STATUS_GAME_NOT_CONFIGURED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.STATUS_GAME_NOT_CONFIGURED, writer);
+                case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS, writer);
                     break;
                 default:
                     // Any Status value not named above throws here, after the field header has
@@ -375,286 +375,286 @@ namespace Merge.Blade
                         switch (value)
                         {
                             case 0:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_PARAM;
+                                nm_status = global::NetMessages.Status.OK;
                                 break;
                             case 1:
-                                nm_status = global::NetMessages.Status.STATUS_FAILURE;
+                                nm_status = global::NetMessages.Status.GENERAL_ERROR;
                                 break;
                             case 2:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_LOGIN;
+                                nm_status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             case 3:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_ENV;
+                                nm_status = global::NetMessages.Status.ACCESS_DENIED;
                                 break;
                             case 4:
-                                nm_status = global::NetMessages.Status.STATUS_BUSY;
+                                nm_status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             case 9:
-                                nm_status = global::NetMessages.Status.STATUS_PEER_UNAVAILABLE;
+                                nm_status = global::NetMessages.Status.INVALID_DATA;
                                 break;
                             case 11:
-                                nm_status = global::NetMessages.Status.STATUS_THROTTLED;
+                                nm_status = global::NetMessages.Status.WAIT;
                                 break;
                             case 12:
-                                nm_status = global::NetMessages.Status.STATUS_NOT_CONNECTED;
+                                nm_status = global::NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             case 13:
-                                nm_status = global::NetMessages.Status.STATUS_DEPENDENCY_NOT_FOUND;
+                                nm_status = global::NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             case 14:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_BROKER_RANGE;
+                                nm_status = global::NetMessages.Status.MAINTENANCE;
                                 break;
                             case 15:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_MSG_LOCATION;
+                                nm_status = global::NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             case 16:
-                                nm_status = global::NetMessages.Status.STATUS_CNC_PROXY_ONLY;
+                                nm_status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             case 17:
-                                nm_status = global::NetMessages.Status.STATUS_BUFFER_OVERFLOW;
+                                nm_status = global::NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             case 18:
-                                nm_status = global::NetMessages.Status.STATUS_UPDATE_IN_PROGRESS;
+                                nm_status = global::NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             case 19:
-                                nm_status = global::NetMessages.Status.STATUS_CONNECTION_TO_TRIAL_SERVICE;
+                                nm_status = global::NetMessages.Status.UPGRADE_GAME;
                                 break;
                             case 20:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_SIGNATURE;
+                                nm_status = global::NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             case 21:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_TIMESTAMP;
+                                nm_status = global::NetMessages.Status.INVALID_TARGET;
                                 break;
                             case 22:
-                                nm_status = global::NetMessages.Status.STATUS_ID_MISMATCH;
+                                nm_status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             case 23:
-                                nm_status = global::NetMessages.Status.STATUS_ID_UNKNOWN;
+                                nm_status = global::NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             case 24:
-                                nm_status = global::NetMessages.Status.STATUS_CONNECTION_FAILURE;
+                                nm_status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             case 25:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_DATA;
+                                nm_status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             case 26:
-                                nm_status = global::NetMessages.Status.STATUS_UNKNOWN_MSG;
+                                nm_status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             case 27:
-                                nm_status = global::NetMessages.Status.STATUS_NEVER_PUBLISHED;
+                                nm_status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             case 28:
-                                nm_status = global::NetMessages.Status.STATUS_OUT_OF_SESSIONS;
+                                nm_status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             case 29:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_LIVE_CHANNEL_ID;
+                                nm_status = global::NetMessages.Status.TRY_AGAIN;
                                 break;
                             case 30:
-                                nm_status = global::NetMessages.Status.STATUS_CALIPER_MSG;
+                                nm_status = global::NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             case 31:
-                                nm_status = global::NetMessages.Status.STATUS_CALIPER_ERROR;
+                                nm_status = global::NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             case 32:
-                                nm_status = global::NetMessages.Status.STATUS_BILLING_ERROR;
+                                nm_status = global::NetMessages.Status.CONFLICT;
                                 break;
                             case 33:
-                                nm_status = global::NetMessages.Status.STATUS_AD_NOT_PURCHASED;
+                                nm_status = global::NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             case 34:
-                                nm_status = global::NetMessages.Status.STATUS_ECARD_NOT_FOUND;
+                                nm_status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             case 35:
-                                nm_status = global::NetMessages.Status.STATUS_INSUFFICIENT_BALANCE;
+                                nm_status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             case 36:
-                                nm_status = global::NetMessages.Status.STATUS_SERVICES_MGR_UNAVAILABLE;
+                                nm_status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             case 37:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_ORDER_ID;
+                                nm_status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             case 38:
-                                nm_status = global::NetMessages.Status.STATUS_TIMEOUT;
+                                nm_status = global::NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             case 39:
-                                nm_status = global::NetMessages.Status.STATUS_INTERNAL_ERROR;
+                                nm_status = global::NetMessages.Status.RESET_API_ERROR;
                                 break;
                             case 40:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_PLAYER;
+                                nm_status = global::NetMessages.Status.API_RESET_DATA;
                                 break;
                             case 41:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_PLAYSERVICE;
+                                nm_status = global::NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             case 42:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_ASSET;
+                                nm_status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             case 43:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_ASSET_ID;
+                                nm_status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             case 44:
-                                nm_status = global::NetMessages.Status.STATUS_DUPLICATE_SEND;
+                                nm_status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             case 45:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_FILTER;
+                                nm_status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             case 46:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_VALUE;
+                                nm_status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             case 47:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_OPERATOR;
+                                nm_status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             case 48:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_FIELD;
+                                nm_status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             case 49:
-                                nm_status = global::NetMessages.Status.STATUS_FILE_NOT_FOUND;
+                                nm_status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             case 50:
-                                nm_status = global::NetMessages.Status.STATUS_DUPLICATE_SEQUENCE;
+                                nm_status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             case 51:
-                                nm_status = global::NetMessages.Status.STATUS_SERVICE_CONFIG_MISMATCH;
+                                nm_status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             case 52:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_CONTENT_ID;
+                                nm_status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             case 53:
-                                nm_status = global::NetMessages.Status.STATUS_METERING_SET_MISMATCH;
+                                nm_status = global::NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             case 54:
-                                nm_status = global::NetMessages.Status.STATUS_ENCODING_MISMATCH;
+                                nm_status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             case 55:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_MEDIA_SECONDS;
+                                nm_status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             case 56:
-                                nm_status = global::NetMessages.Status.STATUS_PENDING_NOTIFICATIONS;
+                                nm_status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             case 57:
-                                nm_status = global::NetMessages.Status.STATUS_EMPTY_CAPS;
+                                nm_status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             case 58:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_CAPS_DELTA;
+                                nm_status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             case 59:
-                                nm_status = global::NetMessages.Status.STATUS_ACTIVE_PROFILE_SET;
+                                nm_status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             case 60:
-                                nm_status = global::NetMessages.Status.STATUS_DUPLICATE_RECEIPT;
+                                nm_status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             case 61:
-                                nm_status = global::NetMessages.Status.STATUS_DUPLICATE_REQUEST;
+                                nm_status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             case 62:
-                                nm_status = global::NetMessages.Status.STATUS_VALET_NOT_FOUND;
+                                nm_status = global::NetMessages.Status.API_ERROR;
                                 break;
                             case 63:
-                                nm_status = global::NetMessages.Status.STATUS_VALET_PARAM_MISMATCH;
+                                nm_status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             case 64:
-                                nm_status = global::NetMessages.Status.STATUS_VALET_NOT_CONFIGURED;
+                                nm_status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             case 65:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_CONFIG;
+                                nm_status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             case 66:
-                                nm_status = global::NetMessages.Status.STATUS_COUNT_MISSING;
+                                nm_status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             case 67:
-                                nm_status = global::NetMessages.Status.STATUS_MSGS_PENDING;
+                                nm_status = global::NetMessages.Status.STORE_ERROR;
                                 break;
                             case 68:
-                                nm_status = global::NetMessages.Status.STATUS_LOGIN_CHALLENGED;
+                                nm_status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             case 69:
-                                nm_status = global::NetMessages.Status.STATUS_CANDIDATE_MISMATCH;
+                                nm_status = global::NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             case 70:
-                                nm_status = global::NetMessages.Status.STATUS_MATCHMAKING_SERVICE_NOT_REGSTERED;
+                                nm_status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             case 71:
-                                nm_status = global::NetMessages.Status.STATUS_MATCHMAKING_NO_CANDIDATES_FOUND;
+                                nm_status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             case 72:
-                                nm_status = global::NetMessages.Status.STATUS_UNSUPPORTED_LOCATION_FOR_SERVICE;
+                                nm_status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             case 73:
-                                nm_status = global::NetMessages.Status.STATUS_UNSUPPORTED_LOCATION_FOR_USER;
+                                nm_status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             case 74:
-                                nm_status = global::NetMessages.Status.STATUS_UNSUPPORTED_BATCH_QUERY;
+                                nm_status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             case 75:
-                                nm_status = global::NetMessages.Status.STATUS_UNSUPPORTED_INPUT_FOR_SERVICE;
+                                nm_status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             case 76:
-                                nm_status = global::NetMessages.Status.STATUS_FB_USER_SESSION_ERROR;
+                                nm_status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             case 77:
-                                nm_status = global::NetMessages.Status.STATUS_CANT_FRIEND_SELF;
+                                nm_status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             case 78:
-                                nm_status = global::NetMessages.Status.STATUS_GAME_INSTANCE_IN_SESSION;
+                                nm_status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             case 79:
-                                nm_status = global::NetMessages.Status.STATUS_CONCURRENT_LOGIN;
+                                nm_status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             case 80:
-                                nm_status = global::NetMessages.Status.STATUS_LIVE_CHANNEL_CLOSED;
+                                nm_status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             case 81:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_DATE;
+                                nm_status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             case 82:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_TIMEZONE;
+                                nm_status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             case 83:
-                                nm_status = global::NetMessages.Status.STATUS_INCOMPLETE_POST_DATA;
+                                nm_status = global::NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             case 84:
-                                nm_status = global::NetMessages.Status.STATUS_GAME_INSTANCE_NOT_INITIALIZED;
+                                nm_status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             case 85:
-                                nm_status = global::NetMessages.Status.STATUS_GAME_SVCS_ERR_MSG;
+                                nm_status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             case 86:
-                                nm_status = global::NetMessages.Status.STATUS_UNREGISTERED_AD_NETWORK;
+                                nm_status = global::NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             case 87:
-                                nm_status = global::NetMessages.Status.STATUS_REGISTERED_AD_NETWORK_WITHOUT_ZONE;
+                                nm_status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             case 88:
-                                nm_status = global::NetMessages.Status.STATUS_DUPLICATE_AD_NETWORK_ZONES;
+                                nm_status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             case 89:
-                                nm_status = global::NetMessages.Status.STATUS_NO_ACTIVE_AD_NETWORKS;
+                                nm_status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             case 90:
-                                nm_status = global::NetMessages.Status.STATUS_OPENGAMER_ERR_MSG_SVC;
+                                nm_status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             case 91:
-                                nm_status = global::NetMessages.Status.STATUS_UNREGISTERED_AD_NETWORK_COMPANY;
+                                nm_status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 92:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_CLIENT_ID_SECRET;
+                                nm_status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 93:
-                                nm_status = global::NetMessages.Status.STATUS_REWARDED_AD_NOT_ALLOWED;
+                                nm_status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             case 94:
-                                nm_status = global::NetMessages.Status.STATUS_REWARDED_AD_NOT_REQUESTED;
+                                nm_status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             case 95:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_CHARITY;
+                                nm_status = global::NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             case 96:
-                                nm_status = global::NetMessages.Status.STATUS_INVALID_MATCH;
+                                nm_status = global::NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             case 97:
-                                nm_status = global::NetMessages.Status.STATUS_NOT_A_TOURNAMENT;
+                                nm_status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             case 98:
-                                nm_status = global::NetMessages.Status.STATUS_GAME_NOT_CONFIGURED;
+                                nm_status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             default:
                                 // Numbers with no case throw here instead of being kept as

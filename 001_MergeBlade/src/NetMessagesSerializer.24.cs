@@ -30,472 +30,472 @@ namespace Merge.Blade
             // are never written.
             switch (typedVal)
             {
-                case global::NetMessages.Status.SERVICE_UNAVAILABLE:
+                case global::NetMessages.Status.OK:
                 {
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-                case global::NetMessages.Status.MAINTENANCE:
+                case global::NetMessages.Status.GENERAL_ERROR:
                 {
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNSUPPORTED:
+                case global::NetMessages.Status.INTERNAL_SERVER_ERROR:
                 {
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
-                case global::NetMessages.Status.CANCELED:
+                case global::NetMessages.Status.ACCESS_DENIED:
                 {
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN:
+                case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                 {
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_ACCOUNT:
+                case global::NetMessages.Status.INVALID_DATA:
                 {
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_PLAYER:
+                case global::NetMessages.Status.WAIT:
                 {
                     ProtoWriter.WriteInt32(11, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_NAME:
+                case global::NetMessages.Status.CARD_IS_REQUIRED:
                 {
                     ProtoWriter.WriteInt32(12, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_CHARACTER:
+                case global::NetMessages.Status.YOU_ARE_BLOCKED:
                 {
                     ProtoWriter.WriteInt32(13, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_SALT:
+                case global::NetMessages.Status.MAINTENANCE:
                 {
                     ProtoWriter.WriteInt32(14, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_PASSWORD:
+                case global::NetMessages.Status.CUSTOM_ERROR:
                 {
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_ITEM:
+                case global::NetMessages.Status.NO_ITEM_IN_MARKET:
                 {
                     ProtoWriter.WriteInt32(16, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_OBJECT:
+                case global::NetMessages.Status.INVALID_CURRENCY:
                 {
                     ProtoWriter.WriteInt32(17, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_ATTRIBUTE:
+                case global::NetMessages.Status.COIN_END_CROP_WARNING:
                 {
                     ProtoWriter.WriteInt32(18, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_SKILL:
+                case global::NetMessages.Status.UPGRADE_GAME:
                 {
                     ProtoWriter.WriteInt32(19, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_BUILDING:
+                case global::NetMessages.Status.RESTORE_REQUIRED:
                 {
                     ProtoWriter.WriteInt32(20, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_TASK:
+                case global::NetMessages.Status.INVALID_TARGET:
                 {
                     ProtoWriter.WriteInt32(21, writer);
                     break;
                 }
-                case global::NetMessages.Status.UNKNOWN_PREFERENCE:
+                case global::NetMessages.Status.BONUSES_ARE_REQUIRED:
                 {
                     ProtoWriter.WriteInt32(22, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_SKILLS:
+                case global::NetMessages.Status.DYNAMIC_ERROR:
                 {
                     ProtoWriter.WriteInt32(23, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_ATTRIBUTES:
+                case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                 {
                     ProtoWriter.WriteInt32(24, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_APPEARANCE:
+                case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                 {
                     ProtoWriter.WriteInt32(25, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_SET_UP:
+                case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                 {
                     ProtoWriter.WriteInt32(26, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_ITEMS:
+                case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                 {
                     ProtoWriter.WriteInt32(27, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_BUILDINGS:
+                case global::NetMessages.Status.FRACTION_BALANCE_ERROR:
                 {
                     ProtoWriter.WriteInt32(28, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_TASKS:
+                case global::NetMessages.Status.TRY_AGAIN:
                 {
                     ProtoWriter.WriteInt32(29, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_PREFERENCES:
+                case global::NetMessages.Status.LIMIT_OVERFLOW:
                 {
                     ProtoWriter.WriteInt32(30, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_TACTICAL:
+                case global::NetMessages.Status.OVERRIDE_VERSION:
                 {
                     ProtoWriter.WriteInt32(31, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_MULTILAYER:
+                case global::NetMessages.Status.CONFLICT:
                 {
                     ProtoWriter.WriteInt32(32, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_ARMY:
+                case global::NetMessages.Status.OUTDATED_CLIENT:
                 {
                     ProtoWriter.WriteInt32(33, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_SUPER:
+                case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                 {
                     ProtoWriter.WriteInt32(34, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_BACKPACK:
+                case global::NetMessages.Status.INVALID_INVENTORY_ITEM:
                 {
                     ProtoWriter.WriteInt32(35, writer);
                     break;
                 }
-                case global::NetMessages.Status.DUPLICATE_ACCOUNT:
+                case global::NetMessages.Status.BLADE_OPERATION_ERROR:
                 {
                     ProtoWriter.WriteInt32(36, writer);
                     break;
                 }
-                case global::NetMessages.Status.DUPLICATE_PLAYER:
+                case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                 {
                     ProtoWriter.WriteInt32(37, writer);
                     break;
                 }
-                case global::NetMessages.Status.DUPLICATE_NAME:
+                case global::NetMessages.Status.KEY_OWN_ERROR:
                 {
                     ProtoWriter.WriteInt32(38, writer);
                     break;
                 }
-                case global::NetMessages.Status.DUPLICATE_CHARACTER:
+                case global::NetMessages.Status.RESET_API_ERROR:
                 {
                     ProtoWriter.WriteInt32(39, writer);
                     break;
                 }
-                case global::NetMessages.Status.DUPLICATE_EMAIL:
+                case global::NetMessages.Status.API_RESET_DATA:
                 {
                     ProtoWriter.WriteInt32(40, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_NAME:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION:
                 {
                     ProtoWriter.WriteInt32(41, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_PREFERENCE:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                 {
                     ProtoWriter.WriteInt32(42, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_SLOT:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                 {
                     ProtoWriter.WriteInt32(43, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_SETUP:
+                case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                 {
                     ProtoWriter.WriteInt32(44, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_GENDER:
+                case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                 {
                     ProtoWriter.WriteInt32(45, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_PASSWORD:
+                case global::NetMessages.Status.GRAB_TUTORIAL_ERROR:
                 {
                     ProtoWriter.WriteInt32(46, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_EMAIL:
+                case global::NetMessages.Status.TUTORIAL_BEING_GRABBED:
                 {
                     ProtoWriter.WriteInt32(47, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_PURCHASE_ITEM:
+                case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                 {
                     ProtoWriter.WriteInt32(48, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_PURCHASE_PRICE:
+                case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                 {
                     ProtoWriter.WriteInt32(49, writer);
                     break;
                 }
-                case global::NetMessages.Status.NOT_OWNED:
+                case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                 {
                     ProtoWriter.WriteInt32(50, writer);
                     break;
                 }
-                case global::NetMessages.Status.NOT_EQUIPPED:
+                case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                 {
                     ProtoWriter.WriteInt32(51, writer);
                     break;
                 }
-                case global::NetMessages.Status.NOT_BOUGHT:
+                case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                 {
                     ProtoWriter.WriteInt32(52, writer);
                     break;
                 }
-                case global::NetMessages.Status.NOT_IN_DB_ONLY_OFFLINE:
+                case global::NetMessages.Status.NO_FRIENDS_LIST:
                 {
                     ProtoWriter.WriteInt32(53, writer);
                     break;
                 }
-                case global::NetMessages.Status.BUSY:
+                case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                 {
                     ProtoWriter.WriteInt32(54, writer);
                     break;
                 }
-                case global::NetMessages.Status.BUSY_NEAR:
+                case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                 {
                     ProtoWriter.WriteInt32(55, writer);
                     break;
                 }
-                case global::NetMessages.Status.EMPTY:
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                 {
                     ProtoWriter.WriteInt32(56, writer);
                     break;
                 }
-                case global::NetMessages.Status.FULL:
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                 {
                     ProtoWriter.WriteInt32(57, writer);
                     break;
                 }
-                case global::NetMessages.Status.NOT_ENOUGH:
+                case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                 {
                     ProtoWriter.WriteInt32(58, writer);
                     break;
                 }
-                case global::NetMessages.Status.NO_PERMISSION:
+                case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                 {
                     ProtoWriter.WriteInt32(59, writer);
                     break;
                 }
-                case global::NetMessages.Status.INSUFFICIENT_FUNDS:
+                case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                 {
                     ProtoWriter.WriteInt32(60, writer);
                     break;
                 }
-                case global::NetMessages.Status.REPLACE:
+                case global::NetMessages.Status.INVALID_PAY_GATE_VALUE:
                 {
                     ProtoWriter.WriteInt32(61, writer);
                     break;
                 }
-                case global::NetMessages.Status.OWNED:
+                case global::NetMessages.Status.API_ERROR:
                 {
                     ProtoWriter.WriteInt32(62, writer);
                     break;
                 }
-                case global::NetMessages.Status.EQUIPPED:
+                case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                 {
                     ProtoWriter.WriteInt32(63, writer);
                     break;
                 }
-                case global::NetMessages.Status.IN_DB_ONLY_OFFLINE:
+                case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                 {
                     ProtoWriter.WriteInt32(64, writer);
                     break;
                 }
-                case global::NetMessages.Status.DEFERRED:
+                case global::NetMessages.Status.INVALID_ITEM_BITE_ID:
                 {
                     ProtoWriter.WriteInt32(65, writer);
                     break;
                 }
-                case global::NetMessages.Status.SLOW_DOWN:
+                case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                 {
                     ProtoWriter.WriteInt32(66, writer);
                     break;
                 }
-                case global::NetMessages.Status.RETRY:
+                case global::NetMessages.Status.STORE_ERROR:
                 {
                     ProtoWriter.WriteInt32(67, writer);
                     break;
                 }
-                case global::NetMessages.Status.UP_TO_DATE:
+                case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                 {
                     ProtoWriter.WriteInt32(68, writer);
                     break;
                 }
-                case global::NetMessages.Status.NEW_KEY:
+                case global::NetMessages.Status.NO_FREE_ML_ORDER:
                 {
                     ProtoWriter.WriteInt32(69, writer);
                     break;
                 }
-                case global::NetMessages.Status.INVALID_CHARACTER:
+                case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                 {
                     ProtoWriter.WriteInt32(70, writer);
                     break;
                 }
-                case global::NetMessages.Status.OBJECT_CHANGED:
+                case global::NetMessages.Status.INVALID_FIGHT_ACTION:
                 {
                     ProtoWriter.WriteInt32(71, writer);
                     break;
                 }
-                case global::NetMessages.Status.OBJECT_REALLY_CHANGED:
+                case global::NetMessages.Status.INVALID_FAST_FIGHT_COST:
                 {
                     ProtoWriter.WriteInt32(72, writer);
                     break;
                 }
-                case global::NetMessages.Status.OBJECT_ONLY_RANDOM:
+                case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                 {
                     ProtoWriter.WriteInt32(73, writer);
                     break;
                 }
-                case global::NetMessages.Status.INVALID_RESOURCE:
+                case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                 {
                     ProtoWriter.WriteInt32(74, writer);
                     break;
                 }
-                case global::NetMessages.Status.DUPLICATE_NICKNAME:
+                case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                 {
                     ProtoWriter.WriteInt32(75, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_CLIENT_VERSION:
+                case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                 {
                     ProtoWriter.WriteInt32(76, writer);
                     break;
                 }
-                case global::NetMessages.Status.BAD_IGE_PLAYER_ID:
+                case global::NetMessages.Status.UP_BOMB_FOR_CROP:
                 {
                     ProtoWriter.WriteInt32(77, writer);
                     break;
                 }
-                case global::NetMessages.Status.ACCOUNT_DATABASE_LOCKED:
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                 {
                     ProtoWriter.WriteInt32(78, writer);
                     break;
                 }
-                case global::NetMessages.Status.BANNED:
+                case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                 {
                     ProtoWriter.WriteInt32(79, writer);
                     break;
                 }
-                case global::NetMessages.Status.BANNED_IG:
+                case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                 {
                     ProtoWriter.WriteInt32(80, writer);
                     break;
                 }
-                case global::NetMessages.Status.BANNED_IGE:
+                case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                 {
                     ProtoWriter.WriteInt32(81, writer);
                     break;
                 }
-                case global::NetMessages.Status.BANNED_FOREVER:
+                case global::NetMessages.Status.FERMENTATION_IN_PROGRESS:
                 {
                     ProtoWriter.WriteInt32(82, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_CONTAINER:
+                case global::NetMessages.Status.CANNOT_START_MORPHING:
                 {
                     ProtoWriter.WriteInt32(83, writer);
                     break;
                 }
-                case global::NetMessages.Status.SALE_RESTRICTION:
+                case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                 {
                     ProtoWriter.WriteInt32(84, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_GUILD:
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                 {
                     ProtoWriter.WriteInt32(85, writer);
                     break;
                 }
-                case global::NetMessages.Status.CORRUPT_FIGURE:
+                case global::NetMessages.Status.CANNOT_UNMORPH:
                 {
                     ProtoWriter.WriteInt32(86, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_SECRET:
+                case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                 {
                     ProtoWriter.WriteInt32(87, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_EVENT:
+                case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                 {
                     ProtoWriter.WriteInt32(88, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_ITEM:
+                case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                 {
                     ProtoWriter.WriteInt32(89, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_QUEST:
+                case global::NetMessages.Status.INPUT_VALIDATION_ERROR:
                 {
                     ProtoWriter.WriteInt32(90, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_DEAD:
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                 {
                     ProtoWriter.WriteInt32(91, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_ACTIVE:
+                case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                 {
                     ProtoWriter.WriteInt32(92, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_EOF:
+                case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                 {
                     ProtoWriter.WriteInt32(93, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_TARGET:
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                 {
                     ProtoWriter.WriteInt32(94, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_LEVEL:
+                case global::NetMessages.Status.CHEATERS_DETECTED:
                 {
                     ProtoWriter.WriteInt32(95, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_NO_ENTRY:
+                case global::NetMessages.Status.INVALID_BADGE_TYPE:
                 {
                     ProtoWriter.WriteInt32(96, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_NO_ORIGIN:
+                case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                 {
                     ProtoWriter.WriteInt32(97, writer);
                     break;
                 }
-                case global::NetMessages.Status.BLADE_DISABLED:
+                case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                 {
                     ProtoWriter.WriteInt32(98, writer);
                     break;
@@ -562,472 +562,472 @@ namespace Merge.Blade
                         {
                             case 0:
                             {
-                                val = global::NetMessages.Status.SERVICE_UNAVAILABLE;
+                                val = global::NetMessages.Status.OK;
                                 break;
                             }
                             case 1:
                             {
-                                val = global::NetMessages.Status.MAINTENANCE;
+                                val = global::NetMessages.Status.GENERAL_ERROR;
                                 break;
                             }
                             case 2:
                             {
-                                val = global::NetMessages.Status.UNSUPPORTED;
+                                val = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             }
                             case 3:
                             {
-                                val = global::NetMessages.Status.CANCELED;
+                                val = global::NetMessages.Status.ACCESS_DENIED;
                                 break;
                             }
                             case 4:
                             {
-                                val = global::NetMessages.Status.UNKNOWN;
+                                val = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             }
                             case 9:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_ACCOUNT;
+                                val = global::NetMessages.Status.INVALID_DATA;
                                 break;
                             }
                             case 11:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_PLAYER;
+                                val = global::NetMessages.Status.WAIT;
                                 break;
                             }
                             case 12:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_NAME;
+                                val = global::NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             }
                             case 13:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_CHARACTER;
+                                val = global::NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             }
                             case 14:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_SALT;
+                                val = global::NetMessages.Status.MAINTENANCE;
                                 break;
                             }
                             case 15:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_PASSWORD;
+                                val = global::NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             }
                             case 16:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_ITEM;
+                                val = global::NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             }
                             case 17:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_OBJECT;
+                                val = global::NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             }
                             case 18:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_ATTRIBUTE;
+                                val = global::NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             }
                             case 19:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_SKILL;
+                                val = global::NetMessages.Status.UPGRADE_GAME;
                                 break;
                             }
                             case 20:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_BUILDING;
+                                val = global::NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             }
                             case 21:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_TASK;
+                                val = global::NetMessages.Status.INVALID_TARGET;
                                 break;
                             }
                             case 22:
                             {
-                                val = global::NetMessages.Status.UNKNOWN_PREFERENCE;
+                                val = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             }
                             case 23:
                             {
-                                val = global::NetMessages.Status.CORRUPT_SKILLS;
+                                val = global::NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             }
                             case 24:
                             {
-                                val = global::NetMessages.Status.CORRUPT_ATTRIBUTES;
+                                val = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             }
                             case 25:
                             {
-                                val = global::NetMessages.Status.CORRUPT_APPEARANCE;
+                                val = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             }
                             case 26:
                             {
-                                val = global::NetMessages.Status.CORRUPT_SET_UP;
+                                val = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             }
                             case 27:
                             {
-                                val = global::NetMessages.Status.CORRUPT_ITEMS;
+                                val = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             }
                             case 28:
                             {
-                                val = global::NetMessages.Status.CORRUPT_BUILDINGS;
+                                val = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             }
                             case 29:
                             {
-                                val = global::NetMessages.Status.CORRUPT_TASKS;
+                                val = global::NetMessages.Status.TRY_AGAIN;
                                 break;
                             }
                             case 30:
                             {
-                                val = global::NetMessages.Status.CORRUPT_PREFERENCES;
+                                val = global::NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             }
                             case 31:
                             {
-                                val = global::NetMessages.Status.CORRUPT_TACTICAL;
+                                val = global::NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             }
                             case 32:
                             {
-                                val = global::NetMessages.Status.CORRUPT_MULTILAYER;
+                                val = global::NetMessages.Status.CONFLICT;
                                 break;
                             }
                             case 33:
                             {
-                                val = global::NetMessages.Status.CORRUPT_ARMY;
+                                val = global::NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             }
                             case 34:
                             {
-                                val = global::NetMessages.Status.CORRUPT_SUPER;
+                                val = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             }
                             case 35:
                             {
-                                val = global::NetMessages.Status.CORRUPT_BACKPACK;
+                                val = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             }
                             case 36:
                             {
-                                val = global::NetMessages.Status.DUPLICATE_ACCOUNT;
+                                val = global::NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             }
                             case 37:
                             {
-                                val = global::NetMessages.Status.DUPLICATE_PLAYER;
+                                val = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             }
                             case 38:
                             {
-                                val = global::NetMessages.Status.DUPLICATE_NAME;
+                                val = global::NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             }
                             case 39:
                             {
-                                val = global::NetMessages.Status.DUPLICATE_CHARACTER;
+                                val = global::NetMessages.Status.RESET_API_ERROR;
                                 break;
                             }
                             case 40:
                             {
-                                val = global::NetMessages.Status.DUPLICATE_EMAIL;
+                                val = global::NetMessages.Status.API_RESET_DATA;
                                 break;
                             }
                             case 41:
                             {
-                                val = global::NetMessages.Status.BAD_NAME;
+                                val = global::NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             }
                             case 42:
                             {
-                                val = global::NetMessages.Status.BAD_PREFERENCE;
+                                val = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             }
                             case 43:
                             {
-                                val = global::NetMessages.Status.BAD_SLOT;
+                                val = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             }
                             case 44:
                             {
-                                val = global::NetMessages.Status.BAD_SETUP;
+                                val = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             }
                             case 45:
                             {
-                                val = global::NetMessages.Status.BAD_GENDER;
+                                val = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             }
                             case 46:
                             {
-                                val = global::NetMessages.Status.BAD_PASSWORD;
+                                val = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             }
                             case 47:
                             {
-                                val = global::NetMessages.Status.BAD_EMAIL;
+                                val = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             }
                             case 48:
                             {
-                                val = global::NetMessages.Status.BAD_PURCHASE_ITEM;
+                                val = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             }
                             case 49:
                             {
-                                val = global::NetMessages.Status.BAD_PURCHASE_PRICE;
+                                val = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             }
                             case 50:
                             {
-                                val = global::NetMessages.Status.NOT_OWNED;
+                                val = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             }
                             case 51:
                             {
-                                val = global::NetMessages.Status.NOT_EQUIPPED;
+                                val = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             }
                             case 52:
                             {
-                                val = global::NetMessages.Status.NOT_BOUGHT;
+                                val = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             }
                             case 53:
                             {
-                                val = global::NetMessages.Status.NOT_IN_DB_ONLY_OFFLINE;
+                                val = global::NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             }
                             case 54:
                             {
-                                val = global::NetMessages.Status.BUSY;
+                                val = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             }
                             case 55:
                             {
-                                val = global::NetMessages.Status.BUSY_NEAR;
+                                val = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             }
                             case 56:
                             {
-                                val = global::NetMessages.Status.EMPTY;
+                                val = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             }
                             case 57:
                             {
-                                val = global::NetMessages.Status.FULL;
+                                val = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             }
                             case 58:
                             {
-                                val = global::NetMessages.Status.NOT_ENOUGH;
+                                val = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             }
                             case 59:
                             {
-                                val = global::NetMessages.Status.NO_PERMISSION;
+                                val = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             }
                             case 60:
                             {
-                                val = global::NetMessages.Status.INSUFFICIENT_FUNDS;
+                                val = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             }
                             case 61:
                             {
-                                val = global::NetMessages.Status.REPLACE;
+                                val = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             }
                             case 62:
                             {
-                                val = global::NetMessages.Status.OWNED;
+                                val = global::NetMessages.Status.API_ERROR;
                                 break;
                             }
                             case 63:
                             {
-                                val = global::NetMessages.Status.EQUIPPED;
+                                val = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             }
                             case 64:
                             {
-                                val = global::NetMessages.Status.IN_DB_ONLY_OFFLINE;
+                                val = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             }
                             case 65:
                             {
-                                val = global::NetMessages.Status.DEFERRED;
+                                val = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             }
                             case 66:
                             {
-                                val = global::NetMessages.Status.SLOW_DOWN;
+                                val = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             }
                             case 67:
                             {
-                                val = global::NetMessages.Status.RETRY;
+                                val = global::NetMessages.Status.STORE_ERROR;
                                 break;
                             }
                             case 68:
                             {
-                                val = global::NetMessages.Status.UP_TO_DATE;
+                                val = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             }
                             case 69:
                             {
-                                val = global::NetMessages.Status.NEW_KEY;
+                                val = global::NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             }
                             case 70:
                             {
-                                val = global::NetMessages.Status.INVALID_CHARACTER;
+                                val = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             }
                             case 71:
                             {
-                                val = global::NetMessages.Status.OBJECT_CHANGED;
+                                val = global::NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             }
                             case 72:
                             {
-                                val = global::NetMessages.Status.OBJECT_REALLY_CHANGED;
+                                val = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             }
                             case 73:
                             {
-                                val = global::NetMessages.Status.OBJECT_ONLY_RANDOM;
+                                val = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             }
                             case 74:
                             {
-                                val = global::NetMessages.Status.INVALID_RESOURCE;
+                                val = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             }
                             case 75:
                             {
-                                val = global::NetMessages.Status.DUPLICATE_NICKNAME;
+                                val = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             }
                             case 76:
                             {
-                                val = global::NetMessages.Status.BAD_CLIENT_VERSION;
+                                val = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             }
                             case 77:
                             {
-                                val = global::NetMessages.Status.BAD_IGE_PLAYER_ID;
+                                val = global::NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             }
                             case 78:
                             {
-                                val = global::NetMessages.Status.ACCOUNT_DATABASE_LOCKED;
+                                val = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             }
                             case 79:
                             {
-                                val = global::NetMessages.Status.BANNED;
+                                val = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             }
                             case 80:
                             {
-                                val = global::NetMessages.Status.BANNED_IG;
+                                val = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             }
                             case 81:
                             {
-                                val = global::NetMessages.Status.BANNED_IGE;
+                                val = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             }
                             case 82:
                             {
-                                val = global::NetMessages.Status.BANNED_FOREVER;
+                                val = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             }
                             case 83:
                             {
-                                val = global::NetMessages.Status.CORRUPT_CONTAINER;
+                                val = global::NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             }
                             case 84:
                             {
-                                val = global::NetMessages.Status.SALE_RESTRICTION;
+                                val = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             }
                             case 85:
                             {
-                                val = global::NetMessages.Status.CORRUPT_GUILD;
+                                val = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             }
                             case 86:
                             {
-                                val = global::NetMessages.Status.CORRUPT_FIGURE;
+                                val = global::NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             }
                             case 87:
                             {
-                                val = global::NetMessages.Status.BLADE_SECRET;
+                                val = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             }
                             case 88:
                             {
-                                val = global::NetMessages.Status.BLADE_EVENT;
+                                val = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             }
                             case 89:
                             {
-                                val = global::NetMessages.Status.BLADE_ITEM;
+                                val = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             }
                             case 90:
                             {
-                                val = global::NetMessages.Status.BLADE_QUEST;
+                                val = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             }
                             case 91:
                             {
-                                val = global::NetMessages.Status.BLADE_DEAD;
+                                val = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             }
                             case 92:
                             {
-                                val = global::NetMessages.Status.BLADE_ACTIVE;
+                                val = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             }
                             case 93:
                             {
-                                val = global::NetMessages.Status.BLADE_EOF;
+                                val = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             }
                             case 94:
                             {
-                                val = global::NetMessages.Status.BLADE_TARGET;
+                                val = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             }
                             case 95:
                             {
-                                val = global::NetMessages.Status.BLADE_LEVEL;
+                                val = global::NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             }
                             case 96:
                             {
-                                val = global::NetMessages.Status.BLADE_NO_ENTRY;
+                                val = global::NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             }
                             case 97:
                             {
-                                val = global::NetMessages.Status.BLADE_NO_ORIGIN;
+                                val = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             }
                             case 98:
                             {
-                                val = global::NetMessages.Status.BLADE_DISABLED;
+                                val = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             }
                             default:

@@ -13,7 +13,7 @@ namespace Merge.Blade
             NetMessages.Status status = message.status;
             // Status is written on every call, with no Specified flag, so a default-valued status
             // still goes on the wire as field 1.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             int statusValue = (int)status;
             // Only 0 to 4, 9 and 11 to 98 are accepted; any other cast value, including the gaps 5
             // to 8 and 10, throws instead of being written as a bare integer.
@@ -29,14 +29,14 @@ namespace Merge.Blade
             if (message.resource_versionSpecified)
             {
                 int resourceVersion = message.resource_version;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(resourceVersion, writer);
             }
 
             if (message.sizeSpecified)
             {
                 uint size = message.size;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(size, writer);
             }
 
@@ -52,7 +52,7 @@ namespace Merge.Blade
             if (message.authorization_typeSpecified)
             {
                 NetMessages.DownloadResourceRequest.AuthorizationType authorizationType = message.authorization_type;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 int authorizationValue = (int)authorizationType;
                 // Only 0 and 1 are accepted authorization codes; the header for field 5 is already
                 // written when this throws, so the writer is left mid-field.

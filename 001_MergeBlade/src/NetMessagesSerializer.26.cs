@@ -79,10 +79,10 @@ namespace Merge.Blade
                 NetMessages.Status status = obj.status;
                 // Field 1 is written on every call, even when the status is OK (wire 0), so the
                 // reader always sees an explicit status.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // This table maps each Status member to a fixed wire number. The numbers skip 5 to
                 // 8 and 10, so they are not the enum's ordinal positions. For example,
-                // INVALID_CLIENT is written as 9 and INTERNAL_ERROR as 11. Changing a number here
+                // INVALID_DATA is written as 9 and WAIT as 11. Changing a number here
                 // breaks any peer that reads the old one, and the read table at the matching case
                 // must change with it.
                 switch (status)
@@ -90,283 +90,283 @@ namespace Merge.Blade
                     case NetMessages.Status.OK:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case NetMessages.Status.UNKNOWN_ERROR:
+                    case NetMessages.Status.GENERAL_ERROR:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case NetMessages.Status.API_ERROR:
+                    case NetMessages.Status.INTERNAL_SERVER_ERROR:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case NetMessages.Status.GENERIC_ERROR:
+                    case NetMessages.Status.ACCESS_DENIED:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case NetMessages.Status.ILLEGAL_ACTION:
+                    case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case NetMessages.Status.INVALID_CLIENT:
+                    case NetMessages.Status.INVALID_DATA:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case NetMessages.Status.INTERNAL_ERROR:
+                    case NetMessages.Status.WAIT:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case NetMessages.Status.SERVICE_UNAVAILABLE:
+                    case NetMessages.Status.CARD_IS_REQUIRED:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case NetMessages.Status.FORBIDDEN:
+                    case NetMessages.Status.YOU_ARE_BLOCKED:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case NetMessages.Status.NO_SUCH_ALLOC_TYPE:
+                    case NetMessages.Status.MAINTENANCE:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case NetMessages.Status.ALLOC_NAME_DUPLICATED:
+                    case NetMessages.Status.CUSTOM_ERROR:
                         ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case NetMessages.Status.ALLOC_OBJ_NOT_FOUND:
+                    case NetMessages.Status.NO_ITEM_IN_MARKET:
                         ProtoWriter.WriteInt32(16, writer);
                         break;
-                    case NetMessages.Status.ALLOC_EXCEEDED_MAXIMUM:
+                    case NetMessages.Status.INVALID_CURRENCY:
                         ProtoWriter.WriteInt32(17, writer);
                         break;
-                    case NetMessages.Status.ALLOC_SPECIFIC_OBJ_REMOTELY_TERMINATED:
+                    case NetMessages.Status.COIN_END_CROP_WARNING:
                         ProtoWriter.WriteInt32(18, writer);
                         break;
-                    case NetMessages.Status.ALLOC_OBJ_IS_IDLE:
+                    case NetMessages.Status.UPGRADE_GAME:
                         ProtoWriter.WriteInt32(19, writer);
                         break;
-                    case NetMessages.Status.NO_SUCH_ALLOC:
+                    case NetMessages.Status.RESTORE_REQUIRED:
                         ProtoWriter.WriteInt32(20, writer);
                         break;
-                    case NetMessages.Status.ALLOC_HASH_DIGEST_IN_USE:
+                    case NetMessages.Status.INVALID_TARGET:
                         ProtoWriter.WriteInt32(21, writer);
                         break;
-                    case NetMessages.Status.INVALID_UPLOAD:
+                    case NetMessages.Status.BONUSES_ARE_REQUIRED:
                         ProtoWriter.WriteInt32(22, writer);
                         break;
-                    case NetMessages.Status.INVALID_CHUNKCUT_CONFIG:
+                    case NetMessages.Status.DYNAMIC_ERROR:
                         ProtoWriter.WriteInt32(23, writer);
                         break;
-                    case NetMessages.Status.INVALID_CHUNKCUT_QUOTA:
+                    case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                         ProtoWriter.WriteInt32(24, writer);
                         break;
-                    case NetMessages.Status.EXCEEDED_A_USER_OUTPUT_QUOTA:
+                    case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                         ProtoWriter.WriteInt32(25, writer);
                         break;
-                    case NetMessages.Status.EXCEEDED_A_USER_INPUT_QUOTA:
+                    case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                         ProtoWriter.WriteInt32(26, writer);
                         break;
-                    case NetMessages.Status.ROUTE_UNAVAILABLE:
+                    case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                         ProtoWriter.WriteInt32(27, writer);
                         break;
-                    case NetMessages.Status.MISSING_A_REQUIRED_PARAMETER:
+                    case NetMessages.Status.FRACTION_BALANCE_ERROR:
                         ProtoWriter.WriteInt32(28, writer);
                         break;
-                    case NetMessages.Status.A_PARAMETER_IS_MISSING:
+                    case NetMessages.Status.TRY_AGAIN:
                         ProtoWriter.WriteInt32(29, writer);
                         break;
-                    case NetMessages.Status.EXCEEDED_AN_IO_RATE_LIMIT:
+                    case NetMessages.Status.LIMIT_OVERFLOW:
                         ProtoWriter.WriteInt32(30, writer);
                         break;
-                    case NetMessages.Status.SPECIFIC_OBJ_TERMINATED_AND_READY_FOR_PMATCH_JOB:
+                    case NetMessages.Status.OVERRIDE_VERSION:
                         ProtoWriter.WriteInt32(31, writer);
                         break;
-                    case NetMessages.Status.CG_REQUIRED:
+                    case NetMessages.Status.CONFLICT:
                         ProtoWriter.WriteInt32(32, writer);
                         break;
-                    case NetMessages.Status.USER_LOCKED:
+                    case NetMessages.Status.OUTDATED_CLIENT:
                         ProtoWriter.WriteInt32(33, writer);
                         break;
-                    case NetMessages.Status.USER_DELETED:
+                    case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                         ProtoWriter.WriteInt32(34, writer);
                         break;
-                    case NetMessages.Status.CANCELED:
+                    case NetMessages.Status.INVALID_INVENTORY_ITEM:
                         ProtoWriter.WriteInt32(35, writer);
                         break;
-                    case NetMessages.Status.DUPLICATE_NAMES:
+                    case NetMessages.Status.BLADE_OPERATION_ERROR:
                         ProtoWriter.WriteInt32(36, writer);
                         break;
-                    case NetMessages.Status.PROCESSING:
+                    case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                         ProtoWriter.WriteInt32(37, writer);
                         break;
-                    case NetMessages.Status.ALREADY_NOTIFIED:
+                    case NetMessages.Status.KEY_OWN_ERROR:
                         ProtoWriter.WriteInt32(38, writer);
                         break;
-                    case NetMessages.Status.NODE_UNAVAILABLE:
+                    case NetMessages.Status.RESET_API_ERROR:
                         ProtoWriter.WriteInt32(39, writer);
                         break;
-                    case NetMessages.Status.SERVICE_TEMPORARILY_UNAVAILABLE:
+                    case NetMessages.Status.API_RESET_DATA:
                         ProtoWriter.WriteInt32(40, writer);
                         break;
-                    case NetMessages.Status.NO_SERVER_MATCHING_PROVIDED_MMS_SERVER_ID:
+                    case NetMessages.Status.INVALID_SUBSCIPTION:
                         ProtoWriter.WriteInt32(41, writer);
                         break;
-                    case NetMessages.Status.NO_SERVERS_ARE_STARTED_OR_REGISTERED:
+                    case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                         ProtoWriter.WriteInt32(42, writer);
                         break;
-                    case NetMessages.Status.SERVER_COULD_NOT_START_DUE_TO_AVAILABLE_SYSTEM_RESOURCES:
+                    case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                         ProtoWriter.WriteInt32(43, writer);
                         break;
-                    case NetMessages.Status.SERVER_ERRORS_OUT_WITHOUT_OUTPUTTING_FAILED_RESPONSE:
+                    case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                         ProtoWriter.WriteInt32(44, writer);
                         break;
-                    case NetMessages.Status.MAXIMUM_SERVER_START_TIMEOUT_EXPIRED:
+                    case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                         ProtoWriter.WriteInt32(45, writer);
                         break;
-                    case NetMessages.Status.MAXIMUM_SERVER_WAIT_FOR_FIRST_REQUEST_TIMEOUT_EXPIRED:
+                    case NetMessages.Status.GRAB_TUTORIAL_ERROR:
                         ProtoWriter.WriteInt32(46, writer);
                         break;
-                    case NetMessages.Status.MONITOR_TIMED_OUT_ON_SERVER:
+                    case NetMessages.Status.TUTORIAL_BEING_GRABBED:
                         ProtoWriter.WriteInt32(47, writer);
                         break;
-                    case NetMessages.Status.SERVER_EXITED_BEFORE_START_COMPLETE:
+                    case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                         ProtoWriter.WriteInt32(48, writer);
                         break;
-                    case NetMessages.Status.EXCEEDED_A_COMPUTE_RATE_LIMIT:
+                    case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                         ProtoWriter.WriteInt32(49, writer);
                         break;
-                    case NetMessages.Status.EXCEEDED_A_BANDWIDTH_RATE_LIMIT:
+                    case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                         ProtoWriter.WriteInt32(50, writer);
                         break;
-                    case NetMessages.Status.INVALID_CUSTOM_CONFIG_OPTION:
+                    case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                         ProtoWriter.WriteInt32(51, writer);
                         break;
-                    case NetMessages.Status.CLIENT_HAS_TOO_MANY_ACTIVE_CONNECTIONS:
+                    case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                         ProtoWriter.WriteInt32(52, writer);
                         break;
-                    case NetMessages.Status.RESTRICTED_REGION:
+                    case NetMessages.Status.NO_FRIENDS_LIST:
                         ProtoWriter.WriteInt32(53, writer);
                         break;
-                    case NetMessages.Status.DEPRECATED_A_NON_KLUSTER_VERSION:
+                    case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                         ProtoWriter.WriteInt32(54, writer);
                         break;
-                    case NetMessages.Status.USER_DEACTIVATED:
+                    case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                         ProtoWriter.WriteInt32(55, writer);
                         break;
-                    case NetMessages.Status.COMPUTE_QUOTA_EXCEEDED:
+                    case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                         ProtoWriter.WriteInt32(56, writer);
                         break;
-                    case NetMessages.Status.EVICTED_TO_BACKGROUND:
+                    case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                         ProtoWriter.WriteInt32(57, writer);
                         break;
-                    case NetMessages.Status.REGION_INVALID:
+                    case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                         ProtoWriter.WriteInt32(58, writer);
                         break;
-                    case NetMessages.Status.NODE_OR_MEMORY_CONSTRAINT:
+                    case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                         ProtoWriter.WriteInt32(59, writer);
                         break;
-                    case NetMessages.Status.REGION_RENAMED:
+                    case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                         ProtoWriter.WriteInt32(60, writer);
                         break;
-                    case NetMessages.Status.REGION_MERGED:
+                    case NetMessages.Status.INVALID_PAY_GATE_VALUE:
                         ProtoWriter.WriteInt32(61, writer);
                         break;
-                    case NetMessages.Status.CUSTOM_WORKER_PROVISIONING_FAILED:
+                    case NetMessages.Status.API_ERROR:
                         ProtoWriter.WriteInt32(62, writer);
                         break;
-                    case NetMessages.Status.INCORRECT_TPM_HASH_PRODUCED_FOR_CUSTOM_WORKER:
+                    case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                         ProtoWriter.WriteInt32(63, writer);
                         break;
-                    case NetMessages.Status.INVALID_DISK_UUID_PRODUCED_FOR_CUSTOM_WORKER:
+                    case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                         ProtoWriter.WriteInt32(64, writer);
                         break;
-                    case NetMessages.Status.INVALID_CUSTOM_WORKER_VERSION:
+                    case NetMessages.Status.INVALID_ITEM_BITE_ID:
                         ProtoWriter.WriteInt32(65, writer);
                         break;
-                    case NetMessages.Status.CUSTOM_WORKER_VERIFICATION_FAILED:
+                    case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                         ProtoWriter.WriteInt32(66, writer);
                         break;
-                    case NetMessages.Status.OPEN_SUSPECTED_WORKER:
+                    case NetMessages.Status.STORE_ERROR:
                         ProtoWriter.WriteInt32(67, writer);
                         break;
-                    case NetMessages.Status.MDS_WORKER_NOT_AVAILABLE:
+                    case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                         ProtoWriter.WriteInt32(68, writer);
                         break;
-                    case NetMessages.Status.SERVER_PROVISIONING_ERROR:
+                    case NetMessages.Status.NO_FREE_ML_ORDER:
                         ProtoWriter.WriteInt32(69, writer);
                         break;
-                    case NetMessages.Status.SERVER_ATTEMPTING_INTERNAL_RESTART:
+                    case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                         ProtoWriter.WriteInt32(70, writer);
                         break;
-                    case NetMessages.Status.CLIENT_EXCEEDED_ACTIVATED_CLIENTS_LICENSE:
+                    case NetMessages.Status.INVALID_FIGHT_ACTION:
                         ProtoWriter.WriteInt32(71, writer);
                         break;
-                    case NetMessages.Status.ADD_CONSOLE_IS_NOT_SUPPORTED_WITH_COUNT:
+                    case NetMessages.Status.INVALID_FAST_FIGHT_COST:
                         ProtoWriter.WriteInt32(72, writer);
                         break;
-                    case NetMessages.Status.LICENSED_USER_ONLY:
+                    case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                         ProtoWriter.WriteInt32(73, writer);
                         break;
-                    case NetMessages.Status.CLIENT_REMOTELY_DISCONNECTED:
+                    case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                         ProtoWriter.WriteInt32(74, writer);
                         break;
-                    case NetMessages.Status.OPERATION_NOT_PERMITTED_BY_CLUSTER_CONFIGURATION:
+                    case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                         ProtoWriter.WriteInt32(75, writer);
                         break;
-                    case NetMessages.Status.CLIENT_NEEDS_TO_BE_UPDATED:
+                    case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                         ProtoWriter.WriteInt32(76, writer);
                         break;
-                    case NetMessages.Status.REQUESTED_SKU_IS_NO_LONGER_AVAILABLE:
+                    case NetMessages.Status.UP_BOMB_FOR_CROP:
                         ProtoWriter.WriteInt32(77, writer);
                         break;
-                    case NetMessages.Status.SERVER_CONNECTION_QUOTA_REACHED:
+                    case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                         ProtoWriter.WriteInt32(78, writer);
                         break;
-                    case NetMessages.Status.SERVER_VERSION_MISMATCH:
+                    case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                         ProtoWriter.WriteInt32(79, writer);
                         break;
-                    case NetMessages.Status.DEAD_CLIENT_PROXY_CHANNEL:
+                    case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                         ProtoWriter.WriteInt32(80, writer);
                         break;
-                    case NetMessages.Status.NEW_CLIENT_PROXY_CONNECTION_CODE_UNAVAILABLE:
+                    case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                         ProtoWriter.WriteInt32(81, writer);
                         break;
-                    case NetMessages.Status.NEW_CHANNEL_CODE_UNAVAILABLE:
+                    case NetMessages.Status.FERMENTATION_IN_PROGRESS:
                         ProtoWriter.WriteInt32(82, writer);
                         break;
-                    case NetMessages.Status.INTERNAL_PROXY_ERROR:
+                    case NetMessages.Status.CANNOT_START_MORPHING:
                         ProtoWriter.WriteInt32(83, writer);
                         break;
-                    case NetMessages.Status.PROXY_ERROR:
+                    case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                         ProtoWriter.WriteInt32(84, writer);
                         break;
-                    case NetMessages.Status.UNEXPECTED_REQUEST_FROM_EXTERNAL_PROXY:
+                    case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                         ProtoWriter.WriteInt32(85, writer);
                         break;
-                    case NetMessages.Status.GATEWAY_TIMEOUT:
+                    case NetMessages.Status.CANNOT_UNMORPH:
                         ProtoWriter.WriteInt32(86, writer);
                         break;
-                    case NetMessages.Status.SERVICE_UNDER_MAINTENANCE:
+                    case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                         ProtoWriter.WriteInt32(87, writer);
                         break;
-                    case NetMessages.Status.INVALID_CONNECTION_TO_SERVER:
+                    case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                         ProtoWriter.WriteInt32(88, writer);
                         break;
-                    case NetMessages.Status.NO_INTERNET_CONNECTION:
+                    case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                         ProtoWriter.WriteInt32(89, writer);
                         break;
-                    case NetMessages.Status.RESERVED_90:
+                    case NetMessages.Status.INPUT_VALIDATION_ERROR:
                         ProtoWriter.WriteInt32(90, writer);
                         break;
-                    case NetMessages.Status.UNKNOWN_ERROR_NOT_FOR_USE_BY_USERS:
+                    case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                         ProtoWriter.WriteInt32(91, writer);
                         break;
-                    case NetMessages.Status.SYSLOGD_UNAVAILABLE:
+                    case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                         ProtoWriter.WriteInt32(92, writer);
                         break;
-                    case NetMessages.Status.SQL_SERVICE_UNAVAILABLE:
+                    case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                         ProtoWriter.WriteInt32(93, writer);
                         break;
-                    case NetMessages.Status.LOGPROXY_REQUEST_STILL_OLD:
+                    case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                         ProtoWriter.WriteInt32(94, writer);
                         break;
-                    case NetMessages.Status.INTERNAL_GATEWAY_GET_WORKER_ESTIMATE_FAILED:
+                    case NetMessages.Status.CHEATERS_DETECTED:
                         ProtoWriter.WriteInt32(95, writer);
                         break;
-                    case NetMessages.Status.INTERNAL_GATEWAY_REGISTRY_ERROR:
+                    case NetMessages.Status.INVALID_BADGE_TYPE:
                         ProtoWriter.WriteInt32(96, writer);
                         break;
-                    case NetMessages.Status.INTERNAL_GATEWAY_OTHER_ERROR:
+                    case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                         ProtoWriter.WriteInt32(97, writer);
                         break;
-                    case NetMessages.Status.LOGPROXY_INTERNAL_ERROR:
+                    case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                         ProtoWriter.WriteInt32(98, writer);
                         break;
                     // A Status value without a case here, such as a cast integer or a member added
@@ -432,283 +432,283 @@ namespace Merge.Blade
                                 status = NetMessages.Status.OK;
                                 break;
                             case 1:
-                                status = NetMessages.Status.UNKNOWN_ERROR;
+                                status = NetMessages.Status.GENERAL_ERROR;
                                 break;
                             case 2:
-                                status = NetMessages.Status.API_ERROR;
+                                status = NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             case 3:
-                                status = NetMessages.Status.GENERIC_ERROR;
+                                status = NetMessages.Status.ACCESS_DENIED;
                                 break;
                             case 4:
-                                status = NetMessages.Status.ILLEGAL_ACTION;
+                                status = NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             case 9:
-                                status = NetMessages.Status.INVALID_CLIENT;
+                                status = NetMessages.Status.INVALID_DATA;
                                 break;
                             case 11:
-                                status = NetMessages.Status.INTERNAL_ERROR;
+                                status = NetMessages.Status.WAIT;
                                 break;
                             case 12:
-                                status = NetMessages.Status.SERVICE_UNAVAILABLE;
+                                status = NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             case 13:
-                                status = NetMessages.Status.FORBIDDEN;
+                                status = NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             case 14:
-                                status = NetMessages.Status.NO_SUCH_ALLOC_TYPE;
+                                status = NetMessages.Status.MAINTENANCE;
                                 break;
                             case 15:
-                                status = NetMessages.Status.ALLOC_NAME_DUPLICATED;
+                                status = NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             case 16:
-                                status = NetMessages.Status.ALLOC_OBJ_NOT_FOUND;
+                                status = NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             case 17:
-                                status = NetMessages.Status.ALLOC_EXCEEDED_MAXIMUM;
+                                status = NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             case 18:
-                                status = NetMessages.Status.ALLOC_SPECIFIC_OBJ_REMOTELY_TERMINATED;
+                                status = NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             case 19:
-                                status = NetMessages.Status.ALLOC_OBJ_IS_IDLE;
+                                status = NetMessages.Status.UPGRADE_GAME;
                                 break;
                             case 20:
-                                status = NetMessages.Status.NO_SUCH_ALLOC;
+                                status = NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             case 21:
-                                status = NetMessages.Status.ALLOC_HASH_DIGEST_IN_USE;
+                                status = NetMessages.Status.INVALID_TARGET;
                                 break;
                             case 22:
-                                status = NetMessages.Status.INVALID_UPLOAD;
+                                status = NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             case 23:
-                                status = NetMessages.Status.INVALID_CHUNKCUT_CONFIG;
+                                status = NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             case 24:
-                                status = NetMessages.Status.INVALID_CHUNKCUT_QUOTA;
+                                status = NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             case 25:
-                                status = NetMessages.Status.EXCEEDED_A_USER_OUTPUT_QUOTA;
+                                status = NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             case 26:
-                                status = NetMessages.Status.EXCEEDED_A_USER_INPUT_QUOTA;
+                                status = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             case 27:
-                                status = NetMessages.Status.ROUTE_UNAVAILABLE;
+                                status = NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             case 28:
-                                status = NetMessages.Status.MISSING_A_REQUIRED_PARAMETER;
+                                status = NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             case 29:
-                                status = NetMessages.Status.A_PARAMETER_IS_MISSING;
+                                status = NetMessages.Status.TRY_AGAIN;
                                 break;
                             case 30:
-                                status = NetMessages.Status.EXCEEDED_AN_IO_RATE_LIMIT;
+                                status = NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             case 31:
-                                status = NetMessages.Status.SPECIFIC_OBJ_TERMINATED_AND_READY_FOR_PMATCH_JOB;
+                                status = NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             case 32:
-                                status = NetMessages.Status.CG_REQUIRED;
+                                status = NetMessages.Status.CONFLICT;
                                 break;
                             case 33:
-                                status = NetMessages.Status.USER_LOCKED;
+                                status = NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             case 34:
-                                status = NetMessages.Status.USER_DELETED;
+                                status = NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             case 35:
-                                status = NetMessages.Status.CANCELED;
+                                status = NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             case 36:
-                                status = NetMessages.Status.DUPLICATE_NAMES;
+                                status = NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             case 37:
-                                status = NetMessages.Status.PROCESSING;
+                                status = NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             case 38:
-                                status = NetMessages.Status.ALREADY_NOTIFIED;
+                                status = NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             case 39:
-                                status = NetMessages.Status.NODE_UNAVAILABLE;
+                                status = NetMessages.Status.RESET_API_ERROR;
                                 break;
                             case 40:
-                                status = NetMessages.Status.SERVICE_TEMPORARILY_UNAVAILABLE;
+                                status = NetMessages.Status.API_RESET_DATA;
                                 break;
                             case 41:
-                                status = NetMessages.Status.NO_SERVER_MATCHING_PROVIDED_MMS_SERVER_ID;
+                                status = NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             case 42:
-                                status = NetMessages.Status.NO_SERVERS_ARE_STARTED_OR_REGISTERED;
+                                status = NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             case 43:
-                                status = NetMessages.Status.SERVER_COULD_NOT_START_DUE_TO_AVAILABLE_SYSTEM_RESOURCES;
+                                status = NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             case 44:
-                                status = NetMessages.Status.SERVER_ERRORS_OUT_WITHOUT_OUTPUTTING_FAILED_RESPONSE;
+                                status = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             case 45:
-                                status = NetMessages.Status.MAXIMUM_SERVER_START_TIMEOUT_EXPIRED;
+                                status = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             case 46:
-                                status = NetMessages.Status.MAXIMUM_SERVER_WAIT_FOR_FIRST_REQUEST_TIMEOUT_EXPIRED;
+                                status = NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             case 47:
-                                status = NetMessages.Status.MONITOR_TIMED_OUT_ON_SERVER;
+                                status = NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             case 48:
-                                status = NetMessages.Status.SERVER_EXITED_BEFORE_START_COMPLETE;
+                                status = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             case 49:
-                                status = NetMessages.Status.EXCEEDED_A_COMPUTE_RATE_LIMIT;
+                                status = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             case 50:
-                                status = NetMessages.Status.EXCEEDED_A_BANDWIDTH_RATE_LIMIT;
+                                status = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             case 51:
-                                status = NetMessages.Status.INVALID_CUSTOM_CONFIG_OPTION;
+                                status = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             case 52:
-                                status = NetMessages.Status.CLIENT_HAS_TOO_MANY_ACTIVE_CONNECTIONS;
+                                status = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             case 53:
-                                status = NetMessages.Status.RESTRICTED_REGION;
+                                status = NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             case 54:
-                                status = NetMessages.Status.DEPRECATED_A_NON_KLUSTER_VERSION;
+                                status = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             case 55:
-                                status = NetMessages.Status.USER_DEACTIVATED;
+                                status = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             case 56:
-                                status = NetMessages.Status.COMPUTE_QUOTA_EXCEEDED;
+                                status = NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             case 57:
-                                status = NetMessages.Status.EVICTED_TO_BACKGROUND;
+                                status = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             case 58:
-                                status = NetMessages.Status.REGION_INVALID;
+                                status = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             case 59:
-                                status = NetMessages.Status.NODE_OR_MEMORY_CONSTRAINT;
+                                status = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             case 60:
-                                status = NetMessages.Status.REGION_RENAMED;
+                                status = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             case 61:
-                                status = NetMessages.Status.REGION_MERGED;
+                                status = NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             case 62:
-                                status = NetMessages.Status.CUSTOM_WORKER_PROVISIONING_FAILED;
+                                status = NetMessages.Status.API_ERROR;
                                 break;
                             case 63:
-                                status = NetMessages.Status.INCORRECT_TPM_HASH_PRODUCED_FOR_CUSTOM_WORKER;
+                                status = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             case 64:
-                                status = NetMessages.Status.INVALID_DISK_UUID_PRODUCED_FOR_CUSTOM_WORKER;
+                                status = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             case 65:
-                                status = NetMessages.Status.INVALID_CUSTOM_WORKER_VERSION;
+                                status = NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             case 66:
-                                status = NetMessages.Status.CUSTOM_WORKER_VERIFICATION_FAILED;
+                                status = NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             case 67:
-                                status = NetMessages.Status.OPEN_SUSPECTED_WORKER;
+                                status = NetMessages.Status.STORE_ERROR;
                                 break;
                             case 68:
-                                status = NetMessages.Status.MDS_WORKER_NOT_AVAILABLE;
+                                status = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             case 69:
-                                status = NetMessages.Status.SERVER_PROVISIONING_ERROR;
+                                status = NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             case 70:
-                                status = NetMessages.Status.SERVER_ATTEMPTING_INTERNAL_RESTART;
+                                status = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             case 71:
-                                status = NetMessages.Status.CLIENT_EXCEEDED_ACTIVATED_CLIENTS_LICENSE;
+                                status = NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             case 72:
-                                status = NetMessages.Status.ADD_CONSOLE_IS_NOT_SUPPORTED_WITH_COUNT;
+                                status = NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             case 73:
-                                status = NetMessages.Status.LICENSED_USER_ONLY;
+                                status = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             case 74:
-                                status = NetMessages.Status.CLIENT_REMOTELY_DISCONNECTED;
+                                status = NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             case 75:
-                                status = NetMessages.Status.OPERATION_NOT_PERMITTED_BY_CLUSTER_CONFIGURATION;
+                                status = NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             case 76:
-                                status = NetMessages.Status.CLIENT_NEEDS_TO_BE_UPDATED;
+                                status = NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             case 77:
-                                status = NetMessages.Status.REQUESTED_SKU_IS_NO_LONGER_AVAILABLE;
+                                status = NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             case 78:
-                                status = NetMessages.Status.SERVER_CONNECTION_QUOTA_REACHED;
+                                status = NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             case 79:
-                                status = NetMessages.Status.SERVER_VERSION_MISMATCH;
+                                status = NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             case 80:
-                                status = NetMessages.Status.DEAD_CLIENT_PROXY_CHANNEL;
+                                status = NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             case 81:
-                                status = NetMessages.Status.NEW_CLIENT_PROXY_CONNECTION_CODE_UNAVAILABLE;
+                                status = NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             case 82:
-                                status = NetMessages.Status.NEW_CHANNEL_CODE_UNAVAILABLE;
+                                status = NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             case 83:
-                                status = NetMessages.Status.INTERNAL_PROXY_ERROR;
+                                status = NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             case 84:
-                                status = NetMessages.Status.PROXY_ERROR;
+                                status = NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             case 85:
-                                status = NetMessages.Status.UNEXPECTED_REQUEST_FROM_EXTERNAL_PROXY;
+                                status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             case 86:
-                                status = NetMessages.Status.GATEWAY_TIMEOUT;
+                                status = NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             case 87:
-                                status = NetMessages.Status.SERVICE_UNDER_MAINTENANCE;
+                                status = NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             case 88:
-                                status = NetMessages.Status.INVALID_CONNECTION_TO_SERVER;
+                                status = NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             case 89:
-                                status = NetMessages.Status.NO_INTERNET_CONNECTION;
+                                status = NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             case 90:
-                                status = NetMessages.Status.RESERVED_90;
+                                status = NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             case 91:
-                                status = NetMessages.Status.UNKNOWN_ERROR_NOT_FOR_USE_BY_USERS;
+                                status = NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 92:
-                                status = NetMessages.Status.SYSLOGD_UNAVAILABLE;
+                                status = NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 93:
-                                status = NetMessages.Status.SQL_SERVICE_UNAVAILABLE;
+                                status = NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             case 94:
-                                status = NetMessages.Status.LOGPROXY_REQUEST_STILL_OLD;
+                                status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             case 95:
-                                status = NetMessages.Status.INTERNAL_GATEWAY_GET_WORKER_ESTIMATE_FAILED;
+                                status = NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             case 96:
-                                status = NetMessages.Status.INTERNAL_GATEWAY_REGISTRY_ERROR;
+                                status = NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             case 97:
-                                status = NetMessages.Status.INTERNAL_GATEWAY_OTHER_ERROR;
+                                status = NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             case 98:
-                                status = NetMessages.Status.LOGPROXY_INTERNAL_ERROR;
+                                status = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             // Any wire number without a case lands here and throws, including the
                             // gaps 5 to 8 and 10 and anything above 98. A status code the peer

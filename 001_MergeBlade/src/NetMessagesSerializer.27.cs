@@ -42,379 +42,379 @@ namespace Merge.Blade
                         switch (value_)
                         {
                             case 0:
-                                status_ = Status.kOk_;
+                                status_ = Status.OK;
                                 object_.status = status_;
                                 break;
                             case 1:
-                                status_ = Status.kUserNotExists_;
+                                status_ = Status.GENERAL_ERROR;
                                 object_.status = status_;
                                 break;
                             case 2:
-                                status_ = Status.kWrongPasswordOrLogin_;
+                                status_ = Status.INTERNAL_SERVER_ERROR;
                                 object_.status = status_;
                                 break;
                             case 3:
-                                status_ = Status.kWrongToken_;
+                                status_ = Status.ACCESS_DENIED;
                                 object_.status = status_;
                                 break;
                             case 4:
-                                status_ = Status.kIpRestricted_;
+                                status_ = Status.NOT_SUFFICIENT_BALANCE;
                                 object_.status = status_;
                                 break;
                             case 9:
-                                status_ = Status.kAccountLocked_;
+                                status_ = Status.INVALID_DATA;
                                 object_.status = status_;
                                 break;
                             case 11:
-                                status_ = Status.kSSO_ExternalAuthenticationFailed;
+                                status_ = Status.WAIT;
                                 object_.status = status_;
                                 break;
                             case 12:
-                                status_ = Status.kSSO_InvalidResponse;
+                                status_ = Status.CARD_IS_REQUIRED;
                                 object_.status = status_;
                                 break;
                             case 13:
-                                status_ = Status.kSSO_IdMismatch;
+                                status_ = Status.YOU_ARE_BLOCKED;
                                 object_.status = status_;
                                 break;
                             case 14:
-                                status_ = Status.kBadRequest_;
+                                status_ = Status.MAINTENANCE;
                                 object_.status = status_;
                                 break;
                             case 15:
-                                status_ = Status.kInternalServerError_;
+                                status_ = Status.CUSTOM_ERROR;
                                 object_.status = status_;
                                 break;
                             case 16:
-                                status_ = Status.kPasswordToken_;
+                                status_ = Status.NO_ITEM_IN_MARKET;
                                 object_.status = status_;
                                 break;
                             case 17:
-                                status_ = Status.kUserAlreadyExists_;
+                                status_ = Status.INVALID_CURRENCY;
                                 object_.status = status_;
                                 break;
                             case 18:
-                                status_ = Status.kInvalidRegistrationInput_;
+                                status_ = Status.COIN_END_CROP_WARNING;
                                 object_.status = status_;
                                 break;
                             case 19:
-                                status_ = Status.kPasswordRestrictionOneDigit_;
+                                status_ = Status.UPGRADE_GAME;
                                 object_.status = status_;
                                 break;
                             case 20:
-                                status_ = Status.kPasswordRestrictionOneUpperLowerCase;
+                                status_ = Status.RESTORE_REQUIRED;
                                 object_.status = status_;
                                 break;
                             case 21:
-                                status_ = Status.kPasswordRestrictionLengthNotValid_;
+                                status_ = Status.INVALID_TARGET;
                                 object_.status = status_;
                                 break;
                             case 22:
-                                status_ = Status.kPasswordRestrictionContainsLogin_;
+                                status_ = Status.BONUSES_ARE_REQUIRED;
                                 object_.status = status_;
                                 break;
                             case 23:
-                                status_ = Status.kContentNotAvailableInSnapshot_;
+                                status_ = Status.DYNAMIC_ERROR;
                                 object_.status = status_;
                                 break;
                             case 24:
-                                status_ = Status.kWrongVersion_;
+                                status_ = Status.DEPRECATED_FUNCTIONALITY;
                                 object_.status = status_;
                                 break;
                             case 25:
-                                status_ = Status.kMongoNotAvailable_;
+                                status_ = Status.OPERATION_COST_SUSPICIOUS;
                                 object_.status = status_;
                                 break;
                             case 26:
-                                status_ = Status.kMaintenanceMode_;
+                                status_ = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 object_.status = status_;
                                 break;
                             case 27:
-                                status_ = Status.kSSO_AccountNotLinked;
+                                status_ = Status.INVALID_CAPTCHA_RESPONSE;
                                 object_.status = status_;
                                 break;
                             case 28:
-                                status_ = Status.kSSO_ExternalConnectionFailed;
+                                status_ = Status.FRACTION_BALANCE_ERROR;
                                 object_.status = status_;
                                 break;
                             case 29:
-                                status_ = Status.kBadSsoUserProfile;
+                                status_ = Status.TRY_AGAIN;
                                 object_.status = status_;
                                 break;
                             case 30:
-                                status_ = Status.kBadSsoRequest;
+                                status_ = Status.LIMIT_OVERFLOW;
                                 object_.status = status_;
                                 break;
                             case 31:
-                                status_ = Status.kSsoExchangeTokenError;
+                                status_ = Status.OVERRIDE_VERSION;
                                 object_.status = status_;
                                 break;
                             case 32:
-                                status_ = Status.kSsoPayloadError;
+                                status_ = Status.CONFLICT;
                                 object_.status = status_;
                                 break;
                             case 33:
-                                status_ = Status.kSsoResolvePartyError;
+                                status_ = Status.OUTDATED_CLIENT;
                                 object_.status = status_;
                                 break;
                             case 34:
-                                status_ = Status.kSsoRedirectError;
+                                status_ = Status.REQUIREMENT_NOT_MATCHED;
                                 object_.status = status_;
                                 break;
                             case 35:
-                                status_ = Status.kUserBanned_;
+                                status_ = Status.INVALID_INVENTORY_ITEM;
                                 object_.status = status_;
                                 break;
                             case 36:
-                                status_ = Status.kFreeConnection_;
+                                status_ = Status.BLADE_OPERATION_ERROR;
                                 object_.status = status_;
                                 break;
                             case 37:
-                                status_ = Status.kPremiumConnection_;
+                                status_ = Status.UPGRADE_STATISTICS_ERROR;
                                 object_.status = status_;
                                 break;
                             case 38:
-                                status_ = Status.kAccessForbdidden_;
+                                status_ = Status.KEY_OWN_ERROR;
                                 object_.status = status_;
                                 break;
                             case 39:
-                                status_ = Status.kPlatformMismatch_;
+                                status_ = Status.RESET_API_ERROR;
                                 object_.status = status_;
                                 break;
                             case 40:
-                                status_ = Status.kAccountMigrated_;
+                                status_ = Status.API_RESET_DATA;
                                 object_.status = status_;
                                 break;
                             case 41:
-                                status_ = Status.kLoginQueueUnavailable_;
+                                status_ = Status.INVALID_SUBSCIPTION;
                                 object_.status = status_;
                                 break;
                             case 42:
-                                status_ = Status.kLoginQueued_;
+                                status_ = Status.INVALID_SUBSCIPTION_TYPE;
                                 object_.status = status_;
                                 break;
                             case 43:
-                                status_ = Status.kLoginQueueConnectFailed_;
+                                status_ = Status.INVALID_SUBSCIPTION_PACK;
                                 object_.status = status_;
                                 break;
                             case 44:
-                                status_ = Status.kLoginQueueRemoved_;
+                                status_ = Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 object_.status = status_;
                                 break;
                             case 45:
-                                status_ = Status.kLoginQueueCancel_;
+                                status_ = Status.SUBSCRIPTION_UPDATE_ERROR;
                                 object_.status = status_;
                                 break;
                             case 46:
-                                status_ = Status.kLoginQueueStatusWaiting_;
+                                status_ = Status.GRAB_TUTORIAL_ERROR;
                                 object_.status = status_;
                                 break;
                             case 47:
-                                status_ = Status.kLoginQueueStatusFinished_;
+                                status_ = Status.TUTORIAL_BEING_GRABBED;
                                 object_.status = status_;
                                 break;
                             case 48:
-                                status_ = Status.kLoginQueueStatusError_;
+                                status_ = Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 object_.status = status_;
                                 break;
                             case 49:
-                                status_ = Status.kLoginQueueTicketInvalid_;
+                                status_ = Status.CHAT_REPEATS_HISTORY_SIZE;
                                 object_.status = status_;
                                 break;
                             case 50:
-                                status_ = Status.kLoginQueueTicketExpired_;
+                                status_ = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 object_.status = status_;
                                 break;
                             case 51:
-                                status_ = Status.kLoginQueueTicketExpireByException_;
+                                status_ = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 object_.status = status_;
                                 break;
                             case 52:
-                                status_ = Status.kUserMuted_;
+                                status_ = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 object_.status = status_;
                                 break;
                             case 53:
-                                status_ = Status.kNotReachable_;
+                                status_ = Status.NO_FRIENDS_LIST;
                                 object_.status = status_;
                                 break;
                             case 54:
-                                status_ = Status.kNotReachableLocally_;
+                                status_ = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 object_.status = status_;
                                 break;
                             case 55:
-                                status_ = Status.kNotReachableRemotely_;
+                                status_ = Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 object_.status = status_;
                                 break;
                             case 56:
-                                status_ = Status.kJwtIssueTimeError_;
+                                status_ = Status.INVALID_SERVICE_ACCOUNT;
                                 object_.status = status_;
                                 break;
                             case 57:
-                                status_ = Status.kJwtMissingClaims_;
+                                status_ = Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 object_.status = status_;
                                 break;
                             case 58:
-                                status_ = Status.kJwtAudienceInvalid_;
+                                status_ = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 object_.status = status_;
                                 break;
                             case 59:
-                                status_ = Status.kJwtTokenExpired_;
+                                status_ = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 object_.status = status_;
                                 break;
                             case 60:
-                                status_ = Status.kJwtSignatureBadSignature_;
+                                status_ = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 object_.status = status_;
                                 break;
                             case 61:
-                                status_ = Status.kJwtSignatureDifferentKeyset_;
+                                status_ = Status.INVALID_PAY_GATE_VALUE;
                                 object_.status = status_;
                                 break;
                             case 62:
-                                status_ = Status.kRegionMismatch_;
+                                status_ = Status.API_ERROR;
                                 object_.status = status_;
                                 break;
                             case 63:
-                                status_ = Status.kLoginQueueVersionMismatch_;
+                                status_ = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 object_.status = status_;
                                 break;
                             case 64:
-                                status_ = Status.kEncryptionEnforced_;
+                                status_ = Status.LEADBOLT_API_TOKEN_ERROR;
                                 object_.status = status_;
                                 break;
                             case 65:
-                                status_ = Status.kSsoTokenExpired_;
+                                status_ = Status.INVALID_ITEM_BITE_ID;
                                 object_.status = status_;
                                 break;
                             case 66:
-                                status_ = Status.kPasswordBlackList_;
+                                status_ = Status.INVALID_AMONUT_FOR_ACTION;
                                 object_.status = status_;
                                 break;
                             case 67:
-                                status_ = Status.kPasswordReuse_;
+                                status_ = Status.STORE_ERROR;
                                 object_.status = status_;
                                 break;
                             case 68:
-                                status_ = Status.kPasswordTooRecent_;
+                                status_ = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 object_.status = status_;
                                 break;
                             case 69:
-                                status_ = Status.kPasswordTooYoung_;
+                                status_ = Status.NO_FREE_ML_ORDER;
                                 object_.status = status_;
                                 break;
                             case 70:
-                                status_ = Status.kPasswordReuseOwn_;
+                                status_ = Status.ALREADY_FIRST_AID_ML_GRABED;
                                 object_.status = status_;
                                 break;
                             case 71:
-                                status_ = Status.kPasswordCriteriaNotMet_;
+                                status_ = Status.INVALID_FIGHT_ACTION;
                                 object_.status = status_;
                                 break;
                             case 72:
-                                status_ = Status.kTwoFactorCodeCommunicationFailed_;
+                                status_ = Status.INVALID_FAST_FIGHT_COST;
                                 object_.status = status_;
                                 break;
                             case 73:
-                                status_ = Status.kTwoFactorCodeWrong_;
+                                status_ = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 object_.status = status_;
                                 break;
                             case 74:
-                                status_ = Status.kTwoFactorCodeExpired_;
+                                status_ = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 object_.status = status_;
                                 break;
                             case 75:
-                                status_ = Status.kTwoFactorCodeTooManyTries_;
+                                status_ = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 object_.status = status_;
                                 break;
                             case 76:
-                                status_ = Status.kTwoFactorCodeInvalidRequest_;
+                                status_ = Status.ACTION_NEED_TO_BE_REJECTED;
                                 object_.status = status_;
                                 break;
                             case 77:
-                                status_ = Status.kTwoFactorCodeCommunicationBlocked_;
+                                status_ = Status.UP_BOMB_FOR_CROP;
                                 object_.status = status_;
                                 break;
                             case 78:
-                                status_ = Status.kFirstLoginOnWrongClient;
+                                status_ = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 object_.status = status_;
                                 break;
                             case 79:
-                                status_ = Status.kLoginUnverified;
+                                status_ = Status.WRANG_FLORA_STORAGE_ENCODING;
                                 object_.status = status_;
                                 break;
                             case 80:
-                                status_ = Status.kTransparencyActionForbidden;
+                                status_ = Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 object_.status = status_;
                                 break;
                             case 81:
-                                status_ = Status.kTransparencyFieldForbidden;
+                                status_ = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 object_.status = status_;
                                 break;
                             case 82:
-                                status_ = Status.kCgaUsernameInvalidCharacter;
+                                status_ = Status.FERMENTATION_IN_PROGRESS;
                                 object_.status = status_;
                                 break;
                             case 83:
-                                status_ = Status.kCgaUsernameUnavailable;
+                                status_ = Status.CANNOT_START_MORPHING;
                                 object_.status = status_;
                                 break;
                             case 84:
-                                status_ = Status.kCgaUsernameKnownUsername;
+                                status_ = Status.EXCEED_FERMENTER_LIMIT;
                                 object_.status = status_;
                                 break;
                             case 85:
-                                status_ = Status.kCgaUsernameTooLong;
+                                status_ = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 object_.status = status_;
                                 break;
                             case 86:
-                                status_ = Status.kCgaUsernameTooShort;
+                                status_ = Status.CANNOT_UNMORPH;
                                 object_.status = status_;
                                 break;
                             case 87:
-                                status_ = Status.kCgaUsernameNotSet;
+                                status_ = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 object_.status = status_;
                                 break;
                             case 88:
-                                status_ = Status.kSsoInvalidInput_;
+                                status_ = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 object_.status = status_;
                                 break;
                             case 89:
-                                status_ = Status.kPasswordCriteriaFailed;
+                                status_ = Status.BIND_USER_ALREADY_EXISTS;
                                 object_.status = status_;
                                 break;
                             case 90:
-                                status_ = Status.kEmailMaxLengthExceeded;
+                                status_ = Status.INPUT_VALIDATION_ERROR;
                                 object_.status = status_;
                                 break;
                             case 91:
-                                status_ = Status.kZipCodeMaxLengthExceeded;
+                                status_ = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 object_.status = status_;
                                 break;
                             case 92:
-                                status_ = Status.kDeviceUnverified;
+                                status_ = Status.PAY_FOR_BONUS_ROLL_DICE;
                                 object_.status = status_;
                                 break;
                             case 93:
-                                status_ = Status.kDeviceLimitReached;
+                                status_ = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 object_.status = status_;
                                 break;
                             case 94:
-                                status_ = Status.kDeviceVerificationTokenExpired;
+                                status_ = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 object_.status = status_;
                                 break;
                             case 95:
-                                status_ = Status.kDeviceVerificationTokenWrong;
+                                status_ = Status.CHEATERS_DETECTED;
                                 object_.status = status_;
                                 break;
                             case 96:
-                                status_ = Status.kDeviceVerificationResendDeadlineHit;
+                                status_ = Status.INVALID_BADGE_TYPE;
                                 object_.status = status_;
                                 break;
                             case 97:
-                                status_ = Status.kCompanyRestricted_;
+                                status_ = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 object_.status = status_;
                                 break;
                             case 98:
-                                status_ = Status.kPlatformRestricted_;
+                                status_ = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 object_.status = status_;
                                 break;
                             default:

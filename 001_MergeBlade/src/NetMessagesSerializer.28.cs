@@ -79,295 +79,295 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
         // The status is copied once, so the header and the value below refer to the same reading.
         var val = obj.status;
         // The header is written before the switch. Status is therefore always emitted, even for
-        // SuccessStatus, which writes a 0 rather than being omitted as a default.
+        // OK, which writes a 0 rather than being omitted as a default.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers are listed explicitly, not cast from the enum. If a member is added or
         // renumbered, both this table and the table in the response reader need the change.
         switch(val)
         {
-            case NetMessages.Status.SuccessStatus:
+            case NetMessages.Status.OK:
                 // A status of 0 with header 0x08 encodes as the two bytes 0x08 0x00.
                 ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case NetMessages.Status.UnknownError:
+            case NetMessages.Status.GENERAL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case NetMessages.Status.EmptyMessage:
+            case NetMessages.Status.INTERNAL_SERVER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
-            case NetMessages.Status.EmptyParameter:
+            case NetMessages.Status.ACCESS_DENIED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                 break;
             // The numbering is not contiguous. No member writes 5 to 8 or 10, so readers only ever
             // see the numbers listed here.
-            case NetMessages.Status.UnsupportedMessage:
+            case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                 break;
-            case NetMessages.Status.NeedLogin:
+            case NetMessages.Status.INVALID_DATA:
                 ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                 break;
-            case NetMessages.Status.InvalidPassword:
+            case NetMessages.Status.WAIT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                 break;
-            case NetMessages.Status.NeedIdentity:
+            case NetMessages.Status.CARD_IS_REQUIRED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                 break;
-            case NetMessages.Status.InvalidIdentity:
+            case NetMessages.Status.YOU_ARE_BLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                 break;
-            case NetMessages.Status.AccessDeniedRole:
+            case NetMessages.Status.MAINTENANCE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                 break;
-            case NetMessages.Status.OperationNotPermitted:
+            case NetMessages.Status.CUSTOM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                 break;
-            case NetMessages.Status.EmailAlreadyExist:
+            case NetMessages.Status.NO_ITEM_IN_MARKET:
                 ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
                 break;
-            case NetMessages.Status.InvalidIp:
+            case NetMessages.Status.INVALID_CURRENCY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
                 break;
-            case NetMessages.Status.InvalidSubnetMask:
+            case NetMessages.Status.COIN_END_CROP_WARNING:
                 ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                 break;
-            case NetMessages.Status.InvalidNetmask:
+            case NetMessages.Status.UPGRADE_GAME:
                 ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                 break;
-            case NetMessages.Status.InvalidPort:
+            case NetMessages.Status.RESTORE_REQUIRED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                 break;
-            case NetMessages.Status.InvalidDefaultGateway:
+            case NetMessages.Status.INVALID_TARGET:
                 ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                 break;
-            case NetMessages.Status.InvalidEmail:
+            case NetMessages.Status.BONUSES_ARE_REQUIRED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                 break;
-            case NetMessages.Status.InvalidSubscriberCode:
+            case NetMessages.Status.DYNAMIC_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                 break;
-            case NetMessages.Status.InvalidSubscriberStatus:
+            case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                 break;
-            case NetMessages.Status.InvalidSubscriberNationalId:
+            case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case NetMessages.Status.UnsupportedProductType:
+            case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                 break;
-            case NetMessages.Status.UnsupportedProductCount:
+            case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                 break;
-            case NetMessages.Status.UnknownSubscriber:
+            case NetMessages.Status.FRACTION_BALANCE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                 break;
-            case NetMessages.Status.InvalidDealerCode:
+            case NetMessages.Status.TRY_AGAIN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                 break;
-            case NetMessages.Status.InvalidDealerStatus:
+            case NetMessages.Status.LIMIT_OVERFLOW:
                 ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                 break;
-            case NetMessages.Status.InvalidDealerNationalId:
+            case NetMessages.Status.OVERRIDE_VERSION:
                 ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                 break;
-            case NetMessages.Status.InvalidProductType:
+            case NetMessages.Status.CONFLICT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                 break;
-            case NetMessages.Status.UnknownDealer:
+            case NetMessages.Status.OUTDATED_CLIENT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                 break;
-            case NetMessages.Status.UnsupportedLicenseType:
+            case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                 break;
-            case NetMessages.Status.UnsupportedSubscriberType:
+            case NetMessages.Status.INVALID_INVENTORY_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                 break;
-            case NetMessages.Status.InvalidTrafficCode:
+            case NetMessages.Status.BLADE_OPERATION_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                 break;
-            case NetMessages.Status.InvalidTrafficData:
+            case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                 break;
-            case NetMessages.Status.InvalidTrafficStatus:
+            case NetMessages.Status.KEY_OWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                 break;
-            case NetMessages.Status.ExtraItemTraffic:
+            case NetMessages.Status.RESET_API_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                 break;
-            case NetMessages.Status.UnknownTraffic:
+            case NetMessages.Status.API_RESET_DATA:
                 ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                 break;
-            case NetMessages.Status.UnknownTrafficItem:
+            case NetMessages.Status.INVALID_SUBSCIPTION:
                 ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                 break;
-            case NetMessages.Status.InvalidTrafficStore:
+            case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                 break;
-            case NetMessages.Status.SlowStore:
+            case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                 break;
-            case NetMessages.Status.UnknownIdentity:
+            case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                 break;
-            case NetMessages.Status.InvalidIdentityData:
+            case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                 break;
-            case NetMessages.Status.IdentityCurrentlyInUse:
+            case NetMessages.Status.GRAB_TUTORIAL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
                 break;
-            case NetMessages.Status.MultipySessionDeny:
+            case NetMessages.Status.TUTORIAL_BEING_GRABBED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
                 break;
-            case NetMessages.Status.UpdateIdentityRelatration:
+            case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                 ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
                 break;
-            case NetMessages.Status.UnknownIdentityData:
+            case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
                 break;
-            case NetMessages.Status.MaximumPing:
+            case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                 ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
                 break;
-            case NetMessages.Status.InvalidTopicRole:
+            case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
                 break;
-            case NetMessages.Status.QosError:
+            case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                 ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
                 break;
-            case NetMessages.Status.InvalidOperator:
+            case NetMessages.Status.NO_FRIENDS_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
                 break;
-            case NetMessages.Status.InvalidTopicName:
+            case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                 ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
                 break;
-            case NetMessages.Status.InvalidTopicType:
+            case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
                 break;
-            case NetMessages.Status.InvalidTopicCode:
+            case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
                 break;
-            case NetMessages.Status.InvalidTopicTitle:
+            case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
                 break;
-            case NetMessages.Status.InvalidTopicOwner:
+            case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
                 break;
-            case NetMessages.Status.InvalidUri:
+            case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
                 break;
-            case NetMessages.Status.TopicAlreadyExist:
+            case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
                 break;
-            case NetMessages.Status.UnknownTopic:
+            case NetMessages.Status.INVALID_PAY_GATE_VALUE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
                 break;
-            case NetMessages.Status.StartTopicAlreadyFinished:
+            case NetMessages.Status.API_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
                 break;
-            case NetMessages.Status.StartTopicAlreadyStarted:
+            case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
                 break;
-            case NetMessages.Status.StopTopicAlreadyFinished:
+            case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
                 break;
-            case NetMessages.Status.StopTopicAlreadyStopped:
+            case NetMessages.Status.INVALID_ITEM_BITE_ID:
                 ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
                 break;
-            case NetMessages.Status.FinishTopicAlreadyFinished:
+            case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                 ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
                 break;
-            case NetMessages.Status.InvalidTemplateCode:
+            case NetMessages.Status.STORE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
                 break;
-            case NetMessages.Status.InvalidTemplateSubject:
+            case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
                 break;
-            case NetMessages.Status.InvalidTemplateBody:
+            case NetMessages.Status.NO_FREE_ML_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
                 break;
-            case NetMessages.Status.UnknownTemplate:
+            case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
                 break;
-            case NetMessages.Status.TemplateAlreadyExist:
+            case NetMessages.Status.INVALID_FIGHT_ACTION:
                 ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
                 break;
-            case NetMessages.Status.InvalidScheduleCode:
+            case NetMessages.Status.INVALID_FAST_FIGHT_COST:
                 ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
                 break;
-            case NetMessages.Status.InvalidScheduleType:
+            case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
                 break;
-            case NetMessages.Status.InvalidProtocol:
+            case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
                 break;
-            case NetMessages.Status.InvalidBetweenTime:
+            case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                 ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
                 break;
-            case NetMessages.Status.InvalidPattern:
+            case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
                 break;
-            case NetMessages.Status.UnknownSchedule:
+            case NetMessages.Status.UP_BOMB_FOR_CROP:
                 ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
                 break;
-            case NetMessages.Status.InvalidScheduleData:
+            case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                 ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
                 break;
-            case NetMessages.Status.InvalidMetricCode:
+            case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                 ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
                 break;
-            case NetMessages.Status.UnknownMetric:
+            case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                 ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
                 break;
-            case NetMessages.Status.UnsupportedMetric:
+            case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                 ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
                 break;
-            case NetMessages.Status.MetricAlreadyExist:
+            case NetMessages.Status.FERMENTATION_IN_PROGRESS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
                 break;
-            case NetMessages.Status.InvalidParentClass:
+            case NetMessages.Status.CANNOT_START_MORPHING:
                 ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
                 break;
-            case NetMessages.Status.InvalidConditionCode:
+            case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
                 break;
-            case NetMessages.Status.InvalidConditionType:
+            case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
                 break;
-            case NetMessages.Status.InvalidConditionData:
+            case NetMessages.Status.CANNOT_UNMORPH:
                 ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
                 break;
-            case NetMessages.Status.UnknownCondition:
+            case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                 ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
                 break;
-            case NetMessages.Status.InvalidConditionMetric:
+            case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
                 break;
-            case NetMessages.Status.InvalidOperatorCode:
+            case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
                 break;
-            case NetMessages.Status.InvalidOperatorStatus:
+            case NetMessages.Status.INPUT_VALIDATION_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
                 break;
-            case NetMessages.Status.InvalidOperatorNationalId:
+            case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
                 break;
-            case NetMessages.Status.InvalidOperatorRoles:
+            case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
                 break;
-            case NetMessages.Status.UnknownOperator:
+            case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
                 break;
-            case NetMessages.Status.InvalidNotificationCode:
+            case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
                 break;
-            case NetMessages.Status.SlowNotification:
+            case NetMessages.Status.CHEATERS_DETECTED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
                 break;
-            case NetMessages.Status.UnknownMeter:
+            case NetMessages.Status.INVALID_BADGE_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
                 break;
-            case NetMessages.Status.NeedTopic:
+            case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
                 break;
-            case NetMessages.Status.NeedData:
+            case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
                 break;
             // Any value outside the listed members, such as an arbitrary integer cast to Status,
@@ -423,287 +423,287 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
                 // those values equalling the numbers the writer emits.
                 switch(raw)
                 {
-                    case (int)NetMessages.Status.SuccessStatus:
-                        val = NetMessages.Status.SuccessStatus;
+                    case (int)NetMessages.Status.OK:
+                        val = NetMessages.Status.OK;
                         break;
-                    case (int)NetMessages.Status.UnknownError:
-                        val = NetMessages.Status.UnknownError;
+                    case (int)NetMessages.Status.GENERAL_ERROR:
+                        val = NetMessages.Status.GENERAL_ERROR;
                         break;
-                    case (int)NetMessages.Status.EmptyMessage:
-                        val = NetMessages.Status.EmptyMessage;
+                    case (int)NetMessages.Status.INTERNAL_SERVER_ERROR:
+                        val = NetMessages.Status.INTERNAL_SERVER_ERROR;
                         break;
-                    case (int)NetMessages.Status.EmptyParameter:
-                        val = NetMessages.Status.EmptyParameter;
+                    case (int)NetMessages.Status.ACCESS_DENIED:
+                        val = NetMessages.Status.ACCESS_DENIED;
                         break;
-                    case (int)NetMessages.Status.UnsupportedMessage:
-                        val = NetMessages.Status.UnsupportedMessage;
+                    case (int)NetMessages.Status.NOT_SUFFICIENT_BALANCE:
+                        val = NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                         break;
-                    case (int)NetMessages.Status.NeedLogin:
-                        val = NetMessages.Status.NeedLogin;
+                    case (int)NetMessages.Status.INVALID_DATA:
+                        val = NetMessages.Status.INVALID_DATA;
                         break;
-                    case (int)NetMessages.Status.InvalidPassword:
-                        val = NetMessages.Status.InvalidPassword;
+                    case (int)NetMessages.Status.WAIT:
+                        val = NetMessages.Status.WAIT;
                         break;
-                    case (int)NetMessages.Status.NeedIdentity:
-                        val = NetMessages.Status.NeedIdentity;
+                    case (int)NetMessages.Status.CARD_IS_REQUIRED:
+                        val = NetMessages.Status.CARD_IS_REQUIRED;
                         break;
-                    case (int)NetMessages.Status.InvalidIdentity:
-                        val = NetMessages.Status.InvalidIdentity;
+                    case (int)NetMessages.Status.YOU_ARE_BLOCKED:
+                        val = NetMessages.Status.YOU_ARE_BLOCKED;
                         break;
-                    case (int)NetMessages.Status.AccessDeniedRole:
-                        val = NetMessages.Status.AccessDeniedRole;
+                    case (int)NetMessages.Status.MAINTENANCE:
+                        val = NetMessages.Status.MAINTENANCE;
                         break;
-                    case (int)NetMessages.Status.OperationNotPermitted:
-                        val = NetMessages.Status.OperationNotPermitted;
+                    case (int)NetMessages.Status.CUSTOM_ERROR:
+                        val = NetMessages.Status.CUSTOM_ERROR;
                         break;
-                    case (int)NetMessages.Status.EmailAlreadyExist:
-                        val = NetMessages.Status.EmailAlreadyExist;
+                    case (int)NetMessages.Status.NO_ITEM_IN_MARKET:
+                        val = NetMessages.Status.NO_ITEM_IN_MARKET;
                         break;
-                    case (int)NetMessages.Status.InvalidIp:
-                        val = NetMessages.Status.InvalidIp;
+                    case (int)NetMessages.Status.INVALID_CURRENCY:
+                        val = NetMessages.Status.INVALID_CURRENCY;
                         break;
-                    case (int)NetMessages.Status.InvalidSubnetMask:
-                        val = NetMessages.Status.InvalidSubnetMask;
+                    case (int)NetMessages.Status.COIN_END_CROP_WARNING:
+                        val = NetMessages.Status.COIN_END_CROP_WARNING;
                         break;
-                    case (int)NetMessages.Status.InvalidNetmask:
-                        val = NetMessages.Status.InvalidNetmask;
+                    case (int)NetMessages.Status.UPGRADE_GAME:
+                        val = NetMessages.Status.UPGRADE_GAME;
                         break;
-                    case (int)NetMessages.Status.InvalidPort:
-                        val = NetMessages.Status.InvalidPort;
+                    case (int)NetMessages.Status.RESTORE_REQUIRED:
+                        val = NetMessages.Status.RESTORE_REQUIRED;
                         break;
-                    case (int)NetMessages.Status.InvalidDefaultGateway:
-                        val = NetMessages.Status.InvalidDefaultGateway;
+                    case (int)NetMessages.Status.INVALID_TARGET:
+                        val = NetMessages.Status.INVALID_TARGET;
                         break;
-                    case (int)NetMessages.Status.InvalidEmail:
-                        val = NetMessages.Status.InvalidEmail;
+                    case (int)NetMessages.Status.BONUSES_ARE_REQUIRED:
+                        val = NetMessages.Status.BONUSES_ARE_REQUIRED;
                         break;
-                    case (int)NetMessages.Status.InvalidSubscriberCode:
-                        val = NetMessages.Status.InvalidSubscriberCode;
+                    case (int)NetMessages.Status.DYNAMIC_ERROR:
+                        val = NetMessages.Status.DYNAMIC_ERROR;
                         break;
-                    case (int)NetMessages.Status.InvalidSubscriberStatus:
-                        val = NetMessages.Status.InvalidSubscriberStatus;
+                    case (int)NetMessages.Status.DEPRECATED_FUNCTIONALITY:
+                        val = NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                         break;
-                    case (int)NetMessages.Status.InvalidSubscriberNationalId:
-                        val = NetMessages.Status.InvalidSubscriberNationalId;
+                    case (int)NetMessages.Status.OPERATION_COST_SUSPICIOUS:
+                        val = NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                         break;
-                    case (int)NetMessages.Status.UnsupportedProductType:
-                        val = NetMessages.Status.UnsupportedProductType;
+                    case (int)NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
+                        val = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                         break;
-                    case (int)NetMessages.Status.UnsupportedProductCount:
-                        val = NetMessages.Status.UnsupportedProductCount;
+                    case (int)NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
+                        val = NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                         break;
-                    case (int)NetMessages.Status.UnknownSubscriber:
-                        val = NetMessages.Status.UnknownSubscriber;
+                    case (int)NetMessages.Status.FRACTION_BALANCE_ERROR:
+                        val = NetMessages.Status.FRACTION_BALANCE_ERROR;
                         break;
-                    case (int)NetMessages.Status.InvalidDealerCode:
-                        val = NetMessages.Status.InvalidDealerCode;
+                    case (int)NetMessages.Status.TRY_AGAIN:
+                        val = NetMessages.Status.TRY_AGAIN;
                         break;
-                    case (int)NetMessages.Status.InvalidDealerStatus:
-                        val = NetMessages.Status.InvalidDealerStatus;
+                    case (int)NetMessages.Status.LIMIT_OVERFLOW:
+                        val = NetMessages.Status.LIMIT_OVERFLOW;
                         break;
-                    case (int)NetMessages.Status.InvalidDealerNationalId:
-                        val = NetMessages.Status.InvalidDealerNationalId;
+                    case (int)NetMessages.Status.OVERRIDE_VERSION:
+                        val = NetMessages.Status.OVERRIDE_VERSION;
                         break;
-                    case (int)NetMessages.Status.InvalidProductType:
-                        val = NetMessages.Status.InvalidProductType;
+                    case (int)NetMessages.Status.CONFLICT:
+                        val = NetMessages.Status.CONFLICT;
                         break;
-                    case (int)NetMessages.Status.UnknownDealer:
-                        val = NetMessages.Status.UnknownDealer;
+                    case (int)NetMessages.Status.OUTDATED_CLIENT:
+                        val = NetMessages.Status.OUTDATED_CLIENT;
                         break;
-                    case (int)NetMessages.Status.UnsupportedLicenseType:
-                        val = NetMessages.Status.UnsupportedLicenseType;
+                    case (int)NetMessages.Status.REQUIREMENT_NOT_MATCHED:
+                        val = NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                         break;
-                    case (int)NetMessages.Status.UnsupportedSubscriberType:
-                        val = NetMessages.Status.UnsupportedSubscriberType;
+                    case (int)NetMessages.Status.INVALID_INVENTORY_ITEM:
+                        val = NetMessages.Status.INVALID_INVENTORY_ITEM;
                         break;
-                    case (int)NetMessages.Status.InvalidTrafficCode:
-                        val = NetMessages.Status.InvalidTrafficCode;
+                    case (int)NetMessages.Status.BLADE_OPERATION_ERROR:
+                        val = NetMessages.Status.BLADE_OPERATION_ERROR;
                         break;
-                    case (int)NetMessages.Status.InvalidTrafficData:
-                        val = NetMessages.Status.InvalidTrafficData;
+                    case (int)NetMessages.Status.UPGRADE_STATISTICS_ERROR:
+                        val = NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                         break;
-                    case (int)NetMessages.Status.InvalidTrafficStatus:
-                        val = NetMessages.Status.InvalidTrafficStatus;
+                    case (int)NetMessages.Status.KEY_OWN_ERROR:
+                        val = NetMessages.Status.KEY_OWN_ERROR;
                         break;
-                    case (int)NetMessages.Status.ExtraItemTraffic:
-                        val = NetMessages.Status.ExtraItemTraffic;
+                    case (int)NetMessages.Status.RESET_API_ERROR:
+                        val = NetMessages.Status.RESET_API_ERROR;
                         break;
-                    case (int)NetMessages.Status.UnknownTraffic:
-                        val = NetMessages.Status.UnknownTraffic;
+                    case (int)NetMessages.Status.API_RESET_DATA:
+                        val = NetMessages.Status.API_RESET_DATA;
                         break;
-                    case (int)NetMessages.Status.UnknownTrafficItem:
-                        val = NetMessages.Status.UnknownTrafficItem;
+                    case (int)NetMessages.Status.INVALID_SUBSCIPTION:
+                        val = NetMessages.Status.INVALID_SUBSCIPTION;
                         break;
-                    case (int)NetMessages.Status.InvalidTrafficStore:
-                        val = NetMessages.Status.InvalidTrafficStore;
+                    case (int)NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
+                        val = NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                         break;
-                    case (int)NetMessages.Status.SlowStore:
-                        val = NetMessages.Status.SlowStore;
+                    case (int)NetMessages.Status.INVALID_SUBSCIPTION_PACK:
+                        val = NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                         break;
-                    case (int)NetMessages.Status.UnknownIdentity:
-                        val = NetMessages.Status.UnknownIdentity;
+                    case (int)NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
+                        val = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                         break;
-                    case (int)NetMessages.Status.InvalidIdentityData:
-                        val = NetMessages.Status.InvalidIdentityData;
+                    case (int)NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
+                        val = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                         break;
-                    case (int)NetMessages.Status.IdentityCurrentlyInUse:
-                        val = NetMessages.Status.IdentityCurrentlyInUse;
+                    case (int)NetMessages.Status.GRAB_TUTORIAL_ERROR:
+                        val = NetMessages.Status.GRAB_TUTORIAL_ERROR;
                         break;
-                    case (int)NetMessages.Status.MultipySessionDeny:
-                        val = NetMessages.Status.MultipySessionDeny;
+                    case (int)NetMessages.Status.TUTORIAL_BEING_GRABBED:
+                        val = NetMessages.Status.TUTORIAL_BEING_GRABBED;
                         break;
-                    case (int)NetMessages.Status.UpdateIdentityRelatration:
-                        val = NetMessages.Status.UpdateIdentityRelatration;
+                    case (int)NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
+                        val = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                         break;
-                    case (int)NetMessages.Status.UnknownIdentityData:
-                        val = NetMessages.Status.UnknownIdentityData;
+                    case (int)NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
+                        val = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                         break;
-                    case (int)NetMessages.Status.MaximumPing:
-                        val = NetMessages.Status.MaximumPing;
+                    case (int)NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
+                        val = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                         break;
-                    case (int)NetMessages.Status.InvalidTopicRole:
-                        val = NetMessages.Status.InvalidTopicRole;
+                    case (int)NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
+                        val = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                         break;
-                    case (int)NetMessages.Status.QosError:
-                        val = NetMessages.Status.QosError;
+                    case (int)NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
+                        val = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                         break;
-                    case (int)NetMessages.Status.InvalidOperator:
-                        val = NetMessages.Status.InvalidOperator;
+                    case (int)NetMessages.Status.NO_FRIENDS_LIST:
+                        val = NetMessages.Status.NO_FRIENDS_LIST;
                         break;
-                    case (int)NetMessages.Status.InvalidTopicName:
-                        val = NetMessages.Status.InvalidTopicName;
+                    case (int)NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
+                        val = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                         break;
-                    case (int)NetMessages.Status.InvalidTopicType:
-                        val = NetMessages.Status.InvalidTopicType;
+                    case (int)NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
+                        val = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                         break;
-                    case (int)NetMessages.Status.InvalidTopicCode:
-                        val = NetMessages.Status.InvalidTopicCode;
+                    case (int)NetMessages.Status.INVALID_SERVICE_ACCOUNT:
+                        val = NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                         break;
-                    case (int)NetMessages.Status.InvalidTopicTitle:
-                        val = NetMessages.Status.InvalidTopicTitle;
+                    case (int)NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
+                        val = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                         break;
-                    case (int)NetMessages.Status.InvalidTopicOwner:
-                        val = NetMessages.Status.InvalidTopicOwner;
+                    case (int)NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
+                        val = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                         break;
-                    case (int)NetMessages.Status.InvalidUri:
-                        val = NetMessages.Status.InvalidUri;
+                    case (int)NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
+                        val = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                         break;
-                    case (int)NetMessages.Status.TopicAlreadyExist:
-                        val = NetMessages.Status.TopicAlreadyExist;
+                    case (int)NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
+                        val = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                         break;
-                    case (int)NetMessages.Status.UnknownTopic:
-                        val = NetMessages.Status.UnknownTopic;
+                    case (int)NetMessages.Status.INVALID_PAY_GATE_VALUE:
+                        val = NetMessages.Status.INVALID_PAY_GATE_VALUE;
                         break;
-                    case (int)NetMessages.Status.StartTopicAlreadyFinished:
-                        val = NetMessages.Status.StartTopicAlreadyFinished;
+                    case (int)NetMessages.Status.API_ERROR:
+                        val = NetMessages.Status.API_ERROR;
                         break;
-                    case (int)NetMessages.Status.StartTopicAlreadyStarted:
-                        val = NetMessages.Status.StartTopicAlreadyStarted;
+                    case (int)NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
+                        val = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                         break;
-                    case (int)NetMessages.Status.StopTopicAlreadyFinished:
-                        val = NetMessages.Status.StopTopicAlreadyFinished;
+                    case (int)NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
+                        val = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                         break;
-                    case (int)NetMessages.Status.StopTopicAlreadyStopped:
-                        val = NetMessages.Status.StopTopicAlreadyStopped;
+                    case (int)NetMessages.Status.INVALID_ITEM_BITE_ID:
+                        val = NetMessages.Status.INVALID_ITEM_BITE_ID;
                         break;
-                    case (int)NetMessages.Status.FinishTopicAlreadyFinished:
-                        val = NetMessages.Status.FinishTopicAlreadyFinished;
+                    case (int)NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
+                        val = NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                         break;
-                    case (int)NetMessages.Status.InvalidTemplateCode:
-                        val = NetMessages.Status.InvalidTemplateCode;
+                    case (int)NetMessages.Status.STORE_ERROR:
+                        val = NetMessages.Status.STORE_ERROR;
                         break;
-                    case (int)NetMessages.Status.InvalidTemplateSubject:
-                        val = NetMessages.Status.InvalidTemplateSubject;
+                    case (int)NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
+                        val = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                         break;
-                    case (int)NetMessages.Status.InvalidTemplateBody:
-                        val = NetMessages.Status.InvalidTemplateBody;
+                    case (int)NetMessages.Status.NO_FREE_ML_ORDER:
+                        val = NetMessages.Status.NO_FREE_ML_ORDER;
                         break;
-                    case (int)NetMessages.Status.UnknownTemplate:
-                        val = NetMessages.Status.UnknownTemplate;
+                    case (int)NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
+                        val = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                         break;
-                    case (int)NetMessages.Status.TemplateAlreadyExist:
-                        val = NetMessages.Status.TemplateAlreadyExist;
+                    case (int)NetMessages.Status.INVALID_FIGHT_ACTION:
+                        val = NetMessages.Status.INVALID_FIGHT_ACTION;
                         break;
-                    case (int)NetMessages.Status.InvalidScheduleCode:
-                        val = NetMessages.Status.InvalidScheduleCode;
+                    case (int)NetMessages.Status.INVALID_FAST_FIGHT_COST:
+                        val = NetMessages.Status.INVALID_FAST_FIGHT_COST;
                         break;
-                    case (int)NetMessages.Status.InvalidScheduleType:
-                        val = NetMessages.Status.InvalidScheduleType;
+                    case (int)NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
+                        val = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                         break;
-                    case (int)NetMessages.Status.InvalidProtocol:
-                        val = NetMessages.Status.InvalidProtocol;
+                    case (int)NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
+                        val = NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                         break;
-                    case (int)NetMessages.Status.InvalidBetweenTime:
-                        val = NetMessages.Status.InvalidBetweenTime;
+                    case (int)NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
+                        val = NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                         break;
-                    case (int)NetMessages.Status.InvalidPattern:
-                        val = NetMessages.Status.InvalidPattern;
+                    case (int)NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
+                        val = NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                         break;
-                    case (int)NetMessages.Status.UnknownSchedule:
-                        val = NetMessages.Status.UnknownSchedule;
+                    case (int)NetMessages.Status.UP_BOMB_FOR_CROP:
+                        val = NetMessages.Status.UP_BOMB_FOR_CROP;
                         break;
-                    case (int)NetMessages.Status.InvalidScheduleData:
-                        val = NetMessages.Status.InvalidScheduleData;
+                    case (int)NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
+                        val = NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                         break;
-                    case (int)NetMessages.Status.InvalidMetricCode:
-                        val = NetMessages.Status.InvalidMetricCode;
+                    case (int)NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
+                        val = NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                         break;
-                    case (int)NetMessages.Status.UnknownMetric:
-                        val = NetMessages.Status.UnknownMetric;
+                    case (int)NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
+                        val = NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                         break;
-                    case (int)NetMessages.Status.UnsupportedMetric:
-                        val = NetMessages.Status.UnsupportedMetric;
+                    case (int)NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
+                        val = NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                         break;
-                    case (int)NetMessages.Status.MetricAlreadyExist:
-                        val = NetMessages.Status.MetricAlreadyExist;
+                    case (int)NetMessages.Status.FERMENTATION_IN_PROGRESS:
+                        val = NetMessages.Status.FERMENTATION_IN_PROGRESS;
                         break;
-                    case (int)NetMessages.Status.InvalidParentClass:
-                        val = NetMessages.Status.InvalidParentClass;
+                    case (int)NetMessages.Status.CANNOT_START_MORPHING:
+                        val = NetMessages.Status.CANNOT_START_MORPHING;
                         break;
-                    case (int)NetMessages.Status.InvalidConditionCode:
-                        val = NetMessages.Status.InvalidConditionCode;
+                    case (int)NetMessages.Status.EXCEED_FERMENTER_LIMIT:
+                        val = NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                         break;
-                    case (int)NetMessages.Status.InvalidConditionType:
-                        val = NetMessages.Status.InvalidConditionType;
+                    case (int)NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
+                        val = NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                         break;
-                    case (int)NetMessages.Status.InvalidConditionData:
-                        val = NetMessages.Status.InvalidConditionData;
+                    case (int)NetMessages.Status.CANNOT_UNMORPH:
+                        val = NetMessages.Status.CANNOT_UNMORPH;
                         break;
-                    case (int)NetMessages.Status.UnknownCondition:
-                        val = NetMessages.Status.UnknownCondition;
+                    case (int)NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
+                        val = NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                         break;
-                    case (int)NetMessages.Status.InvalidConditionMetric:
-                        val = NetMessages.Status.InvalidConditionMetric;
+                    case (int)NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
+                        val = NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                         break;
-                    case (int)NetMessages.Status.InvalidOperatorCode:
-                        val = NetMessages.Status.InvalidOperatorCode;
+                    case (int)NetMessages.Status.BIND_USER_ALREADY_EXISTS:
+                        val = NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                         break;
-                    case (int)NetMessages.Status.InvalidOperatorStatus:
-                        val = NetMessages.Status.InvalidOperatorStatus;
+                    case (int)NetMessages.Status.INPUT_VALIDATION_ERROR:
+                        val = NetMessages.Status.INPUT_VALIDATION_ERROR;
                         break;
-                    case (int)NetMessages.Status.InvalidOperatorNationalId:
-                        val = NetMessages.Status.InvalidOperatorNationalId;
+                    case (int)NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
+                        val = NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                         break;
-                    case (int)NetMessages.Status.InvalidOperatorRoles:
-                        val = NetMessages.Status.InvalidOperatorRoles;
+                    case (int)NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
+                        val = NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                         break;
-                    case (int)NetMessages.Status.UnknownOperator:
-                        val = NetMessages.Status.UnknownOperator;
+                    case (int)NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
+                        val = NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                         break;
-                    case (int)NetMessages.Status.InvalidNotificationCode:
-                        val = NetMessages.Status.InvalidNotificationCode;
+                    case (int)NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
+                        val = NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                         break;
-                    case (int)NetMessages.Status.SlowNotification:
-                        val = NetMessages.Status.SlowNotification;
+                    case (int)NetMessages.Status.CHEATERS_DETECTED:
+                        val = NetMessages.Status.CHEATERS_DETECTED;
                         break;
-                    case (int)NetMessages.Status.UnknownMeter:
-                        val = NetMessages.Status.UnknownMeter;
+                    case (int)NetMessages.Status.INVALID_BADGE_TYPE:
+                        val = NetMessages.Status.INVALID_BADGE_TYPE;
                         break;
-                    case (int)NetMessages.Status.NeedTopic:
-                        val = NetMessages.Status.NeedTopic;
+                    case (int)NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
+                        val = NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                         break;
-                    case (int)NetMessages.Status.NeedData:
-                        val = NetMessages.Status.NeedData;
+                    case (int)NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
+                        val = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                         break;
                     // A code with no matching member throws, which aborts the whole read instead
                     // of producing a response with an undefined status.

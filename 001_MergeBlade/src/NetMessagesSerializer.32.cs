@@ -32,288 +32,288 @@ namespace Merge.Blade
 			// explicit case here and a matching case in Read, or both directions throw.
 			switch (value)
 			{
-				case Status.Success:
+				case Status.OK:
 					ProtoWriter.WriteInt32(0, b);
 					break;
-				case Status.ErrorMasterUnavailable:
+				case Status.GENERAL_ERROR:
 					ProtoWriter.WriteInt32(1, b);
 					break;
-				case Status.ErrorClientWriteConflict:
+				case Status.INTERNAL_SERVER_ERROR:
 					ProtoWriter.WriteInt32(2, b);
 					break;
-				case Status.ErrorOldPermission:
+				case Status.ACCESS_DENIED:
 					ProtoWriter.WriteInt32(3, b);
 					break;
-				case Status.ErrorSignatureVerificationFailed:
+				case Status.NOT_SUFFICIENT_BALANCE:
 					ProtoWriter.WriteInt32(4, b);
 					break;
-				case Status.ErrorEntryNotFound:
+				case Status.INVALID_DATA:
 					// The wire numbers jump from 4 to 9 here. Keep this gap, because peers decode
 					// by these numbers, not by enum order.
 					ProtoWriter.WriteInt32(9, b);
 					break;
-				case Status.ErrorInternalMxRecords:
+				case Status.WAIT:
 					ProtoWriter.WriteInt32(11, b);
 					break;
-				case Status.ErrorUnauthorized:
+				case Status.CARD_IS_REQUIRED:
 					ProtoWriter.WriteInt32(12, b);
 					break;
-				case Status.ErrorVersionNotFound:
+				case Status.YOU_ARE_BLOCKED:
 					ProtoWriter.WriteInt32(13, b);
 					break;
-				case Status.ErrorAuthenticationRequired:
+				case Status.MAINTENANCE:
 					ProtoWriter.WriteInt32(14, b);
 					break;
-				case Status.ErrorInvalidChallenge:
+				case Status.CUSTOM_ERROR:
 					ProtoWriter.WriteInt32(15, b);
 					break;
-				case Status.ErrorTooManyFailedOTP:
+				case Status.NO_ITEM_IN_MARKET:
 					ProtoWriter.WriteInt32(16, b);
 					break;
-				case Status.ErrorTooManyFailedTOTP:
+				case Status.INVALID_CURRENCY:
 					ProtoWriter.WriteInt32(17, b);
 					break;
-				case Status.ErrorTooManyOTPRequests:
+				case Status.COIN_END_CROP_WARNING:
 					ProtoWriter.WriteInt32(18, b);
 					break;
-				case Status.ErrorTooManyTOTPRequests:
+				case Status.UPGRADE_GAME:
 					ProtoWriter.WriteInt32(19, b);
 					break;
-				case Status.ErrorInvalidOTP:
+				case Status.RESTORE_REQUIRED:
 					ProtoWriter.WriteInt32(20, b);
 					break;
-				case Status.ErrorInvalidTOTP:
+				case Status.INVALID_TARGET:
 					ProtoWriter.WriteInt32(21, b);
 					break;
-				case Status.ErrorTOTPNotEnabled:
+				case Status.BONUSES_ARE_REQUIRED:
 					ProtoWriter.WriteInt32(22, b);
 					break;
-				case Status.ErrorInvalidPassword:
+				case Status.DYNAMIC_ERROR:
 					ProtoWriter.WriteInt32(23, b);
 					break;
-				case Status.ErrorInvalidUsername:
+				case Status.DEPRECATED_FUNCTIONALITY:
 					ProtoWriter.WriteInt32(24, b);
 					break;
-				case Status.ErrorAccountCreationFailed:
+				case Status.OPERATION_COST_SUSPICIOUS:
 					ProtoWriter.WriteInt32(25, b);
 					break;
-				case Status.ErrorAccountAlreadyExists:
+				case Status.OPERATION_INVALID_MULTIPLIER_VALUE:
 					ProtoWriter.WriteInt32(26, b);
 					break;
-				case Status.ErrorIPConnectionLimitExceeded:
+				case Status.INVALID_CAPTCHA_RESPONSE:
 					ProtoWriter.WriteInt32(27, b);
 					break;
-				case Status.ErrorSyncNotSupported:
+				case Status.FRACTION_BALANCE_ERROR:
 					ProtoWriter.WriteInt32(28, b);
 					break;
-				case Status.ErrorNotLoggedIn:
+				case Status.TRY_AGAIN:
 					ProtoWriter.WriteInt32(29, b);
 					break;
-				case Status.ErrorAlreadyLoggedIn:
+				case Status.LIMIT_OVERFLOW:
 					ProtoWriter.WriteInt32(30, b);
 					break;
-				case Status.ErrorInvalidCaptcha:
+				case Status.OVERRIDE_VERSION:
 					ProtoWriter.WriteInt32(31, b);
 					break;
-				case Status.ErrorInvalidEmail:
+				case Status.CONFLICT:
 					ProtoWriter.WriteInt32(32, b);
 					break;
-				case Status.ErrorEmailExists:
+				case Status.OUTDATED_CLIENT:
 					ProtoWriter.WriteInt32(33, b);
 					break;
-				case Status.ErrorInvalidExpiration:
+				case Status.REQUIREMENT_NOT_MATCHED:
 					ProtoWriter.WriteInt32(34, b);
 					break;
-				case Status.ErrorCrossRepositoryRename:
+				case Status.INVALID_INVENTORY_ITEM:
 					ProtoWriter.WriteInt32(35, b);
 					break;
-				case Status.ErrorInvalidEmailVerificationCode:
+				case Status.BLADE_OPERATION_ERROR:
 					ProtoWriter.WriteInt32(36, b);
 					break;
-				case Status.ErrorProtocolVersionMismatch:
+				case Status.UPGRADE_STATISTICS_ERROR:
 					ProtoWriter.WriteInt32(37, b);
 					break;
-				case Status.ErrorInvalidKey:
+				case Status.KEY_OWN_ERROR:
 					ProtoWriter.WriteInt32(38, b);
 					break;
-				case Status.ErrorValueAlreadyExists:
+				case Status.RESET_API_ERROR:
 					ProtoWriter.WriteInt32(39, b);
 					break;
-				case Status.ErrorTransactionDataExpired:
+				case Status.API_RESET_DATA:
 					ProtoWriter.WriteInt32(40, b);
 					break;
-				case Status.ErrorTooBig:
+				case Status.INVALID_SUBSCIPTION:
 					ProtoWriter.WriteInt32(41, b);
 					break;
-				case Status.ErrorTagValidationFailed:
+				case Status.INVALID_SUBSCIPTION_TYPE:
 					ProtoWriter.WriteInt32(42, b);
 					break;
-				case Status.ErrorQuotaExceeded:
+				case Status.INVALID_SUBSCIPTION_PACK:
 					ProtoWriter.WriteInt32(43, b);
 					break;
-				case Status.ErrorIPBanned:
+				case Status.SUBSCRIPTION_VALIDATION_ERROR:
 					ProtoWriter.WriteInt32(44, b);
 					break;
-				case Status.ErrorAccountBanned:
+				case Status.SUBSCRIPTION_UPDATE_ERROR:
 					ProtoWriter.WriteInt32(45, b);
 					break;
-				case Status.ErrorAccountLocked:
+				case Status.GRAB_TUTORIAL_ERROR:
 					ProtoWriter.WriteInt32(46, b);
 					break;
-				case Status.ErrorVerificationRequired:
+				case Status.TUTORIAL_BEING_GRABBED:
 					ProtoWriter.WriteInt32(47, b);
 					break;
-				case Status.ErrorInvalidPhoneNumber:
+				case Status.CHAT_MSG_LIMIT_OVERFLOW:
 					ProtoWriter.WriteInt32(48, b);
 					break;
-				case Status.ErrorTooManyVerificationAlreadySent:
+				case Status.CHAT_REPEATS_HISTORY_SIZE:
 					ProtoWriter.WriteInt32(49, b);
 					break;
-				case Status.ErrorVerificationNotRequired:
+				case Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
 					ProtoWriter.WriteInt32(50, b);
 					break;
-				case Status.ErrorInvalidContinuationToken:
+				case Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
 					ProtoWriter.WriteInt32(51, b);
 					break;
-				case Status.ErrorStillProcessing:
+				case Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
 					ProtoWriter.WriteInt32(52, b);
 					break;
-				case Status.ErrorPhoneNumberExists:
+				case Status.NO_FRIENDS_LIST:
 					ProtoWriter.WriteInt32(53, b);
 					break;
-				case Status.ErrorInvalidVerificationCode:
+				case Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
 					ProtoWriter.WriteInt32(54, b);
 					break;
-				case Status.ErrorVenueDoesNotExist:
+				case Status.CANT_REMOVE_SERVICE_ACCOUNT:
 					ProtoWriter.WriteInt32(55, b);
 					break;
-				case Status.ErrorHandleDoesNotExist:
+				case Status.INVALID_SERVICE_ACCOUNT:
 					ProtoWriter.WriteInt32(56, b);
 					break;
-				case Status.ErrorProductDoesNotExist:
+				case Status.INVALID_SERVICE_ACCOUNT_TYPE:
 					ProtoWriter.WriteInt32(57, b);
 					break;
-				case Status.ErrorRetryMetadataFetch:
+				case Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
 					ProtoWriter.WriteInt32(58, b);
 					break;
-				case Status.ErrorPendingPlanChange:
+				case Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
 					ProtoWriter.WriteInt32(59, b);
 					break;
-				case Status.ErrorOperationNotAllowed:
+				case Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
 					ProtoWriter.WriteInt32(60, b);
 					break;
-				case Status.ErrorTooManyRedirects:
+				case Status.INVALID_PAY_GATE_VALUE:
 					ProtoWriter.WriteInt32(61, b);
 					break;
-				case Status.ErrorUpstreamConnectionLost:
+				case Status.API_ERROR:
 					ProtoWriter.WriteInt32(62, b);
 					break;
-				case Status.ErrorTryItLater:
+				case Status.SERVICE_ACCOUNT_NOT_REGISTERED:
 					ProtoWriter.WriteInt32(63, b);
 					break;
-				case Status.ErrorTooManyFailedAttempts:
+				case Status.LEADBOLT_API_TOKEN_ERROR:
 					ProtoWriter.WriteInt32(64, b);
 					break;
-				case Status.ErrorTooManyVerificationsAttempted:
+				case Status.INVALID_ITEM_BITE_ID:
 					ProtoWriter.WriteInt32(65, b);
 					break;
-				case Status.ErrorLineNumberInUse:
+				case Status.INVALID_AMONUT_FOR_ACTION:
 					ProtoWriter.WriteInt32(66, b);
 					break;
-				case Status.ErrorSubscriptionAlreadyStarted:
+				case Status.STORE_ERROR:
 					ProtoWriter.WriteInt32(67, b);
 					break;
-				case Status.ErrorTooManyFailedPassword:
+				case Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
 					ProtoWriter.WriteInt32(68, b);
 					break;
-				case Status.ErrorTooManyFailedUnban:
+				case Status.NO_FREE_ML_ORDER:
 					ProtoWriter.WriteInt32(69, b);
 					break;
-				case Status.ErrorTooManyFailedChanges:
+				case Status.ALREADY_FIRST_AID_ML_GRABED:
 					ProtoWriter.WriteInt32(70, b);
 					break;
-				case Status.ErrorTooManyPendingPasswordResets:
+				case Status.INVALID_FIGHT_ACTION:
 					ProtoWriter.WriteInt32(71, b);
 					break;
-				case Status.ErrorPathNotFound:
+				case Status.INVALID_FAST_FIGHT_COST:
 					ProtoWriter.WriteInt32(72, b);
 					break;
-				case Status.ErrorRetryIn:
+				case Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
 					ProtoWriter.WriteInt32(73, b);
 					break;
-				case Status.ErrorNotEnoughSpace:
+				case Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
 					ProtoWriter.WriteInt32(74, b);
 					break;
-				case Status.ErrorMxPointsToCname:
+				case Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
 					ProtoWriter.WriteInt32(75, b);
 					break;
-				case Status.ErrorNotSupported:
+				case Status.ACTION_NEED_TO_BE_REJECTED:
 					ProtoWriter.WriteInt32(76, b);
 					break;
-				case Status.ErrorMxPointsToIP:
+				case Status.UP_BOMB_FOR_CROP:
 					ProtoWriter.WriteInt32(77, b);
 					break;
-				case Status.ErrorTooManyTOTPSetupRequests:
+				case Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
 					ProtoWriter.WriteInt32(78, b);
 					break;
-				case Status.ErrorTooManyFailedTOTPSetupSignIns:
+				case Status.WRANG_FLORA_STORAGE_ENCODING:
 					ProtoWriter.WriteInt32(79, b);
 					break;
-				case Status.ErrorNameAlreadyExists:
+				case Status.WRONG_FERMENTER_QUEUE_ENCODING:
 					ProtoWriter.WriteInt32(80, b);
 					break;
-				case Status.ErrorTeamDoesNotExist:
+				case Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
 					ProtoWriter.WriteInt32(81, b);
 					break;
-				case Status.ErrorClientExpired:
+				case Status.FERMENTATION_IN_PROGRESS:
 					ProtoWriter.WriteInt32(82, b);
 					break;
-				case Status.ErrorAlreadyLinked:
+				case Status.CANNOT_START_MORPHING:
 					ProtoWriter.WriteInt32(83, b);
 					break;
-				case Status.ErrorAlreadyPending:
+				case Status.EXCEED_FERMENTER_LIMIT:
 					ProtoWriter.WriteInt32(84, b);
 					break;
-				case Status.ErrorLinkRequestInactive:
+				case Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
 					ProtoWriter.WriteInt32(85, b);
 					break;
-				case Status.ErrorSingleSignOnEntryNotFound:
+				case Status.CANNOT_UNMORPH:
 					ProtoWriter.WriteInt32(86, b);
 					break;
-				case Status.ErrorSingleSignOnDuplicateHosts:
+				case Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
 					ProtoWriter.WriteInt32(87, b);
 					break;
-				case Status.ErrorSingleSignOnTooManyHosts:
+				case Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
 					ProtoWriter.WriteInt32(88, b);
 					break;
-				case Status.ErrorSingleSignOnPathSpecificityExceeded:
+				case Status.BIND_USER_ALREADY_EXISTS:
 					ProtoWriter.WriteInt32(89, b);
 					break;
-				case Status.ErrorTokenOutOfRange:
+				case Status.INPUT_VALIDATION_ERROR:
 					ProtoWriter.WriteInt32(90, b);
 					break;
-				case Status.ErrorTokenWrongLength:
+				case Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
 					ProtoWriter.WriteInt32(91, b);
 					break;
-				case Status.ErrorInvalidSampleVenue:
+				case Status.PAY_FOR_BONUS_ROLL_DICE:
 					ProtoWriter.WriteInt32(92, b);
 					break;
-				case Status.ErrorInvalidTransactionId:
+				case Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
 					ProtoWriter.WriteInt32(93, b);
 					break;
-				case Status.ErrorOidcRemoteError:
+				case Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
 					ProtoWriter.WriteInt32(94, b);
 					break;
-				case Status.ErrorInvalidVenue:
+				case Status.CHEATERS_DETECTED:
 					ProtoWriter.WriteInt32(95, b);
 					break;
-				case Status.ErrorSubscriptionAlreadyCancelled:
+				case Status.INVALID_BADGE_TYPE:
 					ProtoWriter.WriteInt32(96, b);
 					break;
-				case Status.ErrorBadConnectionHash:
+				case Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
 					ProtoWriter.WriteInt32(97, b);
 					break;
-				case Status.ErrorDeprecatedAccount:
+				case Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
 					ProtoWriter.WriteInt32(98, b);
 					break;
 				default:
@@ -462,293 +462,293 @@ namespace Merge.Blade
 					switch (num)
 					{
 						case 0:
-							value2 = Status.Success;
+							value2 = Status.OK;
 							break;
 						case 1:
-							value2 = Status.ErrorMasterUnavailable;
+							value2 = Status.GENERAL_ERROR;
 							break;
 						case 2:
-							value2 = Status.ErrorClientWriteConflict;
+							value2 = Status.INTERNAL_SERVER_ERROR;
 							break;
 						case 3:
-							value2 = Status.ErrorOldPermission;
+							value2 = Status.ACCESS_DENIED;
 							break;
 						case 4:
-							value2 = Status.ErrorSignatureVerificationFailed;
+							value2 = Status.NOT_SUFFICIENT_BALANCE;
 							break;
 						case 9:
-							value2 = Status.ErrorEntryNotFound;
+							value2 = Status.INVALID_DATA;
 							break;
 						case 11:
-							value2 = Status.ErrorInternalMxRecords;
+							value2 = Status.WAIT;
 							break;
 						case 12:
-							value2 = Status.ErrorUnauthorized;
+							value2 = Status.CARD_IS_REQUIRED;
 							break;
 						case 13:
-							value2 = Status.ErrorVersionNotFound;
+							value2 = Status.YOU_ARE_BLOCKED;
 							break;
 						case 14:
-							value2 = Status.ErrorAuthenticationRequired;
+							value2 = Status.MAINTENANCE;
 							break;
 						case 15:
-							value2 = Status.ErrorInvalidChallenge;
+							value2 = Status.CUSTOM_ERROR;
 							break;
 						case 16:
-							value2 = Status.ErrorTooManyFailedOTP;
+							value2 = Status.NO_ITEM_IN_MARKET;
 							break;
 						case 17:
-							value2 = Status.ErrorTooManyFailedTOTP;
+							value2 = Status.INVALID_CURRENCY;
 							break;
 						case 18:
-							value2 = Status.ErrorTooManyOTPRequests;
+							value2 = Status.COIN_END_CROP_WARNING;
 							break;
 						case 19:
-							value2 = Status.ErrorTooManyTOTPRequests;
+							value2 = Status.UPGRADE_GAME;
 							break;
 						case 20:
-							value2 = Status.ErrorInvalidOTP;
+							value2 = Status.RESTORE_REQUIRED;
 							break;
 						case 21:
-							value2 = Status.ErrorInvalidTOTP;
+							value2 = Status.INVALID_TARGET;
 							break;
 						case 22:
-							value2 = Status.ErrorTOTPNotEnabled;
+							value2 = Status.BONUSES_ARE_REQUIRED;
 							break;
 						case 23:
-							value2 = Status.ErrorInvalidPassword;
+							value2 = Status.DYNAMIC_ERROR;
 							break;
 						case 24:
-							value2 = Status.ErrorInvalidUsername;
+							value2 = Status.DEPRECATED_FUNCTIONALITY;
 							break;
 						case 25:
-							value2 = Status.ErrorAccountCreationFailed;
+							value2 = Status.OPERATION_COST_SUSPICIOUS;
 							break;
 						case 26:
-							value2 = Status.ErrorAccountAlreadyExists;
+							value2 = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 							break;
 						case 27:
-							value2 = Status.ErrorIPConnectionLimitExceeded;
+							value2 = Status.INVALID_CAPTCHA_RESPONSE;
 							break;
 						case 28:
-							value2 = Status.ErrorSyncNotSupported;
+							value2 = Status.FRACTION_BALANCE_ERROR;
 							break;
 						case 29:
-							value2 = Status.ErrorNotLoggedIn;
+							value2 = Status.TRY_AGAIN;
 							break;
 						case 30:
-							value2 = Status.ErrorAlreadyLoggedIn;
+							value2 = Status.LIMIT_OVERFLOW;
 							break;
 						case 31:
-							value2 = Status.ErrorInvalidCaptcha;
+							value2 = Status.OVERRIDE_VERSION;
 							break;
 						case 32:
-							value2 = Status.ErrorInvalidEmail;
+							value2 = Status.CONFLICT;
 							break;
 						case 33:
-							value2 = Status.ErrorEmailExists;
+							value2 = Status.OUTDATED_CLIENT;
 							break;
 						case 34:
-							value2 = Status.ErrorInvalidExpiration;
+							value2 = Status.REQUIREMENT_NOT_MATCHED;
 							break;
 						case 35:
-							value2 = Status.ErrorCrossRepositoryRename;
+							value2 = Status.INVALID_INVENTORY_ITEM;
 							break;
 						case 36:
-							value2 = Status.ErrorInvalidEmailVerificationCode;
+							value2 = Status.BLADE_OPERATION_ERROR;
 							break;
 						case 37:
-							value2 = Status.ErrorProtocolVersionMismatch;
+							value2 = Status.UPGRADE_STATISTICS_ERROR;
 							break;
 						case 38:
-							value2 = Status.ErrorInvalidKey;
+							value2 = Status.KEY_OWN_ERROR;
 							break;
 						case 39:
-							value2 = Status.ErrorValueAlreadyExists;
+							value2 = Status.RESET_API_ERROR;
 							break;
 						case 40:
-							value2 = Status.ErrorTransactionDataExpired;
+							value2 = Status.API_RESET_DATA;
 							break;
 						case 41:
-							value2 = Status.ErrorTooBig;
+							value2 = Status.INVALID_SUBSCIPTION;
 							break;
 						case 42:
-							value2 = Status.ErrorTagValidationFailed;
+							value2 = Status.INVALID_SUBSCIPTION_TYPE;
 							break;
 						case 43:
-							value2 = Status.ErrorQuotaExceeded;
+							value2 = Status.INVALID_SUBSCIPTION_PACK;
 							break;
 						case 44:
-							value2 = Status.ErrorIPBanned;
+							value2 = Status.SUBSCRIPTION_VALIDATION_ERROR;
 							break;
 						case 45:
-							value2 = Status.ErrorAccountBanned;
+							value2 = Status.SUBSCRIPTION_UPDATE_ERROR;
 							break;
 						case 46:
-							value2 = Status.ErrorAccountLocked;
+							value2 = Status.GRAB_TUTORIAL_ERROR;
 							break;
 						case 47:
-							value2 = Status.ErrorVerificationRequired;
+							value2 = Status.TUTORIAL_BEING_GRABBED;
 							break;
 						case 48:
-							value2 = Status.ErrorInvalidPhoneNumber;
+							value2 = Status.CHAT_MSG_LIMIT_OVERFLOW;
 							break;
 						case 49:
-							value2 = Status.ErrorTooManyVerificationAlreadySent;
+							value2 = Status.CHAT_REPEATS_HISTORY_SIZE;
 							break;
 						case 50:
-							value2 = Status.ErrorVerificationNotRequired;
+							value2 = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 							break;
 						case 51:
-							value2 = Status.ErrorInvalidContinuationToken;
+							value2 = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 							break;
 						case 52:
-							value2 = Status.ErrorStillProcessing;
+							value2 = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 							break;
 						case 53:
-							value2 = Status.ErrorPhoneNumberExists;
+							value2 = Status.NO_FRIENDS_LIST;
 							break;
 						case 54:
-							value2 = Status.ErrorInvalidVerificationCode;
+							value2 = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 							break;
 						case 55:
-							value2 = Status.ErrorVenueDoesNotExist;
+							value2 = Status.CANT_REMOVE_SERVICE_ACCOUNT;
 							break;
 						case 56:
-							value2 = Status.ErrorHandleDoesNotExist;
+							value2 = Status.INVALID_SERVICE_ACCOUNT;
 							break;
 						case 57:
-							value2 = Status.ErrorProductDoesNotExist;
+							value2 = Status.INVALID_SERVICE_ACCOUNT_TYPE;
 							break;
 						case 58:
-							value2 = Status.ErrorRetryMetadataFetch;
+							value2 = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 							break;
 						case 59:
-							value2 = Status.ErrorPendingPlanChange;
+							value2 = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 							break;
 						case 60:
-							value2 = Status.ErrorOperationNotAllowed;
+							value2 = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 							break;
 						case 61:
-							value2 = Status.ErrorTooManyRedirects;
+							value2 = Status.INVALID_PAY_GATE_VALUE;
 							break;
 						case 62:
-							value2 = Status.ErrorUpstreamConnectionLost;
+							value2 = Status.API_ERROR;
 							break;
 						case 63:
-							value2 = Status.ErrorTryItLater;
+							value2 = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 							break;
 						case 64:
-							value2 = Status.ErrorTooManyFailedAttempts;
+							value2 = Status.LEADBOLT_API_TOKEN_ERROR;
 							break;
 						case 65:
-							value2 = Status.ErrorTooManyVerificationsAttempted;
+							value2 = Status.INVALID_ITEM_BITE_ID;
 							break;
 						case 66:
-							value2 = Status.ErrorLineNumberInUse;
+							value2 = Status.INVALID_AMONUT_FOR_ACTION;
 							break;
 						case 67:
-							value2 = Status.ErrorSubscriptionAlreadyStarted;
+							value2 = Status.STORE_ERROR;
 							break;
 						case 68:
-							value2 = Status.ErrorTooManyFailedPassword;
+							value2 = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 							break;
 						case 69:
-							value2 = Status.ErrorTooManyFailedUnban;
+							value2 = Status.NO_FREE_ML_ORDER;
 							break;
 						case 70:
-							value2 = Status.ErrorTooManyFailedChanges;
+							value2 = Status.ALREADY_FIRST_AID_ML_GRABED;
 							break;
 						case 71:
-							value2 = Status.ErrorTooManyPendingPasswordResets;
+							value2 = Status.INVALID_FIGHT_ACTION;
 							break;
 						case 72:
-							value2 = Status.ErrorPathNotFound;
+							value2 = Status.INVALID_FAST_FIGHT_COST;
 							break;
 						case 73:
-							value2 = Status.ErrorRetryIn;
+							value2 = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 							break;
 						case 74:
-							value2 = Status.ErrorNotEnoughSpace;
+							value2 = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
 							break;
 						case 75:
-							value2 = Status.ErrorMxPointsToCname;
+							value2 = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
 							break;
 						case 76:
-							value2 = Status.ErrorNotSupported;
+							value2 = Status.ACTION_NEED_TO_BE_REJECTED;
 							break;
 						case 77:
-							value2 = Status.ErrorMxPointsToIP;
+							value2 = Status.UP_BOMB_FOR_CROP;
 							break;
 						case 78:
-							value2 = Status.ErrorTooManyTOTPSetupRequests;
+							value2 = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
 							break;
 						case 79:
-							value2 = Status.ErrorTooManyFailedTOTPSetupSignIns;
+							value2 = Status.WRANG_FLORA_STORAGE_ENCODING;
 							break;
 						case 80:
-							value2 = Status.ErrorNameAlreadyExists;
+							value2 = Status.WRONG_FERMENTER_QUEUE_ENCODING;
 							break;
 						case 81:
-							value2 = Status.ErrorTeamDoesNotExist;
+							value2 = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
 							break;
 						case 82:
-							value2 = Status.ErrorClientExpired;
+							value2 = Status.FERMENTATION_IN_PROGRESS;
 							break;
 						case 83:
-							value2 = Status.ErrorAlreadyLinked;
+							value2 = Status.CANNOT_START_MORPHING;
 							break;
 						case 84:
-							value2 = Status.ErrorAlreadyPending;
+							value2 = Status.EXCEED_FERMENTER_LIMIT;
 							break;
 						case 85:
-							value2 = Status.ErrorLinkRequestInactive;
+							value2 = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
 							break;
 						case 86:
-							value2 = Status.ErrorSingleSignOnEntryNotFound;
+							value2 = Status.CANNOT_UNMORPH;
 							break;
 						case 87:
-							value2 = Status.ErrorSingleSignOnDuplicateHosts;
+							value2 = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
 							break;
 						case 88:
-							value2 = Status.ErrorSingleSignOnTooManyHosts;
+							value2 = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
 							break;
 						case 89:
-							value2 = Status.ErrorSingleSignOnPathSpecificityExceeded;
+							value2 = Status.BIND_USER_ALREADY_EXISTS;
 							break;
 						case 90:
-							value2 = Status.ErrorTokenOutOfRange;
+							value2 = Status.INPUT_VALIDATION_ERROR;
 							break;
 						case 91:
-							value2 = Status.ErrorTokenWrongLength;
+							value2 = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
 							break;
 						case 92:
-							value2 = Status.ErrorInvalidSampleVenue;
+							value2 = Status.PAY_FOR_BONUS_ROLL_DICE;
 							break;
 						case 93:
-							value2 = Status.ErrorInvalidTransactionId;
+							value2 = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
 							break;
 						case 94:
-							value2 = Status.ErrorOidcRemoteError;
+							value2 = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
 							break;
 						case 95:
-							value2 = Status.ErrorInvalidVenue;
+							value2 = Status.CHEATERS_DETECTED;
 							break;
 						case 96:
-							value2 = Status.ErrorSubscriptionAlreadyCancelled;
+							value2 = Status.INVALID_BADGE_TYPE;
 							break;
 						case 97:
-							value2 = Status.ErrorBadConnectionHash;
+							value2 = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
 							break;
 						case 98:
-							value2 = Status.ErrorDeprecatedAccount;
+							value2 = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 							break;
 						default:
 							// An unknown wire number throws. The assignment after it only gives
 							// value2 a definite value for the compiler, so an unknown code is
-							// never stored as Success.
+							// never stored as OK.
 							b.ThrowEnumException(typeof(Status), num);
-							value2 = Status.Success;
+							value2 = Status.OK;
 							break;
 					}
 					Status value3 = value2;

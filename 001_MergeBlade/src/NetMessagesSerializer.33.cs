@@ -19,7 +19,7 @@ namespace Merge.Blade
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetRawDataResponse), message.GetType());
 			}
-			// Status is always written, even when it is StatusOk, so the reader never has to rely
+			// Status is always written, even when it is OK, so the reader never has to rely
 			// on its own default for it.
 			Status status = message.status;
 			// The wire value is an explicit number per Status member, not the enum's own integer.
@@ -28,286 +28,286 @@ namespace Merge.Blade
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (status)
 			{
-			case Status.StatusOk:
+			case Status.OK:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case Status.StatusExceptionNotInitialized:
+			case Status.GENERAL_ERROR:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Status.StatusExceptionRemotingFailure:
+			case Status.INTERNAL_SERVER_ERROR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Status.StatusExceptionInternalServerError:
+			case Status.ACCESS_DENIED:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Status.StatusExceptionNotStartedYet:
+			case Status.NOT_SUFFICIENT_BALANCE:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case Status.StatusExceptionAlreadyStarted:
+			case Status.INVALID_DATA:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case Status.StatusExceptionSysemActionDisabled:
+			case Status.WAIT:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case Status.StatusExceptionInstanceNotFound:
+			case Status.CARD_IS_REQUIRED:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case Status.StatusExceptionUnknownRequest:
+			case Status.YOU_ARE_BLOCKED:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case Status.StatusExceptionUnknownInterestManagementRequestType:
+			case Status.MAINTENANCE:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case Status.StatusExceptionAoiNotSupported:
+			case Status.CUSTOM_ERROR:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
-			case Status.StatusExceptionNoMessagesInReliableChannel:
+			case Status.NO_ITEM_IN_MARKET:
 				ProtoWriter.WriteInt32(16, writer);
 				break;
-			case Status.StatusUntouchable:
+			case Status.INVALID_CURRENCY:
 				ProtoWriter.WriteInt32(17, writer);
 				break;
-			case Status.StatusExceptionInvalidUserLogin:
+			case Status.COIN_END_CROP_WARNING:
 				ProtoWriter.WriteInt32(18, writer);
 				break;
-			case Status.StatusExceptionLoginRejected:
+			case Status.UPGRADE_GAME:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
-			case Status.StatusExceptionNotConnectedToServer:
+			case Status.RESTORE_REQUIRED:
 				ProtoWriter.WriteInt32(20, writer);
 				break;
-			case Status.StatusExceptionUnexpectedDisconnection:
+			case Status.INVALID_TARGET:
 				ProtoWriter.WriteInt32(21, writer);
 				break;
-			case Status.StatusExceptionLoginAlreadyInProgress:
+			case Status.BONUSES_ARE_REQUIRED:
 				ProtoWriter.WriteInt32(22, writer);
 				break;
-			case Status.StatusExceptionNotLoggedIn:
+			case Status.DYNAMIC_ERROR:
 				ProtoWriter.WriteInt32(23, writer);
 				break;
-			case Status.StatusExceptionAlreadyLoggedIn:
+			case Status.DEPRECATED_FUNCTIONALITY:
 				ProtoWriter.WriteInt32(24, writer);
 				break;
-			case Status.StatusUdpChannelNotBound:
+			case Status.OPERATION_COST_SUSPICIOUS:
 				ProtoWriter.WriteInt32(25, writer);
 				break;
-			case Status.StatusExceptionUdpChannelBindingFailed:
+			case Status.OPERATION_INVALID_MULTIPLIER_VALUE:
 				ProtoWriter.WriteInt32(26, writer);
 				break;
-			case Status.StatusUdpMessageSendException:
+			case Status.INVALID_CAPTCHA_RESPONSE:
 				ProtoWriter.WriteInt32(27, writer);
 				break;
-			case Status.StatusUdpUnicastMessageTooBig:
+			case Status.FRACTION_BALANCE_ERROR:
 				ProtoWriter.WriteInt32(28, writer);
 				break;
-			case Status.StatusUdpBroadcastMessageTooBig:
+			case Status.TRY_AGAIN:
 				ProtoWriter.WriteInt32(29, writer);
 				break;
-			case Status.StatusFramePacketBufferIsFull:
+			case Status.LIMIT_OVERFLOW:
 				ProtoWriter.WriteInt32(30, writer);
 				break;
-			case Status.StatusFramePacketEncoderExceptionUnreliableDataTooBig:
+			case Status.OVERRIDE_VERSION:
 				ProtoWriter.WriteInt32(31, writer);
 				break;
-			case Status.StatusFramePacketBadState:
+			case Status.CONFLICT:
 				ProtoWriter.WriteInt32(32, writer);
 				break;
-			case Status.StatusRoomExceptionNoAvatar:
+			case Status.OUTDATED_CLIENT:
 				ProtoWriter.WriteInt32(33, writer);
 				break;
-			case Status.StatusRoomExceptionNoRoom:
+			case Status.REQUIREMENT_NOT_MATCHED:
 				ProtoWriter.WriteInt32(34, writer);
 				break;
-			case Status.StatusRoomExceptionNoAvatarData:
+			case Status.INVALID_INVENTORY_ITEM:
 				ProtoWriter.WriteInt32(35, writer);
 				break;
-			case Status.StatusRoomExceptionNoSuchHealthData:
+			case Status.BLADE_OPERATION_ERROR:
 				ProtoWriter.WriteInt32(36, writer);
 				break;
-			case Status.StatusRoomExceptionNoSuchHealthState:
+			case Status.UPGRADE_STATISTICS_ERROR:
 				ProtoWriter.WriteInt32(37, writer);
 				break;
-			case Status.StatusRoomExceptionHotspotDoesntExist:
+			case Status.KEY_OWN_ERROR:
 				ProtoWriter.WriteInt32(38, writer);
 				break;
-			case Status.StatusRoomExceptionHotspotAlreadyExists:
+			case Status.RESET_API_ERROR:
 				ProtoWriter.WriteInt32(39, writer);
 				break;
-			case Status.StatusRoomExceptionInvalidPosition:
+			case Status.API_RESET_DATA:
 				ProtoWriter.WriteInt32(40, writer);
 				break;
-			case Status.StatusRoomExceptionDestroyedEntityPositionUpdateAttempt:
+			case Status.INVALID_SUBSCIPTION:
 				ProtoWriter.WriteInt32(41, writer);
 				break;
-			case Status.StatusRoomExceptionDestroyedEntityOperationAttempt:
+			case Status.INVALID_SUBSCIPTION_TYPE:
 				ProtoWriter.WriteInt32(42, writer);
 				break;
-			case Status.StatusRoomExceptionRoomTemplateAlreadyExists:
+			case Status.INVALID_SUBSCIPTION_PACK:
 				ProtoWriter.WriteInt32(43, writer);
 				break;
-			case Status.StatusRoomExceptionRoomTemplateDoesntExist:
+			case Status.SUBSCRIPTION_VALIDATION_ERROR:
 				ProtoWriter.WriteInt32(44, writer);
 				break;
-			case Status.StatusRoomCantCreateRoom:
+			case Status.SUBSCRIPTION_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(45, writer);
 				break;
-			case Status.StatusRoomCantDestroyRoom:
+			case Status.GRAB_TUTORIAL_ERROR:
 				ProtoWriter.WriteInt32(46, writer);
 				break;
-			case Status.StatusRoomMaxRoomsAmountReached:
+			case Status.TUTORIAL_BEING_GRABBED:
 				ProtoWriter.WriteInt32(47, writer);
 				break;
-			case Status.StatusRoomAmbiguousAvatarDataInheritance:
+			case Status.CHAT_MSG_LIMIT_OVERFLOW:
 				ProtoWriter.WriteInt32(48, writer);
 				break;
-			case Status.StatusRoomExceptionUnsupportedAttributeType:
+			case Status.CHAT_REPEATS_HISTORY_SIZE:
 				ProtoWriter.WriteInt32(49, writer);
 				break;
-			case Status.StatusRoomExceptionUnsupportedFixedAttributeType:
+			case Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
 				ProtoWriter.WriteInt32(50, writer);
 				break;
-			case Status.StatusRoomExceptionDestroyedEntityDataAccess:
+			case Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
 				ProtoWriter.WriteInt32(51, writer);
 				break;
-			case Status.StatusRoomExceptionUnsupportedAvatarDataVolatility:
+			case Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
 				ProtoWriter.WriteInt32(52, writer);
 				break;
-			case Status.StatusRepositoryNoSuchRecord:
+			case Status.NO_FRIENDS_LIST:
 				ProtoWriter.WriteInt32(53, writer);
 				break;
-			case Status.StatusRepositoryNoSuchRecordVersion:
+			case Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
 				ProtoWriter.WriteInt32(54, writer);
 				break;
-			case Status.StatusRepositoryNoSuchRecordType:
+			case Status.CANT_REMOVE_SERVICE_ACCOUNT:
 				ProtoWriter.WriteInt32(55, writer);
 				break;
-			case Status.StatusRepositoryNoSuchRecordTemplate:
+			case Status.INVALID_SERVICE_ACCOUNT:
 				ProtoWriter.WriteInt32(56, writer);
 				break;
-			case Status.StatusRepositoryInternalError:
+			case Status.INVALID_SERVICE_ACCOUNT_TYPE:
 				ProtoWriter.WriteInt32(57, writer);
 				break;
-			case Status.StatusRepositoryWrongParameter:
+			case Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
 				ProtoWriter.WriteInt32(58, writer);
 				break;
-			case Status.StatusRepositoryAuthError:
+			case Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
 				ProtoWriter.WriteInt32(59, writer);
 				break;
-			case Status.StatusRepositoryOperationNotAllowed:
+			case Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
 				ProtoWriter.WriteInt32(60, writer);
 				break;
-			case Status.StatusRepositoryRecordTypesDeserializationError:
+			case Status.INVALID_PAY_GATE_VALUE:
 				ProtoWriter.WriteInt32(61, writer);
 				break;
-			case Status.StatusRepositoryRecordTypesUpdateFailed:
+			case Status.API_ERROR:
 				ProtoWriter.WriteInt32(62, writer);
 				break;
-			case Status.StatusRepositoryGetRecordFailed:
+			case Status.SERVICE_ACCOUNT_NOT_REGISTERED:
 				ProtoWriter.WriteInt32(63, writer);
 				break;
-			case Status.StatusRepositoryProtocolError:
+			case Status.LEADBOLT_API_TOKEN_ERROR:
 				ProtoWriter.WriteInt32(64, writer);
 				break;
-			case Status.StatusRepositoryNotAuthorized:
+			case Status.INVALID_ITEM_BITE_ID:
 				ProtoWriter.WriteInt32(65, writer);
 				break;
-			case Status.StatusRepositoryRecordTypeExists:
+			case Status.INVALID_AMONUT_FOR_ACTION:
 				ProtoWriter.WriteInt32(66, writer);
 				break;
-			case Status.StatusRepositoryBadRecordData:
+			case Status.STORE_ERROR:
 				ProtoWriter.WriteInt32(67, writer);
 				break;
-			case Status.StatusRepositoryRecordsLimitExceeded:
+			case Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
 				ProtoWriter.WriteInt32(68, writer);
 				break;
-			case Status.StatusRepositoryInternalCassandraError:
+			case Status.NO_FREE_ML_ORDER:
 				ProtoWriter.WriteInt32(69, writer);
 				break;
-			case Status.StatusRepositoryRedisError:
+			case Status.ALREADY_FIRST_AID_ML_GRABED:
 				ProtoWriter.WriteInt32(70, writer);
 				break;
-			case Status.StatusRepositoryBackupOperationInProgress:
+			case Status.INVALID_FIGHT_ACTION:
 				ProtoWriter.WriteInt32(71, writer);
 				break;
-			case Status.StatusRepositoryNoActiveBackupOperation:
+			case Status.INVALID_FAST_FIGHT_COST:
 				ProtoWriter.WriteInt32(72, writer);
 				break;
-			case Status.StatusRepositoryBackupFailed:
+			case Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
 				ProtoWriter.WriteInt32(73, writer);
 				break;
-			case Status.StatusRepositoryCouldNotGetBackupInfo:
+			case Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
 				ProtoWriter.WriteInt32(74, writer);
 				break;
-			case Status.StatusRepositoryCouldNotCommitBackup:
+			case Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
 				ProtoWriter.WriteInt32(75, writer);
 				break;
-			case Status.StatusRepositoryCouldNotRestoreBackup:
+			case Status.ACTION_NEED_TO_BE_REJECTED:
 				ProtoWriter.WriteInt32(76, writer);
 				break;
-			case Status.StatusRoomExceptionInstanceExists:
+			case Status.UP_BOMB_FOR_CROP:
 				ProtoWriter.WriteInt32(77, writer);
 				break;
-			case Status.StatusRoomExceptionEmptyGroupName:
+			case Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
 				ProtoWriter.WriteInt32(78, writer);
 				break;
-			case Status.StatusRoomExceptionSubscriptionExists:
+			case Status.WRANG_FLORA_STORAGE_ENCODING:
 				ProtoWriter.WriteInt32(79, writer);
 				break;
-			case Status.StatusRoomExceptionSubscriptionDoesntExist:
+			case Status.WRONG_FERMENTER_QUEUE_ENCODING:
 				ProtoWriter.WriteInt32(80, writer);
 				break;
-			case Status.StatusRoomExceptionNoSuchMessage:
+			case Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
 				ProtoWriter.WriteInt32(81, writer);
 				break;
-			case Status.StatusRoomExceptionMessageSubscriptionChannelDoesntExist:
+			case Status.FERMENTATION_IN_PROGRESS:
 				ProtoWriter.WriteInt32(82, writer);
 				break;
-			case Status.StatusRoomExceptionMessageExpiredOrLost:
+			case Status.CANNOT_START_MORPHING:
 				ProtoWriter.WriteInt32(83, writer);
 				break;
-			case Status.StatusRoomExceptionGroupDoesntExist:
+			case Status.EXCEED_FERMENTER_LIMIT:
 				ProtoWriter.WriteInt32(84, writer);
 				break;
-			case Status.StatusRoomExceptionInvalidNullGroup:
+			case Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
 				ProtoWriter.WriteInt32(85, writer);
 				break;
-			case Status.StatusRoomExceptionInitialMessageIsEmpty:
+			case Status.CANNOT_UNMORPH:
 				ProtoWriter.WriteInt32(86, writer);
 				break;
-			case Status.StatusRoomExceptionChannelIsFull:
+			case Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
 				ProtoWriter.WriteInt32(87, writer);
 				break;
-			case Status.StatusRoomExceptionHealthDepleted:
+			case Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
 				ProtoWriter.WriteInt32(88, writer);
 				break;
-			case Status.StatusRoomExceptionActorIsBusy:
+			case Status.BIND_USER_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(89, writer);
 				break;
-			case Status.StatusRoomExceptionActionIsNotCompleted:
+			case Status.INPUT_VALIDATION_ERROR:
 				ProtoWriter.WriteInt32(90, writer);
 				break;
-			case Status.StatusRoomExceptionAffectorIsBusy:
+			case Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
 				ProtoWriter.WriteInt32(91, writer);
 				break;
-			case Status.StatusRoomExceptionInvalidAvatarDataVolatilityUpdate:
+			case Status.PAY_FOR_BONUS_ROLL_DICE:
 				ProtoWriter.WriteInt32(92, writer);
 				break;
-			case Status.StatusRoomSubRoomNotFound:
+			case Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
 				ProtoWriter.WriteInt32(93, writer);
 				break;
-			case Status.StatusRoomSubRoomCouldNotHandleRequest:
+			case Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
 				ProtoWriter.WriteInt32(94, writer);
 				break;
-			case Status.StatusRoomInvalidAvatarName:
+			case Status.CHEATERS_DETECTED:
 				ProtoWriter.WriteInt32(95, writer);
 				break;
-			case Status.StatusRoomNicknameModerationFail:
+			case Status.INVALID_BADGE_TYPE:
 				ProtoWriter.WriteInt32(96, writer);
 				break;
-			case Status.StatusRepositoryCouldNotDeleteTable:
+			case Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
 				ProtoWriter.WriteInt32(97, writer);
 				break;
-			case Status.StatusRoomExceptionCannotDestroyAvatar:
+			case Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
 				ProtoWriter.WriteInt32(98, writer);
 				break;
 			// A Status value with no wire number throws. This keeps the writer from emitting a
@@ -343,7 +343,7 @@ namespace Merge.Blade
 			// This local is shared across every occurrence of field 1 in the stream. It is copied
 			// into the message only when field 1 is actually read, so a stream without field 1
 			// leaves message.status untouched.
-			Status status = Status.StatusOk;
+			Status status = Status.OK;
 			int fieldNumber;
 			// A field header of zero or less means the end of this message's bytes.
 			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -408,286 +408,286 @@ namespace Merge.Blade
 					switch (value)
 					{
 					case 0:
-						status = Status.StatusOk;
+						status = Status.OK;
 						break;
 					case 1:
-						status = Status.StatusExceptionNotInitialized;
+						status = Status.GENERAL_ERROR;
 						break;
 					case 2:
-						status = Status.StatusExceptionRemotingFailure;
+						status = Status.INTERNAL_SERVER_ERROR;
 						break;
 					case 3:
-						status = Status.StatusExceptionInternalServerError;
+						status = Status.ACCESS_DENIED;
 						break;
 					case 4:
-						status = Status.StatusExceptionNotStartedYet;
+						status = Status.NOT_SUFFICIENT_BALANCE;
 						break;
 					case 9:
-						status = Status.StatusExceptionAlreadyStarted;
+						status = Status.INVALID_DATA;
 						break;
 					case 11:
-						status = Status.StatusExceptionSysemActionDisabled;
+						status = Status.WAIT;
 						break;
 					case 12:
-						status = Status.StatusExceptionInstanceNotFound;
+						status = Status.CARD_IS_REQUIRED;
 						break;
 					case 13:
-						status = Status.StatusExceptionUnknownRequest;
+						status = Status.YOU_ARE_BLOCKED;
 						break;
 					case 14:
-						status = Status.StatusExceptionUnknownInterestManagementRequestType;
+						status = Status.MAINTENANCE;
 						break;
 					case 15:
-						status = Status.StatusExceptionAoiNotSupported;
+						status = Status.CUSTOM_ERROR;
 						break;
 					case 16:
-						status = Status.StatusExceptionNoMessagesInReliableChannel;
+						status = Status.NO_ITEM_IN_MARKET;
 						break;
 					case 17:
-						status = Status.StatusUntouchable;
+						status = Status.INVALID_CURRENCY;
 						break;
 					case 18:
-						status = Status.StatusExceptionInvalidUserLogin;
+						status = Status.COIN_END_CROP_WARNING;
 						break;
 					case 19:
-						status = Status.StatusExceptionLoginRejected;
+						status = Status.UPGRADE_GAME;
 						break;
 					case 20:
-						status = Status.StatusExceptionNotConnectedToServer;
+						status = Status.RESTORE_REQUIRED;
 						break;
 					case 21:
-						status = Status.StatusExceptionUnexpectedDisconnection;
+						status = Status.INVALID_TARGET;
 						break;
 					case 22:
-						status = Status.StatusExceptionLoginAlreadyInProgress;
+						status = Status.BONUSES_ARE_REQUIRED;
 						break;
 					case 23:
-						status = Status.StatusExceptionNotLoggedIn;
+						status = Status.DYNAMIC_ERROR;
 						break;
 					case 24:
-						status = Status.StatusExceptionAlreadyLoggedIn;
+						status = Status.DEPRECATED_FUNCTIONALITY;
 						break;
 					case 25:
-						status = Status.StatusUdpChannelNotBound;
+						status = Status.OPERATION_COST_SUSPICIOUS;
 						break;
 					case 26:
-						status = Status.StatusExceptionUdpChannelBindingFailed;
+						status = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 						break;
 					case 27:
-						status = Status.StatusUdpMessageSendException;
+						status = Status.INVALID_CAPTCHA_RESPONSE;
 						break;
 					case 28:
-						status = Status.StatusUdpUnicastMessageTooBig;
+						status = Status.FRACTION_BALANCE_ERROR;
 						break;
 					case 29:
-						status = Status.StatusUdpBroadcastMessageTooBig;
+						status = Status.TRY_AGAIN;
 						break;
 					case 30:
-						status = Status.StatusFramePacketBufferIsFull;
+						status = Status.LIMIT_OVERFLOW;
 						break;
 					case 31:
-						status = Status.StatusFramePacketEncoderExceptionUnreliableDataTooBig;
+						status = Status.OVERRIDE_VERSION;
 						break;
 					case 32:
-						status = Status.StatusFramePacketBadState;
+						status = Status.CONFLICT;
 						break;
 					case 33:
-						status = Status.StatusRoomExceptionNoAvatar;
+						status = Status.OUTDATED_CLIENT;
 						break;
 					case 34:
-						status = Status.StatusRoomExceptionNoRoom;
+						status = Status.REQUIREMENT_NOT_MATCHED;
 						break;
 					case 35:
-						status = Status.StatusRoomExceptionNoAvatarData;
+						status = Status.INVALID_INVENTORY_ITEM;
 						break;
 					case 36:
-						status = Status.StatusRoomExceptionNoSuchHealthData;
+						status = Status.BLADE_OPERATION_ERROR;
 						break;
 					case 37:
-						status = Status.StatusRoomExceptionNoSuchHealthState;
+						status = Status.UPGRADE_STATISTICS_ERROR;
 						break;
 					case 38:
-						status = Status.StatusRoomExceptionHotspotDoesntExist;
+						status = Status.KEY_OWN_ERROR;
 						break;
 					case 39:
-						status = Status.StatusRoomExceptionHotspotAlreadyExists;
+						status = Status.RESET_API_ERROR;
 						break;
 					case 40:
-						status = Status.StatusRoomExceptionInvalidPosition;
+						status = Status.API_RESET_DATA;
 						break;
 					case 41:
-						status = Status.StatusRoomExceptionDestroyedEntityPositionUpdateAttempt;
+						status = Status.INVALID_SUBSCIPTION;
 						break;
 					case 42:
-						status = Status.StatusRoomExceptionDestroyedEntityOperationAttempt;
+						status = Status.INVALID_SUBSCIPTION_TYPE;
 						break;
 					case 43:
-						status = Status.StatusRoomExceptionRoomTemplateAlreadyExists;
+						status = Status.INVALID_SUBSCIPTION_PACK;
 						break;
 					case 44:
-						status = Status.StatusRoomExceptionRoomTemplateDoesntExist;
+						status = Status.SUBSCRIPTION_VALIDATION_ERROR;
 						break;
 					case 45:
-						status = Status.StatusRoomCantCreateRoom;
+						status = Status.SUBSCRIPTION_UPDATE_ERROR;
 						break;
 					case 46:
-						status = Status.StatusRoomCantDestroyRoom;
+						status = Status.GRAB_TUTORIAL_ERROR;
 						break;
 					case 47:
-						status = Status.StatusRoomMaxRoomsAmountReached;
+						status = Status.TUTORIAL_BEING_GRABBED;
 						break;
 					case 48:
-						status = Status.StatusRoomAmbiguousAvatarDataInheritance;
+						status = Status.CHAT_MSG_LIMIT_OVERFLOW;
 						break;
 					case 49:
-						status = Status.StatusRoomExceptionUnsupportedAttributeType;
+						status = Status.CHAT_REPEATS_HISTORY_SIZE;
 						break;
 					case 50:
-						status = Status.StatusRoomExceptionUnsupportedFixedAttributeType;
+						status = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 						break;
 					case 51:
-						status = Status.StatusRoomExceptionDestroyedEntityDataAccess;
+						status = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 						break;
 					case 52:
-						status = Status.StatusRoomExceptionUnsupportedAvatarDataVolatility;
+						status = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 						break;
 					case 53:
-						status = Status.StatusRepositoryNoSuchRecord;
+						status = Status.NO_FRIENDS_LIST;
 						break;
 					case 54:
-						status = Status.StatusRepositoryNoSuchRecordVersion;
+						status = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 						break;
 					case 55:
-						status = Status.StatusRepositoryNoSuchRecordType;
+						status = Status.CANT_REMOVE_SERVICE_ACCOUNT;
 						break;
 					case 56:
-						status = Status.StatusRepositoryNoSuchRecordTemplate;
+						status = Status.INVALID_SERVICE_ACCOUNT;
 						break;
 					case 57:
-						status = Status.StatusRepositoryInternalError;
+						status = Status.INVALID_SERVICE_ACCOUNT_TYPE;
 						break;
 					case 58:
-						status = Status.StatusRepositoryWrongParameter;
+						status = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 						break;
 					case 59:
-						status = Status.StatusRepositoryAuthError;
+						status = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 						break;
 					case 60:
-						status = Status.StatusRepositoryOperationNotAllowed;
+						status = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 						break;
 					case 61:
-						status = Status.StatusRepositoryRecordTypesDeserializationError;
+						status = Status.INVALID_PAY_GATE_VALUE;
 						break;
 					case 62:
-						status = Status.StatusRepositoryRecordTypesUpdateFailed;
+						status = Status.API_ERROR;
 						break;
 					case 63:
-						status = Status.StatusRepositoryGetRecordFailed;
+						status = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 						break;
 					case 64:
-						status = Status.StatusRepositoryProtocolError;
+						status = Status.LEADBOLT_API_TOKEN_ERROR;
 						break;
 					case 65:
-						status = Status.StatusRepositoryNotAuthorized;
+						status = Status.INVALID_ITEM_BITE_ID;
 						break;
 					case 66:
-						status = Status.StatusRepositoryRecordTypeExists;
+						status = Status.INVALID_AMONUT_FOR_ACTION;
 						break;
 					case 67:
-						status = Status.StatusRepositoryBadRecordData;
+						status = Status.STORE_ERROR;
 						break;
 					case 68:
-						status = Status.StatusRepositoryRecordsLimitExceeded;
+						status = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 						break;
 					case 69:
-						status = Status.StatusRepositoryInternalCassandraError;
+						status = Status.NO_FREE_ML_ORDER;
 						break;
 					case 70:
-						status = Status.StatusRepositoryRedisError;
+						status = Status.ALREADY_FIRST_AID_ML_GRABED;
 						break;
 					case 71:
-						status = Status.StatusRepositoryBackupOperationInProgress;
+						status = Status.INVALID_FIGHT_ACTION;
 						break;
 					case 72:
-						status = Status.StatusRepositoryNoActiveBackupOperation;
+						status = Status.INVALID_FAST_FIGHT_COST;
 						break;
 					case 73:
-						status = Status.StatusRepositoryBackupFailed;
+						status = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 						break;
 					case 74:
-						status = Status.StatusRepositoryCouldNotGetBackupInfo;
+						status = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
 						break;
 					case 75:
-						status = Status.StatusRepositoryCouldNotCommitBackup;
+						status = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
 						break;
 					case 76:
-						status = Status.StatusRepositoryCouldNotRestoreBackup;
+						status = Status.ACTION_NEED_TO_BE_REJECTED;
 						break;
 					case 77:
-						status = Status.StatusRoomExceptionInstanceExists;
+						status = Status.UP_BOMB_FOR_CROP;
 						break;
 					case 78:
-						status = Status.StatusRoomExceptionEmptyGroupName;
+						status = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
 						break;
 					case 79:
-						status = Status.StatusRoomExceptionSubscriptionExists;
+						status = Status.WRANG_FLORA_STORAGE_ENCODING;
 						break;
 					case 80:
-						status = Status.StatusRoomExceptionSubscriptionDoesntExist;
+						status = Status.WRONG_FERMENTER_QUEUE_ENCODING;
 						break;
 					case 81:
-						status = Status.StatusRoomExceptionNoSuchMessage;
+						status = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
 						break;
 					case 82:
-						status = Status.StatusRoomExceptionMessageSubscriptionChannelDoesntExist;
+						status = Status.FERMENTATION_IN_PROGRESS;
 						break;
 					case 83:
-						status = Status.StatusRoomExceptionMessageExpiredOrLost;
+						status = Status.CANNOT_START_MORPHING;
 						break;
 					case 84:
-						status = Status.StatusRoomExceptionGroupDoesntExist;
+						status = Status.EXCEED_FERMENTER_LIMIT;
 						break;
 					case 85:
-						status = Status.StatusRoomExceptionInvalidNullGroup;
+						status = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
 						break;
 					case 86:
-						status = Status.StatusRoomExceptionInitialMessageIsEmpty;
+						status = Status.CANNOT_UNMORPH;
 						break;
 					case 87:
-						status = Status.StatusRoomExceptionChannelIsFull;
+						status = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
 						break;
 					case 88:
-						status = Status.StatusRoomExceptionHealthDepleted;
+						status = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
 						break;
 					case 89:
-						status = Status.StatusRoomExceptionActorIsBusy;
+						status = Status.BIND_USER_ALREADY_EXISTS;
 						break;
 					case 90:
-						status = Status.StatusRoomExceptionActionIsNotCompleted;
+						status = Status.INPUT_VALIDATION_ERROR;
 						break;
 					case 91:
-						status = Status.StatusRoomExceptionAffectorIsBusy;
+						status = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
 						break;
 					case 92:
-						status = Status.StatusRoomExceptionInvalidAvatarDataVolatilityUpdate;
+						status = Status.PAY_FOR_BONUS_ROLL_DICE;
 						break;
 					case 93:
-						status = Status.StatusRoomSubRoomNotFound;
+						status = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
 						break;
 					case 94:
-						status = Status.StatusRoomSubRoomCouldNotHandleRequest;
+						status = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
 						break;
 					case 95:
-						status = Status.StatusRoomInvalidAvatarName;
+						status = Status.CHEATERS_DETECTED;
 						break;
 					case 96:
-						status = Status.StatusRoomNicknameModerationFail;
+						status = Status.INVALID_BADGE_TYPE;
 						break;
 					case 97:
-						status = Status.StatusRepositoryCouldNotDeleteTable;
+						status = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
 						break;
 					case 98:
-						status = Status.StatusRoomExceptionCannotDestroyAvatar;
+						status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 						break;
 					default:
 						// Any wire number outside the table aborts the whole read, instead of

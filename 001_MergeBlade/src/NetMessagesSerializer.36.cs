@@ -35,283 +35,283 @@ namespace Merge.Blade
         case Status.OK:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case Status.FLUSH:
+        case Status.GENERAL_ERROR:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case Status.FAIL:
+        case Status.INTERNAL_SERVER_ERROR:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case Status.BAD_REQ:
+        case Status.ACCESS_DENIED:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case Status.COLLISION:
+        case Status.NOT_SUFFICIENT_BALANCE:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case Status.TOO_BIG:
+        case Status.INVALID_DATA:
           ProtoWriter.WriteInt32(9, writer);
           break;
-        case Status.SERVER_BUSY:
+        case Status.WAIT:
           ProtoWriter.WriteInt32(11, writer);
           break;
-        case Status.ACCESS_DENIED:
+        case Status.CARD_IS_REQUIRED:
           ProtoWriter.WriteInt32(12, writer);
           break;
-        case Status.RECORD_NO_TEXT:
+        case Status.YOU_ARE_BLOCKED:
           ProtoWriter.WriteInt32(13, writer);
           break;
-        case Status.BAD_RECORD_ID:
+        case Status.MAINTENANCE:
           ProtoWriter.WriteInt32(14, writer);
           break;
-        case Status.USER_NOT_FOUND:
+        case Status.CUSTOM_ERROR:
           ProtoWriter.WriteInt32(15, writer);
           break;
-        case Status.DB_FAIL:
+        case Status.NO_ITEM_IN_MARKET:
           ProtoWriter.WriteInt32(16, writer);
           break;
-        case Status.ALREADY_REGISTERED:
+        case Status.INVALID_CURRENCY:
           ProtoWriter.WriteInt32(17, writer);
           break;
-        case Status.USER_BANNED:
+        case Status.COIN_END_CROP_WARNING:
           ProtoWriter.WriteInt32(18, writer);
           break;
-        case Status.ALREADY_EXISTS:
+        case Status.UPGRADE_GAME:
           ProtoWriter.WriteInt32(19, writer);
           break;
-        case Status.INVITE_DUPLICATE:
+        case Status.RESTORE_REQUIRED:
           ProtoWriter.WriteInt32(20, writer);
           break;
-        case Status.INVITE_ERROR:
+        case Status.INVALID_TARGET:
           ProtoWriter.WriteInt32(21, writer);
           break;
-        case Status.AWARD_NOT_FOUND:
+        case Status.BONUSES_ARE_REQUIRED:
           ProtoWriter.WriteInt32(22, writer);
           break;
-        case Status.BAD_CHANNEL:
+        case Status.DYNAMIC_ERROR:
           ProtoWriter.WriteInt32(23, writer);
           break;
-        case Status.BAD_OS:
+        case Status.DEPRECATED_FUNCTIONALITY:
           ProtoWriter.WriteInt32(24, writer);
           break;
-        case Status.BAD_SERVER:
+        case Status.OPERATION_COST_SUSPICIOUS:
           ProtoWriter.WriteInt32(25, writer);
           break;
-        case Status.DATA_SIZE_MISMATCH:
+        case Status.OPERATION_INVALID_MULTIPLIER_VALUE:
           ProtoWriter.WriteInt32(26, writer);
           break;
-        case Status.CORRUPT_DATA:
+        case Status.INVALID_CAPTCHA_RESPONSE:
           ProtoWriter.WriteInt32(27, writer);
           break;
-        case Status.HAS_CASSANDRA:
+        case Status.FRACTION_BALANCE_ERROR:
           ProtoWriter.WriteInt32(28, writer);
           break;
-        case Status.PRIORITY_TOO_HIGH:
+        case Status.TRY_AGAIN:
           ProtoWriter.WriteInt32(29, writer);
           break;
-        case Status.INVALID_TEXT:
+        case Status.LIMIT_OVERFLOW:
           ProtoWriter.WriteInt32(30, writer);
           break;
-        case Status.BAD_DEVICE_PROFILE:
+        case Status.OVERRIDE_VERSION:
           ProtoWriter.WriteInt32(31, writer);
           break;
-        case Status.ALREADY_OPTED_IN:
+        case Status.CONFLICT:
           ProtoWriter.WriteInt32(32, writer);
           break;
-        case Status.INVALID_SKU:
+        case Status.OUTDATED_CLIENT:
           ProtoWriter.WriteInt32(33, writer);
           break;
-        case Status.INVALID_ID:
+        case Status.REQUIREMENT_NOT_MATCHED:
           ProtoWriter.WriteInt32(34, writer);
           break;
-        case Status.DATA_ID_MISMATCH:
+        case Status.INVALID_INVENTORY_ITEM:
           ProtoWriter.WriteInt32(35, writer);
           break;
-        case Status.SHARD_COVERAGE_LOST:
+        case Status.BLADE_OPERATION_ERROR:
           ProtoWriter.WriteInt32(36, writer);
           break;
-        case Status.STORE_CHAT_FULL:
+        case Status.UPGRADE_STATISTICS_ERROR:
           ProtoWriter.WriteInt32(37, writer);
           break;
-        case Status.BULLHORN_TOO_LONG:
+        case Status.KEY_OWN_ERROR:
           ProtoWriter.WriteInt32(38, writer);
           break;
-        case Status.BAD_INPUT:
+        case Status.RESET_API_ERROR:
           ProtoWriter.WriteInt32(39, writer);
           break;
-        case Status.CASSANDRA_WRITES_DISABLED:
+        case Status.API_RESET_DATA:
           ProtoWriter.WriteInt32(40, writer);
           break;
-        case Status.CANNOT_PIN_OTHERS_RECIPES:
+        case Status.INVALID_SUBSCIPTION:
           ProtoWriter.WriteInt32(41, writer);
           break;
-        case Status.MISSING_PARENT:
+        case Status.INVALID_SUBSCIPTION_TYPE:
           ProtoWriter.WriteInt32(42, writer);
           break;
-        case Status.FAILED_TO_REWRITE_PARENT:
+        case Status.INVALID_SUBSCIPTION_PACK:
           ProtoWriter.WriteInt32(43, writer);
           break;
-        case Status.SERVER_DRAINING:
+        case Status.SUBSCRIPTION_VALIDATION_ERROR:
           ProtoWriter.WriteInt32(44, writer);
           break;
-        case Status.SCHEMA_OUT_OF_DATE:
+        case Status.SUBSCRIPTION_UPDATE_ERROR:
           ProtoWriter.WriteInt32(45, writer);
           break;
-        case Status.BAD_CHAT_ROOM:
+        case Status.GRAB_TUTORIAL_ERROR:
           ProtoWriter.WriteInt32(46, writer);
           break;
-        case Status.READ_FAILED_TO_REWRITE_PARENT:
+        case Status.TUTORIAL_BEING_GRABBED:
           ProtoWriter.WriteInt32(47, writer);
           break;
-        case Status.NOT_SUPPORTED:
+        case Status.CHAT_MSG_LIMIT_OVERFLOW:
           ProtoWriter.WriteInt32(48, writer);
           break;
-        case Status.REACTION_ALREADY_EXISTS:
+        case Status.CHAT_REPEATS_HISTORY_SIZE:
           ProtoWriter.WriteInt32(49, writer);
           break;
-        case Status.EMOJI_DOES_NOT_EXIST:
+        case Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
           ProtoWriter.WriteInt32(50, writer);
           break;
-        case Status.RECORD_DOES_NOT_EXIST:
+        case Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
           ProtoWriter.WriteInt32(51, writer);
           break;
-        case Status.BAD_INFO_FIELD:
+        case Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
           ProtoWriter.WriteInt32(52, writer);
           break;
-        case Status.PASS_VIOLATION:
+        case Status.NO_FRIENDS_LIST:
           ProtoWriter.WriteInt32(53, writer);
           break;
-        case Status.NOT_CONNECTED:
+        case Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
           ProtoWriter.WriteInt32(54, writer);
           break;
-        case Status.PROXY_CONNECTED:
+        case Status.CANT_REMOVE_SERVICE_ACCOUNT:
           ProtoWriter.WriteInt32(55, writer);
           break;
-        case Status.PROFILE_BANNED:
+        case Status.INVALID_SERVICE_ACCOUNT:
           ProtoWriter.WriteInt32(56, writer);
           break;
-        case Status.LANG_CHANGE_NOT_ALLOWED:
+        case Status.INVALID_SERVICE_ACCOUNT_TYPE:
           ProtoWriter.WriteInt32(57, writer);
           break;
-        case Status.WANT_TIMEOUT:
+        case Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
           ProtoWriter.WriteInt32(58, writer);
           break;
-        case Status.STORE_INACTIVE:
+        case Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
           ProtoWriter.WriteInt32(59, writer);
           break;
-        case Status.ACCOUNT_LINKED_ALREADY:
+        case Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
           ProtoWriter.WriteInt32(60, writer);
           break;
-        case Status.ACCOUNT_LINKED_DIFFERENT:
+        case Status.INVALID_PAY_GATE_VALUE:
           ProtoWriter.WriteInt32(61, writer);
           break;
-        case Status.ALREADY_EXISTS_NO_METAGAME:
+        case Status.API_ERROR:
           ProtoWriter.WriteInt32(62, writer);
           break;
-        case Status.INCORRECT_STORE_VERSION:
+        case Status.SERVICE_ACCOUNT_NOT_REGISTERED:
           ProtoWriter.WriteInt32(63, writer);
           break;
-        case Status.USING_300S_EVENT_WINDOW:
+        case Status.LEADBOLT_API_TOKEN_ERROR:
           ProtoWriter.WriteInt32(64, writer);
           break;
-        case Status.AUTH_TOKEN_NOT_FOUND:
+        case Status.INVALID_ITEM_BITE_ID:
           ProtoWriter.WriteInt32(65, writer);
           break;
-        case Status.BAD_FACEBOOK_SESSION_KEY:
+        case Status.INVALID_AMONUT_FOR_ACTION:
           ProtoWriter.WriteInt32(66, writer);
           break;
-        case Status.COULD_NOT_FIND_FACEBOOK_USER:
+        case Status.STORE_ERROR:
           ProtoWriter.WriteInt32(67, writer);
           break;
-        case Status.COULD_NOT_COMMUNICATE_WITH_FACEBOOK:
+        case Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
           ProtoWriter.WriteInt32(68, writer);
           break;
-        case Status.TRADE_VERSION_MISMATCH:
+        case Status.NO_FREE_ML_ORDER:
           ProtoWriter.WriteInt32(69, writer);
           break;
-        case Status.TRADE_INVALID_RECORD:
+        case Status.ALREADY_FIRST_AID_ML_GRABED:
           ProtoWriter.WriteInt32(70, writer);
           break;
-        case Status.ALREADY_FRIENDS:
+        case Status.INVALID_FIGHT_ACTION:
           ProtoWriter.WriteInt32(71, writer);
           break;
-        case Status.NOT_FRIENDS:
+        case Status.INVALID_FAST_FIGHT_COST:
           ProtoWriter.WriteInt32(72, writer);
           break;
-        case Status.INVALID_RECEIPT:
+        case Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
           ProtoWriter.WriteInt32(73, writer);
           break;
-        case Status.INVALID_REALM:
+        case Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
           ProtoWriter.WriteInt32(74, writer);
           break;
-        case Status.OHAI_VERSION_MISMATCH:
+        case Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
           ProtoWriter.WriteInt32(75, writer);
           break;
-        case Status.STORE_CLOSED:
+        case Status.ACTION_NEED_TO_BE_REJECTED:
           ProtoWriter.WriteInt32(76, writer);
           break;
-        case Status.INVALID_USER_NAME:
+        case Status.UP_BOMB_FOR_CROP:
           ProtoWriter.WriteInt32(77, writer);
           break;
-        case Status.BAD_NOTIFICATION_TEXT:
+        case Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
           ProtoWriter.WriteInt32(78, writer);
           break;
-        case Status.NOTIFICATION_REWARD_MISMATCH:
+        case Status.WRANG_FLORA_STORAGE_ENCODING:
           ProtoWriter.WriteInt32(79, writer);
           break;
-        case Status.INVALID_LOGIN_TOKEN:
+        case Status.WRONG_FERMENTER_QUEUE_ENCODING:
           ProtoWriter.WriteInt32(80, writer);
           break;
-        case Status.UNIT_ORDER_TOO_LARGE:
+        case Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
           ProtoWriter.WriteInt32(81, writer);
           break;
-        case Status.SERVER_NEEDS_RESTART:
+        case Status.FERMENTATION_IN_PROGRESS:
           ProtoWriter.WriteInt32(82, writer);
           break;
-        case Status.NOT_FRIEND_OR_SELF:
+        case Status.CANNOT_START_MORPHING:
           ProtoWriter.WriteInt32(83, writer);
           break;
-        case Status.CLIENT_BEHIND_SERVER:
+        case Status.EXCEED_FERMENTER_LIMIT:
           ProtoWriter.WriteInt32(84, writer);
           break;
-        case Status.UNIT_ORDER_TOO_BIG:
+        case Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
           ProtoWriter.WriteInt32(85, writer);
           break;
-        case Status.SERVER_STARTING_UP:
+        case Status.CANNOT_UNMORPH:
           ProtoWriter.WriteInt32(86, writer);
           break;
-        case Status.DESCRIPTION_TOO_BIG:
+        case Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
           ProtoWriter.WriteInt32(87, writer);
           break;
-        case Status.TEXT_TOO_LONG:
+        case Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
           ProtoWriter.WriteInt32(88, writer);
           break;
-        case Status.PASS_GAP_INTERVAL_NOT_REACHED:
+        case Status.BIND_USER_ALREADY_EXISTS:
           ProtoWriter.WriteInt32(89, writer);
           break;
-        case Status.CHANGED_GENOME_WITH_INVALID_TEMP:
+        case Status.INPUT_VALIDATION_ERROR:
           ProtoWriter.WriteInt32(90, writer);
           break;
-        case Status.PROXY_STATUS_UNKNOWN:
+        case Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
           ProtoWriter.WriteInt32(91, writer);
           break;
-        case Status.NO_ACTIVE_PLAY_PASS:
+        case Status.PAY_FOR_BONUS_ROLL_DICE:
           ProtoWriter.WriteInt32(92, writer);
           break;
-        case Status.FRIEND_DAILY_GIFT_LIMIT:
+        case Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
           ProtoWriter.WriteInt32(93, writer);
           break;
-        case Status.PASS_IN_OPEN_POSITION:
+        case Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
           ProtoWriter.WriteInt32(94, writer);
           break;
-        case Status.CHANGED_GENOME_WITH_INVALID_POWER:
+        case Status.CHEATERS_DETECTED:
           ProtoWriter.WriteInt32(95, writer);
           break;
-        case Status.BIRTHDAY_NOT_ALLOWED:
+        case Status.INVALID_BADGE_TYPE:
           ProtoWriter.WriteInt32(96, writer);
           break;
-        case Status.ALREADY_PLAYED:
+        case Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
           ProtoWriter.WriteInt32(97, writer);
           break;
-        case Status.FRIEND_LIST_FULL:
+        case Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
           ProtoWriter.WriteInt32(98, writer);
           break;
         // A status with no case here, such as a value cast from an int, cannot be encoded. It
@@ -361,283 +361,283 @@ namespace Merge.Blade
                 status2 = Status.OK;
                 break;
               case 1:
-                status2 = Status.FLUSH;
+                status2 = Status.GENERAL_ERROR;
                 break;
               case 2:
-                status2 = Status.FAIL;
+                status2 = Status.INTERNAL_SERVER_ERROR;
                 break;
               case 3:
-                status2 = Status.BAD_REQ;
-                break;
-              case 4:
-                status2 = Status.COLLISION;
-                break;
-              case 9:
-                status2 = Status.TOO_BIG;
-                break;
-              case 11:
-                status2 = Status.SERVER_BUSY;
-                break;
-              case 12:
                 status2 = Status.ACCESS_DENIED;
                 break;
+              case 4:
+                status2 = Status.NOT_SUFFICIENT_BALANCE;
+                break;
+              case 9:
+                status2 = Status.INVALID_DATA;
+                break;
+              case 11:
+                status2 = Status.WAIT;
+                break;
+              case 12:
+                status2 = Status.CARD_IS_REQUIRED;
+                break;
               case 13:
-                status2 = Status.RECORD_NO_TEXT;
+                status2 = Status.YOU_ARE_BLOCKED;
                 break;
               case 14:
-                status2 = Status.BAD_RECORD_ID;
+                status2 = Status.MAINTENANCE;
                 break;
               case 15:
-                status2 = Status.USER_NOT_FOUND;
+                status2 = Status.CUSTOM_ERROR;
                 break;
               case 16:
-                status2 = Status.DB_FAIL;
+                status2 = Status.NO_ITEM_IN_MARKET;
                 break;
               case 17:
-                status2 = Status.ALREADY_REGISTERED;
+                status2 = Status.INVALID_CURRENCY;
                 break;
               case 18:
-                status2 = Status.USER_BANNED;
+                status2 = Status.COIN_END_CROP_WARNING;
                 break;
               case 19:
-                status2 = Status.ALREADY_EXISTS;
+                status2 = Status.UPGRADE_GAME;
                 break;
               case 20:
-                status2 = Status.INVITE_DUPLICATE;
+                status2 = Status.RESTORE_REQUIRED;
                 break;
               case 21:
-                status2 = Status.INVITE_ERROR;
+                status2 = Status.INVALID_TARGET;
                 break;
               case 22:
-                status2 = Status.AWARD_NOT_FOUND;
+                status2 = Status.BONUSES_ARE_REQUIRED;
                 break;
               case 23:
-                status2 = Status.BAD_CHANNEL;
+                status2 = Status.DYNAMIC_ERROR;
                 break;
               case 24:
-                status2 = Status.BAD_OS;
+                status2 = Status.DEPRECATED_FUNCTIONALITY;
                 break;
               case 25:
-                status2 = Status.BAD_SERVER;
+                status2 = Status.OPERATION_COST_SUSPICIOUS;
                 break;
               case 26:
-                status2 = Status.DATA_SIZE_MISMATCH;
+                status2 = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                 break;
               case 27:
-                status2 = Status.CORRUPT_DATA;
+                status2 = Status.INVALID_CAPTCHA_RESPONSE;
                 break;
               case 28:
-                status2 = Status.HAS_CASSANDRA;
+                status2 = Status.FRACTION_BALANCE_ERROR;
                 break;
               case 29:
-                status2 = Status.PRIORITY_TOO_HIGH;
+                status2 = Status.TRY_AGAIN;
                 break;
               case 30:
-                status2 = Status.INVALID_TEXT;
+                status2 = Status.LIMIT_OVERFLOW;
                 break;
               case 31:
-                status2 = Status.BAD_DEVICE_PROFILE;
+                status2 = Status.OVERRIDE_VERSION;
                 break;
               case 32:
-                status2 = Status.ALREADY_OPTED_IN;
+                status2 = Status.CONFLICT;
                 break;
               case 33:
-                status2 = Status.INVALID_SKU;
+                status2 = Status.OUTDATED_CLIENT;
                 break;
               case 34:
-                status2 = Status.INVALID_ID;
+                status2 = Status.REQUIREMENT_NOT_MATCHED;
                 break;
               case 35:
-                status2 = Status.DATA_ID_MISMATCH;
+                status2 = Status.INVALID_INVENTORY_ITEM;
                 break;
               case 36:
-                status2 = Status.SHARD_COVERAGE_LOST;
+                status2 = Status.BLADE_OPERATION_ERROR;
                 break;
               case 37:
-                status2 = Status.STORE_CHAT_FULL;
+                status2 = Status.UPGRADE_STATISTICS_ERROR;
                 break;
               case 38:
-                status2 = Status.BULLHORN_TOO_LONG;
+                status2 = Status.KEY_OWN_ERROR;
                 break;
               case 39:
-                status2 = Status.BAD_INPUT;
+                status2 = Status.RESET_API_ERROR;
                 break;
               case 40:
-                status2 = Status.CASSANDRA_WRITES_DISABLED;
+                status2 = Status.API_RESET_DATA;
                 break;
               case 41:
-                status2 = Status.CANNOT_PIN_OTHERS_RECIPES;
+                status2 = Status.INVALID_SUBSCIPTION;
                 break;
               case 42:
-                status2 = Status.MISSING_PARENT;
+                status2 = Status.INVALID_SUBSCIPTION_TYPE;
                 break;
               case 43:
-                status2 = Status.FAILED_TO_REWRITE_PARENT;
+                status2 = Status.INVALID_SUBSCIPTION_PACK;
                 break;
               case 44:
-                status2 = Status.SERVER_DRAINING;
+                status2 = Status.SUBSCRIPTION_VALIDATION_ERROR;
                 break;
               case 45:
-                status2 = Status.SCHEMA_OUT_OF_DATE;
+                status2 = Status.SUBSCRIPTION_UPDATE_ERROR;
                 break;
               case 46:
-                status2 = Status.BAD_CHAT_ROOM;
+                status2 = Status.GRAB_TUTORIAL_ERROR;
                 break;
               case 47:
-                status2 = Status.READ_FAILED_TO_REWRITE_PARENT;
+                status2 = Status.TUTORIAL_BEING_GRABBED;
                 break;
               case 48:
-                status2 = Status.NOT_SUPPORTED;
+                status2 = Status.CHAT_MSG_LIMIT_OVERFLOW;
                 break;
               case 49:
-                status2 = Status.REACTION_ALREADY_EXISTS;
+                status2 = Status.CHAT_REPEATS_HISTORY_SIZE;
                 break;
               case 50:
-                status2 = Status.EMOJI_DOES_NOT_EXIST;
+                status2 = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                 break;
               case 51:
-                status2 = Status.RECORD_DOES_NOT_EXIST;
+                status2 = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                 break;
               case 52:
-                status2 = Status.BAD_INFO_FIELD;
+                status2 = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                 break;
               case 53:
-                status2 = Status.PASS_VIOLATION;
+                status2 = Status.NO_FRIENDS_LIST;
                 break;
               case 54:
-                status2 = Status.NOT_CONNECTED;
+                status2 = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                 break;
               case 55:
-                status2 = Status.PROXY_CONNECTED;
+                status2 = Status.CANT_REMOVE_SERVICE_ACCOUNT;
                 break;
               case 56:
-                status2 = Status.PROFILE_BANNED;
+                status2 = Status.INVALID_SERVICE_ACCOUNT;
                 break;
               case 57:
-                status2 = Status.LANG_CHANGE_NOT_ALLOWED;
+                status2 = Status.INVALID_SERVICE_ACCOUNT_TYPE;
                 break;
               case 58:
-                status2 = Status.WANT_TIMEOUT;
+                status2 = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                 break;
               case 59:
-                status2 = Status.STORE_INACTIVE;
+                status2 = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                 break;
               case 60:
-                status2 = Status.ACCOUNT_LINKED_ALREADY;
+                status2 = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                 break;
               case 61:
-                status2 = Status.ACCOUNT_LINKED_DIFFERENT;
+                status2 = Status.INVALID_PAY_GATE_VALUE;
                 break;
               case 62:
-                status2 = Status.ALREADY_EXISTS_NO_METAGAME;
+                status2 = Status.API_ERROR;
                 break;
               case 63:
-                status2 = Status.INCORRECT_STORE_VERSION;
+                status2 = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                 break;
               case 64:
-                status2 = Status.USING_300S_EVENT_WINDOW;
+                status2 = Status.LEADBOLT_API_TOKEN_ERROR;
                 break;
               case 65:
-                status2 = Status.AUTH_TOKEN_NOT_FOUND;
+                status2 = Status.INVALID_ITEM_BITE_ID;
                 break;
               case 66:
-                status2 = Status.BAD_FACEBOOK_SESSION_KEY;
+                status2 = Status.INVALID_AMONUT_FOR_ACTION;
                 break;
               case 67:
-                status2 = Status.COULD_NOT_FIND_FACEBOOK_USER;
+                status2 = Status.STORE_ERROR;
                 break;
               case 68:
-                status2 = Status.COULD_NOT_COMMUNICATE_WITH_FACEBOOK;
+                status2 = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                 break;
               case 69:
-                status2 = Status.TRADE_VERSION_MISMATCH;
+                status2 = Status.NO_FREE_ML_ORDER;
                 break;
               case 70:
-                status2 = Status.TRADE_INVALID_RECORD;
+                status2 = Status.ALREADY_FIRST_AID_ML_GRABED;
                 break;
               case 71:
-                status2 = Status.ALREADY_FRIENDS;
+                status2 = Status.INVALID_FIGHT_ACTION;
                 break;
               case 72:
-                status2 = Status.NOT_FRIENDS;
+                status2 = Status.INVALID_FAST_FIGHT_COST;
                 break;
               case 73:
-                status2 = Status.INVALID_RECEIPT;
+                status2 = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                 break;
               case 74:
-                status2 = Status.INVALID_REALM;
+                status2 = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                 break;
               case 75:
-                status2 = Status.OHAI_VERSION_MISMATCH;
+                status2 = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                 break;
               case 76:
-                status2 = Status.STORE_CLOSED;
+                status2 = Status.ACTION_NEED_TO_BE_REJECTED;
                 break;
               case 77:
-                status2 = Status.INVALID_USER_NAME;
+                status2 = Status.UP_BOMB_FOR_CROP;
                 break;
               case 78:
-                status2 = Status.BAD_NOTIFICATION_TEXT;
+                status2 = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                 break;
               case 79:
-                status2 = Status.NOTIFICATION_REWARD_MISMATCH;
+                status2 = Status.WRANG_FLORA_STORAGE_ENCODING;
                 break;
               case 80:
-                status2 = Status.INVALID_LOGIN_TOKEN;
+                status2 = Status.WRONG_FERMENTER_QUEUE_ENCODING;
                 break;
               case 81:
-                status2 = Status.UNIT_ORDER_TOO_LARGE;
+                status2 = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                 break;
               case 82:
-                status2 = Status.SERVER_NEEDS_RESTART;
+                status2 = Status.FERMENTATION_IN_PROGRESS;
                 break;
               case 83:
-                status2 = Status.NOT_FRIEND_OR_SELF;
+                status2 = Status.CANNOT_START_MORPHING;
                 break;
               case 84:
-                status2 = Status.CLIENT_BEHIND_SERVER;
+                status2 = Status.EXCEED_FERMENTER_LIMIT;
                 break;
               case 85:
-                status2 = Status.UNIT_ORDER_TOO_BIG;
+                status2 = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                 break;
               case 86:
-                status2 = Status.SERVER_STARTING_UP;
+                status2 = Status.CANNOT_UNMORPH;
                 break;
               case 87:
-                status2 = Status.DESCRIPTION_TOO_BIG;
+                status2 = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                 break;
               case 88:
-                status2 = Status.TEXT_TOO_LONG;
+                status2 = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                 break;
               case 89:
-                status2 = Status.PASS_GAP_INTERVAL_NOT_REACHED;
+                status2 = Status.BIND_USER_ALREADY_EXISTS;
                 break;
               case 90:
-                status2 = Status.CHANGED_GENOME_WITH_INVALID_TEMP;
+                status2 = Status.INPUT_VALIDATION_ERROR;
                 break;
               case 91:
-                status2 = Status.PROXY_STATUS_UNKNOWN;
+                status2 = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                 break;
               case 92:
-                status2 = Status.NO_ACTIVE_PLAY_PASS;
+                status2 = Status.PAY_FOR_BONUS_ROLL_DICE;
                 break;
               case 93:
-                status2 = Status.FRIEND_DAILY_GIFT_LIMIT;
+                status2 = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                 break;
               case 94:
-                status2 = Status.PASS_IN_OPEN_POSITION;
+                status2 = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                 break;
               case 95:
-                status2 = Status.CHANGED_GENOME_WITH_INVALID_POWER;
+                status2 = Status.CHEATERS_DETECTED;
                 break;
               case 96:
-                status2 = Status.BIRTHDAY_NOT_ALLOWED;
+                status2 = Status.INVALID_BADGE_TYPE;
                 break;
               case 97:
-                status2 = Status.ALREADY_PLAYED;
+                status2 = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                 break;
               case 98:
-                status2 = Status.FRIEND_LIST_FULL;
+                status2 = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                 break;
               // ThrowEnumException is expected to throw. The assignment only satisfies definite
               // assignment for status2.

@@ -92,283 +92,283 @@ namespace Merge.Blade {
 			case NetMessages.Status.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case NetMessages.Status.BAD_INPUT:
+			case NetMessages.Status.GENERAL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case NetMessages.Status.QUOTA_EXHAUSTED:
+			case NetMessages.Status.INTERNAL_SERVER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case NetMessages.Status.LOGIN_REQUIRED:
+			case NetMessages.Status.ACCESS_DENIED:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case NetMessages.Status.SLEEPING:
+			case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case NetMessages.Status.NOT_FOUND:
+			case NetMessages.Status.INVALID_DATA:
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case NetMessages.Status.ALREADY_PLAYING:
+			case NetMessages.Status.WAIT:
 				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case NetMessages.Status.NOT_IN_CAMP:
+			case NetMessages.Status.CARD_IS_REQUIRED:
 				ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case NetMessages.Status.ALREADY_IN_CLAN:
+			case NetMessages.Status.YOU_ARE_BLOCKED:
 				ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
-			case NetMessages.Status.SERVER_ERROR:
+			case NetMessages.Status.MAINTENANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 				break;
-			case NetMessages.Status.ALREADY_INVITED:
+			case NetMessages.Status.CUSTOM_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 				break;
-			case NetMessages.Status.TOO_MANY_PENDING_INVITES:
+			case NetMessages.Status.NO_ITEM_IN_MARKET:
 				ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 				break;
-			case NetMessages.Status.TOO_MANY_RECEIVED_INVITES:
+			case NetMessages.Status.INVALID_CURRENCY:
 				ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 				break;
-			case NetMessages.Status.NO_SUCH_INVITE:
+			case NetMessages.Status.COIN_END_CROP_WARNING:
 				ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 				break;
-			case NetMessages.Status.UNAUTHORIZED:
+			case NetMessages.Status.UPGRADE_GAME:
 				ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 				break;
-			case NetMessages.Status.ALREADY_MEMBER:
+			case NetMessages.Status.RESTORE_REQUIRED:
 				ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 				break;
-			case NetMessages.Status.NAME_TAKEN:
+			case NetMessages.Status.INVALID_TARGET:
 				ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 				break;
-			case NetMessages.Status.CANNOT_CREATE_OR_JOIN_CLAN:
+			case NetMessages.Status.BONUSES_ARE_REQUIRED:
 				ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 				break;
-			case NetMessages.Status.CANNOT_LEAVE_CLAN:
+			case NetMessages.Status.DYNAMIC_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 				break;
-			case NetMessages.Status.NOT_ENOUGH_MEMBERS:
+			case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
 				ProtoBuf.ProtoWriter.WriteInt32(24, writer);
 				break;
-			case NetMessages.Status.NO_SUCH_JOIN_REQUEST:
+			case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
 				ProtoBuf.ProtoWriter.WriteInt32(25, writer);
 				break;
-			case NetMessages.Status.INVALID_PASSWORD:
+			case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
 				ProtoBuf.ProtoWriter.WriteInt32(26, writer);
 				break;
-			case NetMessages.Status.TOO_MANY_REQUESTS:
+			case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
 				ProtoBuf.ProtoWriter.WriteInt32(27, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_MESSAGE_MALFORMED:
+			case NetMessages.Status.FRACTION_BALANCE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(28, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_LEVEL_DIFF_TOO_BIG:
+			case NetMessages.Status.TRY_AGAIN:
 				ProtoBuf.ProtoWriter.WriteInt32(29, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_TYPE_NOT_SUPPORTED:
+			case NetMessages.Status.LIMIT_OVERFLOW:
 				ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_OPPONENT_NOT_FOUND:
+			case NetMessages.Status.OVERRIDE_VERSION:
 				ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_MESSAGE_DOES_NOT_MATCH_CHALLENGE:
+			case NetMessages.Status.CONFLICT:
 				ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_DONE_ALREADY:
+			case NetMessages.Status.OUTDATED_CLIENT:
 				ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 				break;
-			case NetMessages.Status.CHECKSUM_MISMATCH:
+			case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
 				ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_MESSAGE_OUT_OF_DATE:
+			case NetMessages.Status.INVALID_INVENTORY_ITEM:
 				ProtoBuf.ProtoWriter.WriteInt32(35, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_EXPIRED:
+			case NetMessages.Status.BLADE_OPERATION_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(36, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_VERSION_MISMATCH:
+			case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37, writer);
 				break;
-			case NetMessages.Status.NOT_YOUR_CHALLENGE:
+			case NetMessages.Status.KEY_OWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(38, writer);
 				break;
-			case NetMessages.Status.TOO_MANY_OPEN_CHALLENGES:
+			case NetMessages.Status.RESET_API_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39, writer);
 				break;
-			case NetMessages.Status.USER_ALREADY_EXISTS:
+			case NetMessages.Status.API_RESET_DATA:
 				ProtoBuf.ProtoWriter.WriteInt32(40, writer);
 				break;
-			case NetMessages.Status.NO_SUCH_USER:
+			case NetMessages.Status.INVALID_SUBSCIPTION:
 				ProtoBuf.ProtoWriter.WriteInt32(41, writer);
 				break;
-			case NetMessages.Status.RECORD_TIME_TOO_BIG:
+			case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(42, writer);
 				break;
-			case NetMessages.Status.ACHIEVEMENTS_EXCEED_LEVEL_MAX:
+			case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
 				ProtoBuf.ProtoWriter.WriteInt32(43, writer);
 				break;
-			case NetMessages.Status.GOLD_OUT_OF_BOUNDS:
+			case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(44, writer);
 				break;
-			case NetMessages.Status.RATING_OUT_OF_BOUNDS:
+			case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(45, writer);
 				break;
-			case NetMessages.Status.MONEY_DELTA_OUT_OF_RANGE:
+			case NetMessages.Status.GRAB_TUTORIAL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(46, writer);
 				break;
-			case NetMessages.Status.TOO_MANY_PENDING_MAIL:
+			case NetMessages.Status.TUTORIAL_BEING_GRABBED:
 				ProtoBuf.ProtoWriter.WriteInt32(47, writer);
 				break;
-			case NetMessages.Status.UNLOCKED_TOO_MANY_LEVELS:
+			case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
 				ProtoBuf.ProtoWriter.WriteInt32(48, writer);
 				break;
-			case NetMessages.Status.DRAFT_LEVEL_INCOMPLETE:
+			case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
 				ProtoBuf.ProtoWriter.WriteInt32(49, writer);
 				break;
-			case NetMessages.Status.DRAFT_WRITE_PASSWORD_INVALID:
+			case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
 				ProtoBuf.ProtoWriter.WriteInt32(50, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_TIME_TOO_BIG:
+			case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
 				ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_TIME_REPLAY_MISMATCH:
+			case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
 				ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_NOT_DONE_YET:
+			case NetMessages.Status.NO_FRIENDS_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(53, writer);
 				break;
-			case NetMessages.Status.MD5_MISMATCH:
+			case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
 				ProtoBuf.ProtoWriter.WriteInt32(54, writer);
 				break;
-			case NetMessages.Status.CHALLENGE_TARGET_MISMATCH:
+			case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(55, writer);
 				break;
-			case NetMessages.Status.MAIL_TEMPORARILY_DISABLED:
+			case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(56, writer);
 				break;
-			case NetMessages.Status.SIG_INVALID:
+			case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(57, writer);
 				break;
-			case NetMessages.Status.TOO_EARLY:
+			case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
 				ProtoBuf.ProtoWriter.WriteInt32(58, writer);
 				break;
-			case NetMessages.Status.CHEATER:
+			case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
 				ProtoBuf.ProtoWriter.WriteInt32(59, writer);
 				break;
-			case NetMessages.Status.SERVER_OUTDATED:
+			case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(60, writer);
 				break;
-			case NetMessages.Status.CLIENT_OUTDATED:
+			case NetMessages.Status.INVALID_PAY_GATE_VALUE:
 				ProtoBuf.ProtoWriter.WriteInt32(61, writer);
 				break;
-			case NetMessages.Status.MAINTENANCE:
+			case NetMessages.Status.API_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(62, writer);
 				break;
-			case NetMessages.Status.ITEM_TYPE_WRONG:
+			case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
 				ProtoBuf.ProtoWriter.WriteInt32(63, writer);
 				break;
-			case NetMessages.Status.ITEM_NOT_FOUND:
+			case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(64, writer);
 				break;
-			case NetMessages.Status.NOT_ENOUGH_ITEMS_IN_INVENTORY:
+			case NetMessages.Status.INVALID_ITEM_BITE_ID:
 				ProtoBuf.ProtoWriter.WriteInt32(65, writer);
 				break;
-			case NetMessages.Status.TOTAL_CHALLENGES_EXCEED_LEVEL_MAX:
+			case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(66, writer);
 				break;
-			case NetMessages.Status.DRAFT_PACK_MUST_CONTAIN_UNOWNED_LEVEL:
+			case NetMessages.Status.STORE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(67, writer);
 				break;
-			case NetMessages.Status.NOT_IN_FB_FRIEND_LIST:
+			case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
 				ProtoBuf.ProtoWriter.WriteInt32(68, writer);
 				break;
-			case NetMessages.Status.NOT_ENOUGH_SYMBOLS:
+			case NetMessages.Status.NO_FREE_ML_ORDER:
 				ProtoBuf.ProtoWriter.WriteInt32(69, writer);
 				break;
-			case NetMessages.Status.INVALID_CHALLENGE_TIME:
+			case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
 				ProtoBuf.ProtoWriter.WriteInt32(70, writer);
 				break;
-			case NetMessages.Status.ALREADY_HAVE_ITEMS_PENDING:
+			case NetMessages.Status.INVALID_FIGHT_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(71, writer);
 				break;
-			case NetMessages.Status.NON_ROTATING_SHOP_ITEM_NOT_AVAILABLE:
+			case NetMessages.Status.INVALID_FAST_FIGHT_COST:
 				ProtoBuf.ProtoWriter.WriteInt32(72, writer);
 				break;
-			case NetMessages.Status.TOO_MANY_OF_SAME_ITEM_OWNED:
+			case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
 				ProtoBuf.ProtoWriter.WriteInt32(73, writer);
 				break;
-			case NetMessages.Status.TOO_MANY_ITEMS_OWNED:
+			case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
 				ProtoBuf.ProtoWriter.WriteInt32(74, writer);
 				break;
-			case NetMessages.Status.NO_SUCH_ITEM:
+			case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
 				ProtoBuf.ProtoWriter.WriteInt32(75, writer);
 				break;
-			case NetMessages.Status.INVALID_PURCHASE:
+			case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
 				ProtoBuf.ProtoWriter.WriteInt32(76, writer);
 				break;
-			case NetMessages.Status.UNEXPECTED_GOLD:
+			case NetMessages.Status.UP_BOMB_FOR_CROP:
 				ProtoBuf.ProtoWriter.WriteInt32(77, writer);
 				break;
-			case NetMessages.Status.ALREADY_IN_BAKERY:
+			case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
 				ProtoBuf.ProtoWriter.WriteInt32(78, writer);
 				break;
-			case NetMessages.Status.NO_CONTRACT_RENEWAL_REQUIRED:
+			case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
 				ProtoBuf.ProtoWriter.WriteInt32(79, writer);
 				break;
-			case NetMessages.Status.BUNDLE_NOT_RECOGNIZED:
+			case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
 				ProtoBuf.ProtoWriter.WriteInt32(80, writer);
 				break;
-			case NetMessages.Status.BUNDLE_ALREADY_CONSUMED:
+			case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
 				ProtoBuf.ProtoWriter.WriteInt32(81, writer);
 				break;
-			case NetMessages.Status.BUNDLE_BAD_SAU:
+			case NetMessages.Status.FERMENTATION_IN_PROGRESS:
 				ProtoBuf.ProtoWriter.WriteInt32(82, writer);
 				break;
-			case NetMessages.Status.BUNDLE_BAD_PRODUCT_ID:
+			case NetMessages.Status.CANNOT_START_MORPHING:
 				ProtoBuf.ProtoWriter.WriteInt32(83, writer);
 				break;
-			case NetMessages.Status.BUNDLE_NOT_CLAIMABLE:
+			case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
 				ProtoBuf.ProtoWriter.WriteInt32(84, writer);
 				break;
-			case NetMessages.Status.BUNDLE_ERROR:
+			case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
 				ProtoBuf.ProtoWriter.WriteInt32(85, writer);
 				break;
-			case NetMessages.Status.GADGET_WACKY_RACE_ASSEMBLED:
+			case NetMessages.Status.CANNOT_UNMORPH:
 				ProtoBuf.ProtoWriter.WriteInt32(86, writer);
 				break;
-			case NetMessages.Status.TOO_MANY_OF_SAME_ITEM_OWNED_IN_RATE:
+			case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
 				ProtoBuf.ProtoWriter.WriteInt32(87, writer);
 				break;
-			case NetMessages.Status.ALREADY_IN_GANG:
+			case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
 				ProtoBuf.ProtoWriter.WriteInt32(88, writer);
 				break;
-			case NetMessages.Status.GANG_HAS_NO_ADMIN:
+			case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
 				ProtoBuf.ProtoWriter.WriteInt32(89, writer);
 				break;
-			case NetMessages.Status.NO_SUCH_GANG:
+			case NetMessages.Status.INPUT_VALIDATION_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(90, writer);
 				break;
-			case NetMessages.Status.ALREADY_INVITED_GANG:
+			case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
 				ProtoBuf.ProtoWriter.WriteInt32(91, writer);
 				break;
-			case NetMessages.Status.NO_PENDING_INVITE_FROM_GANG:
+			case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
 				ProtoBuf.ProtoWriter.WriteInt32(92, writer);
 				break;
-			case NetMessages.Status.INVITE_CANCELLED:
+			case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(93, writer);
 				break;
-			case NetMessages.Status.NOT_GANG_ADMIN:
+			case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(94, writer);
 				break;
-			case NetMessages.Status.GANG_NAME_TAKEN:
+			case NetMessages.Status.CHEATERS_DETECTED:
 				ProtoBuf.ProtoWriter.WriteInt32(95, writer);
 				break;
-			case NetMessages.Status.NOT_ENOUGH_GOLD:
+			case NetMessages.Status.INVALID_BADGE_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(96, writer);
 				break;
-			case NetMessages.Status.TOUR_HAS_PRIZE:
+			case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
 				ProtoBuf.ProtoWriter.WriteInt32(97, writer);
 				break;
-			case NetMessages.Status.NEW_GOLD_RATE:
+			case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
 				ProtoBuf.ProtoWriter.WriteInt32(98, writer);
 				break;
 			default:
@@ -413,99 +413,99 @@ namespace Merge.Blade {
 					switch (num2)
 					{
 					case 0: status = NetMessages.Status.OK; break;
-					case 1: status = NetMessages.Status.BAD_INPUT; break;
-					case 2: status = NetMessages.Status.QUOTA_EXHAUSTED; break;
-					case 3: status = NetMessages.Status.LOGIN_REQUIRED; break;
-					case 4: status = NetMessages.Status.SLEEPING; break;
-					case 9: status = NetMessages.Status.NOT_FOUND; break;
-					case 11: status = NetMessages.Status.ALREADY_PLAYING; break;
-					case 12: status = NetMessages.Status.NOT_IN_CAMP; break;
-					case 13: status = NetMessages.Status.ALREADY_IN_CLAN; break;
-					case 14: status = NetMessages.Status.SERVER_ERROR; break;
-					case 15: status = NetMessages.Status.ALREADY_INVITED; break;
-					case 16: status = NetMessages.Status.TOO_MANY_PENDING_INVITES; break;
-					case 17: status = NetMessages.Status.TOO_MANY_RECEIVED_INVITES; break;
-					case 18: status = NetMessages.Status.NO_SUCH_INVITE; break;
-					case 19: status = NetMessages.Status.UNAUTHORIZED; break;
-					case 20: status = NetMessages.Status.ALREADY_MEMBER; break;
-					case 21: status = NetMessages.Status.NAME_TAKEN; break;
-					case 22: status = NetMessages.Status.CANNOT_CREATE_OR_JOIN_CLAN; break;
-					case 23: status = NetMessages.Status.CANNOT_LEAVE_CLAN; break;
-					case 24: status = NetMessages.Status.NOT_ENOUGH_MEMBERS; break;
-					case 25: status = NetMessages.Status.NO_SUCH_JOIN_REQUEST; break;
-					case 26: status = NetMessages.Status.INVALID_PASSWORD; break;
-					case 27: status = NetMessages.Status.TOO_MANY_REQUESTS; break;
-					case 28: status = NetMessages.Status.CHALLENGE_MESSAGE_MALFORMED; break;
-					case 29: status = NetMessages.Status.CHALLENGE_LEVEL_DIFF_TOO_BIG; break;
-					case 30: status = NetMessages.Status.CHALLENGE_TYPE_NOT_SUPPORTED; break;
-					case 31: status = NetMessages.Status.CHALLENGE_OPPONENT_NOT_FOUND; break;
-					case 32: status = NetMessages.Status.CHALLENGE_MESSAGE_DOES_NOT_MATCH_CHALLENGE; break;
-					case 33: status = NetMessages.Status.CHALLENGE_DONE_ALREADY; break;
-					case 34: status = NetMessages.Status.CHECKSUM_MISMATCH; break;
-					case 35: status = NetMessages.Status.CHALLENGE_MESSAGE_OUT_OF_DATE; break;
-					case 36: status = NetMessages.Status.CHALLENGE_EXPIRED; break;
-					case 37: status = NetMessages.Status.CHALLENGE_VERSION_MISMATCH; break;
-					case 38: status = NetMessages.Status.NOT_YOUR_CHALLENGE; break;
-					case 39: status = NetMessages.Status.TOO_MANY_OPEN_CHALLENGES; break;
-					case 40: status = NetMessages.Status.USER_ALREADY_EXISTS; break;
-					case 41: status = NetMessages.Status.NO_SUCH_USER; break;
-					case 42: status = NetMessages.Status.RECORD_TIME_TOO_BIG; break;
-					case 43: status = NetMessages.Status.ACHIEVEMENTS_EXCEED_LEVEL_MAX; break;
-					case 44: status = NetMessages.Status.GOLD_OUT_OF_BOUNDS; break;
-					case 45: status = NetMessages.Status.RATING_OUT_OF_BOUNDS; break;
-					case 46: status = NetMessages.Status.MONEY_DELTA_OUT_OF_RANGE; break;
-					case 47: status = NetMessages.Status.TOO_MANY_PENDING_MAIL; break;
-					case 48: status = NetMessages.Status.UNLOCKED_TOO_MANY_LEVELS; break;
-					case 49: status = NetMessages.Status.DRAFT_LEVEL_INCOMPLETE; break;
-					case 50: status = NetMessages.Status.DRAFT_WRITE_PASSWORD_INVALID; break;
-					case 51: status = NetMessages.Status.CHALLENGE_TIME_TOO_BIG; break;
-					case 52: status = NetMessages.Status.CHALLENGE_TIME_REPLAY_MISMATCH; break;
-					case 53: status = NetMessages.Status.CHALLENGE_NOT_DONE_YET; break;
-					case 54: status = NetMessages.Status.MD5_MISMATCH; break;
-					case 55: status = NetMessages.Status.CHALLENGE_TARGET_MISMATCH; break;
-					case 56: status = NetMessages.Status.MAIL_TEMPORARILY_DISABLED; break;
-					case 57: status = NetMessages.Status.SIG_INVALID; break;
-					case 58: status = NetMessages.Status.TOO_EARLY; break;
-					case 59: status = NetMessages.Status.CHEATER; break;
-					case 60: status = NetMessages.Status.SERVER_OUTDATED; break;
-					case 61: status = NetMessages.Status.CLIENT_OUTDATED; break;
-					case 62: status = NetMessages.Status.MAINTENANCE; break;
-					case 63: status = NetMessages.Status.ITEM_TYPE_WRONG; break;
-					case 64: status = NetMessages.Status.ITEM_NOT_FOUND; break;
-					case 65: status = NetMessages.Status.NOT_ENOUGH_ITEMS_IN_INVENTORY; break;
-					case 66: status = NetMessages.Status.TOTAL_CHALLENGES_EXCEED_LEVEL_MAX; break;
-					case 67: status = NetMessages.Status.DRAFT_PACK_MUST_CONTAIN_UNOWNED_LEVEL; break;
-					case 68: status = NetMessages.Status.NOT_IN_FB_FRIEND_LIST; break;
-					case 69: status = NetMessages.Status.NOT_ENOUGH_SYMBOLS; break;
-					case 70: status = NetMessages.Status.INVALID_CHALLENGE_TIME; break;
-					case 71: status = NetMessages.Status.ALREADY_HAVE_ITEMS_PENDING; break;
-					case 72: status = NetMessages.Status.NON_ROTATING_SHOP_ITEM_NOT_AVAILABLE; break;
-					case 73: status = NetMessages.Status.TOO_MANY_OF_SAME_ITEM_OWNED; break;
-					case 74: status = NetMessages.Status.TOO_MANY_ITEMS_OWNED; break;
-					case 75: status = NetMessages.Status.NO_SUCH_ITEM; break;
-					case 76: status = NetMessages.Status.INVALID_PURCHASE; break;
-					case 77: status = NetMessages.Status.UNEXPECTED_GOLD; break;
-					case 78: status = NetMessages.Status.ALREADY_IN_BAKERY; break;
-					case 79: status = NetMessages.Status.NO_CONTRACT_RENEWAL_REQUIRED; break;
-					case 80: status = NetMessages.Status.BUNDLE_NOT_RECOGNIZED; break;
-					case 81: status = NetMessages.Status.BUNDLE_ALREADY_CONSUMED; break;
-					case 82: status = NetMessages.Status.BUNDLE_BAD_SAU; break;
-					case 83: status = NetMessages.Status.BUNDLE_BAD_PRODUCT_ID; break;
-					case 84: status = NetMessages.Status.BUNDLE_NOT_CLAIMABLE; break;
-					case 85: status = NetMessages.Status.BUNDLE_ERROR; break;
-					case 86: status = NetMessages.Status.GADGET_WACKY_RACE_ASSEMBLED; break;
-					case 87: status = NetMessages.Status.TOO_MANY_OF_SAME_ITEM_OWNED_IN_RATE; break;
-					case 88: status = NetMessages.Status.ALREADY_IN_GANG; break;
-					case 89: status = NetMessages.Status.GANG_HAS_NO_ADMIN; break;
-					case 90: status = NetMessages.Status.NO_SUCH_GANG; break;
-					case 91: status = NetMessages.Status.ALREADY_INVITED_GANG; break;
-					case 92: status = NetMessages.Status.NO_PENDING_INVITE_FROM_GANG; break;
-					case 93: status = NetMessages.Status.INVITE_CANCELLED; break;
-					case 94: status = NetMessages.Status.NOT_GANG_ADMIN; break;
-					case 95: status = NetMessages.Status.GANG_NAME_TAKEN; break;
-					case 96: status = NetMessages.Status.NOT_ENOUGH_GOLD; break;
-					case 97: status = NetMessages.Status.TOUR_HAS_PRIZE; break;
-					case 98: status = NetMessages.Status.NEW_GOLD_RATE; break;
+					case 1: status = NetMessages.Status.GENERAL_ERROR; break;
+					case 2: status = NetMessages.Status.INTERNAL_SERVER_ERROR; break;
+					case 3: status = NetMessages.Status.ACCESS_DENIED; break;
+					case 4: status = NetMessages.Status.NOT_SUFFICIENT_BALANCE; break;
+					case 9: status = NetMessages.Status.INVALID_DATA; break;
+					case 11: status = NetMessages.Status.WAIT; break;
+					case 12: status = NetMessages.Status.CARD_IS_REQUIRED; break;
+					case 13: status = NetMessages.Status.YOU_ARE_BLOCKED; break;
+					case 14: status = NetMessages.Status.MAINTENANCE; break;
+					case 15: status = NetMessages.Status.CUSTOM_ERROR; break;
+					case 16: status = NetMessages.Status.NO_ITEM_IN_MARKET; break;
+					case 17: status = NetMessages.Status.INVALID_CURRENCY; break;
+					case 18: status = NetMessages.Status.COIN_END_CROP_WARNING; break;
+					case 19: status = NetMessages.Status.UPGRADE_GAME; break;
+					case 20: status = NetMessages.Status.RESTORE_REQUIRED; break;
+					case 21: status = NetMessages.Status.INVALID_TARGET; break;
+					case 22: status = NetMessages.Status.BONUSES_ARE_REQUIRED; break;
+					case 23: status = NetMessages.Status.DYNAMIC_ERROR; break;
+					case 24: status = NetMessages.Status.DEPRECATED_FUNCTIONALITY; break;
+					case 25: status = NetMessages.Status.OPERATION_COST_SUSPICIOUS; break;
+					case 26: status = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE; break;
+					case 27: status = NetMessages.Status.INVALID_CAPTCHA_RESPONSE; break;
+					case 28: status = NetMessages.Status.FRACTION_BALANCE_ERROR; break;
+					case 29: status = NetMessages.Status.TRY_AGAIN; break;
+					case 30: status = NetMessages.Status.LIMIT_OVERFLOW; break;
+					case 31: status = NetMessages.Status.OVERRIDE_VERSION; break;
+					case 32: status = NetMessages.Status.CONFLICT; break;
+					case 33: status = NetMessages.Status.OUTDATED_CLIENT; break;
+					case 34: status = NetMessages.Status.REQUIREMENT_NOT_MATCHED; break;
+					case 35: status = NetMessages.Status.INVALID_INVENTORY_ITEM; break;
+					case 36: status = NetMessages.Status.BLADE_OPERATION_ERROR; break;
+					case 37: status = NetMessages.Status.UPGRADE_STATISTICS_ERROR; break;
+					case 38: status = NetMessages.Status.KEY_OWN_ERROR; break;
+					case 39: status = NetMessages.Status.RESET_API_ERROR; break;
+					case 40: status = NetMessages.Status.API_RESET_DATA; break;
+					case 41: status = NetMessages.Status.INVALID_SUBSCIPTION; break;
+					case 42: status = NetMessages.Status.INVALID_SUBSCIPTION_TYPE; break;
+					case 43: status = NetMessages.Status.INVALID_SUBSCIPTION_PACK; break;
+					case 44: status = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR; break;
+					case 45: status = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR; break;
+					case 46: status = NetMessages.Status.GRAB_TUTORIAL_ERROR; break;
+					case 47: status = NetMessages.Status.TUTORIAL_BEING_GRABBED; break;
+					case 48: status = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW; break;
+					case 49: status = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE; break;
+					case 50: status = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break;
+					case 51: status = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break;
+					case 52: status = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break;
+					case 53: status = NetMessages.Status.NO_FRIENDS_LIST; break;
+					case 54: status = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break;
+					case 55: status = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT; break;
+					case 56: status = NetMessages.Status.INVALID_SERVICE_ACCOUNT; break;
+					case 57: status = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE; break;
+					case 58: status = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break;
+					case 59: status = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break;
+					case 60: status = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break;
+					case 61: status = NetMessages.Status.INVALID_PAY_GATE_VALUE; break;
+					case 62: status = NetMessages.Status.API_ERROR; break;
+					case 63: status = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED; break;
+					case 64: status = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR; break;
+					case 65: status = NetMessages.Status.INVALID_ITEM_BITE_ID; break;
+					case 66: status = NetMessages.Status.INVALID_AMONUT_FOR_ACTION; break;
+					case 67: status = NetMessages.Status.STORE_ERROR; break;
+					case 68: status = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break;
+					case 69: status = NetMessages.Status.NO_FREE_ML_ORDER; break;
+					case 70: status = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED; break;
+					case 71: status = NetMessages.Status.INVALID_FIGHT_ACTION; break;
+					case 72: status = NetMessages.Status.INVALID_FAST_FIGHT_COST; break;
+					case 73: status = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break;
+					case 74: status = NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break;
+					case 75: status = NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break;
+					case 76: status = NetMessages.Status.ACTION_NEED_TO_BE_REJECTED; break;
+					case 77: status = NetMessages.Status.UP_BOMB_FOR_CROP; break;
+					case 78: status = NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break;
+					case 79: status = NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING; break;
+					case 80: status = NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING; break;
+					case 81: status = NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break;
+					case 82: status = NetMessages.Status.FERMENTATION_IN_PROGRESS; break;
+					case 83: status = NetMessages.Status.CANNOT_START_MORPHING; break;
+					case 84: status = NetMessages.Status.EXCEED_FERMENTER_LIMIT; break;
+					case 85: status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break;
+					case 86: status = NetMessages.Status.CANNOT_UNMORPH; break;
+					case 87: status = NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break;
+					case 88: status = NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break;
+					case 89: status = NetMessages.Status.BIND_USER_ALREADY_EXISTS; break;
+					case 90: status = NetMessages.Status.INPUT_VALIDATION_ERROR; break;
+					case 91: status = NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break;
+					case 92: status = NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE; break;
+					case 93: status = NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break;
+					case 94: status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break;
+					case 95: status = NetMessages.Status.CHEATERS_DETECTED; break;
+					case 96: status = NetMessages.Status.INVALID_BADGE_TYPE; break;
+					case 97: status = NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break;
+					case 98: status = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break;
 					default:
 						// An unknown code throws rather than being kept as extension data. A
 						// server that adds a new status therefore makes every reply carrying it

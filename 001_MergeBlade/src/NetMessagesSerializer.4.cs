@@ -10,7 +10,7 @@ namespace Merge.Blade {
         /// <summary>
         /// Writes one AmpRegisterPlayerResponse as protobuf fields: field 1 is the status, field 2
         /// is the optional player id, and any unknown fields read earlier come last. For example,
-        /// status Offered with player id 300 encodes as 08 09 10 AC 02. 08 is the header for field
+        /// status INVALID_DATA with player id 300 encodes as 08 09 10 AC 02. 08 is the header for field
         /// 1 as a varint, 09 is wire value 9, 10 is the header for field 2, and AC 02 is 300 as a
         /// varint.
         /// </summary>
@@ -22,7 +22,7 @@ namespace Merge.Blade {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpRegisterPlayerResponse), obj.GetType());
             }
             // The status is always written, even when it holds the enum's default. A reader
-            // therefore always sees field 1 from this writer. Connected is emitted as the varint
+            // therefore always sees field 1 from this writer. OK is emitted as the varint
             // 0, so it still costs two bytes.
             NetMessages.Status status = obj.status;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -31,290 +31,290 @@ namespace Merge.Blade {
             // and 10. Any change here must be mirrored in the matching switch in Read, or a value
             // written by one side will be misread or rejected by the other.
             switch (status) {
-                case NetMessages.Status.Connected:
+                case NetMessages.Status.OK:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case NetMessages.Status.Disconnected:
+                case NetMessages.Status.GENERAL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case NetMessages.Status.WrongAmp:
+                case NetMessages.Status.INTERNAL_SERVER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case NetMessages.Status.ServerFull:
+                case NetMessages.Status.ACCESS_DENIED:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case NetMessages.Status.ServerAdminFull:
+                case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 // Wire value 9 follows 4 directly. Numbers 5 to 8 have no member in this table, so
                 // a reader using this code rejects them.
-                case NetMessages.Status.Offered:
+                case NetMessages.Status.INVALID_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
-                // Wire value 10 is also absent. Canceled is 11, not 10, and that gap must be kept
+                // Wire value 10 is also absent. WAIT is 11, not 10, and that gap must be kept
                 // when adding members.
-                case NetMessages.Status.Canceled:
+                case NetMessages.Status.WAIT:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case NetMessages.Status.Accepted:
+                case NetMessages.Status.CARD_IS_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
-                case NetMessages.Status.Revoked:
+                case NetMessages.Status.YOU_ARE_BLOCKED:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case NetMessages.Status.Ready:
+                case NetMessages.Status.MAINTENANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
-                case NetMessages.Status.SetupStart:
+                case NetMessages.Status.CUSTOM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case NetMessages.Status.ModuleReady:
+                case NetMessages.Status.NO_ITEM_IN_MARKET:
                     ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
-                case NetMessages.Status.AssetReady:
+                case NetMessages.Status.INVALID_CURRENCY:
                     ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
-                case NetMessages.Status.SetupFinished:
+                case NetMessages.Status.COIN_END_CROP_WARNING:
                     ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
-                case NetMessages.Status.SettingsFinished:
+                case NetMessages.Status.UPGRADE_GAME:
                     ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
-                case NetMessages.Status.Play:
+                case NetMessages.Status.RESTORE_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
-                case NetMessages.Status.RoundOver:
+                case NetMessages.Status.INVALID_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
-                case NetMessages.Status.CheatReport:
+                case NetMessages.Status.BONUSES_ARE_REQUIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
-                case NetMessages.Status.SessionOver:
+                case NetMessages.Status.DYNAMIC_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
-                case NetMessages.Status.Requested:
+                case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                     ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
-                case NetMessages.Status.Denied:
+                case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                     ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
-                case NetMessages.Status.IgnoredGroupRequest:
+                case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
-                case NetMessages.Status.Default:
+                case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                     ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
-                case NetMessages.Status.ClassPick:
+                case NetMessages.Status.FRACTION_BALANCE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
-                case NetMessages.Status.SettingsUpdated:
+                case NetMessages.Status.TRY_AGAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
-                case NetMessages.Status.MapPick:
+                case NetMessages.Status.LIMIT_OVERFLOW:
                     ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
-                case NetMessages.Status.ModePick:
+                case NetMessages.Status.OVERRIDE_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                     break;
-                case NetMessages.Status.LevelPick:
+                case NetMessages.Status.CONFLICT:
                     ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                     break;
-                case NetMessages.Status.DurationPick:
+                case NetMessages.Status.OUTDATED_CLIENT:
                     ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                     break;
-                case NetMessages.Status.Real:
+                case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                     ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                     break;
-                case NetMessages.Status.Custom:
+                case NetMessages.Status.INVALID_INVENTORY_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                     break;
-                case NetMessages.Status.Initializing:
+                case NetMessages.Status.BLADE_OPERATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                     break;
-                case NetMessages.Status.Ambers:
+                case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                     break;
-                case NetMessages.Status.Ala:
+                case NetMessages.Status.KEY_OWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                     break;
-                case NetMessages.Status.Dawoon:
+                case NetMessages.Status.RESET_API_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                     break;
-                case NetMessages.Status.ChariotMax:
+                case NetMessages.Status.API_RESET_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                     break;
-                case NetMessages.Status.RandomLayers:
+                case NetMessages.Status.INVALID_SUBSCIPTION:
                     ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                     break;
-                case NetMessages.Status.DungeonIntro:
+                case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                     break;
-                case NetMessages.Status.MoneyChallenge:
+                case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                     ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                     break;
-                case NetMessages.Status.TowerOfStair:
+                case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                     break;
-                case NetMessages.Status.Battlegrounds:
+                case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                     break;
-                case NetMessages.Status.ProgressGoals:
+                case NetMessages.Status.GRAB_TUTORIAL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                     break;
-                case NetMessages.Status.CrestSelection:
+                case NetMessages.Status.TUTORIAL_BEING_GRABBED:
                     ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                     break;
-                case NetMessages.Status.PlayerSetup:
+                case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                     ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                     break;
-                case NetMessages.Status.StagingReady:
+                case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                     ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                     break;
-                case NetMessages.Status.FinalPresentation:
+                case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                     break;
-                case NetMessages.Status.PlayerStateChanged:
+                case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                     break;
-                case NetMessages.Status.ArenaBosses:
+                case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                     break;
-                case NetMessages.Status.Economy:
+                case NetMessages.Status.NO_FRIENDS_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                     break;
-                case NetMessages.Status.Timer:
+                case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                     break;
-                case NetMessages.Status.MultiMove:
+                case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                     break;
-                case NetMessages.Status.TMapGameMode:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                     break;
-                case NetMessages.Status.TMapStageMods:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                     break;
-                case NetMessages.Status.TMapGems:
+                case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                     break;
-                case NetMessages.Status.TMapChoiceUpdated:
+                case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                     break;
-                case NetMessages.Status.TMapChoiceResult:
+                case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(60, writer);
                     break;
-                case NetMessages.Status.Placements:
+                case NetMessages.Status.INVALID_PAY_GATE_VALUE:
                     ProtoBuf.ProtoWriter.WriteInt32(61, writer);
                     break;
-                case NetMessages.Status.SitRep:
+                case NetMessages.Status.API_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(62, writer);
                     break;
-                case NetMessages.Status.CurrentSeason:
+                case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     ProtoBuf.ProtoWriter.WriteInt32(63, writer);
                     break;
-                case NetMessages.Status.MatchHistory:
+                case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(64, writer);
                     break;
-                case NetMessages.Status.SeasonSoulUpdate:
+                case NetMessages.Status.INVALID_ITEM_BITE_ID:
                     ProtoBuf.ProtoWriter.WriteInt32(65, writer);
                     break;
-                case NetMessages.Status.SeasonAugmentDeal:
+                case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(66, writer);
                     break;
-                case NetMessages.Status.SeasonAugmentFuse:
+                case NetMessages.Status.STORE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(67, writer);
                     break;
-                case NetMessages.Status.SeasonAugmentFuseEnd:
+                case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     ProtoBuf.ProtoWriter.WriteInt32(68, writer);
                     break;
-                case NetMessages.Status.SeasonBatchOpenEnd:
+                case NetMessages.Status.NO_FREE_ML_ORDER:
                     ProtoBuf.ProtoWriter.WriteInt32(69, writer);
                     break;
-                case NetMessages.Status.EloUpdate:
+                case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                     ProtoBuf.ProtoWriter.WriteInt32(70, writer);
                     break;
-                case NetMessages.Status.IceMirror:
+                case NetMessages.Status.INVALID_FIGHT_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(71, writer);
                     break;
-                case NetMessages.Status.ProfilePublishFirst:
+                case NetMessages.Status.INVALID_FAST_FIGHT_COST:
                     ProtoBuf.ProtoWriter.WriteInt32(72, writer);
                     break;
-                case NetMessages.Status.ProfilePublishUpdate:
+                case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32(73, writer);
                     break;
-                case NetMessages.Status.ProfilePublishPurchaseSuccess:
+                case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     ProtoBuf.ProtoWriter.WriteInt32(74, writer);
                     break;
-                case NetMessages.Status.ProfilePublishPurchaseFailed:
+                case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32(75, writer);
                     break;
-                case NetMessages.Status.GoldenFieldGems:
+                case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                     ProtoBuf.ProtoWriter.WriteInt32(76, writer);
                     break;
-                case NetMessages.Status.GoldenFieldSelect:
+                case NetMessages.Status.UP_BOMB_FOR_CROP:
                     ProtoBuf.ProtoWriter.WriteInt32(77, writer);
                     break;
-                case NetMessages.Status.GoldenFieldSelectEnd:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     ProtoBuf.ProtoWriter.WriteInt32(78, writer);
                     break;
-                case NetMessages.Status.ProfileCustomMoodUpdate:
+                case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32(79, writer);
                     break;
-                case NetMessages.Status.ProfileSetCrestPosition:
+                case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32(80, writer);
                     break;
-                case NetMessages.Status.Merge3GiftUpdate:
+                case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     ProtoBuf.ProtoWriter.WriteInt32(81, writer);
                     break;
-                case NetMessages.Status.ElemPickPrepareEnd:
+                case NetMessages.Status.FERMENTATION_IN_PROGRESS:
                     ProtoBuf.ProtoWriter.WriteInt32(82, writer);
                     break;
-                case NetMessages.Status.Merge3OverclockMessage:
+                case NetMessages.Status.CANNOT_START_MORPHING:
                     ProtoBuf.ProtoWriter.WriteInt32(83, writer);
                     break;
-                case NetMessages.Status.CouncilChoiceUpdate:
+                case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(84, writer);
                     break;
-                case NetMessages.Status.OrbGameModifierUpdate:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     ProtoBuf.ProtoWriter.WriteInt32(85, writer);
                     break;
-                case NetMessages.Status.OrbGameModifierResult:
+                case NetMessages.Status.CANNOT_UNMORPH:
                     ProtoBuf.ProtoWriter.WriteInt32(86, writer);
                     break;
-                case NetMessages.Status.OrbGameBlessingChoicesAppear:
+                case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     ProtoBuf.ProtoWriter.WriteInt32(87, writer);
                     break;
-                case NetMessages.Status.OrbGameBlessingChoicesResult:
+                case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     ProtoBuf.ProtoWriter.WriteInt32(88, writer);
                     break;
-                case NetMessages.Status.OrbGameCorruptStackMessage:
+                case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                     ProtoBuf.ProtoWriter.WriteInt32(89, writer);
                     break;
-                case NetMessages.Status.OrbGameBonusGain:
+                case NetMessages.Status.INPUT_VALIDATION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(90, writer);
                     break;
-                case NetMessages.Status.Merge3TutorialClear:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     ProtoBuf.ProtoWriter.WriteInt32(91, writer);
                     break;
-                case NetMessages.Status.BladeDuelModifierUpdate:
+                case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                     ProtoBuf.ProtoWriter.WriteInt32(92, writer);
                     break;
-                case NetMessages.Status.BladeDuelModifierResult:
+                case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(93, writer);
                     break;
-                case NetMessages.Status.BladeDuelBlessingChoices:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(94, writer);
                     break;
-                case NetMessages.Status.BladeDuelBlessingResult:
+                case NetMessages.Status.CHEATERS_DETECTED:
                     ProtoBuf.ProtoWriter.WriteInt32(95, writer);
                     break;
-                case NetMessages.Status.BladeDuelResetMessage:
+                case NetMessages.Status.INVALID_BADGE_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(96, writer);
                     break;
-                case NetMessages.Status.BladeDuelBonusGain:
+                case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     ProtoBuf.ProtoWriter.WriteInt32(97, writer);
                     break;
-                case NetMessages.Status.CrystalCrashModifierChoices:
+                case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     ProtoBuf.ProtoWriter.WriteInt32(98, writer);
                     break;
                 // Any status value outside this table, such as a raw integer cast to the enum,
@@ -365,379 +365,379 @@ namespace Merge.Blade {
                         int raw = reader.ReadInt32();
                         switch (raw) {
                             case 0: {
-                                status = NetMessages.Status.Connected;
+                                status = NetMessages.Status.OK;
                                 break;
                             }
                             case 1: {
-                                status = NetMessages.Status.Disconnected;
+                                status = NetMessages.Status.GENERAL_ERROR;
                                 break;
                             }
                             case 2: {
-                                status = NetMessages.Status.WrongAmp;
+                                status = NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             }
                             case 3: {
-                                status = NetMessages.Status.ServerFull;
+                                status = NetMessages.Status.ACCESS_DENIED;
                                 break;
                             }
                             case 4: {
-                                status = NetMessages.Status.ServerAdminFull;
+                                status = NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             }
                             case 9: {
-                                status = NetMessages.Status.Offered;
+                                status = NetMessages.Status.INVALID_DATA;
                                 break;
                             }
                             case 11: {
-                                status = NetMessages.Status.Canceled;
+                                status = NetMessages.Status.WAIT;
                                 break;
                             }
                             case 12: {
-                                status = NetMessages.Status.Accepted;
+                                status = NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             }
                             case 13: {
-                                status = NetMessages.Status.Revoked;
+                                status = NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             }
                             case 14: {
-                                status = NetMessages.Status.Ready;
+                                status = NetMessages.Status.MAINTENANCE;
                                 break;
                             }
                             case 15: {
-                                status = NetMessages.Status.SetupStart;
+                                status = NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             }
                             case 16: {
-                                status = NetMessages.Status.ModuleReady;
+                                status = NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             }
                             case 17: {
-                                status = NetMessages.Status.AssetReady;
+                                status = NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             }
                             case 18: {
-                                status = NetMessages.Status.SetupFinished;
+                                status = NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             }
                             case 19: {
-                                status = NetMessages.Status.SettingsFinished;
+                                status = NetMessages.Status.UPGRADE_GAME;
                                 break;
                             }
                             case 20: {
-                                status = NetMessages.Status.Play;
+                                status = NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             }
                             case 21: {
-                                status = NetMessages.Status.RoundOver;
+                                status = NetMessages.Status.INVALID_TARGET;
                                 break;
                             }
                             case 22: {
-                                status = NetMessages.Status.CheatReport;
+                                status = NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             }
                             case 23: {
-                                status = NetMessages.Status.SessionOver;
+                                status = NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             }
                             case 24: {
-                                status = NetMessages.Status.Requested;
+                                status = NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             }
                             case 25: {
-                                status = NetMessages.Status.Denied;
+                                status = NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             }
                             case 26: {
-                                status = NetMessages.Status.IgnoredGroupRequest;
+                                status = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             }
                             case 27: {
-                                status = NetMessages.Status.Default;
+                                status = NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             }
                             case 28: {
-                                status = NetMessages.Status.ClassPick;
+                                status = NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             }
                             case 29: {
-                                status = NetMessages.Status.SettingsUpdated;
+                                status = NetMessages.Status.TRY_AGAIN;
                                 break;
                             }
                             case 30: {
-                                status = NetMessages.Status.MapPick;
+                                status = NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             }
                             case 31: {
-                                status = NetMessages.Status.ModePick;
+                                status = NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             }
                             case 32: {
-                                status = NetMessages.Status.LevelPick;
+                                status = NetMessages.Status.CONFLICT;
                                 break;
                             }
                             case 33: {
-                                status = NetMessages.Status.DurationPick;
+                                status = NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             }
                             case 34: {
-                                status = NetMessages.Status.Real;
+                                status = NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             }
                             case 35: {
-                                status = NetMessages.Status.Custom;
+                                status = NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             }
                             case 36: {
-                                status = NetMessages.Status.Initializing;
+                                status = NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             }
                             case 37: {
-                                status = NetMessages.Status.Ambers;
+                                status = NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             }
                             case 38: {
-                                status = NetMessages.Status.Ala;
+                                status = NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             }
                             case 39: {
-                                status = NetMessages.Status.Dawoon;
+                                status = NetMessages.Status.RESET_API_ERROR;
                                 break;
                             }
                             case 40: {
-                                status = NetMessages.Status.ChariotMax;
+                                status = NetMessages.Status.API_RESET_DATA;
                                 break;
                             }
                             case 41: {
-                                status = NetMessages.Status.RandomLayers;
+                                status = NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             }
                             case 42: {
-                                status = NetMessages.Status.DungeonIntro;
+                                status = NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             }
                             case 43: {
-                                status = NetMessages.Status.MoneyChallenge;
+                                status = NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             }
                             case 44: {
-                                status = NetMessages.Status.TowerOfStair;
+                                status = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             }
                             case 45: {
-                                status = NetMessages.Status.Battlegrounds;
+                                status = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             }
                             case 46: {
-                                status = NetMessages.Status.ProgressGoals;
+                                status = NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             }
                             case 47: {
-                                status = NetMessages.Status.CrestSelection;
+                                status = NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             }
                             case 48: {
-                                status = NetMessages.Status.PlayerSetup;
+                                status = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             }
                             case 49: {
-                                status = NetMessages.Status.StagingReady;
+                                status = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             }
                             case 50: {
-                                status = NetMessages.Status.FinalPresentation;
+                                status = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             }
                             case 51: {
-                                status = NetMessages.Status.PlayerStateChanged;
+                                status = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             }
                             case 52: {
-                                status = NetMessages.Status.ArenaBosses;
+                                status = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             }
                             case 53: {
-                                status = NetMessages.Status.Economy;
+                                status = NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             }
                             case 54: {
-                                status = NetMessages.Status.Timer;
+                                status = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             }
                             case 55: {
-                                status = NetMessages.Status.MultiMove;
+                                status = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             }
                             case 56: {
-                                status = NetMessages.Status.TMapGameMode;
+                                status = NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             }
                             case 57: {
-                                status = NetMessages.Status.TMapStageMods;
+                                status = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             }
                             case 58: {
-                                status = NetMessages.Status.TMapGems;
+                                status = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             }
                             case 59: {
-                                status = NetMessages.Status.TMapChoiceUpdated;
+                                status = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             }
                             case 60: {
-                                status = NetMessages.Status.TMapChoiceResult;
+                                status = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             }
                             case 61: {
-                                status = NetMessages.Status.Placements;
+                                status = NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             }
                             case 62: {
-                                status = NetMessages.Status.SitRep;
+                                status = NetMessages.Status.API_ERROR;
                                 break;
                             }
                             case 63: {
-                                status = NetMessages.Status.CurrentSeason;
+                                status = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             }
                             case 64: {
-                                status = NetMessages.Status.MatchHistory;
+                                status = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             }
                             case 65: {
-                                status = NetMessages.Status.SeasonSoulUpdate;
+                                status = NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             }
                             case 66: {
-                                status = NetMessages.Status.SeasonAugmentDeal;
+                                status = NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             }
                             case 67: {
-                                status = NetMessages.Status.SeasonAugmentFuse;
+                                status = NetMessages.Status.STORE_ERROR;
                                 break;
                             }
                             case 68: {
-                                status = NetMessages.Status.SeasonAugmentFuseEnd;
+                                status = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             }
                             case 69: {
-                                status = NetMessages.Status.SeasonBatchOpenEnd;
+                                status = NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             }
                             case 70: {
-                                status = NetMessages.Status.EloUpdate;
+                                status = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             }
                             case 71: {
-                                status = NetMessages.Status.IceMirror;
+                                status = NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             }
                             case 72: {
-                                status = NetMessages.Status.ProfilePublishFirst;
+                                status = NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             }
                             case 73: {
-                                status = NetMessages.Status.ProfilePublishUpdate;
+                                status = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             }
                             case 74: {
-                                status = NetMessages.Status.ProfilePublishPurchaseSuccess;
+                                status = NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             }
                             case 75: {
-                                status = NetMessages.Status.ProfilePublishPurchaseFailed;
+                                status = NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             }
                             case 76: {
-                                status = NetMessages.Status.GoldenFieldGems;
+                                status = NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             }
                             case 77: {
-                                status = NetMessages.Status.GoldenFieldSelect;
+                                status = NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             }
                             case 78: {
-                                status = NetMessages.Status.GoldenFieldSelectEnd;
+                                status = NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             }
                             case 79: {
-                                status = NetMessages.Status.ProfileCustomMoodUpdate;
+                                status = NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             }
                             case 80: {
-                                status = NetMessages.Status.ProfileSetCrestPosition;
+                                status = NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             }
                             case 81: {
-                                status = NetMessages.Status.Merge3GiftUpdate;
+                                status = NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             }
                             case 82: {
-                                status = NetMessages.Status.ElemPickPrepareEnd;
+                                status = NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             }
                             case 83: {
-                                status = NetMessages.Status.Merge3OverclockMessage;
+                                status = NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             }
                             case 84: {
-                                status = NetMessages.Status.CouncilChoiceUpdate;
+                                status = NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             }
                             case 85: {
-                                status = NetMessages.Status.OrbGameModifierUpdate;
+                                status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             }
                             case 86: {
-                                status = NetMessages.Status.OrbGameModifierResult;
+                                status = NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             }
                             case 87: {
-                                status = NetMessages.Status.OrbGameBlessingChoicesAppear;
+                                status = NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             }
                             case 88: {
-                                status = NetMessages.Status.OrbGameBlessingChoicesResult;
+                                status = NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             }
                             case 89: {
-                                status = NetMessages.Status.OrbGameCorruptStackMessage;
+                                status = NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             }
                             case 90: {
-                                status = NetMessages.Status.OrbGameBonusGain;
+                                status = NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             }
                             case 91: {
-                                status = NetMessages.Status.Merge3TutorialClear;
+                                status = NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             }
                             case 92: {
-                                status = NetMessages.Status.BladeDuelModifierUpdate;
+                                status = NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             }
                             case 93: {
-                                status = NetMessages.Status.BladeDuelModifierResult;
+                                status = NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             }
                             case 94: {
-                                status = NetMessages.Status.BladeDuelBlessingChoices;
+                                status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             }
                             case 95: {
-                                status = NetMessages.Status.BladeDuelBlessingResult;
+                                status = NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             }
                             case 96: {
-                                status = NetMessages.Status.BladeDuelResetMessage;
+                                status = NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             }
                             case 97: {
-                                status = NetMessages.Status.BladeDuelBonusGain;
+                                status = NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             }
                             case 98: {
-                                status = NetMessages.Status.CrystalCrashModifierChoices;
+                                status = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             }
                             // Unknown status numbers are not kept as extension data, unlike

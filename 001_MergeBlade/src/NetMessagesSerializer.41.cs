@@ -15,7 +15,7 @@ namespace Merge.Blade
                 global::NetMessages.Status val = obj.status;
                 // The status is always written, even when it holds the default value, because it
                 // has no Specified flag.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 int raw = (int)val;
                 // The accepted status range is 0–4, 9 and 11–98, and reading uses the same range.
                 // Any other value, such as 5, 10 or 99, throws here rather than writing a number

@@ -254,473 +254,473 @@ namespace Merge.Blade
 																																																																																																		}
 																																																																																																		else
 																																																																																																		{
-																																																																																																			status = global::NetMessages.Status.Auth_Google_LinkFailedAlreadyLinkedToAnother;
+																																																																																																			status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 																																																																																																		}
 																																																																																																	}
 																																																																																																	else
 																																																																																																	{
-																																																																																																		status = global::NetMessages.Status.Auth_Google_LinkFailedAlreadyLinkedToSelf;
+																																																																																																		status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
 																																																																																																	}
 																																																																																																}
 																																																																																																else
 																																																																																																{
-																																																																																																	status = global::NetMessages.Status.Auth_Google_AccountNotLinked;
+																																																																																																	status = global::NetMessages.Status.INVALID_BADGE_TYPE;
 																																																																																																}
 																																																																																															}
 																																																																																															else
 																																																																																															{
-																																																																																																status = global::NetMessages.Status.Auth_Google_ServerTokenInvalid;
+																																																																																																status = global::NetMessages.Status.CHEATERS_DETECTED;
 																																																																																															}
 																																																																																														}
 																																																																																														else
 																																																																																														{
-																																																																																															status = global::NetMessages.Status.Auth_Google_ServerTokenExpired;
+																																																																																															status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
 																																																																																														}
 																																																																																													}
 																																																																																													else
 																																																																																													{
-																																																																																														status = global::NetMessages.Status.Auth_Google_ServerTokenEmpty;
+																																																																																														status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
 																																																																																													}
 																																																																																												}
 																																																																																												else
 																																																																																												{
-																																																																																													status = global::NetMessages.Status.Auth_Google_ClientTokenInvalid;
+																																																																																													status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
 																																																																																												}
 																																																																																											}
 																																																																																											else
 																																																																																											{
-																																																																																												status = global::NetMessages.Status.Auth_Google_ClientTokenExpired;
+																																																																																												status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
 																																																																																											}
 																																																																																										}
 																																																																																										else
 																																																																																										{
-																																																																																											status = global::NetMessages.Status.Auth_Google_ClientTokenEmpty;
+																																																																																											status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
 																																																																																										}
 																																																																																									}
 																																																																																									else
 																																																																																									{
-																																																																																										status = global::NetMessages.Status.Auth_ActionReplayed;
+																																																																																										status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
 																																																																																									}
 																																																																																								}
 																																																																																								else
 																																																																																								{
-																																																																																									status = global::NetMessages.Status.Tournament_HardEndError;
+																																																																																									status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
 																																																																																								}
 																																																																																							}
 																																																																																							else
 																																																																																							{
-																																																																																								status = global::NetMessages.Status.Tournament_HardStartError;
+																																																																																								status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
 																																																																																							}
 																																																																																						}
 																																																																																						else
 																																																																																						{
-																																																																																							status = global::NetMessages.Status.Tournament_AlreadyWeekly;
+																																																																																							status = global::NetMessages.Status.CANNOT_UNMORPH;
 																																																																																						}
 																																																																																					}
 																																																																																					else
 																																																																																					{
-																																																																																						status = global::NetMessages.Status.Tournament_AlreadyScheduled;
+																																																																																						status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
 																																																																																					}
 																																																																																				}
 																																																																																				else
 																																																																																				{
-																																																																																					status = global::NetMessages.Status.Tournament_CannotLoadRecords;
+																																																																																					status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
 																																																																																				}
 																																																																																			}
 																																																																																			else
 																																																																																			{
-																																																																																				status = global::NetMessages.Status.Tournament_CannotStartRequest;
+																																																																																				status = global::NetMessages.Status.CANNOT_START_MORPHING;
 																																																																																			}
 																																																																																		}
 																																																																																		else
 																																																																																		{
-																																																																																			status = global::NetMessages.Status.Tournament_Disabled;
+																																																																																			status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
 																																																																																		}
 																																																																																	}
 																																																																																	else
 																																																																																	{
-																																																																																		status = global::NetMessages.Status.Tournament_Ended;
+																																																																																		status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
 																																																																																	}
 																																																																																}
 																																																																																else
 																																																																																{
-																																																																																	status = global::NetMessages.Status.Tournament_NotYetStarted;
+																																																																																	status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
 																																																																																}
 																																																																															}
 																																																																															else
 																																																																															{
-																																																																																status = global::NetMessages.Status.Tournament_NotWeekly;
+																																																																																status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
 																																																																															}
 																																																																														}
 																																																																														else
 																																																																														{
-																																																																															status = global::NetMessages.Status.Tournament_NotScheduled;
+																																																																															status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
 																																																																														}
 																																																																													}
 																																																																													else
 																																																																													{
-																																																																														status = global::NetMessages.Status.Tournament_DoesntExist;
+																																																																														status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
 																																																																													}
 																																																																												}
 																																																																												else
 																																																																												{
-																																																																													status = global::NetMessages.Status.VersionMismatchClient;
+																																																																													status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
 																																																																												}
 																																																																											}
 																																																																											else
 																																																																											{
-																																																																												status = global::NetMessages.Status.VersionMismatchServer;
+																																																																												status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
 																																																																											}
 																																																																										}
 																																																																										else
 																																																																										{
-																																																																											status = global::NetMessages.Status.UserDoesntExist;
+																																																																											status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
 																																																																										}
 																																																																									}
 																																																																									else
 																																																																									{
-																																																																										status = global::NetMessages.Status.UserAlreadyExists;
+																																																																										status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
 																																																																									}
 																																																																								}
 																																																																								else
 																																																																								{
-																																																																									status = global::NetMessages.Status.Unknown;
+																																																																									status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 																																																																								}
 																																																																							}
 																																																																							else
 																																																																							{
-																																																																								status = global::NetMessages.Status.UnknownPlayerId;
+																																																																								status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
 																																																																							}
 																																																																						}
 																																																																						else
 																																																																						{
-																																																																							status = global::NetMessages.Status.Protocol_Reject_ServerRequiresSecureConnection;
+																																																																							status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
 																																																																						}
 																																																																					}
 																																																																					else
 																																																																					{
-																																																																						status = global::NetMessages.Status.Lobby_PlayerAlreadyEnqueued;
+																																																																						status = global::NetMessages.Status.NO_FREE_ML_ORDER;
 																																																																					}
 																																																																				}
 																																																																				else
 																																																																				{
-																																																																					status = global::NetMessages.Status.MessageInvalid;
+																																																																					status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 																																																																				}
 																																																																			}
 																																																																			else
 																																																																			{
-																																																																				status = global::NetMessages.Status.Protocol_NotSubscribedToEvents;
+																																																																				status = global::NetMessages.Status.STORE_ERROR;
 																																																																			}
 																																																																		}
 																																																																		else
 																																																																		{
-																																																																			status = global::NetMessages.Status.Protocol_ActionOnlyAuthenticated;
+																																																																			status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
 																																																																		}
 																																																																	}
 																																																																	else
 																																																																	{
-																																																																		status = global::NetMessages.Status.Protocol_ServerOverloaded;
+																																																																		status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
 																																																																	}
 																																																																}
 																																																																else
 																																																																{
-																																																																	status = global::NetMessages.Status.Protocol_ActionNotImplemented;
+																																																																	status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
 																																																																}
 																																																															}
 																																																															else
 																																																															{
-																																																																status = global::NetMessages.Status.Wallet_InsufficientPlayerCoins;
+																																																																status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 																																																															}
 																																																														}
 																																																														else
 																																																														{
-																																																															status = global::NetMessages.Status.Tournament_NoAvailableSlot;
+																																																															status = global::NetMessages.Status.API_ERROR;
 																																																														}
 																																																													}
 																																																													else
 																																																													{
-																																																														status = global::NetMessages.Status.Tournament_AlreadyFull;
+																																																														status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
 																																																													}
 																																																												}
 																																																												else
 																																																												{
-																																																													status = global::NetMessages.Status.Tournament_AlreadyWonTrophy;
+																																																													status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 																																																												}
 																																																											}
 																																																											else
 																																																											{
-																																																												status = global::NetMessages.Status.Tournament_AlreadyJoined;
+																																																												status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 																																																											}
 																																																										}
 																																																										else
 																																																										{
-																																																											status = global::NetMessages.Status.Tournament_NoSuchDefinition;
+																																																											status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 																																																										}
 																																																									}
 																																																									else
 																																																									{
-																																																										status = global::NetMessages.Status.Lobby_OpponentNotConnected;
+																																																										status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
 																																																									}
 																																																								}
 																																																								else
 																																																								{
-																																																									status = global::NetMessages.Status.Match_PlayerAlreadyMatching;
+																																																									status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
 																																																								}
 																																																							}
 																																																							else
 																																																							{
-																																																								status = global::NetMessages.Status.Lobby_PlayerAlreadyPlaying;
+																																																								status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
 																																																							}
 																																																						}
 																																																						else
 																																																						{
-																																																							status = global::NetMessages.Status.Lobby_NoSuchEventDefinition;
+																																																							status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 																																																						}
 																																																					}
 																																																					else
 																																																					{
-																																																						status = global::NetMessages.Status.Lobby_NoSuchGameDefinition;
+																																																						status = global::NetMessages.Status.NO_FRIENDS_LIST;
 																																																					}
 																																																				}
 																																																				else
 																																																				{
-																																																					status = global::NetMessages.Status.ExpiredAccountTokenError;
+																																																					status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 																																																				}
 																																																			}
 																																																			else
 																																																			{
-																																																				status = global::NetMessages.Status.InvalidAccountTypeError;
+																																																				status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 																																																			}
 																																																		}
 																																																		else
 																																																		{
-																																																			status = global::NetMessages.Status.InvalidAccountTokenError;
+																																																			status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 																																																		}
 																																																	}
 																																																	else
 																																																	{
-																																																		status = global::NetMessages.Status.DuplicateAccountTypeError;
+																																																		status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
 																																																	}
 																																																}
 																																																else
 																																																{
-																																																	status = global::NetMessages.Status.MissingAccountTokenError;
+																																																	status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
 																																																}
 																																															}
 																																															else
 																																															{
-																																																status = global::NetMessages.Status.MissingAccountTypeError;
+																																																status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
 																																															}
 																																														}
 																																														else
 																																														{
-																																															status = global::NetMessages.Status.LoginRequiredMissingToken;
+																																															status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
 																																														}
 																																													}
 																																													else
 																																													{
-																																														status = global::NetMessages.Status.LoginRequiredMissingDevice;
+																																														status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
 																																													}
 																																												}
 																																												else
 																																												{
-																																													status = global::NetMessages.Status.LoginRequiredMissingName;
+																																													status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
 																																												}
 																																											}
 																																											else
 																																											{
-																																												status = global::NetMessages.Status.LoginRequiredMissingID;
+																																												status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
 																																											}
 																																										}
 																																										else
 																																										{
-																																											status = global::NetMessages.Status.Lobby_PlayerCannotMatchSelf;
+																																											status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
 																																										}
 																																									}
 																																									else
 																																									{
-																																										status = global::NetMessages.Status.Match_NoSuchDefinition;
+																																										status = global::NetMessages.Status.INVALID_SUBSCIPTION;
 																																									}
 																																								}
 																																								else
 																																								{
-																																									status = global::NetMessages.Status.Match_DuplicateRoutableMessage;
+																																									status = global::NetMessages.Status.API_RESET_DATA;
 																																								}
 																																							}
 																																							else
 																																							{
-																																								status = global::NetMessages.Status.Match_NoSuchRoutingMessage;
+																																								status = global::NetMessages.Status.RESET_API_ERROR;
 																																							}
 																																						}
 																																						else
 																																						{
-																																							status = global::NetMessages.Status.Match_SimnstateHashMismatch;
+																																							status = global::NetMessages.Status.KEY_OWN_ERROR;
 																																						}
 																																					}
 																																					else
 																																					{
-																																						status = global::NetMessages.Status.Match_SimstateHashQueryMissing;
+																																						status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
 																																					}
 																																				}
 																																				else
 																																				{
-																																					status = global::NetMessages.Status.Match_SimstateHashQueryFailed;
+																																					status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
 																																				}
 																																			}
 																																			else
 																																			{
-																																				status = global::NetMessages.Status.WaitingToConnect;
+																																				status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
 																																			}
 																																		}
 																																		else
 																																		{
-																																			status = global::NetMessages.Status.OutOfBounds;
+																																			status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		status = global::NetMessages.Status.LeaderboardLoadFailed;
+																																		status = global::NetMessages.Status.OUTDATED_CLIENT;
 																																	}
 																																}
 																																else
 																																{
-																																	status = global::NetMessages.Status.TournamentRewardClaimedAlready;
+																																	status = global::NetMessages.Status.CONFLICT;
 																																}
 																															}
 																															else
 																															{
-																																status = global::NetMessages.Status.TournamentNotFinished;
+																																status = global::NetMessages.Status.OVERRIDE_VERSION;
 																															}
 																														}
 																														else
 																														{
-																															status = global::NetMessages.Status.TransactionError;
+																															status = global::NetMessages.Status.LIMIT_OVERFLOW;
 																														}
 																													}
 																													else
 																													{
-																														status = global::NetMessages.Status.PartnerCompletionAlreadyConsumed;
+																														status = global::NetMessages.Status.TRY_AGAIN;
 																													}
 																												}
 																												else
 																												{
-																													status = global::NetMessages.Status.PartnerCompletionInvalidData;
+																													status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
 																												}
 																											}
 																											else
 																											{
-																												status = global::NetMessages.Status.Partner_CompletionHashMissing;
+																												status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
 																											}
 																										}
 																										else
 																										{
-																											status = global::NetMessages.Status.Partner_CompletionHashInvalid;
+																											status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 																										}
 																									}
 																									else
 																									{
-																										status = global::NetMessages.Status.FailedReadingTables;
+																										status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
 																									}
 																								}
 																								else
 																								{
-																									status = global::NetMessages.Status.FailedTablesVersioning;
+																									status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
 																								}
 																							}
 																							else
 																							{
-																								status = global::NetMessages.Status.FailedTablesHash;
+																								status = global::NetMessages.Status.DYNAMIC_ERROR;
 																							}
 																						}
 																						else
 																						{
-																							status = global::NetMessages.Status.Tournament_MismatchedTablesHash;
+																							status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
 																						}
 																					}
 																					else
 																					{
-																						status = global::NetMessages.Status.Tournament_MismatchedVersioning;
+																						status = global::NetMessages.Status.INVALID_TARGET;
 																					}
 																				}
 																				else
 																				{
-																					status = global::NetMessages.Status.SteamOnAnotherAccount;
+																					status = global::NetMessages.Status.RESTORE_REQUIRED;
 																				}
 																			}
 																			else
 																			{
-																				status = global::NetMessages.Status.AccountLinkedOnAnother;
+																				status = global::NetMessages.Status.UPGRADE_GAME;
 																			}
 																		}
 																		else
 																		{
-																			status = global::NetMessages.Status.FailTokenInput;
+																			status = global::NetMessages.Status.COIN_END_CROP_WARNING;
 																		}
 																	}
 																	else
 																	{
-																		status = global::NetMessages.Status.InvalidTotalTimeError;
+																		status = global::NetMessages.Status.INVALID_CURRENCY;
 																	}
 																}
 																else
 																{
-																	status = global::NetMessages.Status.InvalidSessionTimeError;
+																	status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
 																}
 															}
 															else
 															{
-																status = global::NetMessages.Status.InvalidClientHashError;
+																status = global::NetMessages.Status.CUSTOM_ERROR;
 															}
 														}
 														else
 														{
-															status = global::NetMessages.Status.MissingClientHashError;
+															status = global::NetMessages.Status.MAINTENANCE;
 														}
 													}
 													else
 													{
-														status = global::NetMessages.Status.InvalidClientKeyDataError;
+														status = global::NetMessages.Status.YOU_ARE_BLOCKED;
 													}
 												}
 												else
 												{
-													status = global::NetMessages.Status.MissingClientKeyDataError;
+													status = global::NetMessages.Status.CARD_IS_REQUIRED;
 												}
 											}
 											else
 											{
-												status = global::NetMessages.Status.UnknownError;
+												status = global::NetMessages.Status.WAIT;
 											}
 										}
 										else
 										{
-											status = global::NetMessages.Status.InvalidClientKeyError;
+											status = global::NetMessages.Status.INVALID_DATA;
 										}
 									}
 									else
 									{
-										status = global::NetMessages.Status.MissingClientKeyError;
+										status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
 									}
 								}
 								else
 								{
-									status = global::NetMessages.Status.UntrustedPlatformError;
+									status = global::NetMessages.Status.ACCESS_DENIED;
 								}
 							}
 							else
 							{
-								status = global::NetMessages.Status.InvalidPlatformError;
+								status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
 							}
 						}
 						else
 						{
-							status = global::NetMessages.Status.MissingPlatformError;
+							status = global::NetMessages.Status.GENERAL_ERROR;
 						}
 					}
 					else
 					{
-						// Wire value 0 maps to Success.
-						status = global::NetMessages.Status.Success;
+						// Wire value 0 maps to OK.
+						status = global::NetMessages.Status.OK;
 					}
 					// The object was created just above, so this assignment cannot hit a null
 					// reference even when status is the first field in the message.
@@ -764,11 +764,11 @@ namespace Merge.Blade
 			uint tournament_id = tournamentGetLeaderboardRequest.tournament_id;
 			// tournament_id is always written, even when it is 0, so the encoded message is never
 			// empty.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			ProtoWriter.WriteUInt32(tournament_id, protoWriter);
 			uint count = tournamentGetLeaderboardRequest.count;
 			// count is always written as well. A count of 0 still costs two bytes: 10 00.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 			ProtoWriter.WriteUInt32(count, protoWriter);
 			// Extension data goes out last, after the known fields. Fields that a previous Read
 			// kept from the stream are therefore sent back out.
@@ -845,301 +845,301 @@ namespace Merge.Blade
 				TypeModel.ThrowUnexpectedSubtype(typeof(TournamentGetLeaderboardResponse), tournamentGetLeaderboardResponse.GetType());
 			}
 			uint tournament_id = tournamentGetLeaderboardResponse.tournament_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			// tournament_id is written even when it is 0.
 			ProtoWriter.WriteUInt32(tournament_id, protoWriter);
 			global::NetMessages.Status status = tournamentGetLeaderboardResponse.status;
 			// The field header goes out before the switch. If the switch throws for an unmapped
 			// status, the output already holds a header with no value, so the stream must not be
 			// used after that exception.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 			// Each enum member is written as its fixed wire number. This table must stay the exact
 			// inverse of the one in the reader. A member added to Status needs an entry here and a
 			// matching branch there, or it throws on write or on read. Wire numbers 5 to 8 and 10
 			// have no member.
 			switch (status)
 			{
-			case global::NetMessages.Status.Success:
-				// Success goes out as 0, which encodes as the two bytes 10 00.
+			case global::NetMessages.Status.OK:
+				// OK goes out as 0, which encodes as the two bytes 10 00.
 				ProtoWriter.WriteInt32(0, protoWriter);
 				break;
-			case global::NetMessages.Status.MissingPlatformError:
+			case global::NetMessages.Status.GENERAL_ERROR:
 				ProtoWriter.WriteInt32(1, protoWriter);
 				break;
-			case global::NetMessages.Status.InvalidPlatformError:
+			case global::NetMessages.Status.INTERNAL_SERVER_ERROR:
 				ProtoWriter.WriteInt32(2, protoWriter);
 				break;
-			case global::NetMessages.Status.UntrustedPlatformError:
+			case global::NetMessages.Status.ACCESS_DENIED:
 				ProtoWriter.WriteInt32(3, protoWriter);
 				break;
-			case global::NetMessages.Status.MissingClientKeyError:
+			case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE:
 				ProtoWriter.WriteInt32(4, protoWriter);
 				break;
-			case global::NetMessages.Status.InvalidClientKeyError:
+			case global::NetMessages.Status.INVALID_DATA:
 				ProtoWriter.WriteInt32(9, protoWriter);
 				break;
-			case global::NetMessages.Status.UnknownError:
+			case global::NetMessages.Status.WAIT:
 				ProtoWriter.WriteInt32(11, protoWriter);
 				break;
-			case global::NetMessages.Status.MissingClientKeyDataError:
+			case global::NetMessages.Status.CARD_IS_REQUIRED:
 				ProtoWriter.WriteInt32(12, protoWriter);
 				break;
-			case global::NetMessages.Status.InvalidClientKeyDataError:
+			case global::NetMessages.Status.YOU_ARE_BLOCKED:
 				ProtoWriter.WriteInt32(13, protoWriter);
 				break;
-			case global::NetMessages.Status.MissingClientHashError:
+			case global::NetMessages.Status.MAINTENANCE:
 				ProtoWriter.WriteInt32(14, protoWriter);
 				break;
-			case global::NetMessages.Status.InvalidClientHashError:
+			case global::NetMessages.Status.CUSTOM_ERROR:
 				ProtoWriter.WriteInt32(15, protoWriter);
 				break;
-			case global::NetMessages.Status.InvalidSessionTimeError:
+			case global::NetMessages.Status.NO_ITEM_IN_MARKET:
 				ProtoWriter.WriteInt32(16, protoWriter);
 				break;
-			case global::NetMessages.Status.InvalidTotalTimeError:
+			case global::NetMessages.Status.INVALID_CURRENCY:
 				ProtoWriter.WriteInt32(17, protoWriter);
 				break;
-			case global::NetMessages.Status.FailTokenInput:
+			case global::NetMessages.Status.COIN_END_CROP_WARNING:
 				ProtoWriter.WriteInt32(18, protoWriter);
 				break;
-			case global::NetMessages.Status.AccountLinkedOnAnother:
+			case global::NetMessages.Status.UPGRADE_GAME:
 				ProtoWriter.WriteInt32(19, protoWriter);
 				break;
-			case global::NetMessages.Status.SteamOnAnotherAccount:
+			case global::NetMessages.Status.RESTORE_REQUIRED:
 				ProtoWriter.WriteInt32(20, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_MismatchedVersioning:
+			case global::NetMessages.Status.INVALID_TARGET:
 				ProtoWriter.WriteInt32(21, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_MismatchedTablesHash:
+			case global::NetMessages.Status.BONUSES_ARE_REQUIRED:
 				ProtoWriter.WriteInt32(22, protoWriter);
 				break;
-			case global::NetMessages.Status.FailedTablesHash:
+			case global::NetMessages.Status.DYNAMIC_ERROR:
 				ProtoWriter.WriteInt32(23, protoWriter);
 				break;
-			case global::NetMessages.Status.FailedTablesVersioning:
+			case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY:
 				ProtoWriter.WriteInt32(24, protoWriter);
 				break;
-			case global::NetMessages.Status.FailedReadingTables:
+			case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS:
 				ProtoWriter.WriteInt32(25, protoWriter);
 				break;
-			case global::NetMessages.Status.Partner_CompletionHashInvalid:
+			case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
 				ProtoWriter.WriteInt32(26, protoWriter);
 				break;
-			case global::NetMessages.Status.Partner_CompletionHashMissing:
+			case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
 				ProtoWriter.WriteInt32(27, protoWriter);
 				break;
-			case global::NetMessages.Status.PartnerCompletionInvalidData:
+			case global::NetMessages.Status.FRACTION_BALANCE_ERROR:
 				ProtoWriter.WriteInt32(28, protoWriter);
 				break;
-			case global::NetMessages.Status.PartnerCompletionAlreadyConsumed:
+			case global::NetMessages.Status.TRY_AGAIN:
 				ProtoWriter.WriteInt32(29, protoWriter);
 				break;
-			case global::NetMessages.Status.TransactionError:
+			case global::NetMessages.Status.LIMIT_OVERFLOW:
 				ProtoWriter.WriteInt32(30, protoWriter);
 				break;
-			case global::NetMessages.Status.TournamentNotFinished:
+			case global::NetMessages.Status.OVERRIDE_VERSION:
 				ProtoWriter.WriteInt32(31, protoWriter);
 				break;
-			case global::NetMessages.Status.TournamentRewardClaimedAlready:
+			case global::NetMessages.Status.CONFLICT:
 				ProtoWriter.WriteInt32(32, protoWriter);
 				break;
-			case global::NetMessages.Status.LeaderboardLoadFailed:
+			case global::NetMessages.Status.OUTDATED_CLIENT:
 				ProtoWriter.WriteInt32(33, protoWriter);
 				break;
-			case global::NetMessages.Status.OutOfBounds:
+			case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED:
 				ProtoWriter.WriteInt32(34, protoWriter);
 				break;
-			case global::NetMessages.Status.WaitingToConnect:
+			case global::NetMessages.Status.INVALID_INVENTORY_ITEM:
 				ProtoWriter.WriteInt32(35, protoWriter);
 				break;
-			case global::NetMessages.Status.Match_SimstateHashQueryFailed:
+			case global::NetMessages.Status.BLADE_OPERATION_ERROR:
 				ProtoWriter.WriteInt32(36, protoWriter);
 				break;
-			case global::NetMessages.Status.Match_SimstateHashQueryMissing:
+			case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR:
 				ProtoWriter.WriteInt32(37, protoWriter);
 				break;
-			case global::NetMessages.Status.Match_SimnstateHashMismatch:
+			case global::NetMessages.Status.KEY_OWN_ERROR:
 				ProtoWriter.WriteInt32(38, protoWriter);
 				break;
-			case global::NetMessages.Status.Match_NoSuchRoutingMessage:
+			case global::NetMessages.Status.RESET_API_ERROR:
 				ProtoWriter.WriteInt32(39, protoWriter);
 				break;
-			case global::NetMessages.Status.Match_DuplicateRoutableMessage:
+			case global::NetMessages.Status.API_RESET_DATA:
 				ProtoWriter.WriteInt32(40, protoWriter);
 				break;
-			case global::NetMessages.Status.Match_NoSuchDefinition:
+			case global::NetMessages.Status.INVALID_SUBSCIPTION:
 				ProtoWriter.WriteInt32(41, protoWriter);
 				break;
-			case global::NetMessages.Status.Lobby_PlayerCannotMatchSelf:
+			case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
 				ProtoWriter.WriteInt32(42, protoWriter);
 				break;
-			case global::NetMessages.Status.LoginRequiredMissingID:
+			case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK:
 				ProtoWriter.WriteInt32(43, protoWriter);
 				break;
-			case global::NetMessages.Status.LoginRequiredMissingName:
+			case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
 				ProtoWriter.WriteInt32(44, protoWriter);
 				break;
-			case global::NetMessages.Status.LoginRequiredMissingDevice:
+			case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(45, protoWriter);
 				break;
-			case global::NetMessages.Status.LoginRequiredMissingToken:
+			case global::NetMessages.Status.GRAB_TUTORIAL_ERROR:
 				ProtoWriter.WriteInt32(46, protoWriter);
 				break;
-			case global::NetMessages.Status.MissingAccountTypeError:
+			case global::NetMessages.Status.TUTORIAL_BEING_GRABBED:
 				ProtoWriter.WriteInt32(47, protoWriter);
 				break;
-			case global::NetMessages.Status.MissingAccountTokenError:
+			case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
 				ProtoWriter.WriteInt32(48, protoWriter);
 				break;
-			case global::NetMessages.Status.DuplicateAccountTypeError:
+			case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
 				ProtoWriter.WriteInt32(49, protoWriter);
 				break;
-			case global::NetMessages.Status.InvalidAccountTokenError:
+			case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
 				ProtoWriter.WriteInt32(50, protoWriter);
 				break;
-			case global::NetMessages.Status.InvalidAccountTypeError:
+			case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
 				ProtoWriter.WriteInt32(51, protoWriter);
 				break;
-			case global::NetMessages.Status.ExpiredAccountTokenError:
+			case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
 				ProtoWriter.WriteInt32(52, protoWriter);
 				break;
-			case global::NetMessages.Status.Lobby_NoSuchGameDefinition:
+			case global::NetMessages.Status.NO_FRIENDS_LIST:
 				ProtoWriter.WriteInt32(53, protoWriter);
 				break;
-			case global::NetMessages.Status.Lobby_NoSuchEventDefinition:
+			case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
 				ProtoWriter.WriteInt32(54, protoWriter);
 				break;
-			case global::NetMessages.Status.Lobby_PlayerAlreadyPlaying:
+			case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
 				ProtoWriter.WriteInt32(55, protoWriter);
 				break;
-			case global::NetMessages.Status.Match_PlayerAlreadyMatching:
+			case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT:
 				ProtoWriter.WriteInt32(56, protoWriter);
 				break;
-			case global::NetMessages.Status.Lobby_OpponentNotConnected:
+			case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
 				ProtoWriter.WriteInt32(57, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_NoSuchDefinition:
+			case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
 				ProtoWriter.WriteInt32(58, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_AlreadyJoined:
+			case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
 				ProtoWriter.WriteInt32(59, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_AlreadyWonTrophy:
+			case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
 				ProtoWriter.WriteInt32(60, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_AlreadyFull:
+			case global::NetMessages.Status.INVALID_PAY_GATE_VALUE:
 				ProtoWriter.WriteInt32(61, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_NoAvailableSlot:
+			case global::NetMessages.Status.API_ERROR:
 				ProtoWriter.WriteInt32(62, protoWriter);
 				break;
-			case global::NetMessages.Status.Wallet_InsufficientPlayerCoins:
+			case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
 				ProtoWriter.WriteInt32(63, protoWriter);
 				break;
-			case global::NetMessages.Status.Protocol_ActionNotImplemented:
+			case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
 				ProtoWriter.WriteInt32(64, protoWriter);
 				break;
-			case global::NetMessages.Status.Protocol_ServerOverloaded:
+			case global::NetMessages.Status.INVALID_ITEM_BITE_ID:
 				ProtoWriter.WriteInt32(65, protoWriter);
 				break;
-			case global::NetMessages.Status.Protocol_ActionOnlyAuthenticated:
+			case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
 				ProtoWriter.WriteInt32(66, protoWriter);
 				break;
-			case global::NetMessages.Status.Protocol_NotSubscribedToEvents:
+			case global::NetMessages.Status.STORE_ERROR:
 				ProtoWriter.WriteInt32(67, protoWriter);
 				break;
-			case global::NetMessages.Status.MessageInvalid:
+			case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
 				ProtoWriter.WriteInt32(68, protoWriter);
 				break;
-			case global::NetMessages.Status.Lobby_PlayerAlreadyEnqueued:
+			case global::NetMessages.Status.NO_FREE_ML_ORDER:
 				ProtoWriter.WriteInt32(69, protoWriter);
 				break;
-			case global::NetMessages.Status.Protocol_Reject_ServerRequiresSecureConnection:
+			case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
 				ProtoWriter.WriteInt32(70, protoWriter);
 				break;
-			case global::NetMessages.Status.UnknownPlayerId:
+			case global::NetMessages.Status.INVALID_FIGHT_ACTION:
 				ProtoWriter.WriteInt32(71, protoWriter);
 				break;
-			case global::NetMessages.Status.UserAlreadyExists:
+			case global::NetMessages.Status.INVALID_FAST_FIGHT_COST:
 				ProtoWriter.WriteInt32(72, protoWriter);
 				break;
-			case global::NetMessages.Status.Unknown:
+			case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
 				ProtoWriter.WriteInt32(73, protoWriter);
 				break;
-			case global::NetMessages.Status.UserDoesntExist:
+			case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
 				ProtoWriter.WriteInt32(74, protoWriter);
 				break;
-			case global::NetMessages.Status.VersionMismatchServer:
+			case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
 				ProtoWriter.WriteInt32(75, protoWriter);
 				break;
-			case global::NetMessages.Status.VersionMismatchClient:
+			case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
 				ProtoWriter.WriteInt32(76, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_DoesntExist:
+			case global::NetMessages.Status.UP_BOMB_FOR_CROP:
 				ProtoWriter.WriteInt32(77, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_NotScheduled:
+			case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
 				ProtoWriter.WriteInt32(78, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_NotWeekly:
+			case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
 				ProtoWriter.WriteInt32(79, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_NotYetStarted:
+			case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
 				ProtoWriter.WriteInt32(80, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_Ended:
+			case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
 				ProtoWriter.WriteInt32(81, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_Disabled:
+			case global::NetMessages.Status.FERMENTATION_IN_PROGRESS:
 				ProtoWriter.WriteInt32(82, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_CannotStartRequest:
+			case global::NetMessages.Status.CANNOT_START_MORPHING:
 				ProtoWriter.WriteInt32(83, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_CannotLoadRecords:
+			case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT:
 				ProtoWriter.WriteInt32(84, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_AlreadyScheduled:
+			case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
 				ProtoWriter.WriteInt32(85, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_AlreadyWeekly:
+			case global::NetMessages.Status.CANNOT_UNMORPH:
 				ProtoWriter.WriteInt32(86, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_HardStartError:
+			case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
 				ProtoWriter.WriteInt32(87, protoWriter);
 				break;
-			case global::NetMessages.Status.Tournament_HardEndError:
+			case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
 				ProtoWriter.WriteInt32(88, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_ActionReplayed:
+			case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(89, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_ClientTokenEmpty:
+			case global::NetMessages.Status.INPUT_VALIDATION_ERROR:
 				ProtoWriter.WriteInt32(90, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_ClientTokenExpired:
+			case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
 				ProtoWriter.WriteInt32(91, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_ClientTokenInvalid:
+			case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
 				ProtoWriter.WriteInt32(92, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_ServerTokenEmpty:
+			case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
 				ProtoWriter.WriteInt32(93, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_ServerTokenExpired:
+			case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
 				ProtoWriter.WriteInt32(94, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_ServerTokenInvalid:
+			case global::NetMessages.Status.CHEATERS_DETECTED:
 				ProtoWriter.WriteInt32(95, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_AccountNotLinked:
+			case global::NetMessages.Status.INVALID_BADGE_TYPE:
 				ProtoWriter.WriteInt32(96, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_LinkFailedAlreadyLinkedToSelf:
+			case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
 				ProtoWriter.WriteInt32(97, protoWriter);
 				break;
-			case global::NetMessages.Status.Auth_Google_LinkFailedAlreadyLinkedToAnother:
+			case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
 				ProtoWriter.WriteInt32(98, protoWriter);
 				break;
 			default:
@@ -1188,7 +1188,7 @@ namespace Merge.Blade
 				uint my_rank = tournamentGetLeaderboardResponse.my_rank;
 				// For example, my_rank 3 encodes as 28 03, where 28 is (5 << 3) | 0, meaning field
 				// 5 with wire type Varint.
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
 				ProtoWriter.WriteUInt32(my_rank, protoWriter);
 			}
 			// Unknown fields kept from an earlier read go out after all known fields, as in the

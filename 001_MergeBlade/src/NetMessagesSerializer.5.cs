@@ -21,296 +21,296 @@ namespace Merge.Blade
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchChallengeResponse), ((object)obj).GetType());
 			}
-			// Status is a value type, so field 1 is always written, even for StatusCodeOk. A
+			// Status is a value type, so field 1 is always written, even for OK. A
 			// reader therefore sees an explicit 0 rather than relying on the default.
 			Status status = obj.status;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member is mapped to a fixed wire number, not cast, so renaming or
 			// reordering members in Status does not change the bytes. The numbers are not
 			// contiguous; for example 5 to 8 and 10 are never produced. Any new member needs a
 			// case here and a matching case in Read, or it throws.
 			switch (status)
 			{
-			case Status.StatusCodeOk:
+			case Status.OK:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case Status.StatusCodeErrorGeneric:
+			case Status.GENERAL_ERROR:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case Status.StatusCodeErrorDatabase:
+			case Status.INTERNAL_SERVER_ERROR:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case Status.StatusCodeErrorNotImplemented:
+			case Status.ACCESS_DENIED:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case Status.StatusCodeErrorTimeout:
+			case Status.NOT_SUFFICIENT_BALANCE:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case Status.StatusCodeErrorEmailInUse:
+			case Status.INVALID_DATA:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case Status.StatusCodeErrorInvalidParameterName:
+			case Status.WAIT:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case Status.StatusCodeErrorInvalidParameterValue:
+			case Status.CARD_IS_REQUIRED:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case Status.StatusCodeErrorMissingParameter:
+			case Status.YOU_ARE_BLOCKED:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case Status.StatusCodeErrorAuthTokenNotYetActive:
+			case Status.MAINTENANCE:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case Status.StatusCodeErrorAuthTokenNotFound:
+			case Status.CUSTOM_ERROR:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
-			case Status.StatusCodeErrorFacebookAccessDenied:
+			case Status.NO_ITEM_IN_MARKET:
 				ProtoWriter.WriteInt32(16, writer);
 				break;
-			case Status.StatusCodeErrorFacebookPlayerAccountAlreadyExists:
+			case Status.INVALID_CURRENCY:
 				ProtoWriter.WriteInt32(17, writer);
 				break;
-			case Status.StatusCodeErrorFacebookSubscriptionRequired:
+			case Status.COIN_END_CROP_WARNING:
 				ProtoWriter.WriteInt32(18, writer);
 				break;
-			case Status.StatusCodeErrorUmrAlreadyExists:
+			case Status.UPGRADE_GAME:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
-			case Status.StatusCodeErrorUserAlreadyExists:
+			case Status.RESTORE_REQUIRED:
 				ProtoWriter.WriteInt32(20, writer);
 				break;
-			case Status.StatusCodeErrorUserFacebookOnly:
+			case Status.INVALID_TARGET:
 				ProtoWriter.WriteInt32(21, writer);
 				break;
-			case Status.StatusCodeErrorUserIsMerge:
+			case Status.BONUSES_ARE_REQUIRED:
 				ProtoWriter.WriteInt32(22, writer);
 				break;
-			case Status.StatusCodeErrorUserNotFound:
+			case Status.DYNAMIC_ERROR:
 				ProtoWriter.WriteInt32(23, writer);
 				break;
-			case Status.StatusErrorGetPlayerSettings:
+			case Status.DEPRECATED_FUNCTIONALITY:
 				ProtoWriter.WriteInt32(24, writer);
 				break;
-			case Status.StatusCodeErrorIncorrectPassword:
+			case Status.OPERATION_COST_SUSPICIOUS:
 				ProtoWriter.WriteInt32(25, writer);
 				break;
-			case Status.StatusCodeErrorPlayerNameReservationFailed:
+			case Status.OPERATION_INVALID_MULTIPLIER_VALUE:
 				ProtoWriter.WriteInt32(26, writer);
 				break;
-			case Status.StatusErrorDeviceAlreadyAdded:
+			case Status.INVALID_CAPTCHA_RESPONSE:
 				ProtoWriter.WriteInt32(27, writer);
 				break;
-			case Status.StatusErrorWorldNotFound:
+			case Status.FRACTION_BALANCE_ERROR:
 				ProtoWriter.WriteInt32(28, writer);
 				break;
-			case Status.StatusErrorWorldActorNotFound:
+			case Status.TRY_AGAIN:
 				ProtoWriter.WriteInt32(29, writer);
 				break;
-			case Status.StatusErrorWorldTokenMismatch:
+			case Status.LIMIT_OVERFLOW:
 				ProtoWriter.WriteInt32(30, writer);
 				break;
-			case Status.StatusErrorWorldInstanceNotReady:
+			case Status.OVERRIDE_VERSION:
 				ProtoWriter.WriteInt32(31, writer);
 				break;
-			case Status.StatusErrorWorldClientVersionMismatch:
+			case Status.CONFLICT:
 				ProtoWriter.WriteInt32(32, writer);
 				break;
-			case Status.StatusErrorWorldMaxActorsLimitReached:
+			case Status.OUTDATED_CLIENT:
 				ProtoWriter.WriteInt32(33, writer);
 				break;
-			case Status.StatusErrorProfileDoesNotExist:
+			case Status.REQUIREMENT_NOT_MATCHED:
 				ProtoWriter.WriteInt32(34, writer);
 				break;
-			case Status.StatusErrorMatchmakingInvalidDeck:
+			case Status.INVALID_INVENTORY_ITEM:
 				ProtoWriter.WriteInt32(35, writer);
 				break;
-			case Status.StatusErrorMatchmakingInvalidConfiguration:
+			case Status.BLADE_OPERATION_ERROR:
 				ProtoWriter.WriteInt32(36, writer);
 				break;
-			case Status.StatusErrorMatchmakingMatchAlreadyExists:
+			case Status.UPGRADE_STATISTICS_ERROR:
 				ProtoWriter.WriteInt32(37, writer);
 				break;
-			case Status.StatusErrorMatchmakingAlreadyQueued:
+			case Status.KEY_OWN_ERROR:
 				ProtoWriter.WriteInt32(38, writer);
 				break;
-			case Status.StatusErrorMatchmakingTurnExpired:
+			case Status.RESET_API_ERROR:
 				ProtoWriter.WriteInt32(39, writer);
 				break;
-			case Status.StatusErrorEnergyTradeSourceInvalid:
+			case Status.API_RESET_DATA:
 				ProtoWriter.WriteInt32(40, writer);
 				break;
-			case Status.StatusErrorEnergyTradeOfferExists:
+			case Status.INVALID_SUBSCIPTION:
 				ProtoWriter.WriteInt32(41, writer);
 				break;
-			case Status.StatusErrorEnergyTradeOfferMissing:
+			case Status.INVALID_SUBSCIPTION_TYPE:
 				ProtoWriter.WriteInt32(42, writer);
 				break;
-			case Status.StatusErrorEnergyTradeDuplicateSandwich:
+			case Status.INVALID_SUBSCIPTION_PACK:
 				ProtoWriter.WriteInt32(43, writer);
 				break;
-			case Status.StatusErrorCheatLevelDetected:
+			case Status.SUBSCRIPTION_VALIDATION_ERROR:
 				ProtoWriter.WriteInt32(44, writer);
 				break;
-			case Status.StatusErrorSupportTicketInMemory:
+			case Status.SUBSCRIPTION_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(45, writer);
 				break;
-			case Status.StatusErrorSupportTicketInDatabase:
+			case Status.GRAB_TUTORIAL_ERROR:
 				ProtoWriter.WriteInt32(46, writer);
 				break;
-			case Status.StatusErrorSupportInvalidTicket:
+			case Status.TUTORIAL_BEING_GRABBED:
 				ProtoWriter.WriteInt32(47, writer);
 				break;
-			case Status.StatusErrorSupportValueMissing:
+			case Status.CHAT_MSG_LIMIT_OVERFLOW:
 				ProtoWriter.WriteInt32(48, writer);
 				break;
-			case Status.StatusErrorNameInValid:
+			case Status.CHAT_REPEATS_HISTORY_SIZE:
 				ProtoWriter.WriteInt32(49, writer);
 				break;
-			case Status.StatusErrorFacebookAuthFailed:
+			case Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
 				ProtoWriter.WriteInt32(50, writer);
 				break;
-			case Status.StatusErrorCharacterNameInValid:
+			case Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
 				ProtoWriter.WriteInt32(51, writer);
 				break;
-			case Status.StatusErrorGuildAlreadyExists:
+			case Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
 				ProtoWriter.WriteInt32(52, writer);
 				break;
-			case Status.StatusErrorUserIsInGuild:
+			case Status.NO_FRIENDS_LIST:
 				ProtoWriter.WriteInt32(53, writer);
 				break;
-			case Status.StatusErrorGuildRankDoesNotExist:
+			case Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
 				ProtoWriter.WriteInt32(54, writer);
 				break;
-			case Status.StatuseErrorGuildRequest:
+			case Status.CANT_REMOVE_SERVICE_ACCOUNT:
 				ProtoWriter.WriteInt32(55, writer);
 				break;
-			case Status.StatusErrorGuildTransactionAlreadyExists:
+			case Status.INVALID_SERVICE_ACCOUNT:
 				ProtoWriter.WriteInt32(56, writer);
 				break;
-			case Status.StatusErrorGuildTransactionWouldPutGuildInDebt:
+			case Status.INVALID_SERVICE_ACCOUNT_TYPE:
 				ProtoWriter.WriteInt32(57, writer);
 				break;
-			case Status.StatusErrorGuildTransactionTypeRequiresSender:
+			case Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
 				ProtoWriter.WriteInt32(58, writer);
 				break;
-			case Status.StatusErrorGuildRankNotSpecifiedInTransaction:
+			case Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
 				ProtoWriter.WriteInt32(59, writer);
 				break;
-			case Status.StatusErrorGuildRankPermissionDenied:
+			case Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
 				ProtoWriter.WriteInt32(60, writer);
 				break;
-			case Status.StatusErrorGuildMissingRequest:
+			case Status.INVALID_PAY_GATE_VALUE:
 				ProtoWriter.WriteInt32(61, writer);
 				break;
-			case Status.StatusErrorGuildRankHasMembers:
+			case Status.API_ERROR:
 				ProtoWriter.WriteInt32(62, writer);
 				break;
-			case Status.StatusErrorGuildCannotDemoteLowestRank:
+			case Status.SERVICE_ACCOUNT_NOT_REGISTERED:
 				ProtoWriter.WriteInt32(63, writer);
 				break;
-			case Status.StatusErrorGuildTransactionRankNotAppropriate:
+			case Status.LEADBOLT_API_TOKEN_ERROR:
 				ProtoWriter.WriteInt32(64, writer);
 				break;
-			case Status.StatusErrorGuildTransactionNotCapturedInRestedState:
+			case Status.INVALID_ITEM_BITE_ID:
 				ProtoWriter.WriteInt32(65, writer);
 				break;
-			case Status.StatusErrorGuildTransactionTypeDoesNotAllowOtherParty:
+			case Status.INVALID_AMONUT_FOR_ACTION:
 				ProtoWriter.WriteInt32(66, writer);
 				break;
-			case Status.StatusErrorGuildFacebookTokenDecryptionFailed:
+			case Status.STORE_ERROR:
 				ProtoWriter.WriteInt32(67, writer);
 				break;
-			case Status.StatusErrorCampaignInitLocked:
+			case Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
 				ProtoWriter.WriteInt32(68, writer);
 				break;
-			case Status.StatusErrorSecurityForkedOverDosThreshold:
+			case Status.NO_FREE_ML_ORDER:
 				ProtoWriter.WriteInt32(69, writer);
 				break;
-			case Status.StatusErrorActionAckMissing:
+			case Status.ALREADY_FIRST_AID_ML_GRABED:
 				ProtoWriter.WriteInt32(70, writer);
 				break;
-			case Status.StatusErrorWorld:
+			case Status.INVALID_FIGHT_ACTION:
 				ProtoWriter.WriteInt32(71, writer);
 				break;
-			case Status.StatusErrorAmpNodeReservationExpired:
+			case Status.INVALID_FAST_FIGHT_COST:
 				ProtoWriter.WriteInt32(72, writer);
 				break;
-			case Status.StatusErrorChatFunctionDisabled:
+			case Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
 				ProtoWriter.WriteInt32(73, writer);
 				break;
-			case Status.StatusErrorSecurityDowntime:
+			case Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
 				ProtoWriter.WriteInt32(74, writer);
 				break;
-			case Status.StatusErrorUserBannedFromChat:
+			case Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
 				ProtoWriter.WriteInt32(75, writer);
 				break;
-			case Status.StatusErrorUserBannedFromForums:
+			case Status.ACTION_NEED_TO_BE_REJECTED:
 				ProtoWriter.WriteInt32(76, writer);
 				break;
-			case Status.StatusErrorSecurityForkedOverTimeThreshold:
+			case Status.UP_BOMB_FOR_CROP:
 				ProtoWriter.WriteInt32(77, writer);
 				break;
-			case Status.StatusErrorWorldMaxEntityLimitReached:
+			case Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
 				ProtoWriter.WriteInt32(78, writer);
 				break;
-			case Status.StatusErrorWorldCreationFailed:
+			case Status.WRANG_FLORA_STORAGE_ENCODING:
 				ProtoWriter.WriteInt32(79, writer);
 				break;
-			case Status.StatusCodeErrorInvalidResource:
+			case Status.WRONG_FERMENTER_QUEUE_ENCODING:
 				ProtoWriter.WriteInt32(80, writer);
 				break;
-			case Status.StatusCodeErrorNoResourceList:
+			case Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
 				ProtoWriter.WriteInt32(81, writer);
 				break;
-			case Status.StatusCodeErrorResourceUnchanged:
+			case Status.FERMENTATION_IN_PROGRESS:
 				ProtoWriter.WriteInt32(82, writer);
 				break;
-			case Status.StatusCodeErrorValueOutOfRange:
+			case Status.CANNOT_START_MORPHING:
 				ProtoWriter.WriteInt32(83, writer);
 				break;
-			case Status.StatusCodeErrorEnergyOfferExpired:
+			case Status.EXCEED_FERMENTER_LIMIT:
 				ProtoWriter.WriteInt32(84, writer);
 				break;
-			case Status.StatusCodeErrorEnergyTradeBlocked:
+			case Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
 				ProtoWriter.WriteInt32(85, writer);
 				break;
-			case Status.StatusCodeErrorEnergyOfferMissing:
+			case Status.CANNOT_UNMORPH:
 				ProtoWriter.WriteInt32(86, writer);
 				break;
-			case Status.StatusCodeErrorResourceTransactionFailed:
+			case Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
 				ProtoWriter.WriteInt32(87, writer);
 				break;
-			case Status.StatusCodeErrorOfferKeyNoMatch:
+			case Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
 				ProtoWriter.WriteInt32(88, writer);
 				break;
-			case Status.restrictedNameMessageSpotted:
+			case Status.BIND_USER_ALREADY_EXISTS:
 				ProtoWriter.WriteInt32(89, writer);
 				break;
-			case Status.StatusErrorSecurityTimeDisruption:
+			case Status.INPUT_VALIDATION_ERROR:
 				ProtoWriter.WriteInt32(90, writer);
 				break;
-			case Status.StatusErrorCharacterDeleteFailed:
+			case Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
 				ProtoWriter.WriteInt32(91, writer);
 				break;
-			case Status.StatusErrorCharacterRestoreFailed:
+			case Status.PAY_FOR_BONUS_ROLL_DICE:
 				ProtoWriter.WriteInt32(92, writer);
 				break;
-			case Status.StatusErrorDailyQuestNotAvailable:
+			case Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
 				ProtoWriter.WriteInt32(93, writer);
 				break;
-			case Status.AmpMatchLeaved:
+			case Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
 				ProtoWriter.WriteInt32(94, writer);
 				break;
-			case Status.AmpMatchUserTimeout:
+			case Status.CHEATERS_DETECTED:
 				ProtoWriter.WriteInt32(95, writer);
 				break;
-			case Status.AmpTooManyUsersInQueue:
+			case Status.INVALID_BADGE_TYPE:
 				ProtoWriter.WriteInt32(96, writer);
 				break;
-			case Status.AmpNoMatchFound:
+			case Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
 				ProtoWriter.WriteInt32(97, writer);
 				break;
-			case Status.AmpMatchTimeout:
+			case Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
 				ProtoWriter.WriteInt32(98, writer);
 				break;
 			// A Status value with no case here, such as an out-of-range cast integer, makes
@@ -382,286 +382,286 @@ namespace Merge.Blade
 					switch (value)
 					{
 					case 0:
-						status = Status.StatusCodeOk;
+						status = Status.OK;
 						break;
 					case 1:
-						status = Status.StatusCodeErrorGeneric;
+						status = Status.GENERAL_ERROR;
 						break;
 					case 2:
-						status = Status.StatusCodeErrorDatabase;
+						status = Status.INTERNAL_SERVER_ERROR;
 						break;
 					case 3:
-						status = Status.StatusCodeErrorNotImplemented;
+						status = Status.ACCESS_DENIED;
 						break;
 					case 4:
-						status = Status.StatusCodeErrorTimeout;
+						status = Status.NOT_SUFFICIENT_BALANCE;
 						break;
 					case 9:
-						status = Status.StatusCodeErrorEmailInUse;
+						status = Status.INVALID_DATA;
 						break;
 					case 11:
-						status = Status.StatusCodeErrorInvalidParameterName;
+						status = Status.WAIT;
 						break;
 					case 12:
-						status = Status.StatusCodeErrorInvalidParameterValue;
+						status = Status.CARD_IS_REQUIRED;
 						break;
 					case 13:
-						status = Status.StatusCodeErrorMissingParameter;
+						status = Status.YOU_ARE_BLOCKED;
 						break;
 					case 14:
-						status = Status.StatusCodeErrorAuthTokenNotYetActive;
+						status = Status.MAINTENANCE;
 						break;
 					case 15:
-						status = Status.StatusCodeErrorAuthTokenNotFound;
+						status = Status.CUSTOM_ERROR;
 						break;
 					case 16:
-						status = Status.StatusCodeErrorFacebookAccessDenied;
+						status = Status.NO_ITEM_IN_MARKET;
 						break;
 					case 17:
-						status = Status.StatusCodeErrorFacebookPlayerAccountAlreadyExists;
+						status = Status.INVALID_CURRENCY;
 						break;
 					case 18:
-						status = Status.StatusCodeErrorFacebookSubscriptionRequired;
+						status = Status.COIN_END_CROP_WARNING;
 						break;
 					case 19:
-						status = Status.StatusCodeErrorUmrAlreadyExists;
+						status = Status.UPGRADE_GAME;
 						break;
 					case 20:
-						status = Status.StatusCodeErrorUserAlreadyExists;
+						status = Status.RESTORE_REQUIRED;
 						break;
 					case 21:
-						status = Status.StatusCodeErrorUserFacebookOnly;
+						status = Status.INVALID_TARGET;
 						break;
 					case 22:
-						status = Status.StatusCodeErrorUserIsMerge;
+						status = Status.BONUSES_ARE_REQUIRED;
 						break;
 					case 23:
-						status = Status.StatusCodeErrorUserNotFound;
+						status = Status.DYNAMIC_ERROR;
 						break;
 					case 24:
-						status = Status.StatusErrorGetPlayerSettings;
+						status = Status.DEPRECATED_FUNCTIONALITY;
 						break;
 					case 25:
-						status = Status.StatusCodeErrorIncorrectPassword;
+						status = Status.OPERATION_COST_SUSPICIOUS;
 						break;
 					case 26:
-						status = Status.StatusCodeErrorPlayerNameReservationFailed;
+						status = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 						break;
 					case 27:
-						status = Status.StatusErrorDeviceAlreadyAdded;
+						status = Status.INVALID_CAPTCHA_RESPONSE;
 						break;
 					case 28:
-						status = Status.StatusErrorWorldNotFound;
+						status = Status.FRACTION_BALANCE_ERROR;
 						break;
 					case 29:
-						status = Status.StatusErrorWorldActorNotFound;
+						status = Status.TRY_AGAIN;
 						break;
 					case 30:
-						status = Status.StatusErrorWorldTokenMismatch;
+						status = Status.LIMIT_OVERFLOW;
 						break;
 					case 31:
-						status = Status.StatusErrorWorldInstanceNotReady;
+						status = Status.OVERRIDE_VERSION;
 						break;
 					case 32:
-						status = Status.StatusErrorWorldClientVersionMismatch;
+						status = Status.CONFLICT;
 						break;
 					case 33:
-						status = Status.StatusErrorWorldMaxActorsLimitReached;
+						status = Status.OUTDATED_CLIENT;
 						break;
 					case 34:
-						status = Status.StatusErrorProfileDoesNotExist;
+						status = Status.REQUIREMENT_NOT_MATCHED;
 						break;
 					case 35:
-						status = Status.StatusErrorMatchmakingInvalidDeck;
+						status = Status.INVALID_INVENTORY_ITEM;
 						break;
 					case 36:
-						status = Status.StatusErrorMatchmakingInvalidConfiguration;
+						status = Status.BLADE_OPERATION_ERROR;
 						break;
 					case 37:
-						status = Status.StatusErrorMatchmakingMatchAlreadyExists;
+						status = Status.UPGRADE_STATISTICS_ERROR;
 						break;
 					case 38:
-						status = Status.StatusErrorMatchmakingAlreadyQueued;
+						status = Status.KEY_OWN_ERROR;
 						break;
 					case 39:
-						status = Status.StatusErrorMatchmakingTurnExpired;
+						status = Status.RESET_API_ERROR;
 						break;
 					case 40:
-						status = Status.StatusErrorEnergyTradeSourceInvalid;
+						status = Status.API_RESET_DATA;
 						break;
 					case 41:
-						status = Status.StatusErrorEnergyTradeOfferExists;
+						status = Status.INVALID_SUBSCIPTION;
 						break;
 					case 42:
-						status = Status.StatusErrorEnergyTradeOfferMissing;
+						status = Status.INVALID_SUBSCIPTION_TYPE;
 						break;
 					case 43:
-						status = Status.StatusErrorEnergyTradeDuplicateSandwich;
+						status = Status.INVALID_SUBSCIPTION_PACK;
 						break;
 					case 44:
-						status = Status.StatusErrorCheatLevelDetected;
+						status = Status.SUBSCRIPTION_VALIDATION_ERROR;
 						break;
 					case 45:
-						status = Status.StatusErrorSupportTicketInMemory;
+						status = Status.SUBSCRIPTION_UPDATE_ERROR;
 						break;
 					case 46:
-						status = Status.StatusErrorSupportTicketInDatabase;
+						status = Status.GRAB_TUTORIAL_ERROR;
 						break;
 					case 47:
-						status = Status.StatusErrorSupportInvalidTicket;
+						status = Status.TUTORIAL_BEING_GRABBED;
 						break;
 					case 48:
-						status = Status.StatusErrorSupportValueMissing;
+						status = Status.CHAT_MSG_LIMIT_OVERFLOW;
 						break;
 					case 49:
-						status = Status.StatusErrorNameInValid;
+						status = Status.CHAT_REPEATS_HISTORY_SIZE;
 						break;
 					case 50:
-						status = Status.StatusErrorFacebookAuthFailed;
+						status = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 						break;
 					case 51:
-						status = Status.StatusErrorCharacterNameInValid;
+						status = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 						break;
 					case 52:
-						status = Status.StatusErrorGuildAlreadyExists;
+						status = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 						break;
 					case 53:
-						status = Status.StatusErrorUserIsInGuild;
+						status = Status.NO_FRIENDS_LIST;
 						break;
 					case 54:
-						status = Status.StatusErrorGuildRankDoesNotExist;
+						status = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 						break;
 					case 55:
-						status = Status.StatuseErrorGuildRequest;
+						status = Status.CANT_REMOVE_SERVICE_ACCOUNT;
 						break;
 					case 56:
-						status = Status.StatusErrorGuildTransactionAlreadyExists;
+						status = Status.INVALID_SERVICE_ACCOUNT;
 						break;
 					case 57:
-						status = Status.StatusErrorGuildTransactionWouldPutGuildInDebt;
+						status = Status.INVALID_SERVICE_ACCOUNT_TYPE;
 						break;
 					case 58:
-						status = Status.StatusErrorGuildTransactionTypeRequiresSender;
+						status = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 						break;
 					case 59:
-						status = Status.StatusErrorGuildRankNotSpecifiedInTransaction;
+						status = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 						break;
 					case 60:
-						status = Status.StatusErrorGuildRankPermissionDenied;
+						status = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 						break;
 					case 61:
-						status = Status.StatusErrorGuildMissingRequest;
+						status = Status.INVALID_PAY_GATE_VALUE;
 						break;
 					case 62:
-						status = Status.StatusErrorGuildRankHasMembers;
+						status = Status.API_ERROR;
 						break;
 					case 63:
-						status = Status.StatusErrorGuildCannotDemoteLowestRank;
+						status = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 						break;
 					case 64:
-						status = Status.StatusErrorGuildTransactionRankNotAppropriate;
+						status = Status.LEADBOLT_API_TOKEN_ERROR;
 						break;
 					case 65:
-						status = Status.StatusErrorGuildTransactionNotCapturedInRestedState;
+						status = Status.INVALID_ITEM_BITE_ID;
 						break;
 					case 66:
-						status = Status.StatusErrorGuildTransactionTypeDoesNotAllowOtherParty;
+						status = Status.INVALID_AMONUT_FOR_ACTION;
 						break;
 					case 67:
-						status = Status.StatusErrorGuildFacebookTokenDecryptionFailed;
+						status = Status.STORE_ERROR;
 						break;
 					case 68:
-						status = Status.StatusErrorCampaignInitLocked;
+						status = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 						break;
 					case 69:
-						status = Status.StatusErrorSecurityForkedOverDosThreshold;
+						status = Status.NO_FREE_ML_ORDER;
 						break;
 					case 70:
-						status = Status.StatusErrorActionAckMissing;
+						status = Status.ALREADY_FIRST_AID_ML_GRABED;
 						break;
 					case 71:
-						status = Status.StatusErrorWorld;
+						status = Status.INVALID_FIGHT_ACTION;
 						break;
 					case 72:
-						status = Status.StatusErrorAmpNodeReservationExpired;
+						status = Status.INVALID_FAST_FIGHT_COST;
 						break;
 					case 73:
-						status = Status.StatusErrorChatFunctionDisabled;
+						status = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 						break;
 					case 74:
-						status = Status.StatusErrorSecurityDowntime;
+						status = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
 						break;
 					case 75:
-						status = Status.StatusErrorUserBannedFromChat;
+						status = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
 						break;
 					case 76:
-						status = Status.StatusErrorUserBannedFromForums;
+						status = Status.ACTION_NEED_TO_BE_REJECTED;
 						break;
 					case 77:
-						status = Status.StatusErrorSecurityForkedOverTimeThreshold;
+						status = Status.UP_BOMB_FOR_CROP;
 						break;
 					case 78:
-						status = Status.StatusErrorWorldMaxEntityLimitReached;
+						status = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
 						break;
 					case 79:
-						status = Status.StatusErrorWorldCreationFailed;
+						status = Status.WRANG_FLORA_STORAGE_ENCODING;
 						break;
 					case 80:
-						status = Status.StatusCodeErrorInvalidResource;
+						status = Status.WRONG_FERMENTER_QUEUE_ENCODING;
 						break;
 					case 81:
-						status = Status.StatusCodeErrorNoResourceList;
+						status = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
 						break;
 					case 82:
-						status = Status.StatusCodeErrorResourceUnchanged;
+						status = Status.FERMENTATION_IN_PROGRESS;
 						break;
 					case 83:
-						status = Status.StatusCodeErrorValueOutOfRange;
+						status = Status.CANNOT_START_MORPHING;
 						break;
 					case 84:
-						status = Status.StatusCodeErrorEnergyOfferExpired;
+						status = Status.EXCEED_FERMENTER_LIMIT;
 						break;
 					case 85:
-						status = Status.StatusCodeErrorEnergyTradeBlocked;
+						status = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
 						break;
 					case 86:
-						status = Status.StatusCodeErrorEnergyOfferMissing;
+						status = Status.CANNOT_UNMORPH;
 						break;
 					case 87:
-						status = Status.StatusCodeErrorResourceTransactionFailed;
+						status = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
 						break;
 					case 88:
-						status = Status.StatusCodeErrorOfferKeyNoMatch;
+						status = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
 						break;
 					case 89:
-						status = Status.restrictedNameMessageSpotted;
+						status = Status.BIND_USER_ALREADY_EXISTS;
 						break;
 					case 90:
-						status = Status.StatusErrorSecurityTimeDisruption;
+						status = Status.INPUT_VALIDATION_ERROR;
 						break;
 					case 91:
-						status = Status.StatusErrorCharacterDeleteFailed;
+						status = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
 						break;
 					case 92:
-						status = Status.StatusErrorCharacterRestoreFailed;
+						status = Status.PAY_FOR_BONUS_ROLL_DICE;
 						break;
 					case 93:
-						status = Status.StatusErrorDailyQuestNotAvailable;
+						status = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
 						break;
 					case 94:
-						status = Status.AmpMatchLeaved;
+						status = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
 						break;
 					case 95:
-						status = Status.AmpMatchUserTimeout;
+						status = Status.CHEATERS_DETECTED;
 						break;
 					case 96:
-						status = Status.AmpTooManyUsersInQueue;
+						status = Status.INVALID_BADGE_TYPE;
 						break;
 					case 97:
-						status = Status.AmpNoMatchFound;
+						status = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
 						break;
 					case 98:
-						status = Status.AmpMatchTimeout;
+						status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 						break;
 					default:
 						reader.ThrowEnumException(typeof(Status), value);

@@ -19,292 +19,292 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 		NetMessages.Status status = obj2.status;
 		// The status header is written unconditionally, so field 1 is emitted even for OK (wire
 		// value 0). It is never omitted as a default.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// Each enum member maps explicitly to its wire number, so the wire number does not depend
-		// on the member's underlying value. For example, NO_GAME_DEVICE goes out as 9 and
-		// INVALID_AMP_TOKEN as 11. Any change here must be matched in Read.
+		// on the member's underlying value. For example, INVALID_DATA goes out as 9 and
+		// WAIT as 11. Any change here must be matched in Read.
 		switch (status)
 		{
 			case NetMessages.Status.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case NetMessages.Status.ERROR:
+			case NetMessages.Status.GENERAL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case NetMessages.Status.BAD_SESSION_TOKEN:
+			case NetMessages.Status.INTERNAL_SERVER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case NetMessages.Status.CONFIG_PROBLEM:
+			case NetMessages.Status.ACCESS_DENIED:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case NetMessages.Status.REQUEST_CORRUPTION:
+			case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case NetMessages.Status.NO_GAME_DEVICE:
+			case NetMessages.Status.INVALID_DATA:
 				ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-			case NetMessages.Status.INVALID_AMP_TOKEN:
+			case NetMessages.Status.WAIT:
 				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-			case NetMessages.Status.INVALID_LOGIN_PARAMS:
+			case NetMessages.Status.CARD_IS_REQUIRED:
 				ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-			case NetMessages.Status.BAD_GAME_DEVICE:
+			case NetMessages.Status.YOU_ARE_BLOCKED:
 				ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
-			case NetMessages.Status.PEG_OUT_OF_RANGE:
+			case NetMessages.Status.MAINTENANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
-			case NetMessages.Status.PEG_ALREADY_ASSIGNED:
+			case NetMessages.Status.CUSTOM_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 				break;
-			case NetMessages.Status.GSI_UNREACHABLE:
+			case NetMessages.Status.NO_ITEM_IN_MARKET:
 				ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
-			case NetMessages.Status.TARGET_DEVICE_TYPE_MISMATCH:
+			case NetMessages.Status.INVALID_CURRENCY:
 				ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 				break;
-			case NetMessages.Status.USER_PASS_CHANGING_FAILED:
+			case NetMessages.Status.COIN_END_CROP_WARNING:
 				ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 				break;
-			case NetMessages.Status.INVALID_USER_PASS_LENGTH:
+			case NetMessages.Status.UPGRADE_GAME:
 				ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 				break;
-			case NetMessages.Status.INVALID_USERNAME_PASSWORD:
+			case NetMessages.Status.RESTORE_REQUIRED:
 				ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 				break;
-			case NetMessages.Status.INVALID_USER_GROUP:
+			case NetMessages.Status.INVALID_TARGET:
 				ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 				break;
-			case NetMessages.Status.DUPLICATE_USER:
+			case NetMessages.Status.BONUSES_ARE_REQUIRED:
 				ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 				break;
-			case NetMessages.Status.OWNER_CANT_BE_REMOVED:
+			case NetMessages.Status.DYNAMIC_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 				break;
-			case NetMessages.Status.CANT_MODIFY_OWN_USERNAME_OR_GROUP:
+			case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
 				ProtoBuf.ProtoWriter.WriteInt32(24, dest);
 				break;
-			case NetMessages.Status.CLIENT_VERSION_TOO_OLD:
+			case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
 				ProtoBuf.ProtoWriter.WriteInt32(25, dest);
 				break;
-			case NetMessages.Status.GSI_ISSUE_CREATING_SESSION:
+			case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
 				ProtoBuf.ProtoWriter.WriteInt32(26, dest);
 				break;
-			case NetMessages.Status.LOGIN_FAILURE:
+			case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
 				ProtoBuf.ProtoWriter.WriteInt32(27, dest);
 				break;
-			case NetMessages.Status.USER_NEEDS_RESET_PASS:
+			case NetMessages.Status.FRACTION_BALANCE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(28, dest);
 				break;
-			case NetMessages.Status.SYSTEM_CANT_USE_PUBLIC_VPC:
+			case NetMessages.Status.TRY_AGAIN:
 				ProtoBuf.ProtoWriter.WriteInt32(29, dest);
 				break;
-			case NetMessages.Status.GRAINS_FULL:
+			case NetMessages.Status.LIMIT_OVERFLOW:
 				ProtoBuf.ProtoWriter.WriteInt32(30, dest);
 				break;
-			case NetMessages.Status.GRAINS_MISSING:
+			case NetMessages.Status.OVERRIDE_VERSION:
 				ProtoBuf.ProtoWriter.WriteInt32(31, dest);
 				break;
-			case NetMessages.Status.DEVICE_COUNT_IS_ZERO:
+			case NetMessages.Status.CONFLICT:
 				ProtoBuf.ProtoWriter.WriteInt32(32, dest);
 				break;
-			case NetMessages.Status.CLAIM_FAILED_BY_GAME:
+			case NetMessages.Status.OUTDATED_CLIENT:
 				ProtoBuf.ProtoWriter.WriteInt32(33, dest);
 				break;
-			case NetMessages.Status.CLAIM_FAILED_BY_GAME_BAD_VERSION:
+			case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
 				ProtoBuf.ProtoWriter.WriteInt32(34, dest);
 				break;
-			case NetMessages.Status.CLAIM_FAILED_BY_GAME_BAD_GAME_PARAMS:
+			case NetMessages.Status.INVALID_INVENTORY_ITEM:
 				ProtoBuf.ProtoWriter.WriteInt32(35, dest);
 				break;
-			case NetMessages.Status.CLAIM_FAILED_BY_YODA:
+			case NetMessages.Status.BLADE_OPERATION_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(36, dest);
 				break;
-			case NetMessages.Status.CLAIM_FAILED_BY_YODA_VERSION:
+			case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37, dest);
 				break;
-			case NetMessages.Status.CLAIM_FAILED_BY_YODA_BAD_GAME_PARAMS:
+			case NetMessages.Status.KEY_OWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(38, dest);
 				break;
-			case NetMessages.Status.CLAIM_FAILED_BY_GAME_NOT_READY:
+			case NetMessages.Status.RESET_API_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39, dest);
 				break;
-			case NetMessages.Status.INVALID_ADMIN_TOKEN:
+			case NetMessages.Status.API_RESET_DATA:
 				ProtoBuf.ProtoWriter.WriteInt32(40, dest);
 				break;
-			case NetMessages.Status.NEED_NEW_ADMIN_TOKEN:
+			case NetMessages.Status.INVALID_SUBSCIPTION:
 				ProtoBuf.ProtoWriter.WriteInt32(41, dest);
 				break;
-			case NetMessages.Status.INVALID_NEW_PASSWORD:
+			case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(42, dest);
 				break;
-			case NetMessages.Status.OLD_PASSWORD_DOES_NOT_MATCH:
+			case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
 				ProtoBuf.ProtoWriter.WriteInt32(43, dest);
 				break;
-			case NetMessages.Status.TARGET_USER_NOT_FOUND:
+			case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(44, dest);
 				break;
-			case NetMessages.Status.CANT_MODIFY_OWN_USERNAME_CONFIG:
+			case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(45, dest);
 				break;
-			case NetMessages.Status.CANT_MODIFY_OWN_GROUP:
+			case NetMessages.Status.GRAB_TUTORIAL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(46, dest);
 				break;
-			case NetMessages.Status.NO_USERS_FOUND:
+			case NetMessages.Status.TUTORIAL_BEING_GRABBED:
 				ProtoBuf.ProtoWriter.WriteInt32(47, dest);
 				break;
-			case NetMessages.Status.BAD_PROVISIONAL_TOKEN:
+			case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
 				ProtoBuf.ProtoWriter.WriteInt32(48, dest);
 				break;
-			case NetMessages.Status.UNREFERENCED_PROVISIONAL_TOKEN:
+			case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
 				ProtoBuf.ProtoWriter.WriteInt32(49, dest);
 				break;
-			case NetMessages.Status.NO_GAME_UP_FOR_INSTALLATION:
+			case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
 				ProtoBuf.ProtoWriter.WriteInt32(50, dest);
 				break;
-			case NetMessages.Status.PERMISSION_DENIED:
+			case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
 				ProtoBuf.ProtoWriter.WriteInt32(51, dest);
 				break;
-			case NetMessages.Status.GAME_DEVICE_ALREADY_IN_USE:
+			case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
 				ProtoBuf.ProtoWriter.WriteInt32(52, dest);
 				break;
-			case NetMessages.Status.SESSION_HAS_BEEN_ENDED:
+			case NetMessages.Status.NO_FRIENDS_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(53, dest);
 				break;
-			case NetMessages.Status.RECOVER_NOT_NODE_SPECIFIC:
+			case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
 				ProtoBuf.ProtoWriter.WriteInt32(54, dest);
 				break;
-			case NetMessages.Status.DEVICE_ALREADY_EXISTS:
+			case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(55, dest);
 				break;
-			case NetMessages.Status.VDQ_LOCAL_SERVER_FULL:
+			case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(56, dest);
 				break;
-			case NetMessages.Status.VDQ_GLOBAL_SERVER_FULL:
+			case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(57, dest);
 				break;
-			case NetMessages.Status.NODE_ONLY_RESTART_UNSUPPORTED_BY_GAME:
+			case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
 				ProtoBuf.ProtoWriter.WriteInt32(58, dest);
 				break;
-			case NetMessages.Status.NODE_ONLY_RESTART_POST_CONTROL_MSG_FAILED:
+			case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
 				ProtoBuf.ProtoWriter.WriteInt32(59, dest);
 				break;
-			case NetMessages.Status.UPDATE_AND_RESTART_REQUIRED:
+			case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(60, dest);
 				break;
-			case NetMessages.Status.NODE_LIST_CHANGED_BEFORE_YODA_STARTUP:
+			case NetMessages.Status.INVALID_PAY_GATE_VALUE:
 				ProtoBuf.ProtoWriter.WriteInt32(61, dest);
 				break;
-			case NetMessages.Status.NODE_FAILED_BEFORE_YODA_STARTUP:
+			case NetMessages.Status.API_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(62, dest);
 				break;
-			case NetMessages.Status.INVALID_IP_ADDRESS:
+			case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
 				ProtoBuf.ProtoWriter.WriteInt32(63, dest);
 				break;
-			case NetMessages.Status.FIELD_IS_NOT_CONFIGURABLE:
+			case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(64, dest);
 				break;
-			case NetMessages.Status.INVALID_NETMASK:
+			case NetMessages.Status.INVALID_ITEM_BITE_ID:
 				ProtoBuf.ProtoWriter.WriteInt32(65, dest);
 				break;
-			case NetMessages.Status.INVALID_GATEWAY:
+			case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(66, dest);
 				break;
-			case NetMessages.Status.INVALID_VLAN:
+			case NetMessages.Status.STORE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(67, dest);
 				break;
-			case NetMessages.Status.INVALID_EXTERNAL_NIC:
+			case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
 				ProtoBuf.ProtoWriter.WriteInt32(68, dest);
 				break;
-			case NetMessages.Status.INVALID_INTERNAL_NIC:
+			case NetMessages.Status.NO_FREE_ML_ORDER:
 				ProtoBuf.ProtoWriter.WriteInt32(69, dest);
 				break;
-			case NetMessages.Status.NODE_LOSS_NONE_UNDER_TOLERANCE:
+			case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
 				ProtoBuf.ProtoWriter.WriteInt32(70, dest);
 				break;
-			case NetMessages.Status.NODE_LOSS_OVER_TOLERANCE:
+			case NetMessages.Status.INVALID_FIGHT_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(71, dest);
 				break;
-			case NetMessages.Status.OVERSIZE_MESSAGE:
+			case NetMessages.Status.INVALID_FAST_FIGHT_COST:
 				ProtoBuf.ProtoWriter.WriteInt32(72, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_NET_ERROR:
+			case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
 				ProtoBuf.ProtoWriter.WriteInt32(73, dest);
 				break;
-			case NetMessages.Status.GAME_DEVICE_UPADATE_FAILED:
+			case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
 				ProtoBuf.ProtoWriter.WriteInt32(74, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_UNSUPPORTED_FOR_BLOCK:
+			case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
 				ProtoBuf.ProtoWriter.WriteInt32(75, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_ISO_ERROR:
+			case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
 				ProtoBuf.ProtoWriter.WriteInt32(76, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_SWITCH_MGMT_ERROR:
+			case NetMessages.Status.UP_BOMB_FOR_CROP:
 				ProtoBuf.ProtoWriter.WriteInt32(77, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_HMAC_ERROR:
+			case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
 				ProtoBuf.ProtoWriter.WriteInt32(78, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_HUNK_ERROR:
+			case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
 				ProtoBuf.ProtoWriter.WriteInt32(79, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_DOWNLOAD_GSI_ERROR:
+			case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
 				ProtoBuf.ProtoWriter.WriteInt32(80, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_RESTORE_GSI_ERROR:
+			case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
 				ProtoBuf.ProtoWriter.WriteInt32(81, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_SAVE_GSI_ERROR:
+			case NetMessages.Status.FERMENTATION_IN_PROGRESS:
 				ProtoBuf.ProtoWriter.WriteInt32(82, dest);
 				break;
-			case NetMessages.Status.PROVISIONING_FILESYSTEM_ERROR:
+			case NetMessages.Status.CANNOT_START_MORPHING:
 				ProtoBuf.ProtoWriter.WriteInt32(83, dest);
 				break;
-			case NetMessages.Status.TDR_MO_JOB_CREATION_ERROR:
+			case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
 				ProtoBuf.ProtoWriter.WriteInt32(84, dest);
 				break;
-			case NetMessages.Status.TDR_CLAIM_FAILED_BY_GAME:
+			case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
 				ProtoBuf.ProtoWriter.WriteInt32(85, dest);
 				break;
-			case NetMessages.Status.BAD_TDR_TARGET:
+			case NetMessages.Status.CANNOT_UNMORPH:
 				ProtoBuf.ProtoWriter.WriteInt32(86, dest);
 				break;
-			case NetMessages.Status.NO_DRIVE_BAD:
+			case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
 				ProtoBuf.ProtoWriter.WriteInt32(87, dest);
 				break;
-			case NetMessages.Status.TDR_JOB_CREATED_BUT_NOT_STARTED_BAD:
+			case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
 				ProtoBuf.ProtoWriter.WriteInt32(88, dest);
 				break;
-			case NetMessages.Status.NO_DRIVE_BAD_NOR_GOOD:
+			case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
 				ProtoBuf.ProtoWriter.WriteInt32(89, dest);
 				break;
-			case NetMessages.Status.BAD_DRIVE_HEALTH:
+			case NetMessages.Status.INPUT_VALIDATION_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(90, dest);
 				break;
-			case NetMessages.Status.USER_PASS_CHANGING_FAILED_INVALID_USERNAME:
+			case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
 				ProtoBuf.ProtoWriter.WriteInt32(91, dest);
 				break;
-			case NetMessages.Status.GSI_UNREACHABLE_RESTART_OR_NEW_DRIVES_ADDED:
+			case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
 				ProtoBuf.ProtoWriter.WriteInt32(92, dest);
 				break;
-			case NetMessages.Status.MO_JOB_NO_LONGER_ACTIVE:
+			case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(93, dest);
 				break;
-			case NetMessages.Status.MO_NO_LONGER_ACTIVE_ALREADY_CHECKED_OUT:
+			case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(94, dest);
 				break;
-			case NetMessages.Status.GSI_UNREACHABLE_BAD_SESSION_TOKEN:
+			case NetMessages.Status.CHEATERS_DETECTED:
 				ProtoBuf.ProtoWriter.WriteInt32(95, dest);
 				break;
-			case NetMessages.Status.BAD_CREDENTIAL_STATE:
+			case NetMessages.Status.INVALID_BADGE_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(96, dest);
 				break;
-			case NetMessages.Status.CLAIM_FAILED_BY_GAME_BAD_STATE:
+			case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
 				ProtoBuf.ProtoWriter.WriteInt32(97, dest);
 				break;
-			case NetMessages.Status.OPERATION_NOT_SUPPORTED:
+			case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
 				ProtoBuf.ProtoWriter.WriteInt32(98, dest);
 				break;
 			default:
@@ -357,285 +357,285 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 					status = NetMessages.Status.OK;
 					break;
 				case 1:
-					status = NetMessages.Status.ERROR;
+					status = NetMessages.Status.GENERAL_ERROR;
 					break;
 				case 2:
-					status = NetMessages.Status.BAD_SESSION_TOKEN;
+					status = NetMessages.Status.INTERNAL_SERVER_ERROR;
 					break;
 				case 3:
-					status = NetMessages.Status.CONFIG_PROBLEM;
+					status = NetMessages.Status.ACCESS_DENIED;
 					break;
 				case 4:
-					status = NetMessages.Status.REQUEST_CORRUPTION;
+					status = NetMessages.Status.NOT_SUFFICIENT_BALANCE;
 					break;
 				// Wire numbers 5 to 8 and 10 have no case here, so they fall through to the
 				// default and throw, just like values above 98 or below 0.
 				case 9:
-					status = NetMessages.Status.NO_GAME_DEVICE;
+					status = NetMessages.Status.INVALID_DATA;
 					break;
 				case 11:
-					status = NetMessages.Status.INVALID_AMP_TOKEN;
+					status = NetMessages.Status.WAIT;
 					break;
 				case 12:
-					status = NetMessages.Status.INVALID_LOGIN_PARAMS;
+					status = NetMessages.Status.CARD_IS_REQUIRED;
 					break;
 				case 13:
-					status = NetMessages.Status.BAD_GAME_DEVICE;
+					status = NetMessages.Status.YOU_ARE_BLOCKED;
 					break;
 				case 14:
-					status = NetMessages.Status.PEG_OUT_OF_RANGE;
+					status = NetMessages.Status.MAINTENANCE;
 					break;
 				case 15:
-					status = NetMessages.Status.PEG_ALREADY_ASSIGNED;
+					status = NetMessages.Status.CUSTOM_ERROR;
 					break;
 				case 16:
-					status = NetMessages.Status.GSI_UNREACHABLE;
+					status = NetMessages.Status.NO_ITEM_IN_MARKET;
 					break;
 				case 17:
-					status = NetMessages.Status.TARGET_DEVICE_TYPE_MISMATCH;
+					status = NetMessages.Status.INVALID_CURRENCY;
 					break;
 				case 18:
-					status = NetMessages.Status.USER_PASS_CHANGING_FAILED;
+					status = NetMessages.Status.COIN_END_CROP_WARNING;
 					break;
 				case 19:
-					status = NetMessages.Status.INVALID_USER_PASS_LENGTH;
+					status = NetMessages.Status.UPGRADE_GAME;
 					break;
 				case 20:
-					status = NetMessages.Status.INVALID_USERNAME_PASSWORD;
+					status = NetMessages.Status.RESTORE_REQUIRED;
 					break;
 				case 21:
-					status = NetMessages.Status.INVALID_USER_GROUP;
+					status = NetMessages.Status.INVALID_TARGET;
 					break;
 				case 22:
-					status = NetMessages.Status.DUPLICATE_USER;
+					status = NetMessages.Status.BONUSES_ARE_REQUIRED;
 					break;
 				case 23:
-					status = NetMessages.Status.OWNER_CANT_BE_REMOVED;
+					status = NetMessages.Status.DYNAMIC_ERROR;
 					break;
 				case 24:
-					status = NetMessages.Status.CANT_MODIFY_OWN_USERNAME_OR_GROUP;
+					status = NetMessages.Status.DEPRECATED_FUNCTIONALITY;
 					break;
 				case 25:
-					status = NetMessages.Status.CLIENT_VERSION_TOO_OLD;
+					status = NetMessages.Status.OPERATION_COST_SUSPICIOUS;
 					break;
 				case 26:
-					status = NetMessages.Status.GSI_ISSUE_CREATING_SESSION;
+					status = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 					break;
 				case 27:
-					status = NetMessages.Status.LOGIN_FAILURE;
+					status = NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
 					break;
 				case 28:
-					status = NetMessages.Status.USER_NEEDS_RESET_PASS;
+					status = NetMessages.Status.FRACTION_BALANCE_ERROR;
 					break;
 				case 29:
-					status = NetMessages.Status.SYSTEM_CANT_USE_PUBLIC_VPC;
+					status = NetMessages.Status.TRY_AGAIN;
 					break;
 				case 30:
-					status = NetMessages.Status.GRAINS_FULL;
+					status = NetMessages.Status.LIMIT_OVERFLOW;
 					break;
 				case 31:
-					status = NetMessages.Status.GRAINS_MISSING;
+					status = NetMessages.Status.OVERRIDE_VERSION;
 					break;
 				case 32:
-					status = NetMessages.Status.DEVICE_COUNT_IS_ZERO;
+					status = NetMessages.Status.CONFLICT;
 					break;
 				case 33:
-					status = NetMessages.Status.CLAIM_FAILED_BY_GAME;
+					status = NetMessages.Status.OUTDATED_CLIENT;
 					break;
 				case 34:
-					status = NetMessages.Status.CLAIM_FAILED_BY_GAME_BAD_VERSION;
+					status = NetMessages.Status.REQUIREMENT_NOT_MATCHED;
 					break;
 				case 35:
-					status = NetMessages.Status.CLAIM_FAILED_BY_GAME_BAD_GAME_PARAMS;
+					status = NetMessages.Status.INVALID_INVENTORY_ITEM;
 					break;
 				case 36:
-					status = NetMessages.Status.CLAIM_FAILED_BY_YODA;
+					status = NetMessages.Status.BLADE_OPERATION_ERROR;
 					break;
 				case 37:
-					status = NetMessages.Status.CLAIM_FAILED_BY_YODA_VERSION;
+					status = NetMessages.Status.UPGRADE_STATISTICS_ERROR;
 					break;
 				case 38:
-					status = NetMessages.Status.CLAIM_FAILED_BY_YODA_BAD_GAME_PARAMS;
+					status = NetMessages.Status.KEY_OWN_ERROR;
 					break;
 				case 39:
-					status = NetMessages.Status.CLAIM_FAILED_BY_GAME_NOT_READY;
+					status = NetMessages.Status.RESET_API_ERROR;
 					break;
 				case 40:
-					status = NetMessages.Status.INVALID_ADMIN_TOKEN;
+					status = NetMessages.Status.API_RESET_DATA;
 					break;
 				case 41:
-					status = NetMessages.Status.NEED_NEW_ADMIN_TOKEN;
+					status = NetMessages.Status.INVALID_SUBSCIPTION;
 					break;
 				case 42:
-					status = NetMessages.Status.INVALID_NEW_PASSWORD;
+					status = NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
 					break;
 				case 43:
-					status = NetMessages.Status.OLD_PASSWORD_DOES_NOT_MATCH;
+					status = NetMessages.Status.INVALID_SUBSCIPTION_PACK;
 					break;
 				case 44:
-					status = NetMessages.Status.TARGET_USER_NOT_FOUND;
+					status = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
 					break;
 				case 45:
-					status = NetMessages.Status.CANT_MODIFY_OWN_USERNAME_CONFIG;
+					status = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
 					break;
 				case 46:
-					status = NetMessages.Status.CANT_MODIFY_OWN_GROUP;
+					status = NetMessages.Status.GRAB_TUTORIAL_ERROR;
 					break;
 				case 47:
-					status = NetMessages.Status.NO_USERS_FOUND;
+					status = NetMessages.Status.TUTORIAL_BEING_GRABBED;
 					break;
 				case 48:
-					status = NetMessages.Status.BAD_PROVISIONAL_TOKEN;
+					status = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
 					break;
 				case 49:
-					status = NetMessages.Status.UNREFERENCED_PROVISIONAL_TOKEN;
+					status = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
 					break;
 				case 50:
-					status = NetMessages.Status.NO_GAME_UP_FOR_INSTALLATION;
+					status = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 					break;
 				case 51:
-					status = NetMessages.Status.PERMISSION_DENIED;
+					status = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 					break;
 				case 52:
-					status = NetMessages.Status.GAME_DEVICE_ALREADY_IN_USE;
+					status = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 					break;
 				case 53:
-					status = NetMessages.Status.SESSION_HAS_BEEN_ENDED;
+					status = NetMessages.Status.NO_FRIENDS_LIST;
 					break;
 				case 54:
-					status = NetMessages.Status.RECOVER_NOT_NODE_SPECIFIC;
+					status = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 					break;
 				case 55:
-					status = NetMessages.Status.DEVICE_ALREADY_EXISTS;
+					status = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
 					break;
 				case 56:
-					status = NetMessages.Status.VDQ_LOCAL_SERVER_FULL;
+					status = NetMessages.Status.INVALID_SERVICE_ACCOUNT;
 					break;
 				case 57:
-					status = NetMessages.Status.VDQ_GLOBAL_SERVER_FULL;
+					status = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
 					break;
 				case 58:
-					status = NetMessages.Status.NODE_ONLY_RESTART_UNSUPPORTED_BY_GAME;
+					status = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 					break;
 				case 59:
-					status = NetMessages.Status.NODE_ONLY_RESTART_POST_CONTROL_MSG_FAILED;
+					status = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 					break;
 				case 60:
-					status = NetMessages.Status.UPDATE_AND_RESTART_REQUIRED;
+					status = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 					break;
 				case 61:
-					status = NetMessages.Status.NODE_LIST_CHANGED_BEFORE_YODA_STARTUP;
+					status = NetMessages.Status.INVALID_PAY_GATE_VALUE;
 					break;
 				case 62:
-					status = NetMessages.Status.NODE_FAILED_BEFORE_YODA_STARTUP;
+					status = NetMessages.Status.API_ERROR;
 					break;
 				case 63:
-					status = NetMessages.Status.INVALID_IP_ADDRESS;
+					status = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 					break;
 				case 64:
-					status = NetMessages.Status.FIELD_IS_NOT_CONFIGURABLE;
+					status = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
 					break;
 				case 65:
-					status = NetMessages.Status.INVALID_NETMASK;
+					status = NetMessages.Status.INVALID_ITEM_BITE_ID;
 					break;
 				case 66:
-					status = NetMessages.Status.INVALID_GATEWAY;
+					status = NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
 					break;
 				case 67:
-					status = NetMessages.Status.INVALID_VLAN;
+					status = NetMessages.Status.STORE_ERROR;
 					break;
 				case 68:
-					status = NetMessages.Status.INVALID_EXTERNAL_NIC;
+					status = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 					break;
 				case 69:
-					status = NetMessages.Status.INVALID_INTERNAL_NIC;
+					status = NetMessages.Status.NO_FREE_ML_ORDER;
 					break;
 				case 70:
-					status = NetMessages.Status.NODE_LOSS_NONE_UNDER_TOLERANCE;
+					status = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
 					break;
 				case 71:
-					status = NetMessages.Status.NODE_LOSS_OVER_TOLERANCE;
+					status = NetMessages.Status.INVALID_FIGHT_ACTION;
 					break;
 				case 72:
-					status = NetMessages.Status.OVERSIZE_MESSAGE;
+					status = NetMessages.Status.INVALID_FAST_FIGHT_COST;
 					break;
 				case 73:
-					status = NetMessages.Status.PROVISIONING_NET_ERROR;
+					status = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 					break;
 				case 74:
-					status = NetMessages.Status.GAME_DEVICE_UPADATE_FAILED;
+					status = NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
 					break;
 				case 75:
-					status = NetMessages.Status.PROVISIONING_UNSUPPORTED_FOR_BLOCK;
+					status = NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
 					break;
 				case 76:
-					status = NetMessages.Status.PROVISIONING_ISO_ERROR;
+					status = NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
 					break;
 				case 77:
-					status = NetMessages.Status.PROVISIONING_SWITCH_MGMT_ERROR;
+					status = NetMessages.Status.UP_BOMB_FOR_CROP;
 					break;
 				case 78:
-					status = NetMessages.Status.PROVISIONING_HMAC_ERROR;
+					status = NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
 					break;
 				case 79:
-					status = NetMessages.Status.PROVISIONING_HUNK_ERROR;
+					status = NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
 					break;
 				case 80:
-					status = NetMessages.Status.PROVISIONING_DOWNLOAD_GSI_ERROR;
+					status = NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
 					break;
 				case 81:
-					status = NetMessages.Status.PROVISIONING_RESTORE_GSI_ERROR;
+					status = NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
 					break;
 				case 82:
-					status = NetMessages.Status.PROVISIONING_SAVE_GSI_ERROR;
+					status = NetMessages.Status.FERMENTATION_IN_PROGRESS;
 					break;
 				case 83:
-					status = NetMessages.Status.PROVISIONING_FILESYSTEM_ERROR;
+					status = NetMessages.Status.CANNOT_START_MORPHING;
 					break;
 				case 84:
-					status = NetMessages.Status.TDR_MO_JOB_CREATION_ERROR;
+					status = NetMessages.Status.EXCEED_FERMENTER_LIMIT;
 					break;
 				case 85:
-					status = NetMessages.Status.TDR_CLAIM_FAILED_BY_GAME;
+					status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
 					break;
 				case 86:
-					status = NetMessages.Status.BAD_TDR_TARGET;
+					status = NetMessages.Status.CANNOT_UNMORPH;
 					break;
 				case 87:
-					status = NetMessages.Status.NO_DRIVE_BAD;
+					status = NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
 					break;
 				case 88:
-					status = NetMessages.Status.TDR_JOB_CREATED_BUT_NOT_STARTED_BAD;
+					status = NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
 					break;
 				case 89:
-					status = NetMessages.Status.NO_DRIVE_BAD_NOR_GOOD;
+					status = NetMessages.Status.BIND_USER_ALREADY_EXISTS;
 					break;
 				case 90:
-					status = NetMessages.Status.BAD_DRIVE_HEALTH;
+					status = NetMessages.Status.INPUT_VALIDATION_ERROR;
 					break;
 				case 91:
-					status = NetMessages.Status.USER_PASS_CHANGING_FAILED_INVALID_USERNAME;
+					status = NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
 					break;
 				case 92:
-					status = NetMessages.Status.GSI_UNREACHABLE_RESTART_OR_NEW_DRIVES_ADDED;
+					status = NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
 					break;
 				case 93:
-					status = NetMessages.Status.MO_JOB_NO_LONGER_ACTIVE;
+					status = NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
 					break;
 				case 94:
-					status = NetMessages.Status.MO_NO_LONGER_ACTIVE_ALREADY_CHECKED_OUT;
+					status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
 					break;
 				case 95:
-					status = NetMessages.Status.GSI_UNREACHABLE_BAD_SESSION_TOKEN;
+					status = NetMessages.Status.CHEATERS_DETECTED;
 					break;
 				case 96:
-					status = NetMessages.Status.BAD_CREDENTIAL_STATE;
+					status = NetMessages.Status.INVALID_BADGE_TYPE;
 					break;
 				case 97:
-					status = NetMessages.Status.CLAIM_FAILED_BY_GAME_BAD_STATE;
+					status = NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
 					break;
 				case 98:
-					status = NetMessages.Status.OPERATION_NOT_SUPPORTED;
+					status = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 					break;
 				default:
 					// Any number without a case stops the read with an exception. No fallback or
@@ -694,7 +694,7 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 		// checkin_time is always written, including when it is 0, so field 3 is present in every
 		// ticket.
 		ulong checkin_time = obj2.checkin_time;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt64(checkin_time, dest);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj2, dest);
 	}

@@ -16,7 +16,7 @@ global::NetMessages.AmpUpdateGameProgressRequest obj, global::ProtoBuf.ProtoWrit
             uint _match_id = obj.match_id;
             // match_id is written even when it is zero, so field 1 is always on the wire. A reader
             // can never see it missing, only see it as 0.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(_match_id, writer);
             // The score uses Fixed32, so it always takes exactly 4 bytes plus the header. For
             // example, 0f and 123456.7f both cost 5 bytes for this field.
@@ -26,7 +26,7 @@ global::NetMessages.AmpUpdateGameProgressRequest obj, global::ProtoBuf.ProtoWrit
             // progress is written unconditionally, like match_id. A varint keeps small values
             // short: 0 to 127 take one byte, and 300 takes two.
             uint _progress = obj.progress;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt32(_progress, writer);
             // client_data goes out only when the Specified flag is set and the array is non-null.
             // An empty array still writes the header and a zero length, and a reader sees that as
@@ -130,391 +130,391 @@ global::NetMessages.AmpUpdateGameProgressResponse obj, global::ProtoBuf.ProtoWri
             global::NetMessages.Status _status = obj.status;
             // Field 1 is written first for every member. The else-branch below throws for an enum
             // value with no mapping, so nothing past the header is written for it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
-            // SUCCES is 0 on the wire. The spelling is the member's own name and is kept as it
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            // OK is 0 on the wire. The spelling is the member's own name and is kept as it
             // stands.
-            if(_status == global::NetMessages.Status.SUCCES)
+            if(_status == global::NetMessages.Status.OK)
             {
                 // Every mapped number here is between 0 and 98, so each value fits in a single
                 // varint byte.
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
-            else if(_status == global::NetMessages.Status.BAD_REQUEST)
+            else if(_status == global::NetMessages.Status.GENERAL_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
-            else if(_status == global::NetMessages.Status.FORBIDDEN)
+            else if(_status == global::NetMessages.Status.INTERNAL_SERVER_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
-            else if(_status == global::NetMessages.Status.INTERNAL_ERROR)
+            else if(_status == global::NetMessages.Status.ACCESS_DENIED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
-            else if(_status == global::NetMessages.Status.AMP_NOT_FOUND)
+            else if(_status == global::NetMessages.Status.NOT_SUFFICIENT_BALANCE)
             {
                 // Wire numbers 5 to 8 have no member, so after 4 the next mapped value is 9.
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCH_FINISHED)
+            else if(_status == global::NetMessages.Status.INVALID_DATA)
             {
                 // Number 10 is also unmapped, so the sequence resumes at 11. Existing numbers must
                 // not be reused or shifted, or peers will decode a different status.
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             }
-            else if(_status == global::NetMessages.Status.WRONG_GAME)
+            else if(_status == global::NetMessages.Status.WAIT)
             {
                 // From 11 up to 98 the numbers run without gaps. To add a member, give it a new
                 // unused number, and add it both here and in the reader switch.
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             }
-            else if(_status == global::NetMessages.Status.FORCE_LOGOUT)
+            else if(_status == global::NetMessages.Status.CARD_IS_REQUIRED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             }
-            else if(_status == global::NetMessages.Status.BLADE_INTERNAL_ERROR)
+            else if(_status == global::NetMessages.Status.YOU_ARE_BLOCKED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCH_NOT_FOUND)
+            else if(_status == global::NetMessages.Status.MAINTENANCE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             }
-            else if(_status == global::NetMessages.Status.STALE_MESSAGE)
+            else if(_status == global::NetMessages.Status.CUSTOM_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             }
-            else if(_status == global::NetMessages.Status.BAD_CREDENTIALS)
+            else if(_status == global::NetMessages.Status.NO_ITEM_IN_MARKET)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             }
-            else if(_status == global::NetMessages.Status.NO_OLD_NODE)
+            else if(_status == global::NetMessages.Status.INVALID_CURRENCY)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             }
-            else if(_status == global::NetMessages.Status.SERVER_BUSY)
+            else if(_status == global::NetMessages.Status.COIN_END_CROP_WARNING)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             }
-            else if(_status == global::NetMessages.Status.PAYLOAD_INTEGRITY_ERROR)
+            else if(_status == global::NetMessages.Status.UPGRADE_GAME)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             }
-            else if(_status == global::NetMessages.Status.DUPLICATE_USER)
+            else if(_status == global::NetMessages.Status.RESTORE_REQUIRED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_USER_ID)
+            else if(_status == global::NetMessages.Status.INVALID_TARGET)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_PROTOCOL)
+            else if(_status == global::NetMessages.Status.BONUSES_ARE_REQUIRED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_PARAM)
+            else if(_status == global::NetMessages.Status.DYNAMIC_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_SERVER_ID)
+            else if(_status == global::NetMessages.Status.DEPRECATED_FUNCTIONALITY)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             }
-            else if(_status == global::NetMessages.Status.RESOURCE_UNAVAILABLE)
+            else if(_status == global::NetMessages.Status.OPERATION_COST_SUSPICIOUS)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             }
-            else if(_status == global::NetMessages.Status.WRONG_URI)
+            else if(_status == global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCH_TERMINATED)
+            else if(_status == global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
             }
-            else if(_status == global::NetMessages.Status.BLADE_TIMED_OUT)
+            else if(_status == global::NetMessages.Status.FRACTION_BALANCE_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
             }
-            else if(_status == global::NetMessages.Status.BAD_SIGNATURE)
+            else if(_status == global::NetMessages.Status.TRY_AGAIN)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
             }
-            else if(_status == global::NetMessages.Status.REPLAY_DETECTED)
+            else if(_status == global::NetMessages.Status.LIMIT_OVERFLOW)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
             }
-            else if(_status == global::NetMessages.Status.BAD_PAYLOAD)
+            else if(_status == global::NetMessages.Status.OVERRIDE_VERSION)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_USERNAME)
+            else if(_status == global::NetMessages.Status.CONFLICT)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_USER_ID_OR_PASSWORD)
+            else if(_status == global::NetMessages.Status.OUTDATED_CLIENT)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_PASSWORD)
+            else if(_status == global::NetMessages.Status.REQUIREMENT_NOT_MATCHED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_EMAIL)
+            else if(_status == global::NetMessages.Status.INVALID_INVENTORY_ITEM)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(35, writer);
             }
-            else if(_status == global::NetMessages.Status.USERNAME_TAKEN)
+            else if(_status == global::NetMessages.Status.BLADE_OPERATION_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(36, writer);
             }
-            else if(_status == global::NetMessages.Status.PASSWORD_SHOULD_NOT_BE_SAME)
+            else if(_status == global::NetMessages.Status.UPGRADE_STATISTICS_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(37, writer);
             }
-            else if(_status == global::NetMessages.Status.MAX_FRIENDS_LIMIT_REACHED)
+            else if(_status == global::NetMessages.Status.KEY_OWN_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(38, writer);
             }
-            else if(_status == global::NetMessages.Status.INCORRECT_FRIEND_CODE)
+            else if(_status == global::NetMessages.Status.RESET_API_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(39, writer);
             }
-            else if(_status == global::NetMessages.Status.PASSWORD_MISMATCH)
+            else if(_status == global::NetMessages.Status.API_RESET_DATA)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
             }
-            else if(_status == global::NetMessages.Status.ACCOUNT_ALREADY_EXISTS)
+            else if(_status == global::NetMessages.Status.INVALID_SUBSCIPTION)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(41, writer);
             }
-            else if(_status == global::NetMessages.Status.INSUFFICIENT_BALANCE)
+            else if(_status == global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(42, writer);
             }
-            else if(_status == global::NetMessages.Status.INSUFFICIENT_DIAMOND_BALANCE)
+            else if(_status == global::NetMessages.Status.INVALID_SUBSCIPTION_PACK)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(43, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCH_ALREADY_STARTED)
+            else if(_status == global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(44, writer);
             }
-            else if(_status == global::NetMessages.Status.AMP_ITEM_ALREADY_PURCHASED)
+            else if(_status == global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(45, writer);
             }
-            else if(_status == global::NetMessages.Status.SUBSCRIPTION_NOT_INSTALLED)
+            else if(_status == global::NetMessages.Status.GRAB_TUTORIAL_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(46, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_CONNECTION_ERROR)
+            else if(_status == global::NetMessages.Status.TUTORIAL_BEING_GRABBED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(47, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_SCORER_COLLISION)
+            else if(_status == global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(48, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_REJECTED)
+            else if(_status == global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(49, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_TIMEDOUT)
+            else if(_status == global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(50, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_NOT_FOUND)
+            else if(_status == global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_MMG_REGISTRATION_FAILED)
+            else if(_status == global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_FORCED_CANCELLATION)
+            else if(_status == global::NetMessages.Status.NO_FRIENDS_LIST)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(53, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_TOURNAMENT_EXPIRED)
+            else if(_status == global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(54, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_STALE_MESSAGE)
+            else if(_status == global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(55, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_REGION_REDIRECT)
+            else if(_status == global::NetMessages.Status.INVALID_SERVICE_ACCOUNT)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(56, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_JOINED_ANOTHER_TOURNAMENT)
+            else if(_status == global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(57, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_SCORER_REDIRECT)
+            else if(_status == global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(58, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_BLADENODE_REDIRECT)
+            else if(_status == global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(59, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_UNKOWN_MSG)
+            else if(_status == global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(60, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_NO_AMP_POINTS)
+            else if(_status == global::NetMessages.Status.INVALID_PAY_GATE_VALUE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(61, writer);
             }
-            else if(_status == global::NetMessages.Status.ARENA_PLAYER_NOT_IN_MATCH)
+            else if(_status == global::NetMessages.Status.API_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(62, writer);
             }
-            else if(_status == global::NetMessages.Status.ARENA_MATCH_NOT_IN_PROGRESS)
+            else if(_status == global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(63, writer);
             }
-            else if(_status == global::NetMessages.Status.ARENA_HASH_MISMATCH)
+            else if(_status == global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(64, writer);
             }
-            else if(_status == global::NetMessages.Status.ARENA_ELEMENT_OUT_OF_LIMIT)
+            else if(_status == global::NetMessages.Status.INVALID_ITEM_BITE_ID)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(65, writer);
             }
-            else if(_status == global::NetMessages.Status.ARENA_SCORE_MISMATCH)
+            else if(_status == global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(66, writer);
             }
-            else if(_status == global::NetMessages.Status.ARENA_INVALID_GIFT_BOX_COUNT)
+            else if(_status == global::NetMessages.Status.STORE_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(67, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_MATCH_NOT_FOUND)
+            else if(_status == global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(68, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_MATCH_FINISHED)
+            else if(_status == global::NetMessages.Status.NO_FREE_ML_ORDER)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(69, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_LEFT_BEHIND)
+            else if(_status == global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(70, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_ALREADY_LEFT)
+            else if(_status == global::NetMessages.Status.INVALID_FIGHT_ACTION)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(71, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_GIVEN_UP)
+            else if(_status == global::NetMessages.Status.INVALID_FAST_FIGHT_COST)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(72, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_DISCONNECTED)
+            else if(_status == global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(73, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_UPDATE_COUNT_BEHIND_OPPONENT)
+            else if(_status == global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(74, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_EMAIL_REGISTRATION_TYPE)
+            else if(_status == global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(75, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_FBAI_GENDER)
+            else if(_status == global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(76, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_FB_USER_NAME)
+            else if(_status == global::NetMessages.Status.UP_BOMB_FOR_CROP)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(77, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_FB_USER_EMAIL)
+            else if(_status == global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(78, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_PARAMETER_PRIVILEGE_CODE)
+            else if(_status == global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(79, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_PRIVILEGE_CODE)
+            else if(_status == global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(80, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_GIFT_CODE)
+            else if(_status == global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(81, writer);
             }
-            else if(_status == global::NetMessages.Status.INVALID_GIFT_CODE_TYPE)
+            else if(_status == global::NetMessages.Status.FERMENTATION_IN_PROGRESS)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(82, writer);
             }
-            else if(_status == global::NetMessages.Status.DUPLICATED_EMAIL_ADDRESS)
+            else if(_status == global::NetMessages.Status.CANNOT_START_MORPHING)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(83, writer);
             }
-            else if(_status == global::NetMessages.Status.BA_ALREADY_VERIFIED)
+            else if(_status == global::NetMessages.Status.EXCEED_FERMENTER_LIMIT)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(84, writer);
             }
-            else if(_status == global::NetMessages.Status.BA_HAVE_NOT_VERIFIED)
+            else if(_status == global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(85, writer);
             }
-            else if(_status == global::NetMessages.Status.BA_WRONG_TOKEN)
+            else if(_status == global::NetMessages.Status.CANNOT_UNMORPH)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(86, writer);
             }
-            else if(_status == global::NetMessages.Status.BA_EXPIRED_TOKEN)
+            else if(_status == global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(87, writer);
             }
-            else if(_status == global::NetMessages.Status.RESOURCE_EXPIRED)
+            else if(_status == global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(88, writer);
             }
-            else if(_status == global::NetMessages.Status.ALREADY_RECEIVED_RESOURCE)
+            else if(_status == global::NetMessages.Status.BIND_USER_ALREADY_EXISTS)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(89, writer);
             }
-            else if(_status == global::NetMessages.Status.INELIGIBLE_RESOURCE)
+            else if(_status == global::NetMessages.Status.INPUT_VALIDATION_ERROR)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(90, writer);
             }
-            else if(_status == global::NetMessages.Status.NO_COPPA)
+            else if(_status == global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(91, writer);
             }
-            else if(_status == global::NetMessages.Status.MATCHING_PLAYED_IN_THIS_TOURNAMENT_ALREADY)
+            else if(_status == global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(92, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_OPPONENT_RECONNECT_TIMEOUT)
+            else if(_status == global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(93, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_TERMINATION_TIMEOUT)
+            else if(_status == global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(94, writer);
             }
-            else if(_status == global::NetMessages.Status.BATTLE_INVALID_UPDATE)
+            else if(_status == global::NetMessages.Status.CHEATERS_DETECTED)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(95, writer);
             }
-            else if(_status == global::NetMessages.Status.SNP_INVALID_REQ_TOKEN)
+            else if(_status == global::NetMessages.Status.INVALID_BADGE_TYPE)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(96, writer);
             }
-            else if(_status == global::NetMessages.Status.SNP_EXPIRED_REQ_TOKEN)
+            else if(_status == global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(97, writer);
             }
-            else if(_status == global::NetMessages.Status.SNP_PROVIDER_ERROR)
+            else if(_status == global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS)
             {
-                // The last mapped value is 98. Any member added after SNP_PROVIDER_ERROR needs a
+                // The last mapped value is 98. Any member added after NO_USER_FOR_UPDATE_REQUEST_COINS needs a
                 // branch here, or writing it reaches the throw below.
                 global::ProtoBuf.ProtoWriter.WriteInt32(98, writer);
             }
@@ -547,102 +547,102 @@ global::NetMessages.AmpUpdateGameProgressResponse obj, global::ProtoBuf.ProtoRea
                         int wireValue = reader.ReadInt32();
                         switch(wireValue)
                         {
-                            case 0: val = global::NetMessages.Status.SUCCES;break;
-                            case 1: val = global::NetMessages.Status.BAD_REQUEST;break;
-                            case 2: val = global::NetMessages.Status.FORBIDDEN;break;
-                            case 3: val = global::NetMessages.Status.INTERNAL_ERROR;break;
-                            case 4: val = global::NetMessages.Status.AMP_NOT_FOUND;break;
+                            case 0: val = global::NetMessages.Status.OK;break;
+                            case 1: val = global::NetMessages.Status.GENERAL_ERROR;break;
+                            case 2: val = global::NetMessages.Status.INTERNAL_SERVER_ERROR;break;
+                            case 3: val = global::NetMessages.Status.ACCESS_DENIED;break;
+                            case 4: val = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;break;
                             // The reader has the same gaps as the writer. Values 5 to 8 and 10
                             // fall to the default branch.
-                            case 9: val = global::NetMessages.Status.MATCH_FINISHED;break;
-                            case 11: val = global::NetMessages.Status.WRONG_GAME;break;
-                            case 12: val = global::NetMessages.Status.FORCE_LOGOUT;break;
-                            case 13: val = global::NetMessages.Status.BLADE_INTERNAL_ERROR;break;
-                            case 14: val = global::NetMessages.Status.MATCH_NOT_FOUND;break;
-                            case 15: val = global::NetMessages.Status.STALE_MESSAGE;break;
-                            case 16: val = global::NetMessages.Status.BAD_CREDENTIALS;break;
-                            case 17: val = global::NetMessages.Status.NO_OLD_NODE;break;
-                            case 18: val = global::NetMessages.Status.SERVER_BUSY;break;
-                            case 19: val = global::NetMessages.Status.PAYLOAD_INTEGRITY_ERROR;break;
-                            case 20: val = global::NetMessages.Status.DUPLICATE_USER;break;
-                            case 21: val = global::NetMessages.Status.INVALID_USER_ID;break;
-                            case 22: val = global::NetMessages.Status.INVALID_PROTOCOL;break;
-                            case 23: val = global::NetMessages.Status.INVALID_PARAM;break;
-                            case 24: val = global::NetMessages.Status.INVALID_SERVER_ID;break;
-                            case 25: val = global::NetMessages.Status.RESOURCE_UNAVAILABLE;break;
-                            case 26: val = global::NetMessages.Status.WRONG_URI;break;
-                            case 27: val = global::NetMessages.Status.MATCH_TERMINATED;break;
-                            case 28: val = global::NetMessages.Status.BLADE_TIMED_OUT;break;
-                            case 29: val = global::NetMessages.Status.BAD_SIGNATURE;break;
-                            case 30: val = global::NetMessages.Status.REPLAY_DETECTED;break;
-                            case 31: val = global::NetMessages.Status.BAD_PAYLOAD;break;
-                            case 32: val = global::NetMessages.Status.INVALID_USERNAME;break;
-                            case 33: val = global::NetMessages.Status.INVALID_USER_ID_OR_PASSWORD;break;
-                            case 34: val = global::NetMessages.Status.INVALID_PASSWORD;break;
-                            case 35: val = global::NetMessages.Status.INVALID_EMAIL;break;
-                            case 36: val = global::NetMessages.Status.USERNAME_TAKEN;break;
-                            case 37: val = global::NetMessages.Status.PASSWORD_SHOULD_NOT_BE_SAME;break;
-                            case 38: val = global::NetMessages.Status.MAX_FRIENDS_LIMIT_REACHED;break;
-                            case 39: val = global::NetMessages.Status.INCORRECT_FRIEND_CODE;break;
-                            case 40: val = global::NetMessages.Status.PASSWORD_MISMATCH;break;
-                            case 41: val = global::NetMessages.Status.ACCOUNT_ALREADY_EXISTS;break;
-                            case 42: val = global::NetMessages.Status.INSUFFICIENT_BALANCE;break;
-                            case 43: val = global::NetMessages.Status.INSUFFICIENT_DIAMOND_BALANCE;break;
-                            case 44: val = global::NetMessages.Status.MATCH_ALREADY_STARTED;break;
-                            case 45: val = global::NetMessages.Status.AMP_ITEM_ALREADY_PURCHASED;break;
-                            case 46: val = global::NetMessages.Status.SUBSCRIPTION_NOT_INSTALLED;break;
-                            case 47: val = global::NetMessages.Status.MATCHING_CONNECTION_ERROR;break;
-                            case 48: val = global::NetMessages.Status.MATCHING_SCORER_COLLISION;break;
-                            case 49: val = global::NetMessages.Status.MATCHING_REJECTED;break;
-                            case 50: val = global::NetMessages.Status.MATCHING_TIMEDOUT;break;
-                            case 51: val = global::NetMessages.Status.MATCHING_NOT_FOUND;break;
-                            case 52: val = global::NetMessages.Status.MATCHING_MMG_REGISTRATION_FAILED;break;
-                            case 53: val = global::NetMessages.Status.MATCHING_FORCED_CANCELLATION;break;
-                            case 54: val = global::NetMessages.Status.MATCHING_TOURNAMENT_EXPIRED;break;
-                            case 55: val = global::NetMessages.Status.MATCHING_STALE_MESSAGE;break;
-                            case 56: val = global::NetMessages.Status.MATCHING_REGION_REDIRECT;break;
-                            case 57: val = global::NetMessages.Status.MATCHING_JOINED_ANOTHER_TOURNAMENT;break;
-                            case 58: val = global::NetMessages.Status.MATCHING_SCORER_REDIRECT;break;
-                            case 59: val = global::NetMessages.Status.MATCHING_BLADENODE_REDIRECT;break;
-                            case 60: val = global::NetMessages.Status.MATCHING_UNKOWN_MSG;break;
-                            case 61: val = global::NetMessages.Status.MATCHING_NO_AMP_POINTS;break;
-                            case 62: val = global::NetMessages.Status.ARENA_PLAYER_NOT_IN_MATCH;break;
-                            case 63: val = global::NetMessages.Status.ARENA_MATCH_NOT_IN_PROGRESS;break;
-                            case 64: val = global::NetMessages.Status.ARENA_HASH_MISMATCH;break;
-                            case 65: val = global::NetMessages.Status.ARENA_ELEMENT_OUT_OF_LIMIT;break;
-                            case 66: val = global::NetMessages.Status.ARENA_SCORE_MISMATCH;break;
-                            case 67: val = global::NetMessages.Status.ARENA_INVALID_GIFT_BOX_COUNT;break;
-                            case 68: val = global::NetMessages.Status.BATTLE_MATCH_NOT_FOUND;break;
-                            case 69: val = global::NetMessages.Status.BATTLE_MATCH_FINISHED;break;
-                            case 70: val = global::NetMessages.Status.BATTLE_OPPONENT_LEFT_BEHIND;break;
-                            case 71: val = global::NetMessages.Status.BATTLE_OPPONENT_ALREADY_LEFT;break;
-                            case 72: val = global::NetMessages.Status.BATTLE_OPPONENT_GIVEN_UP;break;
-                            case 73: val = global::NetMessages.Status.BATTLE_OPPONENT_DISCONNECTED;break;
-                            case 74: val = global::NetMessages.Status.BATTLE_UPDATE_COUNT_BEHIND_OPPONENT;break;
-                            case 75: val = global::NetMessages.Status.INVALID_EMAIL_REGISTRATION_TYPE;break;
-                            case 76: val = global::NetMessages.Status.INVALID_FBAI_GENDER;break;
-                            case 77: val = global::NetMessages.Status.INVALID_FB_USER_NAME;break;
-                            case 78: val = global::NetMessages.Status.INVALID_FB_USER_EMAIL;break;
-                            case 79: val = global::NetMessages.Status.INVALID_PARAMETER_PRIVILEGE_CODE;break;
-                            case 80: val = global::NetMessages.Status.INVALID_PRIVILEGE_CODE;break;
-                            case 81: val = global::NetMessages.Status.INVALID_GIFT_CODE;break;
-                            case 82: val = global::NetMessages.Status.INVALID_GIFT_CODE_TYPE;break;
-                            case 83: val = global::NetMessages.Status.DUPLICATED_EMAIL_ADDRESS;break;
-                            case 84: val = global::NetMessages.Status.BA_ALREADY_VERIFIED;break;
-                            case 85: val = global::NetMessages.Status.BA_HAVE_NOT_VERIFIED;break;
-                            case 86: val = global::NetMessages.Status.BA_WRONG_TOKEN;break;
-                            case 87: val = global::NetMessages.Status.BA_EXPIRED_TOKEN;break;
-                            case 88: val = global::NetMessages.Status.RESOURCE_EXPIRED;break;
-                            case 89: val = global::NetMessages.Status.ALREADY_RECEIVED_RESOURCE;break;
-                            case 90: val = global::NetMessages.Status.INELIGIBLE_RESOURCE;break;
-                            case 91: val = global::NetMessages.Status.NO_COPPA;break;
-                            case 92: val = global::NetMessages.Status.MATCHING_PLAYED_IN_THIS_TOURNAMENT_ALREADY;break;
-                            case 93: val = global::NetMessages.Status.BATTLE_OPPONENT_RECONNECT_TIMEOUT;break;
-                            case 94: val = global::NetMessages.Status.BATTLE_TERMINATION_TIMEOUT;break;
-                            case 95: val = global::NetMessages.Status.BATTLE_INVALID_UPDATE;break;
-                            case 96: val = global::NetMessages.Status.SNP_INVALID_REQ_TOKEN;break;
-                            case 97: val = global::NetMessages.Status.SNP_EXPIRED_REQ_TOKEN;break;
-                            case 98: val = global::NetMessages.Status.SNP_PROVIDER_ERROR;break;
+                            case 9: val = global::NetMessages.Status.INVALID_DATA;break;
+                            case 11: val = global::NetMessages.Status.WAIT;break;
+                            case 12: val = global::NetMessages.Status.CARD_IS_REQUIRED;break;
+                            case 13: val = global::NetMessages.Status.YOU_ARE_BLOCKED;break;
+                            case 14: val = global::NetMessages.Status.MAINTENANCE;break;
+                            case 15: val = global::NetMessages.Status.CUSTOM_ERROR;break;
+                            case 16: val = global::NetMessages.Status.NO_ITEM_IN_MARKET;break;
+                            case 17: val = global::NetMessages.Status.INVALID_CURRENCY;break;
+                            case 18: val = global::NetMessages.Status.COIN_END_CROP_WARNING;break;
+                            case 19: val = global::NetMessages.Status.UPGRADE_GAME;break;
+                            case 20: val = global::NetMessages.Status.RESTORE_REQUIRED;break;
+                            case 21: val = global::NetMessages.Status.INVALID_TARGET;break;
+                            case 22: val = global::NetMessages.Status.BONUSES_ARE_REQUIRED;break;
+                            case 23: val = global::NetMessages.Status.DYNAMIC_ERROR;break;
+                            case 24: val = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;break;
+                            case 25: val = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;break;
+                            case 26: val = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;break;
+                            case 27: val = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;break;
+                            case 28: val = global::NetMessages.Status.FRACTION_BALANCE_ERROR;break;
+                            case 29: val = global::NetMessages.Status.TRY_AGAIN;break;
+                            case 30: val = global::NetMessages.Status.LIMIT_OVERFLOW;break;
+                            case 31: val = global::NetMessages.Status.OVERRIDE_VERSION;break;
+                            case 32: val = global::NetMessages.Status.CONFLICT;break;
+                            case 33: val = global::NetMessages.Status.OUTDATED_CLIENT;break;
+                            case 34: val = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;break;
+                            case 35: val = global::NetMessages.Status.INVALID_INVENTORY_ITEM;break;
+                            case 36: val = global::NetMessages.Status.BLADE_OPERATION_ERROR;break;
+                            case 37: val = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;break;
+                            case 38: val = global::NetMessages.Status.KEY_OWN_ERROR;break;
+                            case 39: val = global::NetMessages.Status.RESET_API_ERROR;break;
+                            case 40: val = global::NetMessages.Status.API_RESET_DATA;break;
+                            case 41: val = global::NetMessages.Status.INVALID_SUBSCIPTION;break;
+                            case 42: val = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;break;
+                            case 43: val = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;break;
+                            case 44: val = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;break;
+                            case 45: val = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;break;
+                            case 46: val = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;break;
+                            case 47: val = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;break;
+                            case 48: val = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;break;
+                            case 49: val = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;break;
+                            case 50: val = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;break;
+                            case 51: val = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;break;
+                            case 52: val = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;break;
+                            case 53: val = global::NetMessages.Status.NO_FRIENDS_LIST;break;
+                            case 54: val = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;break;
+                            case 55: val = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;break;
+                            case 56: val = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;break;
+                            case 57: val = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;break;
+                            case 58: val = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;break;
+                            case 59: val = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;break;
+                            case 60: val = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;break;
+                            case 61: val = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;break;
+                            case 62: val = global::NetMessages.Status.API_ERROR;break;
+                            case 63: val = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;break;
+                            case 64: val = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;break;
+                            case 65: val = global::NetMessages.Status.INVALID_ITEM_BITE_ID;break;
+                            case 66: val = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;break;
+                            case 67: val = global::NetMessages.Status.STORE_ERROR;break;
+                            case 68: val = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;break;
+                            case 69: val = global::NetMessages.Status.NO_FREE_ML_ORDER;break;
+                            case 70: val = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;break;
+                            case 71: val = global::NetMessages.Status.INVALID_FIGHT_ACTION;break;
+                            case 72: val = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;break;
+                            case 73: val = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;break;
+                            case 74: val = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;break;
+                            case 75: val = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;break;
+                            case 76: val = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;break;
+                            case 77: val = global::NetMessages.Status.UP_BOMB_FOR_CROP;break;
+                            case 78: val = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;break;
+                            case 79: val = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;break;
+                            case 80: val = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;break;
+                            case 81: val = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;break;
+                            case 82: val = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;break;
+                            case 83: val = global::NetMessages.Status.CANNOT_START_MORPHING;break;
+                            case 84: val = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;break;
+                            case 85: val = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;break;
+                            case 86: val = global::NetMessages.Status.CANNOT_UNMORPH;break;
+                            case 87: val = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;break;
+                            case 88: val = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;break;
+                            case 89: val = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;break;
+                            case 90: val = global::NetMessages.Status.INPUT_VALIDATION_ERROR;break;
+                            case 91: val = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;break;
+                            case 92: val = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;break;
+                            case 93: val = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;break;
+                            case 94: val = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;break;
+                            case 95: val = global::NetMessages.Status.CHEATERS_DETECTED;break;
+                            case 96: val = global::NetMessages.Status.INVALID_BADGE_TYPE;break;
+                            case 97: val = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;break;
+                            case 98: val = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;break;
                             // Any unmapped wire value throws, including the gap numbers and
                             // anything from a newer peer above 98. Unknown status codes therefore
                             // fail the whole read; they are not stored.
@@ -685,7 +685,7 @@ global::NetMessages.AnswerInvitationRequest obj, global::ProtoBuf.ProtoWriter wr
             // The flag is always written, so false appears on the wire as field 2 with value 0
             // instead of being left out.
             bool _accept_invitation = obj.accept_invitation;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // A bool is one varint byte: 1 for true, 0 for false.
             global::ProtoBuf.ProtoWriter.WriteBoolean(_accept_invitation, writer);
             // Unknown fields captured on an earlier read are written back last.

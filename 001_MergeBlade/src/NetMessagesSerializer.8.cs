@@ -94,291 +94,291 @@ namespace Merge.Blade
 
 			var status = instance.status;
 			// The status field is always written, even when it equals OK (wire 0). A reader
-			// therefore always sees field 1 from this writer. For example, INVITATION_EXPIRED goes
+			// therefore always sees field 1 from this writer. For example, INTERNAL_SERVER_ERROR goes
 			// out as a varint field 1 with value 2.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (status)
 			{
 				case global::NetMessages.Status.OK:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
 					break;
-				case global::NetMessages.Status.INVITATION_BUSY:
+				case global::NetMessages.Status.GENERAL_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 					break;
-				case global::NetMessages.Status.INVITATION_EXPIRED:
+				case global::NetMessages.Status.INTERNAL_SERVER_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 					break;
-				case global::NetMessages.Status.INVITATION_NOT_FOUND:
+				case global::NetMessages.Status.ACCESS_DENIED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 					break;
-				case global::NetMessages.Status.INVITATION_NOT_ACCEPTABLE:
+				case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
 					break;
-				case global::NetMessages.Status.INVWALLET_INVALID_ADDRESS:
+				case global::NetMessages.Status.INVALID_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_ACCESS_FAILED:
+				case global::NetMessages.Status.WAIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_REGISTER_FAILED:
+				case global::NetMessages.Status.CARD_IS_REQUIRED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_BAD_CREDENTIALS:
+				case global::NetMessages.Status.YOU_ARE_BLOCKED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_QUERY_FAILED:
+				case global::NetMessages.Status.MAINTENANCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_USERNAME:
+				case global::NetMessages.Status.CUSTOM_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 15, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PASSWORD:
+				case global::NetMessages.Status.NO_ITEM_IN_MARKET:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 16, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_EMAIL:
+				case global::NetMessages.Status.INVALID_CURRENCY:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 17, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_BIRTHDATE:
+				case global::NetMessages.Status.COIN_END_CROP_WARNING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_NICKNAME:
+				case global::NetMessages.Status.UPGRADE_GAME:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_OPERATOR_DATA:
+				case global::NetMessages.Status.RESTORE_REQUIRED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 20, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_COUNTRY:
+				case global::NetMessages.Status.INVALID_TARGET:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 21, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_GAME:
+				case global::NetMessages.Status.BONUSES_ARE_REQUIRED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 22, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_ORIGIN:
+				case global::NetMessages.Status.DYNAMIC_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 23, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_APP_PARAMETERS:
+				case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 24, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_REQUEST:
+				case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PLATFORM:
+				case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 26, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_VERSION:
+				case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 27, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_USERNAME_IN_USE:
+				case global::NetMessages.Status.FRACTION_BALANCE_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 28, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_EMAIL_IN_USE:
+				case global::NetMessages.Status.TRY_AGAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 29, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_REFERRER:
+				case global::NetMessages.Status.LIMIT_OVERFLOW:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 30, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_FRIEND_ALREADY_INVITED:
+				case global::NetMessages.Status.OVERRIDE_VERSION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 31, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROVIDER:
+				case global::NetMessages.Status.CONFLICT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 32, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_LANGUAGE:
+				case global::NetMessages.Status.OUTDATED_CLIENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 33, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_ACTIVATION_CODE_NOT_FOUND:
+				case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 34, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_BALANCE:
+				case global::NetMessages.Status.INVALID_INVENTORY_ITEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 35, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_FIELD_SIZE:
+				case global::NetMessages.Status.BLADE_OPERATION_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 36, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PHONE_NUMBER:
+				case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 37, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_ACTIVATION_CODE:
+				case global::NetMessages.Status.KEY_OWN_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 38, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_VERIFICATION_CODE_EXPIRED:
+				case global::NetMessages.Status.RESET_API_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 39, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_PHONE_VALIDATION_FAILED:
+				case global::NetMessages.Status.API_RESET_DATA:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 40, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_OPERATOR_VALIDATION_FAILED:
+				case global::NetMessages.Status.INVALID_SUBSCIPTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 41, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION:
+				case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 42, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_CLICK_ID:
+				case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 43, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_PROMOTION_NOT_ACTIVE:
+				case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 44, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_COUNTRY:
+				case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 45, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_OS:
+				case global::NetMessages.Status.GRAB_TUTORIAL_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 46, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_OPERATOR:
+				case global::NetMessages.Status.TUTORIAL_BEING_GRABBED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 47, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_APP_VERSION:
+				case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 48, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_APPSTORE:
+				case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 49, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_ORIGIN:
+				case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 50, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_GOLD:
+				case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 51, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_NOPROVIDER:
+				case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 52, writer);
 					break;
-				case global::NetMessages.Status.CLOUDACCOUNT_SEPARATION_IN_PROGRESS:
+				case global::NetMessages.Status.NO_FRIENDS_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 53, writer);
 					break;
-				case global::NetMessages.Status.PERSONAL_CONTACT_NOT_FOUND:
+				case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 54, writer);
 					break;
-				case global::NetMessages.Status.UNEXPECTED_SERVER_ERROR:
+				case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 55, writer);
 					break;
-				case global::NetMessages.Status.SEQUENCE_SHOP_TRANSACTION_NOT_AVAILABLE:
+				case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 56, writer);
 					break;
-				case global::NetMessages.Status.STAMP_SHOP_TRANSACTION_NOT_AVAILABLE:
+				case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 57, writer);
 					break;
-				case global::NetMessages.Status.INSUFFICIENT_GOLD:
+				case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 58, writer);
 					break;
-				case global::NetMessages.Status.EXPIRED_BLADE:
+				case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 59, writer);
 					break;
-				case global::NetMessages.Status.SHOP_ITEM_NOT_AVAILABLE:
+				case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 60, writer);
 					break;
-				case global::NetMessages.Status.GIFT_ALREADY_RECEIVED:
+				case global::NetMessages.Status.INVALID_PAY_GATE_VALUE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 61, writer);
 					break;
-				case global::NetMessages.Status.MATCH_QUEUE_MATCH_NOT_AVAILABLE:
+				case global::NetMessages.Status.API_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 62, writer);
 					break;
-				case global::NetMessages.Status.MATCH_QUEUE_AMBIGUOUS_REQUEST:
+				case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 63, writer);
 					break;
-				case global::NetMessages.Status.MATCH_QUEUE_NOT_ALLOWED:
+				case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 64, writer);
 					break;
-				case global::NetMessages.Status.INVALID_AUTHENTICATION:
+				case global::NetMessages.Status.INVALID_ITEM_BITE_ID:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 65, writer);
 					break;
-				case global::NetMessages.Status.INTERNAL_ERROR:
+				case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 66, writer);
 					break;
-				case global::NetMessages.Status.NO_TICKETS:
+				case global::NetMessages.Status.STORE_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 67, writer);
 					break;
-				case global::NetMessages.Status.UNDER_AGE:
+				case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 68, writer);
 					break;
-				case global::NetMessages.Status.MAX_AGE:
+				case global::NetMessages.Status.NO_FREE_ML_ORDER:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 69, writer);
 					break;
-				case global::NetMessages.Status.QUEST_FULL:
+				case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 70, writer);
 					break;
-				case global::NetMessages.Status.QUEST_INVALID_COND:
+				case global::NetMessages.Status.INVALID_FIGHT_ACTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 71, writer);
 					break;
-				case global::NetMessages.Status.QUEST_COND_NOT_MET:
+				case global::NetMessages.Status.INVALID_FAST_FIGHT_COST:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 72, writer);
 					break;
-				case global::NetMessages.Status.PRESTIGE_NOT_ENOUGH_XP:
+				case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 73, writer);
 					break;
-				case global::NetMessages.Status.PRESTIGE_MAX_LEVEL_REACHED:
+				case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 74, writer);
 					break;
-				case global::NetMessages.Status.EXPIRED_SLOT:
+				case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 75, writer);
 					break;
-				case global::NetMessages.Status.INSUFFICIENT_XP:
+				case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 76, writer);
 					break;
-				case global::NetMessages.Status.APPLY_TIER_ALLREADY_BET_ON:
+				case global::NetMessages.Status.UP_BOMB_FOR_CROP:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 77, writer);
 					break;
-				case global::NetMessages.Status.APPLY_TIER_INVALID_ROUND:
+				case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 78, writer);
 					break;
-				case global::NetMessages.Status.APPLY_TIER_SLOT_NOT_LEVELED:
+				case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 79, writer);
 					break;
-				case global::NetMessages.Status.ARMORY_INDEX_ALREADY_USED:
+				case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 80, writer);
 					break;
-				case global::NetMessages.Status.ARMORY_MAX_CAPACITY_REACHED:
+				case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 81, writer);
 					break;
-				case global::NetMessages.Status.ARMORY_INVALID_PERMISSION:
+				case global::NetMessages.Status.FERMENTATION_IN_PROGRESS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 82, writer);
 					break;
-				case global::NetMessages.Status.ARMORY_ITEM_NO_STOCK:
+				case global::NetMessages.Status.CANNOT_START_MORPHING:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 83, writer);
 					break;
-				case global::NetMessages.Status.ARMORY_INVALID_OPERATION:
+				case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 84, writer);
 					break;
-				case global::NetMessages.Status.BLADE_INVALID_ID:
+				case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 85, writer);
 					break;
-				case global::NetMessages.Status.BLADE_INVALID_SLOT:
+				case global::NetMessages.Status.CANNOT_UNMORPH:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 86, writer);
 					break;
-				case global::NetMessages.Status.INVALID_PURCHASE_TOKEN:
+				case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 87, writer);
 					break;
-				case global::NetMessages.Status.CANT_UPGRADE_MAX_LEVEL:
+				case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 88, writer);
 					break;
-				case global::NetMessages.Status.INSUFFICIENT_FUSION_CHIP:
+				case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 89, writer);
 					break;
-				case global::NetMessages.Status.SEQUENCE_NOT_MASTERED:
+				case global::NetMessages.Status.INPUT_VALIDATION_ERROR:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 90, writer);
 					break;
-				case global::NetMessages.Status.INVWALLET_INVALID_AMOUNT:
+				case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 91, writer);
 					break;
-				case global::NetMessages.Status.INVWALLET_WITHDRAW_LIMIT_INTERNET:
+				case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 92, writer);
 					break;
-				case global::NetMessages.Status.INVWALLET_WITHDRAW_LIMIT_FB:
+				case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 93, writer);
 					break;
-				case global::NetMessages.Status.INVWALLET_INSUFFICIENT_BALANCE:
+				case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 94, writer);
 					break;
-				case global::NetMessages.Status.TIER_INSUFFICIENT_RANK:
+				case global::NetMessages.Status.CHEATERS_DETECTED:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 95, writer);
 					break;
-				case global::NetMessages.Status.BLADE_PART_ALREADY_UNLOCKED:
+				case global::NetMessages.Status.INVALID_BADGE_TYPE:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 96, writer);
 					break;
-				case global::NetMessages.Status.BLADE_MISSING_PARENT_PART:
+				case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 97, writer);
 					break;
-				case global::NetMessages.Status.INVALID_CHANNEL:
+				case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int) 98, writer);
 					break;
 				default:
@@ -431,283 +431,283 @@ namespace Merge.Blade
 							status = global::NetMessages.Status.OK;
 							break;
 						case 1:
-							status = global::NetMessages.Status.INVITATION_BUSY;
+							status = global::NetMessages.Status.GENERAL_ERROR;
 							break;
 						case 2:
-							status = global::NetMessages.Status.INVITATION_EXPIRED;
+							status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
 							break;
 						case 3:
-							status = global::NetMessages.Status.INVITATION_NOT_FOUND;
+							status = global::NetMessages.Status.ACCESS_DENIED;
 							break;
 						case 4:
-							status = global::NetMessages.Status.INVITATION_NOT_ACCEPTABLE;
+							status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
 							break;
 						case 9:
-							status = global::NetMessages.Status.INVWALLET_INVALID_ADDRESS;
+							status = global::NetMessages.Status.INVALID_DATA;
 							break;
 						case 11:
-							status = global::NetMessages.Status.CLOUDACCOUNT_ACCESS_FAILED;
+							status = global::NetMessages.Status.WAIT;
 							break;
 						case 12:
-							status = global::NetMessages.Status.CLOUDACCOUNT_REGISTER_FAILED;
+							status = global::NetMessages.Status.CARD_IS_REQUIRED;
 							break;
 						case 13:
-							status = global::NetMessages.Status.CLOUDACCOUNT_BAD_CREDENTIALS;
+							status = global::NetMessages.Status.YOU_ARE_BLOCKED;
 							break;
 						case 14:
-							status = global::NetMessages.Status.CLOUDACCOUNT_QUERY_FAILED;
+							status = global::NetMessages.Status.MAINTENANCE;
 							break;
 						case 15:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_USERNAME;
+							status = global::NetMessages.Status.CUSTOM_ERROR;
 							break;
 						case 16:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PASSWORD;
+							status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
 							break;
 						case 17:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_EMAIL;
+							status = global::NetMessages.Status.INVALID_CURRENCY;
 							break;
 						case 18:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_BIRTHDATE;
+							status = global::NetMessages.Status.COIN_END_CROP_WARNING;
 							break;
 						case 19:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_NICKNAME;
+							status = global::NetMessages.Status.UPGRADE_GAME;
 							break;
 						case 20:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_OPERATOR_DATA;
+							status = global::NetMessages.Status.RESTORE_REQUIRED;
 							break;
 						case 21:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_COUNTRY;
+							status = global::NetMessages.Status.INVALID_TARGET;
 							break;
 						case 22:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_GAME;
+							status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
 							break;
 						case 23:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_ORIGIN;
+							status = global::NetMessages.Status.DYNAMIC_ERROR;
 							break;
 						case 24:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_APP_PARAMETERS;
+							status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
 							break;
 						case 25:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_REQUEST;
+							status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
 							break;
 						case 26:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PLATFORM;
+							status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 							break;
 						case 27:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_VERSION;
+							status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
 							break;
 						case 28:
-							status = global::NetMessages.Status.CLOUDACCOUNT_USERNAME_IN_USE;
+							status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
 							break;
 						case 29:
-							status = global::NetMessages.Status.CLOUDACCOUNT_EMAIL_IN_USE;
+							status = global::NetMessages.Status.TRY_AGAIN;
 							break;
 						case 30:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_REFERRER;
+							status = global::NetMessages.Status.LIMIT_OVERFLOW;
 							break;
 						case 31:
-							status = global::NetMessages.Status.CLOUDACCOUNT_FRIEND_ALREADY_INVITED;
+							status = global::NetMessages.Status.OVERRIDE_VERSION;
 							break;
 						case 32:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROVIDER;
+							status = global::NetMessages.Status.CONFLICT;
 							break;
 						case 33:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_LANGUAGE;
+							status = global::NetMessages.Status.OUTDATED_CLIENT;
 							break;
 						case 34:
-							status = global::NetMessages.Status.CLOUDACCOUNT_ACTIVATION_CODE_NOT_FOUND;
+							status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
 							break;
 						case 35:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_BALANCE;
+							status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
 							break;
 						case 36:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_FIELD_SIZE;
+							status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
 							break;
 						case 37:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PHONE_NUMBER;
+							status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
 							break;
 						case 38:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_ACTIVATION_CODE;
+							status = global::NetMessages.Status.KEY_OWN_ERROR;
 							break;
 						case 39:
-							status = global::NetMessages.Status.CLOUDACCOUNT_VERIFICATION_CODE_EXPIRED;
+							status = global::NetMessages.Status.RESET_API_ERROR;
 							break;
 						case 40:
-							status = global::NetMessages.Status.CLOUDACCOUNT_PHONE_VALIDATION_FAILED;
+							status = global::NetMessages.Status.API_RESET_DATA;
 							break;
 						case 41:
-							status = global::NetMessages.Status.CLOUDACCOUNT_OPERATOR_VALIDATION_FAILED;
+							status = global::NetMessages.Status.INVALID_SUBSCIPTION;
 							break;
 						case 42:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION;
+							status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
 							break;
 						case 43:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_CLICK_ID;
+							status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
 							break;
 						case 44:
-							status = global::NetMessages.Status.CLOUDACCOUNT_PROMOTION_NOT_ACTIVE;
+							status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
 							break;
 						case 45:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_COUNTRY;
+							status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
 							break;
 						case 46:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_OS;
+							status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
 							break;
 						case 47:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_OPERATOR;
+							status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
 							break;
 						case 48:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_APP_VERSION;
+							status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
 							break;
 						case 49:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_APPSTORE;
+							status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
 							break;
 						case 50:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_ORIGIN;
+							status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 							break;
 						case 51:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_GOLD;
+							status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 							break;
 						case 52:
-							status = global::NetMessages.Status.CLOUDACCOUNT_INVALID_PROMOTION_NOPROVIDER;
+							status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 							break;
 						case 53:
-							status = global::NetMessages.Status.CLOUDACCOUNT_SEPARATION_IN_PROGRESS;
+							status = global::NetMessages.Status.NO_FRIENDS_LIST;
 							break;
 						case 54:
-							status = global::NetMessages.Status.PERSONAL_CONTACT_NOT_FOUND;
+							status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 							break;
 						case 55:
-							status = global::NetMessages.Status.UNEXPECTED_SERVER_ERROR;
+							status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
 							break;
 						case 56:
-							status = global::NetMessages.Status.SEQUENCE_SHOP_TRANSACTION_NOT_AVAILABLE;
+							status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
 							break;
 						case 57:
-							status = global::NetMessages.Status.STAMP_SHOP_TRANSACTION_NOT_AVAILABLE;
+							status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
 							break;
 						case 58:
-							status = global::NetMessages.Status.INSUFFICIENT_GOLD;
+							status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 							break;
 						case 59:
-							status = global::NetMessages.Status.EXPIRED_BLADE;
+							status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 							break;
 						case 60:
-							status = global::NetMessages.Status.SHOP_ITEM_NOT_AVAILABLE;
+							status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 							break;
 						case 61:
-							status = global::NetMessages.Status.GIFT_ALREADY_RECEIVED;
+							status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
 							break;
 						case 62:
-							status = global::NetMessages.Status.MATCH_QUEUE_MATCH_NOT_AVAILABLE;
+							status = global::NetMessages.Status.API_ERROR;
 							break;
 						case 63:
-							status = global::NetMessages.Status.MATCH_QUEUE_AMBIGUOUS_REQUEST;
+							status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 							break;
 						case 64:
-							status = global::NetMessages.Status.MATCH_QUEUE_NOT_ALLOWED;
+							status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
 							break;
 						case 65:
-							status = global::NetMessages.Status.INVALID_AUTHENTICATION;
+							status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
 							break;
 						case 66:
-							status = global::NetMessages.Status.INTERNAL_ERROR;
+							status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
 							break;
 						case 67:
-							status = global::NetMessages.Status.NO_TICKETS;
+							status = global::NetMessages.Status.STORE_ERROR;
 							break;
 						case 68:
-							status = global::NetMessages.Status.UNDER_AGE;
+							status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 							break;
 						case 69:
-							status = global::NetMessages.Status.MAX_AGE;
+							status = global::NetMessages.Status.NO_FREE_ML_ORDER;
 							break;
 						case 70:
-							status = global::NetMessages.Status.QUEST_FULL;
+							status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
 							break;
 						case 71:
-							status = global::NetMessages.Status.QUEST_INVALID_COND;
+							status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
 							break;
 						case 72:
-							status = global::NetMessages.Status.QUEST_COND_NOT_MET;
+							status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
 							break;
 						case 73:
-							status = global::NetMessages.Status.PRESTIGE_NOT_ENOUGH_XP;
+							status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 							break;
 						case 74:
-							status = global::NetMessages.Status.PRESTIGE_MAX_LEVEL_REACHED;
+							status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
 							break;
 						case 75:
-							status = global::NetMessages.Status.EXPIRED_SLOT;
+							status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
 							break;
 						case 76:
-							status = global::NetMessages.Status.INSUFFICIENT_XP;
+							status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
 							break;
 						case 77:
-							status = global::NetMessages.Status.APPLY_TIER_ALLREADY_BET_ON;
+							status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
 							break;
 						case 78:
-							status = global::NetMessages.Status.APPLY_TIER_INVALID_ROUND;
+							status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
 							break;
 						case 79:
-							status = global::NetMessages.Status.APPLY_TIER_SLOT_NOT_LEVELED;
+							status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
 							break;
 						case 80:
-							status = global::NetMessages.Status.ARMORY_INDEX_ALREADY_USED;
+							status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
 							break;
 						case 81:
-							status = global::NetMessages.Status.ARMORY_MAX_CAPACITY_REACHED;
+							status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
 							break;
 						case 82:
-							status = global::NetMessages.Status.ARMORY_INVALID_PERMISSION;
+							status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
 							break;
 						case 83:
-							status = global::NetMessages.Status.ARMORY_ITEM_NO_STOCK;
+							status = global::NetMessages.Status.CANNOT_START_MORPHING;
 							break;
 						case 84:
-							status = global::NetMessages.Status.ARMORY_INVALID_OPERATION;
+							status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
 							break;
 						case 85:
-							status = global::NetMessages.Status.BLADE_INVALID_ID;
+							status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
 							break;
 						case 86:
-							status = global::NetMessages.Status.BLADE_INVALID_SLOT;
+							status = global::NetMessages.Status.CANNOT_UNMORPH;
 							break;
 						case 87:
-							status = global::NetMessages.Status.INVALID_PURCHASE_TOKEN;
+							status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
 							break;
 						case 88:
-							status = global::NetMessages.Status.CANT_UPGRADE_MAX_LEVEL;
+							status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
 							break;
 						case 89:
-							status = global::NetMessages.Status.INSUFFICIENT_FUSION_CHIP;
+							status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
 							break;
 						case 90:
-							status = global::NetMessages.Status.SEQUENCE_NOT_MASTERED;
+							status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
 							break;
 						case 91:
-							status = global::NetMessages.Status.INVWALLET_INVALID_AMOUNT;
+							status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
 							break;
 						case 92:
-							status = global::NetMessages.Status.INVWALLET_WITHDRAW_LIMIT_INTERNET;
+							status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
 							break;
 						case 93:
-							status = global::NetMessages.Status.INVWALLET_WITHDRAW_LIMIT_FB;
+							status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
 							break;
 						case 94:
-							status = global::NetMessages.Status.INVWALLET_INSUFFICIENT_BALANCE;
+							status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
 							break;
 						case 95:
-							status = global::NetMessages.Status.TIER_INSUFFICIENT_RANK;
+							status = global::NetMessages.Status.CHEATERS_DETECTED;
 							break;
 						case 96:
-							status = global::NetMessages.Status.BLADE_PART_ALREADY_UNLOCKED;
+							status = global::NetMessages.Status.INVALID_BADGE_TYPE;
 							break;
 						case 97:
-							status = global::NetMessages.Status.BLADE_MISSING_PARENT_PART;
+							status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
 							break;
 						case 98:
-							status = global::NetMessages.Status.INVALID_CHANNEL;
+							status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 							break;
 						default:
 							// Wire numbers that have no case are rejected, not kept as raw

@@ -29,283 +29,283 @@ namespace Merge.Blade
                 case global::NetMessages.Status.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::NetMessages.Status.ERROR:
+                case global::NetMessages.Status.GENERAL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::NetMessages.Status.INTERNAL_ERROR:
+                case global::NetMessages.Status.INTERNAL_SERVER_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::NetMessages.Status.NO_AUTHENTICATION_TOKEN:
+                case global::NetMessages.Status.ACCESS_DENIED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::NetMessages.Status.INVALID_AUTHENTICATION_TOKEN:
+                case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
-                case global::NetMessages.Status.UNAUTHORIZED_ACCOUNT:
+                case global::NetMessages.Status.INVALID_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                     break;
-                case global::NetMessages.Status.NOT_FOUND:
+                case global::NetMessages.Status.WAIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                     break;
-                case global::NetMessages.Status.FAILED_PRECONDITION:
+                case global::NetMessages.Status.CARD_IS_REQUIRED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                     break;
-                case global::NetMessages.Status.FAILED_POSTCONDITION:
+                case global::NetMessages.Status.YOU_ARE_BLOCKED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
                     break;
-                case global::NetMessages.Status.ALREADY_MAX_LEVEL:
+                case global::NetMessages.Status.MAINTENANCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
                     break;
-                case global::NetMessages.Status.NOT_ENOUGH_SILVER:
+                case global::NetMessages.Status.CUSTOM_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
                     break;
-                case global::NetMessages.Status.NOT_ENOUGH_XP:
+                case global::NetMessages.Status.NO_ITEM_IN_MARKET:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
                     break;
-                case global::NetMessages.Status.WRONG_MATCH_ID:
+                case global::NetMessages.Status.INVALID_CURRENCY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);
                     break;
-                case global::NetMessages.Status.MATCH_ID_IS_ZERO:
+                case global::NetMessages.Status.COIN_END_CROP_WARNING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);
                     break;
-                case global::NetMessages.Status.WRONG_SERVER:
+                case global::NetMessages.Status.UPGRADE_GAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);
                     break;
-                case global::NetMessages.Status.INVALID_MATCH:
+                case global::NetMessages.Status.RESTORE_REQUIRED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);
                     break;
-                case global::NetMessages.Status.EMAIL_ALREADY_ASSOCIATED:
+                case global::NetMessages.Status.INVALID_TARGET:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);
                     break;
-                case global::NetMessages.Status.INVALID_EMAIL:
+                case global::NetMessages.Status.BONUSES_ARE_REQUIRED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);
                     break;
-                case global::NetMessages.Status.EMAIL_ALREADY_VERIFIED:
+                case global::NetMessages.Status.DYNAMIC_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);
                     break;
-                case global::NetMessages.Status.ACCOUNT_ALREADY_LINKED_TO_FACEBOOK:
+                case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);
                     break;
-                case global::NetMessages.Status.ACCOUNT_ALREADY_LINKED_TO_TWITTER:
+                case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                     break;
-                case global::NetMessages.Status.TWITTER_AUTHENTICATION_FAILED:
+                case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                     break;
-                case global::NetMessages.Status.TWITTER_COULD_NOT_POST_TWEET:
+                case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);
                     break;
-                case global::NetMessages.Status.DEPRECATED_PROFILE_VERSION:
+                case global::NetMessages.Status.FRACTION_BALANCE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);
                     break;
-                case global::NetMessages.Status.WRONG_VERIFICATION_CODE:
+                case global::NetMessages.Status.TRY_AGAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);
                     break;
-                case global::NetMessages.Status.REQUEST_FLOODING:
+                case global::NetMessages.Status.LIMIT_OVERFLOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);
                     break;
-                case global::NetMessages.Status.OPTIMISTIC_LOCK_FAILED:
+                case global::NetMessages.Status.OVERRIDE_VERSION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);
                     break;
-                case global::NetMessages.Status.USER_NOT_FRIEND:
+                case global::NetMessages.Status.CONFLICT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);
                     break;
-                case global::NetMessages.Status.INVALID_NUMBER_OF_CHALLENGES:
+                case global::NetMessages.Status.OUTDATED_CLIENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);
                     break;
-                case global::NetMessages.Status.INVALID_PLAYER_IN_CHALLENGE:
+                case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);
                     break;
-                case global::NetMessages.Status.INVALID_TIMEOUT:
+                case global::NetMessages.Status.INVALID_INVENTORY_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);
                     break;
-                case global::NetMessages.Status.INVALID_MATCH_SETTINGS:
+                case global::NetMessages.Status.BLADE_OPERATION_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);
                     break;
-                case global::NetMessages.Status.INVALID_QUEUE:
+                case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);
                     break;
-                case global::NetMessages.Status.INVALID_CRAFTED_ITEM_BASE_BONEYARD_ITEMS:
+                case global::NetMessages.Status.KEY_OWN_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);
                     break;
-                case global::NetMessages.Status.INVALID_CRAFTED_ITEM_MATERIAL_BONEYARD_ITEMS:
+                case global::NetMessages.Status.RESET_API_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);
                     break;
-                case global::NetMessages.Status.NEW_VERSION_EXISTS:
+                case global::NetMessages.Status.API_RESET_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);
                     break;
-                case global::NetMessages.Status.NEW_VERSION_EXISTS_BUT_DEPRECATED:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);
                     break;
-                case global::NetMessages.Status.SERVER_SHUTTING_DOWN:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);
                     break;
-                case global::NetMessages.Status.INVALID_FRIEND_CODE:
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);
                     break;
-                case global::NetMessages.Status.UNFRIEND_DISABLED:
+                case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);
                     break;
-                case global::NetMessages.Status.MATCH_JUSTBARELY:
+                case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SLACK:
+                case global::NetMessages.Status.GRAB_TUTORIAL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);
                     break;
-                case global::NetMessages.Status.MATCH_DRIVING_MISS:
+                case global::NetMessages.Status.TUTORIAL_BEING_GRABBED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SCHOOLINGEM:
+                case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);
                     break;
-                case global::NetMessages.Status.MATCH_DISPLAYOFF:
+                case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SUPERDISPLAYOFF:
+                case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SUPERSUPERDISPLAYOFF:
+                case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);
                     break;
-                case global::NetMessages.Status.MATCH_STILLCANTBELIEVEIWON:
+                case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);
                     break;
-                case global::NetMessages.Status.MATCH_BOOYA:
+                case global::NetMessages.Status.NO_FRIENDS_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);
                     break;
-                case global::NetMessages.Status.MATCH_BRUTAL:
+                case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);
                     break;
-                case global::NetMessages.Status.MATCH_TOTAL_DOMINATION:
+                case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);
                     break;
-                case global::NetMessages.Status.MATCH_BUSINESS_FOCUS:
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SLIGHT:
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SUBTLE:
+                case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);
                     break;
-                case global::NetMessages.Status.MATCH_CORRECT_UNDERSTANDING:
+                case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);
                     break;
-                case global::NetMessages.Status.MATCH_JUST_PLAY_YOUR_GAME:
+                case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest);
                     break;
-                case global::NetMessages.Status.MATCH_IMPOSSIBLE:
+                case global::NetMessages.Status.INVALID_PAY_GATE_VALUE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest);
                     break;
-                case global::NetMessages.Status.MATCH_NO_CHANCE:
+                case global::NetMessages.Status.API_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest);
                     break;
-                case global::NetMessages.Status.MATCH_FORGET_ABOUT_IT:
+                case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest);
                     break;
-                case global::NetMessages.Status.MATCH_TAKE_FIVE:
+                case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SPOTS_BEFORE_MY_EYES:
+                case global::NetMessages.Status.INVALID_ITEM_BITE_ID:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest);
                     break;
-                case global::NetMessages.Status.MATCH_ENOUGH_ON_MY_PLATE:
+                case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest);
                     break;
-                case global::NetMessages.Status.MATCH_EASYPEASY:
+                case global::NetMessages.Status.STORE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest);
                     break;
-                case global::NetMessages.Status.MATCH_BOYIMBURNINGHERE:
+                case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SPRINTOMATIC:
+                case global::NetMessages.Status.NO_FREE_ML_ORDER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest);
                     break;
-                case global::NetMessages.Status.MATCH_LCV_NOT_SUPER:
+                case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SUCH_A_RECOVERY:
+                case global::NetMessages.Status.INVALID_FIGHT_ACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest);
                     break;
-                case global::NetMessages.Status.MATCH_LCV_ENGAGED:
+                case global::NetMessages.Status.INVALID_FAST_FIGHT_COST:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest);
                     break;
-                case global::NetMessages.Status.MATCH_HOLY_COW:
+                case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest);
                     break;
-                case global::NetMessages.Status.MATCH_LACK_OF_COW:
+                case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest);
                     break;
-                case global::NetMessages.Status.MATCH_LCV_SUCK_IT:
+                case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest);
                     break;
-                case global::NetMessages.Status.MATCH_HOW_YOU_LIKE_THAT:
+                case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest);
                     break;
-                case global::NetMessages.Status.MATCH_LCV_BARREL_ROLL:
+                case global::NetMessages.Status.UP_BOMB_FOR_CROP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest);
                     break;
-                case global::NetMessages.Status.MATCH_MINI_ME:
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SCOOT:
+                case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SCOOTAREENA:
+                case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest);
                     break;
-                case global::NetMessages.Status.MATCH_ILOVEHOWITRUNS:
+                case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest);
                     break;
-                case global::NetMessages.Status.MATCH_IWANTOWNIT:
+                case global::NetMessages.Status.FERMENTATION_IN_PROGRESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest);
                     break;
-                case global::NetMessages.Status.MATCH_TEAMMATE:
+                case global::NetMessages.Status.CANNOT_START_MORPHING:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest);
                     break;
-                case global::NetMessages.Status.MATCH_DRAFT_2:
+                case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest);
                     break;
-                case global::NetMessages.Status.MATCH_DRAFT_3:
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest);
                     break;
-                case global::NetMessages.Status.MATCH_DRAFT_4:
+                case global::NetMessages.Status.CANNOT_UNMORPH:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest);
                     break;
-                case global::NetMessages.Status.MATCH_SPECTATOR:
+                case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest);
                     break;
-                case global::NetMessages.Status.MATCH_KANTDIKKOUEFTE:
+                case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest);
                     break;
-                case global::NetMessages.Status.MATCH_FANATIC:
+                case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest);
                     break;
-                case global::NetMessages.Status.MATCH_STATS_MAN:
+                case global::NetMessages.Status.INPUT_VALIDATION_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest);
                     break;
-                case global::NetMessages.Status.MATCH_NO_WAY:
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest);
                     break;
-                case global::NetMessages.Status.MATCH_NO_HOW:
+                case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest);
                     break;
-                case global::NetMessages.Status.MATCH_PWNED:
+                case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest);
                     break;
-                case global::NetMessages.Status.MATCH_BIG_FAT_ZERO:
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest);
                     break;
-                case global::NetMessages.Status.MATCH_TAKE_A_NAP:
+                case global::NetMessages.Status.CHEATERS_DETECTED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest);
                     break;
-                case global::NetMessages.Status.MATCH_EXPECT_MORE:
+                case global::NetMessages.Status.INVALID_BADGE_TYPE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest);
                     break;
-                case global::NetMessages.Status.MATCH_JUST_DOESNT_MATTER:
+                case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest);
                     break;
-                case global::NetMessages.Status.MATCH_CAMPER:
+                case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest);
                     break;
                 default:
@@ -378,7 +378,7 @@ namespace Merge.Blade
                         int tmp_value = source.ReadInt32();
                         // This is the inverse of the switch in Write. Each wire number must map
                         // back to the same member that Write sends it from. For example, 24 must
-                        // read as ACCOUNT_ALREADY_LINKED_TO_FACEBOOK, because Write emits 24 for
+                        // read as DEPRECATED_FUNCTIONALITY, because Write emits 24 for
                         // it.
                         switch(tmp_value)
                         {
@@ -386,283 +386,283 @@ namespace Merge.Blade
                                 tmp_status = global::NetMessages.Status.OK;
                                 break;
                             case 1:
-                                tmp_status = global::NetMessages.Status.ERROR;
+                                tmp_status = global::NetMessages.Status.GENERAL_ERROR;
                                 break;
                             case 2:
-                                tmp_status = global::NetMessages.Status.INTERNAL_ERROR;
+                                tmp_status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             case 3:
-                                tmp_status = global::NetMessages.Status.NO_AUTHENTICATION_TOKEN;
+                                tmp_status = global::NetMessages.Status.ACCESS_DENIED;
                                 break;
                             case 4:
-                                tmp_status = global::NetMessages.Status.INVALID_AUTHENTICATION_TOKEN;
+                                tmp_status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             case 9:
-                                tmp_status = global::NetMessages.Status.UNAUTHORIZED_ACCOUNT;
+                                tmp_status = global::NetMessages.Status.INVALID_DATA;
                                 break;
                             case 11:
-                                tmp_status = global::NetMessages.Status.NOT_FOUND;
+                                tmp_status = global::NetMessages.Status.WAIT;
                                 break;
                             case 12:
-                                tmp_status = global::NetMessages.Status.FAILED_PRECONDITION;
+                                tmp_status = global::NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             case 13:
-                                tmp_status = global::NetMessages.Status.FAILED_POSTCONDITION;
+                                tmp_status = global::NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             case 14:
-                                tmp_status = global::NetMessages.Status.ALREADY_MAX_LEVEL;
+                                tmp_status = global::NetMessages.Status.MAINTENANCE;
                                 break;
                             case 15:
-                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_SILVER;
+                                tmp_status = global::NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             case 16:
-                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_XP;
+                                tmp_status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             case 17:
-                                tmp_status = global::NetMessages.Status.WRONG_MATCH_ID;
+                                tmp_status = global::NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             case 18:
-                                tmp_status = global::NetMessages.Status.MATCH_ID_IS_ZERO;
+                                tmp_status = global::NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             case 19:
-                                tmp_status = global::NetMessages.Status.WRONG_SERVER;
+                                tmp_status = global::NetMessages.Status.UPGRADE_GAME;
                                 break;
                             case 20:
-                                tmp_status = global::NetMessages.Status.INVALID_MATCH;
+                                tmp_status = global::NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             case 21:
-                                tmp_status = global::NetMessages.Status.EMAIL_ALREADY_ASSOCIATED;
+                                tmp_status = global::NetMessages.Status.INVALID_TARGET;
                                 break;
                             case 22:
-                                tmp_status = global::NetMessages.Status.INVALID_EMAIL;
+                                tmp_status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             case 23:
-                                tmp_status = global::NetMessages.Status.EMAIL_ALREADY_VERIFIED;
+                                tmp_status = global::NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             case 24:
-                                tmp_status = global::NetMessages.Status.ACCOUNT_ALREADY_LINKED_TO_FACEBOOK;
+                                tmp_status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             case 25:
-                                tmp_status = global::NetMessages.Status.ACCOUNT_ALREADY_LINKED_TO_TWITTER;
+                                tmp_status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             case 26:
-                                tmp_status = global::NetMessages.Status.TWITTER_AUTHENTICATION_FAILED;
+                                tmp_status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             case 27:
-                                tmp_status = global::NetMessages.Status.TWITTER_COULD_NOT_POST_TWEET;
+                                tmp_status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             case 28:
-                                tmp_status = global::NetMessages.Status.DEPRECATED_PROFILE_VERSION;
+                                tmp_status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             case 29:
-                                tmp_status = global::NetMessages.Status.WRONG_VERIFICATION_CODE;
+                                tmp_status = global::NetMessages.Status.TRY_AGAIN;
                                 break;
                             case 30:
-                                tmp_status = global::NetMessages.Status.REQUEST_FLOODING;
+                                tmp_status = global::NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             case 31:
-                                tmp_status = global::NetMessages.Status.OPTIMISTIC_LOCK_FAILED;
+                                tmp_status = global::NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             case 32:
-                                tmp_status = global::NetMessages.Status.USER_NOT_FRIEND;
+                                tmp_status = global::NetMessages.Status.CONFLICT;
                                 break;
                             case 33:
-                                tmp_status = global::NetMessages.Status.INVALID_NUMBER_OF_CHALLENGES;
+                                tmp_status = global::NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             case 34:
-                                tmp_status = global::NetMessages.Status.INVALID_PLAYER_IN_CHALLENGE;
+                                tmp_status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             case 35:
-                                tmp_status = global::NetMessages.Status.INVALID_TIMEOUT;
+                                tmp_status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             case 36:
-                                tmp_status = global::NetMessages.Status.INVALID_MATCH_SETTINGS;
+                                tmp_status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             case 37:
-                                tmp_status = global::NetMessages.Status.INVALID_QUEUE;
+                                tmp_status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             case 38:
-                                tmp_status = global::NetMessages.Status.INVALID_CRAFTED_ITEM_BASE_BONEYARD_ITEMS;
+                                tmp_status = global::NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             case 39:
-                                tmp_status = global::NetMessages.Status.INVALID_CRAFTED_ITEM_MATERIAL_BONEYARD_ITEMS;
+                                tmp_status = global::NetMessages.Status.RESET_API_ERROR;
                                 break;
                             case 40:
-                                tmp_status = global::NetMessages.Status.NEW_VERSION_EXISTS;
+                                tmp_status = global::NetMessages.Status.API_RESET_DATA;
                                 break;
                             case 41:
-                                tmp_status = global::NetMessages.Status.NEW_VERSION_EXISTS_BUT_DEPRECATED;
+                                tmp_status = global::NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             case 42:
-                                tmp_status = global::NetMessages.Status.SERVER_SHUTTING_DOWN;
+                                tmp_status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             case 43:
-                                tmp_status = global::NetMessages.Status.INVALID_FRIEND_CODE;
+                                tmp_status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             case 44:
-                                tmp_status = global::NetMessages.Status.UNFRIEND_DISABLED;
+                                tmp_status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             case 45:
-                                tmp_status = global::NetMessages.Status.MATCH_JUSTBARELY;
+                                tmp_status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             case 46:
-                                tmp_status = global::NetMessages.Status.MATCH_SLACK;
+                                tmp_status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             case 47:
-                                tmp_status = global::NetMessages.Status.MATCH_DRIVING_MISS;
+                                tmp_status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             case 48:
-                                tmp_status = global::NetMessages.Status.MATCH_SCHOOLINGEM;
+                                tmp_status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             case 49:
-                                tmp_status = global::NetMessages.Status.MATCH_DISPLAYOFF;
+                                tmp_status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             case 50:
-                                tmp_status = global::NetMessages.Status.MATCH_SUPERDISPLAYOFF;
+                                tmp_status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             case 51:
-                                tmp_status = global::NetMessages.Status.MATCH_SUPERSUPERDISPLAYOFF;
+                                tmp_status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             case 52:
-                                tmp_status = global::NetMessages.Status.MATCH_STILLCANTBELIEVEIWON;
+                                tmp_status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             case 53:
-                                tmp_status = global::NetMessages.Status.MATCH_BOOYA;
+                                tmp_status = global::NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             case 54:
-                                tmp_status = global::NetMessages.Status.MATCH_BRUTAL;
+                                tmp_status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             case 55:
-                                tmp_status = global::NetMessages.Status.MATCH_TOTAL_DOMINATION;
+                                tmp_status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             case 56:
-                                tmp_status = global::NetMessages.Status.MATCH_BUSINESS_FOCUS;
+                                tmp_status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             case 57:
-                                tmp_status = global::NetMessages.Status.MATCH_SLIGHT;
+                                tmp_status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             case 58:
-                                tmp_status = global::NetMessages.Status.MATCH_SUBTLE;
+                                tmp_status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             case 59:
-                                tmp_status = global::NetMessages.Status.MATCH_CORRECT_UNDERSTANDING;
+                                tmp_status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             case 60:
-                                tmp_status = global::NetMessages.Status.MATCH_JUST_PLAY_YOUR_GAME;
+                                tmp_status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             case 61:
-                                tmp_status = global::NetMessages.Status.MATCH_IMPOSSIBLE;
+                                tmp_status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             case 62:
-                                tmp_status = global::NetMessages.Status.MATCH_NO_CHANCE;
+                                tmp_status = global::NetMessages.Status.API_ERROR;
                                 break;
                             case 63:
-                                tmp_status = global::NetMessages.Status.MATCH_FORGET_ABOUT_IT;
+                                tmp_status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             case 64:
-                                tmp_status = global::NetMessages.Status.MATCH_TAKE_FIVE;
+                                tmp_status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             case 65:
-                                tmp_status = global::NetMessages.Status.MATCH_SPOTS_BEFORE_MY_EYES;
+                                tmp_status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             case 66:
-                                tmp_status = global::NetMessages.Status.MATCH_ENOUGH_ON_MY_PLATE;
+                                tmp_status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             case 67:
-                                tmp_status = global::NetMessages.Status.MATCH_EASYPEASY;
+                                tmp_status = global::NetMessages.Status.STORE_ERROR;
                                 break;
                             case 68:
-                                tmp_status = global::NetMessages.Status.MATCH_BOYIMBURNINGHERE;
+                                tmp_status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             case 69:
-                                tmp_status = global::NetMessages.Status.MATCH_SPRINTOMATIC;
+                                tmp_status = global::NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             case 70:
-                                tmp_status = global::NetMessages.Status.MATCH_LCV_NOT_SUPER;
+                                tmp_status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             case 71:
-                                tmp_status = global::NetMessages.Status.MATCH_SUCH_A_RECOVERY;
+                                tmp_status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             case 72:
-                                tmp_status = global::NetMessages.Status.MATCH_LCV_ENGAGED;
+                                tmp_status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             case 73:
-                                tmp_status = global::NetMessages.Status.MATCH_HOLY_COW;
+                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             case 74:
-                                tmp_status = global::NetMessages.Status.MATCH_LACK_OF_COW;
+                                tmp_status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             case 75:
-                                tmp_status = global::NetMessages.Status.MATCH_LCV_SUCK_IT;
+                                tmp_status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             case 76:
-                                tmp_status = global::NetMessages.Status.MATCH_HOW_YOU_LIKE_THAT;
+                                tmp_status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             case 77:
-                                tmp_status = global::NetMessages.Status.MATCH_LCV_BARREL_ROLL;
+                                tmp_status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             case 78:
-                                tmp_status = global::NetMessages.Status.MATCH_MINI_ME;
+                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             case 79:
-                                tmp_status = global::NetMessages.Status.MATCH_SCOOT;
+                                tmp_status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             case 80:
-                                tmp_status = global::NetMessages.Status.MATCH_SCOOTAREENA;
+                                tmp_status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             case 81:
-                                tmp_status = global::NetMessages.Status.MATCH_ILOVEHOWITRUNS;
+                                tmp_status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             case 82:
-                                tmp_status = global::NetMessages.Status.MATCH_IWANTOWNIT;
+                                tmp_status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             case 83:
-                                tmp_status = global::NetMessages.Status.MATCH_TEAMMATE;
+                                tmp_status = global::NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             case 84:
-                                tmp_status = global::NetMessages.Status.MATCH_DRAFT_2;
+                                tmp_status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             case 85:
-                                tmp_status = global::NetMessages.Status.MATCH_DRAFT_3;
+                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             case 86:
-                                tmp_status = global::NetMessages.Status.MATCH_DRAFT_4;
+                                tmp_status = global::NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             case 87:
-                                tmp_status = global::NetMessages.Status.MATCH_SPECTATOR;
+                                tmp_status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             case 88:
-                                tmp_status = global::NetMessages.Status.MATCH_KANTDIKKOUEFTE;
+                                tmp_status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             case 89:
-                                tmp_status = global::NetMessages.Status.MATCH_FANATIC;
+                                tmp_status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             case 90:
-                                tmp_status = global::NetMessages.Status.MATCH_STATS_MAN;
+                                tmp_status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             case 91:
-                                tmp_status = global::NetMessages.Status.MATCH_NO_WAY;
+                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 92:
-                                tmp_status = global::NetMessages.Status.MATCH_NO_HOW;
+                                tmp_status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 93:
-                                tmp_status = global::NetMessages.Status.MATCH_PWNED;
+                                tmp_status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             case 94:
-                                tmp_status = global::NetMessages.Status.MATCH_BIG_FAT_ZERO;
+                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             case 95:
-                                tmp_status = global::NetMessages.Status.MATCH_TAKE_A_NAP;
+                                tmp_status = global::NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             case 96:
-                                tmp_status = global::NetMessages.Status.MATCH_EXPECT_MORE;
+                                tmp_status = global::NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             case 97:
-                                tmp_status = global::NetMessages.Status.MATCH_JUST_DOESNT_MATTER;
+                                tmp_status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             case 98:
-                                tmp_status = global::NetMessages.Status.MATCH_CAMPER;
+                                tmp_status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             default:
                                 // Any wire number outside the mapped set throws here and aborts

@@ -158,30 +158,30 @@ namespace Merge.Blade
 
             var c = a.status; // .NetMessages.Status
 
-            // Status is written even when it is SUCCESS (0), after the tag byte 0x08.
-            // INIT_NOT_IMPLEMENTED becomes 0x08 0x62, because 98 fits in a single varint byte. The
+            // Status is written even when it is OK (0), after the tag byte 0x08.
+            // NO_USER_FOR_UPDATE_REQUEST_COINS becomes 0x08 0x62, because 98 fits in a single varint byte. The
             // header goes out before the value is checked, so discard the output if this throws.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 
             switch (c)
             {
-                case Status.SUCCESS:
+                case Status.OK:
                     ProtoWriter.WriteInt32((Int32) 0, b);
                     break;
 
-                case Status.MSG_INCORRECT_TYPE:
+                case Status.GENERAL_ERROR:
                     ProtoWriter.WriteInt32((Int32) 1, b);
                     break;
 
-                case Status.MSG_SERIALIZE_FAILED:
+                case Status.INTERNAL_SERVER_ERROR:
                     ProtoWriter.WriteInt32((Int32) 2, b);
                     break;
 
-                case Status.MSG_DESERIALIZE_FAILED:
+                case Status.ACCESS_DENIED:
                     ProtoWriter.WriteInt32((Int32) 3, b);
                     break;
 
-                case Status.NOT_BROADCASTING:
+                case Status.NOT_SUFFICIENT_BALANCE:
                     ProtoWriter.WriteInt32((Int32) 4, b);
                     break;
 
@@ -189,359 +189,359 @@ namespace Merge.Blade
                 // member in this table and are rejected in both directions. The number for each
                 // member here must match the Read table below, or a value read back becomes a
                 // different status.
-                case Status.ELIMINATED:
+                case Status.INVALID_DATA:
                     ProtoWriter.WriteInt32((Int32) 9, b);
                     break;
 
-                case Status.INVALID_USERID:
+                case Status.WAIT:
                     ProtoWriter.WriteInt32((Int32) 11, b);
                     break;
 
-                case Status.USERID_MISMATCH:
+                case Status.CARD_IS_REQUIRED:
                     ProtoWriter.WriteInt32((Int32) 12, b);
                     break;
 
-                case Status.MINT_FAILED:
+                case Status.YOU_ARE_BLOCKED:
                     ProtoWriter.WriteInt32((Int32) 13, b);
                     break;
 
-                case Status.RETRIEVE_FAILED:
+                case Status.MAINTENANCE:
                     ProtoWriter.WriteInt32((Int32) 14, b);
                     break;
 
-                case Status.TXN_OTP_VALIDATE_FAILED:
+                case Status.CUSTOM_ERROR:
                     ProtoWriter.WriteInt32((Int32) 15, b);
                     break;
 
-                case Status.INVALID_SESSION:
+                case Status.NO_ITEM_IN_MARKET:
                     ProtoWriter.WriteInt32((Int32) 16, b);
                     break;
 
-                case Status.INVALID_STAKING_CONTEXT:
+                case Status.INVALID_CURRENCY:
                     ProtoWriter.WriteInt32((Int32) 17, b);
                     break;
 
-                case Status.LOCKED_TNC_NOT_ACCEPTED:
+                case Status.COIN_END_CROP_WARNING:
                     ProtoWriter.WriteInt32((Int32) 18, b);
                     break;
 
-                case Status.TXN_FAILED:
+                case Status.UPGRADE_GAME:
                     ProtoWriter.WriteInt32((Int32) 19, b);
                     break;
 
-                case Status.INVALID_REQUEST:
+                case Status.RESTORE_REQUIRED:
                     ProtoWriter.WriteInt32((Int32) 20, b);
                     break;
 
-                case Status.EVENT_NOTIFICATION_FAILED:
+                case Status.INVALID_TARGET:
                     ProtoWriter.WriteInt32((Int32) 21, b);
                     break;
 
-                case Status.NOT_VERIFIED:
+                case Status.BONUSES_ARE_REQUIRED:
                     ProtoWriter.WriteInt32((Int32) 22, b);
                     break;
 
-                case Status.INVALID_STATUS:
+                case Status.DYNAMIC_ERROR:
                     ProtoWriter.WriteInt32((Int32) 23, b);
                     break;
 
-                case Status.ALREADY_STAKED:
+                case Status.DEPRECATED_FUNCTIONALITY:
                     ProtoWriter.WriteInt32((Int32) 24, b);
                     break;
 
-                case Status.INVALID_AMOUNT:
+                case Status.OPERATION_COST_SUSPICIOUS:
                     ProtoWriter.WriteInt32((Int32) 25, b);
                     break;
 
-                case Status.INVALID_SERVER_PASSWORD:
+                case Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     ProtoWriter.WriteInt32((Int32) 26, b);
                     break;
 
-                case Status.INVALID_ANTE:
+                case Status.INVALID_CAPTCHA_RESPONSE:
                     ProtoWriter.WriteInt32((Int32) 27, b);
                     break;
 
-                case Status.NOT_ENOUGH_BALANCE:
+                case Status.FRACTION_BALANCE_ERROR:
                     ProtoWriter.WriteInt32((Int32) 28, b);
                     break;
 
-                case Status.EXCEEDS_WITHDRAWAL_LIMIT:
+                case Status.TRY_AGAIN:
                     ProtoWriter.WriteInt32((Int32) 29, b);
                     break;
 
-                case Status.INVALID_CASHOUT_ADDRESS:
+                case Status.LIMIT_OVERFLOW:
                     ProtoWriter.WriteInt32((Int32) 30, b);
                     break;
 
-                case Status.INVALID_REQUEST_ID:
+                case Status.OVERRIDE_VERSION:
                     ProtoWriter.WriteInt32((Int32) 31, b);
                     break;
 
-                case Status.INVALID_PARAMETERS:
+                case Status.CONFLICT:
                     ProtoWriter.WriteInt32((Int32) 32, b);
                     break;
 
-                case Status.INVALID_BLOCKCHAIN_BALANCE:
+                case Status.OUTDATED_CLIENT:
                     ProtoWriter.WriteInt32((Int32) 33, b);
                     break;
 
-                case Status.INVALID_TRANSACTION:
+                case Status.REQUIREMENT_NOT_MATCHED:
                     ProtoWriter.WriteInt32((Int32) 34, b);
                     break;
 
-                case Status.TRANSACTION_FAILED:
+                case Status.INVALID_INVENTORY_ITEM:
                     ProtoWriter.WriteInt32((Int32) 35, b);
                     break;
 
-                case Status.STAKE_INFO_NOT_FOUND:
+                case Status.BLADE_OPERATION_ERROR:
                     ProtoWriter.WriteInt32((Int32) 36, b);
                     break;
 
-                case Status.TRANSACTION_NOT_FOUND:
+                case Status.UPGRADE_STATISTICS_ERROR:
                     ProtoWriter.WriteInt32((Int32) 37, b);
                     break;
 
-                case Status.TRANSACTION_NOT_CONFIRMED:
+                case Status.KEY_OWN_ERROR:
                     ProtoWriter.WriteInt32((Int32) 38, b);
                     break;
 
-                case Status.INVALID_AUTH_KEY:
+                case Status.RESET_API_ERROR:
                     ProtoWriter.WriteInt32((Int32) 39, b);
                     break;
 
-                case Status.INVALID_REWARD_KEY:
+                case Status.API_RESET_DATA:
                     ProtoWriter.WriteInt32((Int32) 40, b);
                     break;
 
-                case Status.ANTEID_NOT_FOUND:
+                case Status.INVALID_SUBSCIPTION:
                     ProtoWriter.WriteInt32((Int32) 41, b);
                     break;
 
-                case Status.HAS_ACTIVE_TRANSACTION:
+                case Status.INVALID_SUBSCIPTION_TYPE:
                     ProtoWriter.WriteInt32((Int32) 42, b);
                     break;
 
-                case Status.DESCRIPTION_PARSE_FAILED:
+                case Status.INVALID_SUBSCIPTION_PACK:
                     ProtoWriter.WriteInt32((Int32) 43, b);
                     break;
 
-                case Status.TOKEN_SCHEMA_PARSE_FAILED:
+                case Status.SUBSCRIPTION_VALIDATION_ERROR:
                     ProtoWriter.WriteInt32((Int32) 44, b);
                     break;
 
-                case Status.TOKEN_BURN_FAILED:
+                case Status.SUBSCRIPTION_UPDATE_ERROR:
                     ProtoWriter.WriteInt32((Int32) 45, b);
                     break;
 
-                case Status.TOKEN_ISSUE_FAILED:
+                case Status.GRAB_TUTORIAL_ERROR:
                     ProtoWriter.WriteInt32((Int32) 46, b);
                     break;
 
-                case Status.TOKEN_TRANSFER_FAILED:
+                case Status.TUTORIAL_BEING_GRABBED:
                     ProtoWriter.WriteInt32((Int32) 47, b);
                     break;
 
-                case Status.TOKEN_PARTIAL_ISSUE_FAILED:
+                case Status.CHAT_MSG_LIMIT_OVERFLOW:
                     ProtoWriter.WriteInt32((Int32) 48, b);
                     break;
 
-                case Status.TOKEN_PARTIAL_ISSUE_COMPLETE:
+                case Status.CHAT_REPEATS_HISTORY_SIZE:
                     ProtoWriter.WriteInt32((Int32) 49, b);
                     break;
 
-                case Status.ACTIVE_TRANSACTION_EXISTS:
+                case Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     ProtoWriter.WriteInt32((Int32) 50, b);
                     break;
 
-                case Status.COUNTRY_CODE_RETRIEVE_FAILED:
+                case Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     ProtoWriter.WriteInt32((Int32) 51, b);
                     break;
 
-                case Status.RESTRICTED_COUNTRY:
+                case Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     ProtoWriter.WriteInt32((Int32) 52, b);
                     break;
 
-                case Status.LEADERBOARD_RETRIEVE_FAILED:
+                case Status.NO_FRIENDS_LIST:
                     ProtoWriter.WriteInt32((Int32) 53, b);
                     break;
 
-                case Status.CAMPAIGN_CONFIG_PARSE_FAILED:
+                case Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     ProtoWriter.WriteInt32((Int32) 54, b);
                     break;
 
-                case Status.TRANSACTION_COUNTRY_CODE_RETRIEVE_FAILED:
+                case Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     ProtoWriter.WriteInt32((Int32) 55, b);
                     break;
 
-                case Status.ACCOUNT_COUNTRY_CODE_NOT_SET:
+                case Status.INVALID_SERVICE_ACCOUNT:
                     ProtoWriter.WriteInt32((Int32) 56, b);
                     break;
 
-                case Status.ACCOUNT_COUNTRY_CODE_RESTRICTED:
+                case Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     ProtoWriter.WriteInt32((Int32) 57, b);
                     break;
 
-                case Status.IP_COUNTRY_CODE_RETRIEVE_FAILED:
+                case Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     ProtoWriter.WriteInt32((Int32) 58, b);
                     break;
 
-                case Status.IP_COUNTRY_CODE_RESTRICTED:
+                case Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     ProtoWriter.WriteInt32((Int32) 59, b);
                     break;
 
-                case Status.ANTE_LIST_UNAVAILABLE:
+                case Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     ProtoWriter.WriteInt32((Int32) 60, b);
                     break;
 
-                case Status.RETRIEVE_BP_FAILED:
+                case Status.INVALID_PAY_GATE_VALUE:
                     ProtoWriter.WriteInt32((Int32) 61, b);
                     break;
 
-                case Status.BP_HEARTBEAT_STALE:
+                case Status.API_ERROR:
                     ProtoWriter.WriteInt32((Int32) 62, b);
                     break;
 
-                case Status.AUTHID_MALFORMED:
+                case Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     ProtoWriter.WriteInt32((Int32) 63, b);
                     break;
 
-                case Status.AUTHID_STORAGE_UNAVAILABLE:
+                case Status.LEADBOLT_API_TOKEN_ERROR:
                     ProtoWriter.WriteInt32((Int32) 64, b);
                     break;
 
-                case Status.AUTHID_ALREADY_USED:
+                case Status.INVALID_ITEM_BITE_ID:
                     ProtoWriter.WriteInt32((Int32) 65, b);
                     break;
 
-                case Status.AUTHENTICATION_MISSING:
+                case Status.INVALID_AMONUT_FOR_ACTION:
                     ProtoWriter.WriteInt32((Int32) 66, b);
                     break;
 
-                case Status.AUTHENTICATION_FAILED:
+                case Status.STORE_ERROR:
                     ProtoWriter.WriteInt32((Int32) 67, b);
                     break;
 
-                case Status.AMP_ENDPOINT_INIT_FAILED:
+                case Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     ProtoWriter.WriteInt32((Int32) 68, b);
                     break;
 
-                case Status.AMP_SEND_TO_CONTRACT_FAILED:
+                case Status.NO_FREE_ML_ORDER:
                     ProtoWriter.WriteInt32((Int32) 69, b);
                     break;
 
-                case Status.AMP_RETREIVE_MATCH_RESULT_FAILED:
+                case Status.ALREADY_FIRST_AID_ML_GRABED:
                     ProtoWriter.WriteInt32((Int32) 70, b);
                     break;
 
-                case Status.MATCH_CONFIGS_PARSE_FAILED:
+                case Status.INVALID_FIGHT_ACTION:
                     ProtoWriter.WriteInt32((Int32) 71, b);
                     break;
 
-                case Status.RETRIEVE_MATCH_CONFIGS_FAILED:
+                case Status.INVALID_FAST_FIGHT_COST:
                     ProtoWriter.WriteInt32((Int32) 72, b);
                     break;
 
-                case Status.SEND_BACK_TX_FAILED:
+                case Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     ProtoWriter.WriteInt32((Int32) 73, b);
                     break;
 
-                case Status.SEQ_NUMBER_RETRIEVE_FAILED:
+                case Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     ProtoWriter.WriteInt32((Int32) 74, b);
                     break;
 
-                case Status.SEQ_NUMBER_TOO_EARLY:
+                case Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     ProtoWriter.WriteInt32((Int32) 75, b);
                     break;
 
-                case Status.SEQ_NUMBER_TOO_LATE:
+                case Status.ACTION_NEED_TO_BE_REJECTED:
                     ProtoWriter.WriteInt32((Int32) 76, b);
                     break;
 
-                case Status.MIGRATION_INIT_FAILED:
+                case Status.UP_BOMB_FOR_CROP:
                     ProtoWriter.WriteInt32((Int32) 77, b);
                     break;
 
-                case Status.TXN_RECORD_RETRIEVE_FAILED:
+                case Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     ProtoWriter.WriteInt32((Int32) 78, b);
                     break;
 
-                case Status.EMPLOYEE_TOKEN_MINT_FAILED:
+                case Status.WRANG_FLORA_STORAGE_ENCODING:
                     ProtoWriter.WriteInt32((Int32) 79, b);
                     break;
 
-                case Status.TOURNAMENT_CHECK_FAILED:
+                case Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     ProtoWriter.WriteInt32((Int32) 80, b);
                     break;
 
-                case Status.TOURNAMENT_FULL:
+                case Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     ProtoWriter.WriteInt32((Int32) 81, b);
                     break;
 
-                case Status.MULTIPLE_TICKETS_NEEDED:
+                case Status.FERMENTATION_IN_PROGRESS:
                     ProtoWriter.WriteInt32((Int32) 82, b);
                     break;
 
-                case Status.TICKET_CODE_INVALID:
+                case Status.CANNOT_START_MORPHING:
                     ProtoWriter.WriteInt32((Int32) 83, b);
                     break;
 
-                case Status.INVALID_TICKET:
+                case Status.EXCEED_FERMENTER_LIMIT:
                     ProtoWriter.WriteInt32((Int32) 84, b);
                     break;
 
-                case Status.REFUND_FAILED:
+                case Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     ProtoWriter.WriteInt32((Int32) 85, b);
                     break;
 
-                case Status.MESSAGE_EXCEEDS_MAX_SIZE:
+                case Status.CANNOT_UNMORPH:
                     ProtoWriter.WriteInt32((Int32) 86, b);
                     break;
 
-                case Status.ENCRYPTION_FAILED:
+                case Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     ProtoWriter.WriteInt32((Int32) 87, b);
                     break;
 
-                case Status.DECRYPTION_FAILED:
+                case Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     ProtoWriter.WriteInt32((Int32) 88, b);
                     break;
 
-                case Status.RETRIEVE_C50_DATA_FAILED:
+                case Status.BIND_USER_ALREADY_EXISTS:
                     ProtoWriter.WriteInt32((Int32) 89, b);
                     break;
 
-                case Status.RETRIEVE_C50_PROGRESS_FAILED:
+                case Status.INPUT_VALIDATION_ERROR:
                     ProtoWriter.WriteInt32((Int32) 90, b);
                     break;
 
-                case Status.RECORD_C50_ENTRY_FAILED:
+                case Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     ProtoWriter.WriteInt32((Int32) 91, b);
                     break;
 
-                case Status.LOADING_C50_CONFIGS_FAILED:
+                case Status.PAY_FOR_BONUS_ROLL_DICE:
                     ProtoWriter.WriteInt32((Int32) 92, b);
                     break;
 
-                case Status.INVALID_TOURNAMENT_NAME:
+                case Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     ProtoWriter.WriteInt32((Int32) 93, b);
                     break;
 
-                case Status.CLIENT_VERSION_MISMATCH:
+                case Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     ProtoWriter.WriteInt32((Int32) 94, b);
                     break;
 
-                case Status.INIT_APPCONFIG_FAILED:
+                case Status.CHEATERS_DETECTED:
                     ProtoWriter.WriteInt32((Int32) 95, b);
                     break;
 
-                case Status.INIT_BAD_REQUEST:
+                case Status.INVALID_BADGE_TYPE:
                     ProtoWriter.WriteInt32((Int32) 96, b);
                     break;
 
-                case Status.INIT_INTERNAL_ERROR:
+                case Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     ProtoWriter.WriteInt32((Int32) 97, b);
                     break;
 
-                case Status.INIT_NOT_IMPLEMENTED:
+                case Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     ProtoWriter.WriteInt32((Int32) 98, b);
                     break;
 
@@ -580,381 +580,381 @@ namespace Merge.Blade
                         switch (i1)
                         {
                             case (Int32) 0:
-                                t1 = Status.SUCCESS;
+                                t1 = Status.OK;
                                 break;
 
                             case (Int32) 1:
-                                t1 = Status.MSG_INCORRECT_TYPE;
+                                t1 = Status.GENERAL_ERROR;
                                 break;
 
                             case (Int32) 2:
-                                t1 = Status.MSG_SERIALIZE_FAILED;
+                                t1 = Status.INTERNAL_SERVER_ERROR;
                                 break;
 
                             case (Int32) 3:
-                                t1 = Status.MSG_DESERIALIZE_FAILED;
+                                t1 = Status.ACCESS_DENIED;
                                 break;
 
                             case (Int32) 4:
-                                t1 = Status.NOT_BROADCASTING;
+                                t1 = Status.NOT_SUFFICIENT_BALANCE;
                                 break;
 
                             // Wire values 5 to 8 and 10 have no case and fall to the default,
                             // which throws. This matches the gaps in the Write table.
                             case (Int32) 9:
-                                t1 = Status.ELIMINATED;
+                                t1 = Status.INVALID_DATA;
                                 break;
 
                             case (Int32) 11:
-                                t1 = Status.INVALID_USERID;
+                                t1 = Status.WAIT;
                                 break;
 
                             case (Int32) 12:
-                                t1 = Status.USERID_MISMATCH;
+                                t1 = Status.CARD_IS_REQUIRED;
                                 break;
 
                             case (Int32) 13:
-                                t1 = Status.MINT_FAILED;
+                                t1 = Status.YOU_ARE_BLOCKED;
                                 break;
 
                             case (Int32) 14:
-                                t1 = Status.RETRIEVE_FAILED;
+                                t1 = Status.MAINTENANCE;
                                 break;
 
                             case (Int32) 15:
-                                t1 = Status.TXN_OTP_VALIDATE_FAILED;
+                                t1 = Status.CUSTOM_ERROR;
                                 break;
 
                             case (Int32) 16:
-                                t1 = Status.INVALID_SESSION;
+                                t1 = Status.NO_ITEM_IN_MARKET;
                                 break;
 
                             case (Int32) 17:
-                                t1 = Status.INVALID_STAKING_CONTEXT;
+                                t1 = Status.INVALID_CURRENCY;
                                 break;
 
                             case (Int32) 18:
-                                t1 = Status.LOCKED_TNC_NOT_ACCEPTED;
+                                t1 = Status.COIN_END_CROP_WARNING;
                                 break;
 
                             case (Int32) 19:
-                                t1 = Status.TXN_FAILED;
+                                t1 = Status.UPGRADE_GAME;
                                 break;
 
                             case (Int32) 20:
-                                t1 = Status.INVALID_REQUEST;
+                                t1 = Status.RESTORE_REQUIRED;
                                 break;
 
                             case (Int32) 21:
-                                t1 = Status.EVENT_NOTIFICATION_FAILED;
+                                t1 = Status.INVALID_TARGET;
                                 break;
 
                             case (Int32) 22:
-                                t1 = Status.NOT_VERIFIED;
+                                t1 = Status.BONUSES_ARE_REQUIRED;
                                 break;
 
                             case (Int32) 23:
-                                t1 = Status.INVALID_STATUS;
+                                t1 = Status.DYNAMIC_ERROR;
                                 break;
 
                             case (Int32) 24:
-                                t1 = Status.ALREADY_STAKED;
+                                t1 = Status.DEPRECATED_FUNCTIONALITY;
                                 break;
 
                             case (Int32) 25:
-                                t1 = Status.INVALID_AMOUNT;
+                                t1 = Status.OPERATION_COST_SUSPICIOUS;
                                 break;
 
                             case (Int32) 26:
-                                t1 = Status.INVALID_SERVER_PASSWORD;
+                                t1 = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
 
                             case (Int32) 27:
-                                t1 = Status.INVALID_ANTE;
+                                t1 = Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
 
                             case (Int32) 28:
-                                t1 = Status.NOT_ENOUGH_BALANCE;
+                                t1 = Status.FRACTION_BALANCE_ERROR;
                                 break;
 
                             case (Int32) 29:
-                                t1 = Status.EXCEEDS_WITHDRAWAL_LIMIT;
+                                t1 = Status.TRY_AGAIN;
                                 break;
 
                             case (Int32) 30:
-                                t1 = Status.INVALID_CASHOUT_ADDRESS;
+                                t1 = Status.LIMIT_OVERFLOW;
                                 break;
 
                             case (Int32) 31:
-                                t1 = Status.INVALID_REQUEST_ID;
+                                t1 = Status.OVERRIDE_VERSION;
                                 break;
 
                             case (Int32) 32:
-                                t1 = Status.INVALID_PARAMETERS;
+                                t1 = Status.CONFLICT;
                                 break;
 
                             case (Int32) 33:
-                                t1 = Status.INVALID_BLOCKCHAIN_BALANCE;
+                                t1 = Status.OUTDATED_CLIENT;
                                 break;
 
                             case (Int32) 34:
-                                t1 = Status.INVALID_TRANSACTION;
+                                t1 = Status.REQUIREMENT_NOT_MATCHED;
                                 break;
 
                             case (Int32) 35:
-                                t1 = Status.TRANSACTION_FAILED;
+                                t1 = Status.INVALID_INVENTORY_ITEM;
                                 break;
 
                             case (Int32) 36:
-                                t1 = Status.STAKE_INFO_NOT_FOUND;
+                                t1 = Status.BLADE_OPERATION_ERROR;
                                 break;
 
                             case (Int32) 37:
-                                t1 = Status.TRANSACTION_NOT_FOUND;
+                                t1 = Status.UPGRADE_STATISTICS_ERROR;
                                 break;
 
                             case (Int32) 38:
-                                t1 = Status.TRANSACTION_NOT_CONFIRMED;
+                                t1 = Status.KEY_OWN_ERROR;
                                 break;
 
                             case (Int32) 39:
-                                t1 = Status.INVALID_AUTH_KEY;
+                                t1 = Status.RESET_API_ERROR;
                                 break;
 
                             case (Int32) 40:
-                                t1 = Status.INVALID_REWARD_KEY;
+                                t1 = Status.API_RESET_DATA;
                                 break;
 
                             case (Int32) 41:
-                                t1 = Status.ANTEID_NOT_FOUND;
+                                t1 = Status.INVALID_SUBSCIPTION;
                                 break;
 
                             case (Int32) 42:
-                                t1 = Status.HAS_ACTIVE_TRANSACTION;
+                                t1 = Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
 
                             case (Int32) 43:
-                                t1 = Status.DESCRIPTION_PARSE_FAILED;
+                                t1 = Status.INVALID_SUBSCIPTION_PACK;
                                 break;
 
                             case (Int32) 44:
-                                t1 = Status.TOKEN_SCHEMA_PARSE_FAILED;
+                                t1 = Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
 
                             case (Int32) 45:
-                                t1 = Status.TOKEN_BURN_FAILED;
+                                t1 = Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
 
                             case (Int32) 46:
-                                t1 = Status.TOKEN_ISSUE_FAILED;
+                                t1 = Status.GRAB_TUTORIAL_ERROR;
                                 break;
 
                             case (Int32) 47:
-                                t1 = Status.TOKEN_TRANSFER_FAILED;
+                                t1 = Status.TUTORIAL_BEING_GRABBED;
                                 break;
 
                             case (Int32) 48:
-                                t1 = Status.TOKEN_PARTIAL_ISSUE_FAILED;
+                                t1 = Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
 
                             case (Int32) 49:
-                                t1 = Status.TOKEN_PARTIAL_ISSUE_COMPLETE;
+                                t1 = Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
 
                             case (Int32) 50:
-                                t1 = Status.ACTIVE_TRANSACTION_EXISTS;
+                                t1 = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
 
                             case (Int32) 51:
-                                t1 = Status.COUNTRY_CODE_RETRIEVE_FAILED;
+                                t1 = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
 
                             case (Int32) 52:
-                                t1 = Status.RESTRICTED_COUNTRY;
+                                t1 = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
 
                             case (Int32) 53:
-                                t1 = Status.LEADERBOARD_RETRIEVE_FAILED;
+                                t1 = Status.NO_FRIENDS_LIST;
                                 break;
 
                             case (Int32) 54:
-                                t1 = Status.CAMPAIGN_CONFIG_PARSE_FAILED;
+                                t1 = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
 
                             case (Int32) 55:
-                                t1 = Status.TRANSACTION_COUNTRY_CODE_RETRIEVE_FAILED;
+                                t1 = Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
 
                             case (Int32) 56:
-                                t1 = Status.ACCOUNT_COUNTRY_CODE_NOT_SET;
+                                t1 = Status.INVALID_SERVICE_ACCOUNT;
                                 break;
 
                             case (Int32) 57:
-                                t1 = Status.ACCOUNT_COUNTRY_CODE_RESTRICTED;
+                                t1 = Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
 
                             case (Int32) 58:
-                                t1 = Status.IP_COUNTRY_CODE_RETRIEVE_FAILED;
+                                t1 = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
 
                             case (Int32) 59:
-                                t1 = Status.IP_COUNTRY_CODE_RESTRICTED;
+                                t1 = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
 
                             case (Int32) 60:
-                                t1 = Status.ANTE_LIST_UNAVAILABLE;
+                                t1 = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
 
                             case (Int32) 61:
-                                t1 = Status.RETRIEVE_BP_FAILED;
+                                t1 = Status.INVALID_PAY_GATE_VALUE;
                                 break;
 
                             case (Int32) 62:
-                                t1 = Status.BP_HEARTBEAT_STALE;
+                                t1 = Status.API_ERROR;
                                 break;
 
                             case (Int32) 63:
-                                t1 = Status.AUTHID_MALFORMED;
+                                t1 = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
 
                             case (Int32) 64:
-                                t1 = Status.AUTHID_STORAGE_UNAVAILABLE;
+                                t1 = Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
 
                             case (Int32) 65:
-                                t1 = Status.AUTHID_ALREADY_USED;
+                                t1 = Status.INVALID_ITEM_BITE_ID;
                                 break;
 
                             case (Int32) 66:
-                                t1 = Status.AUTHENTICATION_MISSING;
+                                t1 = Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
 
                             case (Int32) 67:
-                                t1 = Status.AUTHENTICATION_FAILED;
+                                t1 = Status.STORE_ERROR;
                                 break;
 
                             case (Int32) 68:
-                                t1 = Status.AMP_ENDPOINT_INIT_FAILED;
+                                t1 = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
 
                             case (Int32) 69:
-                                t1 = Status.AMP_SEND_TO_CONTRACT_FAILED;
+                                t1 = Status.NO_FREE_ML_ORDER;
                                 break;
 
                             case (Int32) 70:
-                                t1 = Status.AMP_RETREIVE_MATCH_RESULT_FAILED;
+                                t1 = Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
 
                             case (Int32) 71:
-                                t1 = Status.MATCH_CONFIGS_PARSE_FAILED;
+                                t1 = Status.INVALID_FIGHT_ACTION;
                                 break;
 
                             case (Int32) 72:
-                                t1 = Status.RETRIEVE_MATCH_CONFIGS_FAILED;
+                                t1 = Status.INVALID_FAST_FIGHT_COST;
                                 break;
 
                             case (Int32) 73:
-                                t1 = Status.SEND_BACK_TX_FAILED;
+                                t1 = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
 
                             case (Int32) 74:
-                                t1 = Status.SEQ_NUMBER_RETRIEVE_FAILED;
+                                t1 = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
 
                             case (Int32) 75:
-                                t1 = Status.SEQ_NUMBER_TOO_EARLY;
+                                t1 = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
 
                             case (Int32) 76:
-                                t1 = Status.SEQ_NUMBER_TOO_LATE;
+                                t1 = Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
 
                             case (Int32) 77:
-                                t1 = Status.MIGRATION_INIT_FAILED;
+                                t1 = Status.UP_BOMB_FOR_CROP;
                                 break;
 
                             case (Int32) 78:
-                                t1 = Status.TXN_RECORD_RETRIEVE_FAILED;
+                                t1 = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
 
                             case (Int32) 79:
-                                t1 = Status.EMPLOYEE_TOKEN_MINT_FAILED;
+                                t1 = Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
 
                             case (Int32) 80:
-                                t1 = Status.TOURNAMENT_CHECK_FAILED;
+                                t1 = Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
 
                             case (Int32) 81:
-                                t1 = Status.TOURNAMENT_FULL;
+                                t1 = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
 
                             case (Int32) 82:
-                                t1 = Status.MULTIPLE_TICKETS_NEEDED;
+                                t1 = Status.FERMENTATION_IN_PROGRESS;
                                 break;
 
                             case (Int32) 83:
-                                t1 = Status.TICKET_CODE_INVALID;
+                                t1 = Status.CANNOT_START_MORPHING;
                                 break;
 
                             case (Int32) 84:
-                                t1 = Status.INVALID_TICKET;
+                                t1 = Status.EXCEED_FERMENTER_LIMIT;
                                 break;
 
                             case (Int32) 85:
-                                t1 = Status.REFUND_FAILED;
+                                t1 = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
 
                             case (Int32) 86:
-                                t1 = Status.MESSAGE_EXCEEDS_MAX_SIZE;
+                                t1 = Status.CANNOT_UNMORPH;
                                 break;
 
                             case (Int32) 87:
-                                t1 = Status.ENCRYPTION_FAILED;
+                                t1 = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
 
                             case (Int32) 88:
-                                t1 = Status.DECRYPTION_FAILED;
+                                t1 = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
 
                             case (Int32) 89:
-                                t1 = Status.RETRIEVE_C50_DATA_FAILED;
+                                t1 = Status.BIND_USER_ALREADY_EXISTS;
                                 break;
 
                             case (Int32) 90:
-                                t1 = Status.RETRIEVE_C50_PROGRESS_FAILED;
+                                t1 = Status.INPUT_VALIDATION_ERROR;
                                 break;
 
                             case (Int32) 91:
-                                t1 = Status.RECORD_C50_ENTRY_FAILED;
+                                t1 = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
 
                             case (Int32) 92:
-                                t1 = Status.LOADING_C50_CONFIGS_FAILED;
+                                t1 = Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
 
                             case (Int32) 93:
-                                t1 = Status.INVALID_TOURNAMENT_NAME;
+                                t1 = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
 
                             case (Int32) 94:
-                                t1 = Status.CLIENT_VERSION_MISMATCH;
+                                t1 = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
 
                             case (Int32) 95:
-                                t1 = Status.INIT_APPCONFIG_FAILED;
+                                t1 = Status.CHEATERS_DETECTED;
                                 break;
 
                             case (Int32) 96:
-                                t1 = Status.INIT_BAD_REQUEST;
+                                t1 = Status.INVALID_BADGE_TYPE;
                                 break;
 
                             case (Int32) 97:
-                                t1 = Status.INIT_INTERNAL_ERROR;
+                                t1 = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
 
                             case (Int32) 98:
-                                t1 = Status.INIT_NOT_IMPLEMENTED;
+                                t1 = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
 
                             // An unknown status number throws instead of being kept. Unknown field

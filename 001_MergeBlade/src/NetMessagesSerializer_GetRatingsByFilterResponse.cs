@@ -28,283 +28,283 @@ namespace Merge.Blade
             case Status.OK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Status.NO_USER_RATINGS:
+            case Status.GENERAL_ERROR:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Status.NO_BOOK_RATINGS:
+            case Status.INTERNAL_SERVER_ERROR:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Status.BOOK_NOT_FOUND:
+            case Status.ACCESS_DENIED:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Status.USER_NOT_FOUND:
+            case Status.NOT_SUFFICIENT_BALANCE:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case Status.INVALID_AUTHOR:
+            case Status.INVALID_DATA:
                 ProtoWriter.WriteInt32(9, writer);
                 break;
-            case Status.INVALID_CHANNEL:
+            case Status.WAIT:
                 ProtoWriter.WriteInt32(11, writer);
                 break;
-            case Status.ERROR:
+            case Status.CARD_IS_REQUIRED:
                 ProtoWriter.WriteInt32(12, writer);
                 break;
-            case Status.USER_AUTH_ERROR:
+            case Status.YOU_ARE_BLOCKED:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case Status.USER_IS_BLOCKED:
+            case Status.MAINTENANCE:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
-            case Status.ADD_RATING:
+            case Status.CUSTOM_ERROR:
                 ProtoWriter.WriteInt32(15, writer);
                 break;
-            case Status.GET_RELATED_USERS:
+            case Status.NO_ITEM_IN_MARKET:
                 ProtoWriter.WriteInt32(16, writer);
                 break;
-            case Status.INVALID_RATING:
+            case Status.INVALID_CURRENCY:
                 ProtoWriter.WriteInt32(17, writer);
                 break;
-            case Status.INVALID_RATING_ID:
+            case Status.COIN_END_CROP_WARNING:
                 ProtoWriter.WriteInt32(18, writer);
                 break;
-            case Status.GET_REALTED_BOOKS:
+            case Status.UPGRADE_GAME:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case Status.INVALID_SUGGEST_STATUS:
+            case Status.RESTORE_REQUIRED:
                 ProtoWriter.WriteInt32(20, writer);
                 break;
-            case Status.ACTION_NOT_PREFORMED:
+            case Status.INVALID_TARGET:
                 ProtoWriter.WriteInt32(21, writer);
                 break;
-            case Status.DATABASE_ERROR:
+            case Status.BONUSES_ARE_REQUIRED:
                 ProtoWriter.WriteInt32(22, writer);
                 break;
-            case Status.READER_NOT_FOUND:
+            case Status.DYNAMIC_ERROR:
                 ProtoWriter.WriteInt32(23, writer);
                 break;
-            case Status.NEW_RATINGS_WAITING_FOR_READING:
+            case Status.DEPRECATED_FUNCTIONALITY:
                 ProtoWriter.WriteInt32(24, writer);
                 break;
-            case Status.CHANNEL_ID_NOT_FOUND:
+            case Status.OPERATION_COST_SUSPICIOUS:
                 ProtoWriter.WriteInt32(25, writer);
                 break;
-            case Status.INVALID_RATING_TYPE:
+            case Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                 ProtoWriter.WriteInt32(26, writer);
                 break;
-            case Status.ACTIVITY_FEATURE_NOT_AVAILABLE:
+            case Status.INVALID_CAPTCHA_RESPONSE:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
-            case Status.AUTH_AND_CHECK_DEVICE_NOT_MATCH:
+            case Status.FRACTION_BALANCE_ERROR:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
-            case Status.ALREADY_RATED:
+            case Status.TRY_AGAIN:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
-            case Status.INVALID_UUID:
+            case Status.LIMIT_OVERFLOW:
                 ProtoWriter.WriteInt32(30, writer);
                 break;
-            case Status.INVALID_PUBLIC_KEY:
+            case Status.OVERRIDE_VERSION:
                 ProtoWriter.WriteInt32(31, writer);
                 break;
-            case Status.PUBLIC_KEY_NOT_FOUND:
+            case Status.CONFLICT:
                 ProtoWriter.WriteInt32(32, writer);
                 break;
-            case Status.INVALID_CONTENT_ID:
+            case Status.OUTDATED_CLIENT:
                 ProtoWriter.WriteInt32(33, writer);
                 break;
-            case Status.CONTENT_ID_NOT_FOUND:
+            case Status.REQUIREMENT_NOT_MATCHED:
                 ProtoWriter.WriteInt32(34, writer);
                 break;
-            case Status.INVALID_SUBTYPE:
+            case Status.INVALID_INVENTORY_ITEM:
                 ProtoWriter.WriteInt32(35, writer);
                 break;
-            case Status.INVALID_SUB_TYPE:
+            case Status.BLADE_OPERATION_ERROR:
                 ProtoWriter.WriteInt32(36, writer);
                 break;
-            case Status.INVALID_SHELF_NAME:
+            case Status.UPGRADE_STATISTICS_ERROR:
                 ProtoWriter.WriteInt32(37, writer);
                 break;
-            case Status.SHELF_NAME_NOT_FOUND:
+            case Status.KEY_OWN_ERROR:
                 ProtoWriter.WriteInt32(38, writer);
                 break;
-            case Status.INTERNAL_ERROR:
+            case Status.RESET_API_ERROR:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
-            case Status.ILLEGAL_USER:
+            case Status.API_RESET_DATA:
                 ProtoWriter.WriteInt32(40, writer);
                 break;
-            case Status.KEY_NOT_FOUND:
+            case Status.INVALID_SUBSCIPTION:
                 ProtoWriter.WriteInt32(41, writer);
                 break;
-            case Status.INVALID_PARAM:
+            case Status.INVALID_SUBSCIPTION_TYPE:
                 ProtoWriter.WriteInt32(42, writer);
                 break;
-            case Status.USER_ID_NOT_MATCH_DEVICE:
+            case Status.INVALID_SUBSCIPTION_PACK:
                 ProtoWriter.WriteInt32(43, writer);
                 break;
-            case Status.SIGNATURE_INVALID:
+            case Status.SUBSCRIPTION_VALIDATION_ERROR:
                 ProtoWriter.WriteInt32(44, writer);
                 break;
-            case Status.USER_ALREADY_EXISTS:
+            case Status.SUBSCRIPTION_UPDATE_ERROR:
                 ProtoWriter.WriteInt32(45, writer);
                 break;
-            case Status.USER_NOT_AUTHORIZED:
+            case Status.GRAB_TUTORIAL_ERROR:
                 ProtoWriter.WriteInt32(46, writer);
                 break;
-            case Status.BOOK_AUTHOR_LIMITATION:
+            case Status.TUTORIAL_BEING_GRABBED:
                 ProtoWriter.WriteInt32(47, writer);
                 break;
-            case Status.REACH_MAX_DEVICE:
+            case Status.CHAT_MSG_LIMIT_OVERFLOW:
                 ProtoWriter.WriteInt32(48, writer);
                 break;
-            case Status.INVALID_CONTENT:
+            case Status.CHAT_REPEATS_HISTORY_SIZE:
                 ProtoWriter.WriteInt32(49, writer);
                 break;
-            case Status.INVALID_PROMOTED_CONTENT_STATE:
+            case Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                 ProtoWriter.WriteInt32(50, writer);
                 break;
-            case Status.REPLACE_RATING_NOT_AVAILABLE:
+            case Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                 ProtoWriter.WriteInt32(51, writer);
                 break;
-            case Status.THIRD_PARTY_NOT_VALID:
+            case Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                 ProtoWriter.WriteInt32(52, writer);
                 break;
-            case Status.CONTENT_ID_INVALID:
+            case Status.NO_FRIENDS_LIST:
                 ProtoWriter.WriteInt32(53, writer);
                 break;
-            case Status.INVALID_END_DATE:
+            case Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                 ProtoWriter.WriteInt32(54, writer);
                 break;
-            case Status.INVALID_PROMOTED_PERIOD:
+            case Status.CANT_REMOVE_SERVICE_ACCOUNT:
                 ProtoWriter.WriteInt32(55, writer);
                 break;
-            case Status.USER_NOT_PERMITTED:
+            case Status.INVALID_SERVICE_ACCOUNT:
                 ProtoWriter.WriteInt32(56, writer);
                 break;
-            case Status.PROMOTED_CONTENT_NOT_FOUND:
+            case Status.INVALID_SERVICE_ACCOUNT_TYPE:
                 ProtoWriter.WriteInt32(57, writer);
                 break;
-            case Status.NO_PROMOTED_CONTENT:
+            case Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                 ProtoWriter.WriteInt32(58, writer);
                 break;
-            case Status.NO_NEWS_FEED:
+            case Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                 ProtoWriter.WriteInt32(59, writer);
                 break;
-            case Status.BOOK_WITH_DESCRIPTION_REQIRED:
+            case Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                 ProtoWriter.WriteInt32(60, writer);
                 break;
-            case Status.INVALID_USERNAME:
+            case Status.INVALID_PAY_GATE_VALUE:
                 ProtoWriter.WriteInt32(61, writer);
                 break;
-            case Status.BAD_CREDENTIALS:
+            case Status.API_ERROR:
                 ProtoWriter.WriteInt32(62, writer);
                 break;
-            case Status.USERNAME_EXIST:
+            case Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                 ProtoWriter.WriteInt32(63, writer);
                 break;
-            case Status.DELETED_CONTENT:
+            case Status.LEADBOLT_API_TOKEN_ERROR:
                 ProtoWriter.WriteInt32(64, writer);
                 break;
-            case Status.CONTENT_TOO_LONG:
+            case Status.INVALID_ITEM_BITE_ID:
                 ProtoWriter.WriteInt32(65, writer);
                 break;
-            case Status.INVALID_EMAIL:
+            case Status.INVALID_AMONUT_FOR_ACTION:
                 ProtoWriter.WriteInt32(66, writer);
                 break;
-            case Status.USER_USED_PASSWORD:
+            case Status.STORE_ERROR:
                 ProtoWriter.WriteInt32(67, writer);
                 break;
-            case Status.USER_NOT_CONFIRMED:
+            case Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                 ProtoWriter.WriteInt32(68, writer);
                 break;
-            case Status.NO_ENOUGH_LENGTH_FOR_PASSWORD:
+            case Status.NO_FREE_ML_ORDER:
                 ProtoWriter.WriteInt32(69, writer);
                 break;
-            case Status.PASSWORD_CONSISTS_UN_ALLOWABLE_CHARS:
+            case Status.ALREADY_FIRST_AID_ML_GRABED:
                 ProtoWriter.WriteInt32(70, writer);
                 break;
-            case Status.TOO_MANY_HITS:
+            case Status.INVALID_FIGHT_ACTION:
                 ProtoWriter.WriteInt32(71, writer);
                 break;
-            case Status.USERNAME_CONSISTS_UN_ALLOWABLE_CHARS:
+            case Status.INVALID_FAST_FIGHT_COST:
                 ProtoWriter.WriteInt32(72, writer);
                 break;
-            case Status.NOT_LOGGED_IN:
+            case Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                 ProtoWriter.WriteInt32(73, writer);
                 break;
-            case Status.EXPIRED_AUTHKEY:
+            case Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                 ProtoWriter.WriteInt32(74, writer);
                 break;
-            case Status.ILLEGAL_CHARACTERS:
+            case Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                 ProtoWriter.WriteInt32(75, writer);
                 break;
-            case Status.USER_IDENTIFYING_ERROR:
+            case Status.ACTION_NEED_TO_BE_REJECTED:
                 ProtoWriter.WriteInt32(76, writer);
                 break;
-            case Status.AUTH_INFO_INCORRECT:
+            case Status.UP_BOMB_FOR_CROP:
                 ProtoWriter.WriteInt32(77, writer);
                 break;
-            case Status.NOT_SUPPLIED_MAIL_AND_PASS:
+            case Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                 ProtoWriter.WriteInt32(78, writer);
                 break;
-            case Status.USERNAME_LENGTH_UNABLE:
+            case Status.WRANG_FLORA_STORAGE_ENCODING:
                 ProtoWriter.WriteInt32(79, writer);
                 break;
-            case Status.BAD_MAIL_ADDRESS:
+            case Status.WRONG_FERMENTER_QUEUE_ENCODING:
                 ProtoWriter.WriteInt32(80, writer);
                 break;
-            case Status.INVALID_ID_KEY:
+            case Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                 ProtoWriter.WriteInt32(81, writer);
                 break;
-            case Status.NOT_FOUND_ID:
+            case Status.FERMENTATION_IN_PROGRESS:
                 ProtoWriter.WriteInt32(82, writer);
                 break;
-            case Status.SERIAL_NUMBER_NOT_FOUND:
+            case Status.CANNOT_START_MORPHING:
                 ProtoWriter.WriteInt32(83, writer);
                 break;
-            case Status.DEVICE_ID_NOT_FOUND:
+            case Status.EXCEED_FERMENTER_LIMIT:
                 ProtoWriter.WriteInt32(84, writer);
                 break;
-            case Status.NOT_FOUND_DEVICE_ID_FOR_PUBLIC_KEY:
+            case Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                 ProtoWriter.WriteInt32(85, writer);
                 break;
-            case Status.ID_AS_SERIAL_OR_DEVICE_ID_NOT_FOUND:
+            case Status.CANNOT_UNMORPH:
                 ProtoWriter.WriteInt32(86, writer);
                 break;
-            case Status.INVALID_INVITATION_OR_MASTER_CODE:
+            case Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                 ProtoWriter.WriteInt32(87, writer);
                 break;
-            case Status.CODE_NOT_FOUND:
+            case Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                 ProtoWriter.WriteInt32(88, writer);
                 break;
-            case Status.CODE_ALREADY_USING:
+            case Status.BIND_USER_ALREADY_EXISTS:
                 ProtoWriter.WriteInt32(89, writer);
                 break;
-            case Status.COULD_NOT_GENERATE_CODE:
+            case Status.INPUT_VALIDATION_ERROR:
                 ProtoWriter.WriteInt32(90, writer);
                 break;
-            case Status.NOT_NECESSARY_TO_GENERATE_NEW_CODE:
+            case Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                 ProtoWriter.WriteInt32(91, writer);
                 break;
-            case Status.INVALID_OAUTH_TYPE:
+            case Status.PAY_FOR_BONUS_ROLL_DICE:
                 ProtoWriter.WriteInt32(92, writer);
                 break;
-            case Status.INVALID_SECRET_KEY:
+            case Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                 ProtoWriter.WriteInt32(93, writer);
                 break;
-            case Status.SECRET_KEY_NOT_FOUND:
+            case Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                 ProtoWriter.WriteInt32(94, writer);
                 break;
-            case Status.CONTENT_TYPE_ERROR:
+            case Status.CHEATERS_DETECTED:
                 ProtoWriter.WriteInt32(95, writer);
                 break;
-            case Status.SIGNATURE_INCORRECT:
+            case Status.INVALID_BADGE_TYPE:
                 ProtoWriter.WriteInt32(96, writer);
                 break;
-            case Status.NEW_PASS_NOT_MATCH_REPEAT_PASS:
+            case Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                 ProtoWriter.WriteInt32(97, writer);
                 break;
-            case Status.DEVICE_ID_NOT_FOR_CURRENT_USER:
+            case Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                 ProtoWriter.WriteInt32(98, writer);
                 break;
             // A status value with no wire code stops the write with an exception, after the field
@@ -377,283 +377,283 @@ namespace Merge.Blade
                         status = Status.OK;
                         break;
                     case 1:
-                        status = Status.NO_USER_RATINGS;
+                        status = Status.GENERAL_ERROR;
                         break;
                     case 2:
-                        status = Status.NO_BOOK_RATINGS;
+                        status = Status.INTERNAL_SERVER_ERROR;
                         break;
                     case 3:
-                        status = Status.BOOK_NOT_FOUND;
+                        status = Status.ACCESS_DENIED;
                         break;
                     case 4:
-                        status = Status.USER_NOT_FOUND;
+                        status = Status.NOT_SUFFICIENT_BALANCE;
                         break;
                     case 9:
-                        status = Status.INVALID_AUTHOR;
+                        status = Status.INVALID_DATA;
                         break;
                     case 11:
-                        status = Status.INVALID_CHANNEL;
+                        status = Status.WAIT;
                         break;
                     case 12:
-                        status = Status.ERROR;
+                        status = Status.CARD_IS_REQUIRED;
                         break;
                     case 13:
-                        status = Status.USER_AUTH_ERROR;
+                        status = Status.YOU_ARE_BLOCKED;
                         break;
                     case 14:
-                        status = Status.USER_IS_BLOCKED;
+                        status = Status.MAINTENANCE;
                         break;
                     case 15:
-                        status = Status.ADD_RATING;
+                        status = Status.CUSTOM_ERROR;
                         break;
                     case 16:
-                        status = Status.GET_RELATED_USERS;
+                        status = Status.NO_ITEM_IN_MARKET;
                         break;
                     case 17:
-                        status = Status.INVALID_RATING;
+                        status = Status.INVALID_CURRENCY;
                         break;
                     case 18:
-                        status = Status.INVALID_RATING_ID;
+                        status = Status.COIN_END_CROP_WARNING;
                         break;
                     case 19:
-                        status = Status.GET_REALTED_BOOKS;
+                        status = Status.UPGRADE_GAME;
                         break;
                     case 20:
-                        status = Status.INVALID_SUGGEST_STATUS;
+                        status = Status.RESTORE_REQUIRED;
                         break;
                     case 21:
-                        status = Status.ACTION_NOT_PREFORMED;
+                        status = Status.INVALID_TARGET;
                         break;
                     case 22:
-                        status = Status.DATABASE_ERROR;
+                        status = Status.BONUSES_ARE_REQUIRED;
                         break;
                     case 23:
-                        status = Status.READER_NOT_FOUND;
+                        status = Status.DYNAMIC_ERROR;
                         break;
                     case 24:
-                        status = Status.NEW_RATINGS_WAITING_FOR_READING;
+                        status = Status.DEPRECATED_FUNCTIONALITY;
                         break;
                     case 25:
-                        status = Status.CHANNEL_ID_NOT_FOUND;
+                        status = Status.OPERATION_COST_SUSPICIOUS;
                         break;
                     case 26:
-                        status = Status.INVALID_RATING_TYPE;
+                        status = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                         break;
                     case 27:
-                        status = Status.ACTIVITY_FEATURE_NOT_AVAILABLE;
+                        status = Status.INVALID_CAPTCHA_RESPONSE;
                         break;
                     case 28:
-                        status = Status.AUTH_AND_CHECK_DEVICE_NOT_MATCH;
+                        status = Status.FRACTION_BALANCE_ERROR;
                         break;
                     case 29:
-                        status = Status.ALREADY_RATED;
+                        status = Status.TRY_AGAIN;
                         break;
                     case 30:
-                        status = Status.INVALID_UUID;
+                        status = Status.LIMIT_OVERFLOW;
                         break;
                     case 31:
-                        status = Status.INVALID_PUBLIC_KEY;
+                        status = Status.OVERRIDE_VERSION;
                         break;
                     case 32:
-                        status = Status.PUBLIC_KEY_NOT_FOUND;
+                        status = Status.CONFLICT;
                         break;
                     case 33:
-                        status = Status.INVALID_CONTENT_ID;
+                        status = Status.OUTDATED_CLIENT;
                         break;
                     case 34:
-                        status = Status.CONTENT_ID_NOT_FOUND;
+                        status = Status.REQUIREMENT_NOT_MATCHED;
                         break;
                     case 35:
-                        status = Status.INVALID_SUBTYPE;
+                        status = Status.INVALID_INVENTORY_ITEM;
                         break;
                     case 36:
-                        status = Status.INVALID_SUB_TYPE;
+                        status = Status.BLADE_OPERATION_ERROR;
                         break;
                     case 37:
-                        status = Status.INVALID_SHELF_NAME;
+                        status = Status.UPGRADE_STATISTICS_ERROR;
                         break;
                     case 38:
-                        status = Status.SHELF_NAME_NOT_FOUND;
+                        status = Status.KEY_OWN_ERROR;
                         break;
                     case 39:
-                        status = Status.INTERNAL_ERROR;
+                        status = Status.RESET_API_ERROR;
                         break;
                     case 40:
-                        status = Status.ILLEGAL_USER;
+                        status = Status.API_RESET_DATA;
                         break;
                     case 41:
-                        status = Status.KEY_NOT_FOUND;
+                        status = Status.INVALID_SUBSCIPTION;
                         break;
                     case 42:
-                        status = Status.INVALID_PARAM;
+                        status = Status.INVALID_SUBSCIPTION_TYPE;
                         break;
                     case 43:
-                        status = Status.USER_ID_NOT_MATCH_DEVICE;
+                        status = Status.INVALID_SUBSCIPTION_PACK;
                         break;
                     case 44:
-                        status = Status.SIGNATURE_INVALID;
+                        status = Status.SUBSCRIPTION_VALIDATION_ERROR;
                         break;
                     case 45:
-                        status = Status.USER_ALREADY_EXISTS;
+                        status = Status.SUBSCRIPTION_UPDATE_ERROR;
                         break;
                     case 46:
-                        status = Status.USER_NOT_AUTHORIZED;
+                        status = Status.GRAB_TUTORIAL_ERROR;
                         break;
                     case 47:
-                        status = Status.BOOK_AUTHOR_LIMITATION;
+                        status = Status.TUTORIAL_BEING_GRABBED;
                         break;
                     case 48:
-                        status = Status.REACH_MAX_DEVICE;
+                        status = Status.CHAT_MSG_LIMIT_OVERFLOW;
                         break;
                     case 49:
-                        status = Status.INVALID_CONTENT;
+                        status = Status.CHAT_REPEATS_HISTORY_SIZE;
                         break;
                     case 50:
-                        status = Status.INVALID_PROMOTED_CONTENT_STATE;
+                        status = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                         break;
                     case 51:
-                        status = Status.REPLACE_RATING_NOT_AVAILABLE;
+                        status = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                         break;
                     case 52:
-                        status = Status.THIRD_PARTY_NOT_VALID;
+                        status = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                         break;
                     case 53:
-                        status = Status.CONTENT_ID_INVALID;
+                        status = Status.NO_FRIENDS_LIST;
                         break;
                     case 54:
-                        status = Status.INVALID_END_DATE;
+                        status = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                         break;
                     case 55:
-                        status = Status.INVALID_PROMOTED_PERIOD;
+                        status = Status.CANT_REMOVE_SERVICE_ACCOUNT;
                         break;
                     case 56:
-                        status = Status.USER_NOT_PERMITTED;
+                        status = Status.INVALID_SERVICE_ACCOUNT;
                         break;
                     case 57:
-                        status = Status.PROMOTED_CONTENT_NOT_FOUND;
+                        status = Status.INVALID_SERVICE_ACCOUNT_TYPE;
                         break;
                     case 58:
-                        status = Status.NO_PROMOTED_CONTENT;
+                        status = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                         break;
                     case 59:
-                        status = Status.NO_NEWS_FEED;
+                        status = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                         break;
                     case 60:
-                        status = Status.BOOK_WITH_DESCRIPTION_REQIRED;
+                        status = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                         break;
                     case 61:
-                        status = Status.INVALID_USERNAME;
+                        status = Status.INVALID_PAY_GATE_VALUE;
                         break;
                     case 62:
-                        status = Status.BAD_CREDENTIALS;
+                        status = Status.API_ERROR;
                         break;
                     case 63:
-                        status = Status.USERNAME_EXIST;
+                        status = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                         break;
                     case 64:
-                        status = Status.DELETED_CONTENT;
+                        status = Status.LEADBOLT_API_TOKEN_ERROR;
                         break;
                     case 65:
-                        status = Status.CONTENT_TOO_LONG;
+                        status = Status.INVALID_ITEM_BITE_ID;
                         break;
                     case 66:
-                        status = Status.INVALID_EMAIL;
+                        status = Status.INVALID_AMONUT_FOR_ACTION;
                         break;
                     case 67:
-                        status = Status.USER_USED_PASSWORD;
+                        status = Status.STORE_ERROR;
                         break;
                     case 68:
-                        status = Status.USER_NOT_CONFIRMED;
+                        status = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                         break;
                     case 69:
-                        status = Status.NO_ENOUGH_LENGTH_FOR_PASSWORD;
+                        status = Status.NO_FREE_ML_ORDER;
                         break;
                     case 70:
-                        status = Status.PASSWORD_CONSISTS_UN_ALLOWABLE_CHARS;
+                        status = Status.ALREADY_FIRST_AID_ML_GRABED;
                         break;
                     case 71:
-                        status = Status.TOO_MANY_HITS;
+                        status = Status.INVALID_FIGHT_ACTION;
                         break;
                     case 72:
-                        status = Status.USERNAME_CONSISTS_UN_ALLOWABLE_CHARS;
+                        status = Status.INVALID_FAST_FIGHT_COST;
                         break;
                     case 73:
-                        status = Status.NOT_LOGGED_IN;
+                        status = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                         break;
                     case 74:
-                        status = Status.EXPIRED_AUTHKEY;
+                        status = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                         break;
                     case 75:
-                        status = Status.ILLEGAL_CHARACTERS;
+                        status = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                         break;
                     case 76:
-                        status = Status.USER_IDENTIFYING_ERROR;
+                        status = Status.ACTION_NEED_TO_BE_REJECTED;
                         break;
                     case 77:
-                        status = Status.AUTH_INFO_INCORRECT;
+                        status = Status.UP_BOMB_FOR_CROP;
                         break;
                     case 78:
-                        status = Status.NOT_SUPPLIED_MAIL_AND_PASS;
+                        status = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                         break;
                     case 79:
-                        status = Status.USERNAME_LENGTH_UNABLE;
+                        status = Status.WRANG_FLORA_STORAGE_ENCODING;
                         break;
                     case 80:
-                        status = Status.BAD_MAIL_ADDRESS;
+                        status = Status.WRONG_FERMENTER_QUEUE_ENCODING;
                         break;
                     case 81:
-                        status = Status.INVALID_ID_KEY;
+                        status = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                         break;
                     case 82:
-                        status = Status.NOT_FOUND_ID;
+                        status = Status.FERMENTATION_IN_PROGRESS;
                         break;
                     case 83:
-                        status = Status.SERIAL_NUMBER_NOT_FOUND;
+                        status = Status.CANNOT_START_MORPHING;
                         break;
                     case 84:
-                        status = Status.DEVICE_ID_NOT_FOUND;
+                        status = Status.EXCEED_FERMENTER_LIMIT;
                         break;
                     case 85:
-                        status = Status.NOT_FOUND_DEVICE_ID_FOR_PUBLIC_KEY;
+                        status = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                         break;
                     case 86:
-                        status = Status.ID_AS_SERIAL_OR_DEVICE_ID_NOT_FOUND;
+                        status = Status.CANNOT_UNMORPH;
                         break;
                     case 87:
-                        status = Status.INVALID_INVITATION_OR_MASTER_CODE;
+                        status = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                         break;
                     case 88:
-                        status = Status.CODE_NOT_FOUND;
+                        status = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                         break;
                     case 89:
-                        status = Status.CODE_ALREADY_USING;
+                        status = Status.BIND_USER_ALREADY_EXISTS;
                         break;
                     case 90:
-                        status = Status.COULD_NOT_GENERATE_CODE;
+                        status = Status.INPUT_VALIDATION_ERROR;
                         break;
                     case 91:
-                        status = Status.NOT_NECESSARY_TO_GENERATE_NEW_CODE;
+                        status = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                         break;
                     case 92:
-                        status = Status.INVALID_OAUTH_TYPE;
+                        status = Status.PAY_FOR_BONUS_ROLL_DICE;
                         break;
                     case 93:
-                        status = Status.INVALID_SECRET_KEY;
+                        status = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                         break;
                     case 94:
-                        status = Status.SECRET_KEY_NOT_FOUND;
+                        status = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                         break;
                     case 95:
-                        status = Status.CONTENT_TYPE_ERROR;
+                        status = Status.CHEATERS_DETECTED;
                         break;
                     case 96:
-                        status = Status.SIGNATURE_INCORRECT;
+                        status = Status.INVALID_BADGE_TYPE;
                         break;
                     case 97:
-                        status = Status.NEW_PASS_NOT_MATCH_REPEAT_PASS;
+                        status = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                         break;
                     case 98:
-                        status = Status.DEVICE_ID_NOT_FOR_CURRENT_USER;
+                        status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                         break;
                     // An unknown code ends deserialization with an exception instead of being
                     // mapped to a fallback status.

@@ -1,0 +1,202 @@
+using ProtoBuf;
+
+namespace NetMessages {
+
+  /// <summary>
+  /// Result code of every response. The wire numbers are 0 to 4, 9 and 11 to 98; 5 to 8 and 10 are
+  /// unused, and the serializer refuses them.
+  /// </summary>
+  [ProtoContract(Name=@"Status")]
+  public enum Status
+  {
+    
+    [ProtoEnum(Name=@"OK", Value=0)]
+    OK = 0,
+    [ProtoEnum(Name=@"GENERAL_ERROR", Value=1)]
+    GENERAL_ERROR = 1,
+    [ProtoEnum(Name=@"INTERNAL_SERVER_ERROR", Value=2)]
+    INTERNAL_SERVER_ERROR = 2,
+    [ProtoEnum(Name=@"ACCESS_DENIED", Value=3)]
+    ACCESS_DENIED = 3,
+    [ProtoEnum(Name=@"NOT_SUFFICIENT_BALANCE", Value=4)]
+    NOT_SUFFICIENT_BALANCE = 4,
+    [ProtoEnum(Name=@"INVALID_DATA", Value=9)]
+    INVALID_DATA = 9,
+    [ProtoEnum(Name=@"WAIT", Value=11)]
+    WAIT = 11,
+    [ProtoEnum(Name=@"CARD_IS_REQUIRED", Value=12)]
+    CARD_IS_REQUIRED = 12,
+    [ProtoEnum(Name=@"YOU_ARE_BLOCKED", Value=13)]
+    YOU_ARE_BLOCKED = 13,
+    [ProtoEnum(Name=@"MAINTENANCE", Value=14)]
+    MAINTENANCE = 14,
+    [ProtoEnum(Name=@"CUSTOM_ERROR", Value=15)]
+    CUSTOM_ERROR = 15,
+    [ProtoEnum(Name=@"NO_ITEM_IN_MARKET", Value=16)]
+    NO_ITEM_IN_MARKET = 16,
+    [ProtoEnum(Name=@"INVALID_CURRENCY", Value=17)]
+    INVALID_CURRENCY = 17,
+    [ProtoEnum(Name=@"COIN_END_CROP_WARNING", Value=18)]
+    COIN_END_CROP_WARNING = 18,
+    [ProtoEnum(Name=@"UPGRADE_GAME", Value=19)]
+    UPGRADE_GAME = 19,
+    [ProtoEnum(Name=@"RESTORE_REQUIRED", Value=20)]
+    RESTORE_REQUIRED = 20,
+    [ProtoEnum(Name=@"INVALID_TARGET", Value=21)]
+    INVALID_TARGET = 21,
+    [ProtoEnum(Name=@"BONUSES_ARE_REQUIRED", Value=22)]
+    BONUSES_ARE_REQUIRED = 22,
+    [ProtoEnum(Name=@"DYNAMIC_ERROR", Value=23)]
+    DYNAMIC_ERROR = 23,
+    [ProtoEnum(Name=@"DEPRECATED_FUNCTIONALITY", Value=24)]
+    DEPRECATED_FUNCTIONALITY = 24,
+    [ProtoEnum(Name=@"OPERATION_COST_SUSPICIOUS", Value=25)]
+    OPERATION_COST_SUSPICIOUS = 25,
+    [ProtoEnum(Name=@"OPERATION_INVALID_MULTIPLIER_VALUE", Value=26)]
+    OPERATION_INVALID_MULTIPLIER_VALUE = 26,
+    [ProtoEnum(Name=@"INVALID_CAPTCHA_RESPONSE", Value=27)]
+    INVALID_CAPTCHA_RESPONSE = 27,
+    [ProtoEnum(Name=@"FRACTION_BALANCE_ERROR", Value=28)]
+    FRACTION_BALANCE_ERROR = 28,
+    [ProtoEnum(Name=@"TRY_AGAIN", Value=29)]
+    TRY_AGAIN = 29,
+    [ProtoEnum(Name=@"LIMIT_OVERFLOW", Value=30)]
+    LIMIT_OVERFLOW = 30,
+    [ProtoEnum(Name=@"OVERRIDE_VERSION", Value=31)]
+    OVERRIDE_VERSION = 31,
+    [ProtoEnum(Name=@"CONFLICT", Value=32)]
+    CONFLICT = 32,
+    [ProtoEnum(Name=@"OUTDATED_CLIENT", Value=33)]
+    OUTDATED_CLIENT = 33,
+    [ProtoEnum(Name=@"REQUIREMENT_NOT_MATCHED", Value=34)]
+    REQUIREMENT_NOT_MATCHED = 34,
+    [ProtoEnum(Name=@"INVALID_INVENTORY_ITEM", Value=35)]
+    INVALID_INVENTORY_ITEM = 35,
+    [ProtoEnum(Name=@"BLADE_OPERATION_ERROR", Value=36)]
+    BLADE_OPERATION_ERROR = 36,
+    [ProtoEnum(Name=@"UPGRADE_STATISTICS_ERROR", Value=37)]
+    UPGRADE_STATISTICS_ERROR = 37,
+    [ProtoEnum(Name=@"KEY_OWN_ERROR", Value=38)]
+    KEY_OWN_ERROR = 38,
+    [ProtoEnum(Name=@"RESET_API_ERROR", Value=39)]
+    RESET_API_ERROR = 39,
+    [ProtoEnum(Name=@"API_RESET_DATA", Value=40)]
+    API_RESET_DATA = 40,
+    [ProtoEnum(Name=@"INVALID_SUBSCIPTION", Value=41)]
+    INVALID_SUBSCIPTION = 41,
+    [ProtoEnum(Name=@"INVALID_SUBSCIPTION_TYPE", Value=42)]
+    INVALID_SUBSCIPTION_TYPE = 42,
+    [ProtoEnum(Name=@"INVALID_SUBSCIPTION_PACK", Value=43)]
+    INVALID_SUBSCIPTION_PACK = 43,
+    [ProtoEnum(Name=@"SUBSCRIPTION_VALIDATION_ERROR", Value=44)]
+    SUBSCRIPTION_VALIDATION_ERROR = 44,
+    [ProtoEnum(Name=@"SUBSCRIPTION_UPDATE_ERROR", Value=45)]
+    SUBSCRIPTION_UPDATE_ERROR = 45,
+    [ProtoEnum(Name=@"GRAB_TUTORIAL_ERROR", Value=46)]
+    GRAB_TUTORIAL_ERROR = 46,
+    [ProtoEnum(Name=@"TUTORIAL_BEING_GRABBED", Value=47)]
+    TUTORIAL_BEING_GRABBED = 47,
+    [ProtoEnum(Name=@"CHAT_MSG_LIMIT_OVERFLOW", Value=48)]
+    CHAT_MSG_LIMIT_OVERFLOW = 48,
+    [ProtoEnum(Name=@"CHAT_REPEATS_HISTORY_SIZE", Value=49)]
+    CHAT_REPEATS_HISTORY_SIZE = 49,
+    [ProtoEnum(Name=@"EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES", Value=50)]
+    EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES = 50,
+    [ProtoEnum(Name=@"FAILED_ACTIVATE_REFERRAL_PROGRAM", Value=51)]
+    FAILED_ACTIVATE_REFERRAL_PROGRAM = 51,
+    [ProtoEnum(Name=@"OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM", Value=52)]
+    OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM = 52,
+    [ProtoEnum(Name=@"NO_FRIENDS_LIST", Value=53)]
+    NO_FRIENDS_LIST = 53,
+    [ProtoEnum(Name=@"NOT_AVAILABLE_IN_CURRENT_GAME_VERSION", Value=54)]
+    NOT_AVAILABLE_IN_CURRENT_GAME_VERSION = 54,
+    [ProtoEnum(Name=@"CANT_REMOVE_SERVICE_ACCOUNT", Value=55)]
+    CANT_REMOVE_SERVICE_ACCOUNT = 55,
+    [ProtoEnum(Name=@"INVALID_SERVICE_ACCOUNT", Value=56)]
+    INVALID_SERVICE_ACCOUNT = 56,
+    [ProtoEnum(Name=@"INVALID_SERVICE_ACCOUNT_TYPE", Value=57)]
+    INVALID_SERVICE_ACCOUNT_TYPE = 57,
+    [ProtoEnum(Name=@"INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN", Value=58)]
+    INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN = 58,
+    [ProtoEnum(Name=@"SERVICE_ACCOUNT_ALREADY_REGISTERED", Value=59)]
+    SERVICE_ACCOUNT_ALREADY_REGISTERED = 59,
+    [ProtoEnum(Name=@"REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY", Value=60)]
+    REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY = 60,
+    [ProtoEnum(Name=@"INVALID_PAY_GATE_VALUE", Value=61)]
+    INVALID_PAY_GATE_VALUE = 61,
+    [ProtoEnum(Name=@"API_ERROR", Value=62)]
+    API_ERROR = 62,
+    [ProtoEnum(Name=@"SERVICE_ACCOUNT_NOT_REGISTERED", Value=63)]
+    SERVICE_ACCOUNT_NOT_REGISTERED = 63,
+    [ProtoEnum(Name=@"LEADBOLT_API_TOKEN_ERROR", Value=64)]
+    LEADBOLT_API_TOKEN_ERROR = 64,
+    [ProtoEnum(Name=@"INVALID_ITEM_BITE_ID", Value=65)]
+    INVALID_ITEM_BITE_ID = 65,
+    [ProtoEnum(Name=@"INVALID_AMONUT_FOR_ACTION", Value=66)]
+    INVALID_AMONUT_FOR_ACTION = 66,
+    [ProtoEnum(Name=@"STORE_ERROR", Value=67)]
+    STORE_ERROR = 67,
+    [ProtoEnum(Name=@"CANT_SEND_PUSH_AT_THIS_MOMENT", Value=68)]
+    CANT_SEND_PUSH_AT_THIS_MOMENT = 68,
+    [ProtoEnum(Name=@"NO_FREE_ML_ORDER", Value=69)]
+    NO_FREE_ML_ORDER = 69,
+    [ProtoEnum(Name=@"ALREADY_FIRST_AID_ML_GRABED", Value=70)]
+    ALREADY_FIRST_AID_ML_GRABED = 70,
+    [ProtoEnum(Name=@"INVALID_FIGHT_ACTION", Value=71)]
+    INVALID_FIGHT_ACTION = 71,
+    [ProtoEnum(Name=@"INVALID_FAST_FIGHT_COST", Value=72)]
+    INVALID_FAST_FIGHT_COST = 72,
+    [ProtoEnum(Name=@"NOT_ENOUGH_MONEY_FOR_FAST_FIGHT", Value=73)]
+    NOT_ENOUGH_MONEY_FOR_FAST_FIGHT = 73,
+    [ProtoEnum(Name=@"ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS", Value=74)]
+    ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS = 74,
+    [ProtoEnum(Name=@"ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER", Value=75)]
+    ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER = 75,
+    [ProtoEnum(Name=@"ACTION_NEED_TO_BE_REJECTED", Value=76)]
+    ACTION_NEED_TO_BE_REJECTED = 76,
+    [ProtoEnum(Name=@"UP_BOMB_FOR_CROP", Value=77)]
+    UP_BOMB_FOR_CROP = 77,
+    [ProtoEnum(Name=@"NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP", Value=78)]
+    NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP = 78,
+    [ProtoEnum(Name=@"WRANG_FLORA_STORAGE_ENCODING", Value=79)]
+    WRANG_FLORA_STORAGE_ENCODING = 79,
+    [ProtoEnum(Name=@"WRONG_FERMENTER_QUEUE_ENCODING", Value=80)]
+    WRONG_FERMENTER_QUEUE_ENCODING = 80,
+    [ProtoEnum(Name=@"WRONG_BLADE_OBJECT_DATA_ENCODING", Value=81)]
+    WRONG_BLADE_OBJECT_DATA_ENCODING = 81,
+    [ProtoEnum(Name=@"FERMENTATION_IN_PROGRESS", Value=82)]
+    FERMENTATION_IN_PROGRESS = 82,
+    [ProtoEnum(Name=@"CANNOT_START_MORPHING", Value=83)]
+    CANNOT_START_MORPHING = 83,
+    [ProtoEnum(Name=@"EXCEED_FERMENTER_LIMIT", Value=84)]
+    EXCEED_FERMENTER_LIMIT = 84,
+    [ProtoEnum(Name=@"NOT_ENOUGH_SPACE_IN_BACKPACK", Value=85)]
+    NOT_ENOUGH_SPACE_IN_BACKPACK = 85,
+    [ProtoEnum(Name=@"CANNOT_UNMORPH", Value=86)]
+    CANNOT_UNMORPH = 86,
+    [ProtoEnum(Name=@"NO_OWN_STATISTICS_FOR_FAST_FERMENTATION", Value=87)]
+    NO_OWN_STATISTICS_FOR_FAST_FERMENTATION = 87,
+    [ProtoEnum(Name=@"LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL", Value=88)]
+    LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL = 88,
+    [ProtoEnum(Name=@"BIND_USER_ALREADY_EXISTS", Value=89)]
+    BIND_USER_ALREADY_EXISTS = 89,
+    [ProtoEnum(Name=@"INPUT_VALIDATION_ERROR", Value=90)]
+    INPUT_VALIDATION_ERROR = 90,
+    [ProtoEnum(Name=@"NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE", Value=91)]
+    NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE = 91,
+    [ProtoEnum(Name=@"PAY_FOR_BONUS_ROLL_DICE", Value=92)]
+    PAY_FOR_BONUS_ROLL_DICE = 92,
+    [ProtoEnum(Name=@"CANNOT_ADD_ITEMS_TO_THE_STORAGE", Value=93)]
+    CANNOT_ADD_ITEMS_TO_THE_STORAGE = 93,
+    [ProtoEnum(Name=@"NOT_ENOUGH_SPACE_IN_THE_STORAGE", Value=94)]
+    NOT_ENOUGH_SPACE_IN_THE_STORAGE = 94,
+    [ProtoEnum(Name=@"CHEATERS_DETECTED", Value=95)]
+    CHEATERS_DETECTED = 95,
+    [ProtoEnum(Name=@"INVALID_BADGE_TYPE", Value=96)]
+    INVALID_BADGE_TYPE = 96,
+    [ProtoEnum(Name=@"NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL", Value=97)]
+    NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL = 97,
+    [ProtoEnum(Name=@"NO_USER_FOR_UPDATE_REQUEST_COINS", Value=98)]
+    NO_USER_FOR_UPDATE_REQUEST_COINS = 98
+  }
+}
