@@ -52,5 +52,71 @@ namespace Merge.Blade.Tests
                 Assert.Equal(value, Read(Attributes, ours, type));
             }
         }
+
+        public static IEnumerable<object[]> StatusTypes
+            => Registered.Where(t => !t.IsEnum && Fillable(t) && t.GetProperties().Any(p => p.PropertyType == typeof(Status)))
+                .Select(t => new object[] { t });
+
+        [Theory]
+        [MemberData(nameof(StatusTypes))]
+        public void Every_status_number_goes_through_each_response_and_the_gaps_are_refused(Type type)
+        {
+            var message = Fill(type);
+            var status = type.GetProperties().First(p => p.PropertyType == typeof(Status));
+            int tag = status.GetCustomAttributes(typeof(ProtoMemberAttribute), false).Cast<ProtoMemberAttribute>().Single().Tag;
+            for (int number = 0; number <= 99; number++)
+            {
+                status.SetValue(message, (Status)number);
+                bool known = number <= 4 || number == 9 || (number >= 11 && number <= 98);
+                Assert.Equal(known, Enum.IsDefined(typeof(Status), number));
+                if (known)
+                {
+                    var bytes = Write(Model, message);
+                    Assert.Equal(Write(Attributes, message), bytes);
+                    Assert.Equal((Status)number, status.GetValue(Read(Model, bytes, type)));
+                }
+                else
+                {
+                    Assert.Throws<ProtoException>(() => Write(Model, message));
+                    var wire = new byte[] { (byte)(tag << 3), (byte)number };
+                    Assert.Throws<ProtoException>(() => Read(Model, wire, type));
+                }
+            }
+        }
+
+        [Fact]
+        public void Unknown_fields_are_written_back_and_DeepClone_copies()
+        {
+            var message = new AuthorizeFacebookAccountResponse { status = Status.WAIT, oauth_url = "u" };
+            // Field 20 varint 150, field 21 fixed64, field 22 string "ab", field 23 fixed32.
+            var unknown = new byte[] { 0xA0, 0x01, 0x96, 0x01, 0xA9, 0x01, 1, 2, 3, 4, 5, 6, 7, 8, 0xB2, 0x01, 2, 0x61, 0x62, 0xBD, 0x01, 9, 8, 7, 6 };
+            var bytes = Write(Model, message).Concat(unknown).ToArray();
+            var read = (AuthorizeFacebookAccountResponse)Read(Model, bytes, typeof(AuthorizeFacebookAccountResponse));
+            Assert.Equal(bytes, Write(Model, read));
+
+            var clone = (AuthorizeFacebookAccountResponse)Model.DeepClone(read);
+            Assert.NotSame(read, clone);
+            Assert.Equal(Status.WAIT, clone.status);
+            Assert.Equal("u", clone.oauth_url);
+            Assert.False(clone.is_authorizedSpecified);
+            Assert.Equal(bytes, Write(Model, clone));
+        }
+
+        class DerivedRating : Rating { }
+
+        [Fact]
+        public void Subclasses_unlisted_enum_numbers_and_unknown_types_are_refused()
+        {
+            var response = new GetRatingsByFilterResponse { status = Status.OK };
+            response.ratings.Add(new DerivedRating { name = "r" });
+            Assert.Throws<InvalidOperationException>(() => Write(Model, response));
+
+            var request = new AccountTokenRegisterRequest { device_token = "t", platform = (PlatformType)2 };
+            Assert.Throws<ProtoException>(() => Write(Model, request));
+            Assert.Throws<ProtoException>(() => Read(Model, new byte[] { 0x10, 0x02 }, typeof(AccountTokenRegisterRequest)));
+
+            Assert.Throws<InvalidOperationException>(() => Write(Model, new DerivedRating()));
+            Assert.Throws<InvalidOperationException>(() => Write(Model, new ModelTests()));
+        }
     }
 }
