@@ -764,6 +764,62 @@ namespace Merge.Blade
             return p;
         }
 
+        /// <summary>
+        /// AmpMatch has no known fields. Only extension data kept from an earlier read is
+        /// written, so a new instance writes no bytes.
+        /// </summary>
+        private static void Write(global :: NetMessages.AmpMatch value, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (value.GetType() != typeof(global :: NetMessages.AmpMatch)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global :: NetMessages.AmpMatch), value.GetType());
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        }
+
+        /// <summary>
+        /// Reads an AmpMatch. Every field number lands in the default branch and is kept as
+        /// extension data, which Write reproduces.
+        /// </summary>
+        private static global :: NetMessages.AmpMatch Read(global :: NetMessages.AmpMatch p, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
+                {
+                    default:
+                        if (p == null) { p = new global::NetMessages.AmpMatch(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
+                        reader.AppendExtensionData(p);
+                        break;
+                }
+            if (p == null) { p = new NetMessages.AmpMatch(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
+            return p;
+        }
+
+        /// <summary>
+        /// AmpMessage has no known fields. Only extension data kept from an earlier read is
+        /// written, so a new instance writes no bytes.
+        /// </summary>
+        private static void Write(global :: NetMessages.AmpMessage value, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (value.GetType() != typeof(global :: NetMessages.AmpMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global :: NetMessages.AmpMessage), value.GetType());
+            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+        }
+
+        /// <summary>
+        /// Reads an AmpMessage. Every field number lands in the default branch and is kept as
+        /// extension data, which Write reproduces.
+        /// </summary>
+        private static global :: NetMessages.AmpMessage Read(global :: NetMessages.AmpMessage p, global::ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
+                {
+                    default:
+                        if (p == null) { p = new global::NetMessages.AmpMessage(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
+                        reader.AppendExtensionData(p);
+                        break;
+                }
+            if (p == null) { p = new NetMessages.AmpMessage(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
+            return p;
+        }
+
     }
 
 }

@@ -131,8 +131,7 @@ global::NetMessages.AmpUpdateGameProgressResponse obj, global::ProtoBuf.ProtoWri
             // Field 1 is written first for every member. The else-branch below throws for an enum
             // value with no mapping, so nothing past the header is written for it.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            // OK is 0 on the wire. The spelling is the member's own name and is kept as it
-            // stands.
+            // OK is 0 on the wire.
             if(_status == global::NetMessages.Status.OK)
             {
                 // Every mapped number here is between 0 and 98, so each value fits in a single
