@@ -828,5 +828,44 @@ namespace Merge.Blade
             // member for.
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
+        /// <summary>
+        /// Reads a GetServerVersionResponse, merging into obj when one is passed in. Field 1 is the
+        /// version, and every other field number is kept as extension data.
+        /// </summary>
+        static NetMessages.GetServerVersionResponse Read(
+          NetMessages.GetServerVersionResponse obj,
+          ProtoBuf.ProtoReader reader)
+        {
+            while (reader.ReadFieldHeader() > 0)
+            {
+                switch (reader.FieldNumber)
+                {
+                    case 1:
+                        if (obj == null)
+                        {
+                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetServerVersionResponse()), reader);
+                        }
+                        string version = reader.ReadString();
+                        // A null result keeps the existing version; an empty string is assigned.
+                        if (version != null)
+                        {
+                            obj.version = version;
+                        }
+                        break;
+                    default:
+                        if (obj == null)
+                        {
+                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetServerVersionResponse()), reader);
+                        }
+                        reader.AppendExtensionData((IExtensible)obj);
+                        break;
+                }
+            }
+            if (obj == null)
+            {
+                ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetServerVersionResponse()), reader);
+            }
+            return obj;
+        }
     }
 }
