@@ -428,7 +428,7 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                         instance = obj;
                     }
 
-                    text = source.ReadString();
+                    string text = source.ReadString();
                     if (text != null)
                     {
                         instance.device_id = text;

@@ -990,5 +990,45 @@ namespace Merge.Blade
             // Kept unknown fields are appended after all the group ids.
             ProtoWriter.AppendExtensionData((IExtensible)value, writer);
         }
+
+        /// <summary>
+        /// Group has no known fields. Writing it emits only the extension data kept from an
+        /// earlier read, which may be nothing.
+        /// </summary>
+        private static void Write(Group value, ProtoWriter writer)
+        {
+            if ((object)((object)value).GetType() != (object)typeof(NetMessages.Group))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.Group), ((object)value).GetType());
+            }
+            ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        }
+
+        /// <summary>
+        /// Every field in a Group is unknown to this reader, so each one goes to extension data
+        /// rather than being dropped.
+        /// </summary>
+        private static Group Read(Group value, ProtoReader reader)
+        {
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+            {
+                if ((object)value == null)
+                {
+                    NetMessages.Group created = new Group();
+                    ProtoReader.NoteObject((object)created, reader);
+                    value = created;
+                }
+                reader.AppendExtensionData((IExtensible)value);
+            }
+            // An empty message still returns a registered instance, never null.
+            if ((object)value == null)
+            {
+                NetMessages.Group created = new Group();
+                ProtoReader.NoteObject((object)created, reader);
+                value = created;
+            }
+            return value;
+        }
     }
 }
