@@ -426,8 +426,7 @@ namespace Merge.Blade
 
        /// <summary>
        /// Writes a GetMyRatingCountsByFilterResponse. Unlike the request's fields, status has no
-       /// Specified check and is always written, even when it holds GENERAL_ERROR, which encodes as
-       /// 0.
+       /// Specified check and is always written, even when it holds OK, which encodes as 0.
        /// </summary>
        static void Write(global::NetMessages.GetMyRatingCountsByFilterResponse obj, global::ProtoBuf.ProtoWriter dest)
        {

@@ -930,5 +930,52 @@ namespace Merge.Blade
             global::ProtoBuf.ProtoWriter.WriteUInt32(score, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(__pbn__this, dest);
         }
+        /// <summary>
+        /// Reads a PostScoreRequest. Both fields are read as unsigned varints, and a repeated field
+        /// overwrites the earlier value.
+        /// </summary>
+        private static global::NetMessages.PostScoreRequest Read(global::NetMessages.PostScoreRequest __pbn__this, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while((num = source.ReadFieldHeader())>0)
+            {
+                uint num2;
+                switch (num)
+                {
+                    case 1:
+                        if(__pbn__this == null)
+                        {
+                            __pbn__this = new global::NetMessages.PostScoreRequest();
+                            global::ProtoBuf.ProtoReader.NoteObject(__pbn__this, source);
+                        }
+                        num2 = source.ReadUInt32();
+                        __pbn__this.location = num2;
+                        break;
+                    case 2:
+                        if(__pbn__this == null)
+                        {
+                            __pbn__this = new global::NetMessages.PostScoreRequest();
+                            global::ProtoBuf.ProtoReader.NoteObject(__pbn__this, source);
+                        }
+                        num2 = source.ReadUInt32();
+                        __pbn__this.score = num2;
+                        break;
+                    default:
+                        if(__pbn__this == null)
+                        {
+                            __pbn__this = new global::NetMessages.PostScoreRequest();
+                            global::ProtoBuf.ProtoReader.NoteObject(__pbn__this, source);
+                        }
+                        source.AppendExtensionData(__pbn__this);
+                        break;
+                }
+            }
+            if(__pbn__this == null)
+            {
+                __pbn__this = new global::NetMessages.PostScoreRequest();
+                global::ProtoBuf.ProtoReader.NoteObject(__pbn__this, source);
+            }
+            return __pbn__this;
+        }
     }
 }
