@@ -755,4 +755,31 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
         if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.NotificationDeleteSchedulesResponse(), source);
         return obj;
     }
+    /// <summary>
+    /// Writes a NotificationSchedule. It has no known fields, so only the extension data kept
+    /// from an earlier read goes out.
+    /// </summary>
+    private static void Write(NetMessages.NotificationSchedule obj, ProtoBuf.ProtoWriter dest)
+    {
+        if((obj).GetType() != typeof(NetMessages.NotificationSchedule)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.NotificationSchedule), (obj).GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    /// <summary>
+    /// Reads a NotificationSchedule, merging into obj when it is given. Every field is kept as
+    /// extension data.
+    /// </summary>
+    private static NetMessages.NotificationSchedule Read(NetMessages.NotificationSchedule obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0) switch(num)
+        {
+            default:
+                if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.NotificationSchedule(), source);
+                source.AppendExtensionData(obj);
+                continue;
+        }
+        // A schedule with no fields still returns a new instance, never null.
+        if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.NotificationSchedule(), source);
+        return obj;
+    }
 }}
