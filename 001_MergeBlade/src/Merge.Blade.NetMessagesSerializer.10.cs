@@ -2,6 +2,72 @@ namespace Merge.Blade;
 public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
+    /// Writes a TournamentSchedule in field order: 1 id, 2 genre, 3 name, 4 status, 5 start_time,
+    /// 6 end_time and 7 serialized, then the extension data. A null name or serialized is left
+    /// out; every other field is written even when it holds its default.
+    /// </summary>
+    private static void Write(NetMessages.TournamentSchedule instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(NetMessages.TournamentSchedule))
+        {
+            ThrowUnexpectedSubtype(typeof(NetMessages.TournamentSchedule), instance.GetType());
+        }
+
+        uint id = instance.id;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt32(id, dest);
+        int genre = instance.genre;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(genre, dest);
+        string name = instance.name;
+        if (name != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(name, dest);
+        }
+
+        NetMessages.TournamentStatus status = instance.status;
+        // The status uses the same fixed numbers 0 to 3 as the reader; any other value throws
+        // after the field header has gone out.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        if (status == NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+        }
+        else if (status == NetMessages.TournamentStatus.TOURNAMENT_STATUS_ACTIVE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        }
+        else if (status == NetMessages.TournamentStatus.TOURNAMENT_STATUS_COMPLETE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+        }
+        else if (status == NetMessages.TournamentStatus.TOURNAMENT_STATUS_CANCELLED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+        }
+        else
+        {
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
+        }
+
+        ulong start_time = instance.start_time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt64(start_time, dest);
+        ulong end_time = instance.end_time;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteUInt64(end_time, dest);
+        byte[] serialized = instance.serialized;
+        if (serialized != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteBytes(serialized, dest);
+        }
+
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
     /// Reads a TournamentSchedule from the stream, field by field, until ReadFieldHeader returns 0
     /// at the end of the message. Field 1 is id, 2 is genre, 3 is name, 4 is status, 5 is
     /// start_time, 6 is end_time and 7 is serialized. Any other field number goes to the extension

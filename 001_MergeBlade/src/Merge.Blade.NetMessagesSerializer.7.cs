@@ -7,6 +7,22 @@ namespace Merge.Blade
 {
     public sealed partial class NetMessagesSerializer : TypeModel
     {
+        private static void Write(LeaderboardResponse.Entry obj, ProtoWriter writer)
+        {
+            if (obj.GetType() != typeof(LeaderboardResponse.Entry)) TypeModel.ThrowUnexpectedSubtype(typeof(LeaderboardResponse.Entry), obj.GetType());
+            {
+                string x = obj.name;
+                // A null name writes nothing for field 1; score is always written.
+                if (x != null)
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                    ProtoWriter.WriteString(x, writer);
+                }
+            }
+            {uint x = obj.score; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(x, writer); }
+            ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
         private static LeaderboardResponse.Entry Read(LeaderboardResponse.Entry obj, ProtoReader reader)
         {
             int fieldNumber;

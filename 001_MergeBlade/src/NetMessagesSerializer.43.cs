@@ -379,12 +379,12 @@ namespace Merge.Blade
 																																																																									}
 																																																																									else
 																																																																									{
-																																																																										status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
+																																																																										status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 																																																																									}
 																																																																								}
 																																																																								else
 																																																																								{
-																																																																									status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+																																																																									status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
 																																																																								}
 																																																																							}
 																																																																							else

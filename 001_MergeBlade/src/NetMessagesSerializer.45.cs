@@ -221,6 +221,48 @@ namespace Merge.Blade
             }
             return obj;
         }
+
+        /// <summary>
+        /// A tournament record has no known fields; only kept extension data goes on the wire.
+        /// </summary>
+        private static void Write(global::NetMessages.TournamentRecord obj, ProtoBuf.ProtoWriter writer)
+        {
+            if ((object)obj.GetType() != (object)typeof(global::NetMessages.TournamentRecord))
+            {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.TournamentRecord), obj.GetType());
+            }
+
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+        }
+
+        private static global::NetMessages.TournamentRecord Read(global::NetMessages.TournamentRecord obj, ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            {
+
+                switch (fieldNumber)
+                {
+                    // With no known fields, every field number is kept as extension data.
+                    default:
+                        if (obj == null)
+                        {
+                            var NetMessages_TournamentRecord_tmp = new global::NetMessages.TournamentRecord();
+                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentRecord_tmp, reader);
+                            obj = NetMessages_TournamentRecord_tmp;
+                        }
+                        reader.AppendExtensionData(obj);
+                        break;
+                }
+            }
+            if (obj == null)
+            {
+                var NetMessages_TournamentRecord_tmp1 = new global::NetMessages.TournamentRecord();
+                ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentRecord_tmp1, reader);
+                obj = NetMessages_TournamentRecord_tmp1;
+            }
+            return obj;
+        }
     }
 
 }
