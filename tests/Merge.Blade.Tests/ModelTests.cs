@@ -29,6 +29,9 @@ namespace Merge.Blade.Tests
         [MemberData(nameof(MessageTypes))]
         public void Every_message_agrees_with_the_attribute_model(Type type)
         {
+            var empty = Activator.CreateInstance(type);
+            Assert.Equal(Write(Attributes, empty), Write(Model, empty));
+
             var message = Fill(type);
             var ours = Write(Model, message);
             Assert.Equal(Write(Attributes, message), ours);
