@@ -22,9 +22,9 @@ namespace Merge.Blade
             // serialized data.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The wire numbers are not the enum's ordinal positions. 5 through 8 and 10 are
-            // skipped, and from UPGRADE_GAME onward each number is the member's index plus 18
-            // (UPGRADE_GAME is 19, NO_USER_FOR_UPDATE_REQUEST_COINS is 98). Any new member needs a matching case here and in
-            // Read, with the same number, or round-tripping breaks.
+            // skipped, so UPGRADE_GAME is 19 and NO_USER_FOR_UPDATE_REQUEST_COINS is 98. Any new
+            // member needs a matching case here and in Read, with the same number, or
+            // round-tripping breaks.
             switch(val)
             {
                 case NetMessages.Status.OK: ProtoWriter.WriteInt32(0, writer); break;
