@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using NetMessages;
 using ProtoBuf;
@@ -12,12 +11,18 @@ namespace Merge.Blade.Tests
     public class ModelTests
     {
         /// <summary>Product and EventHandler name no members, so their messages are left to their job tests.</summary>
-        static bool Fillable(Type type, int depth = 0)
-            => depth > 3 || type.GetProperties().All(p =>
+        static bool Fillable(Type type)
+        {
+            try
             {
-                var t = p.PropertyType.IsGenericType ? p.PropertyType.GetGenericArguments()[0] : p.PropertyType;
-                return t.IsEnum ? EnumValue(t) != null : !t.IsClass || t == typeof(string) || t == typeof(byte[]) || Fillable(t, depth + 1);
-            });
+                Fill(type);
+                return true;
+            }
+            catch (InvalidOperationException)
+            {
+                return false;
+            }
+        }
 
         public static IEnumerable<object[]> MessageTypes
             => Registered.Where(t => !t.IsEnum && Fillable(t)).Select(t => new object[] { t });
@@ -57,8 +62,7 @@ namespace Merge.Blade.Tests
         }
 
         public static IEnumerable<object[]> StatusTypes
-            => Registered.Where(t => !t.IsEnum && Fillable(t) && t.GetProperties().Any(p => p.PropertyType == typeof(Status)))
-                .Select(t => new object[] { t });
+            => MessageTypes.Where(row => ((Type)row[0]).GetProperties().Any(p => p.PropertyType == typeof(Status)));
 
         [Theory]
         [MemberData(nameof(StatusTypes))]
