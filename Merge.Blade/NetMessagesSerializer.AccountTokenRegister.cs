@@ -13,157 +13,157 @@ namespace Merge.Blade
         /// </summary>
         static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>();
 
-        static void Write(AccountTokenRegisterRequest a, ProtoWriter b)
+        static void Write(AccountTokenRegisterRequest obj, ProtoWriter writer)
         {
             // The type must match exactly. This method writes only the fields of
             // AccountTokenRegisterRequest, so a derived instance would lose its own members; it is
             // rejected instead.
-            if (a.GetType() != typeof(AccountTokenRegisterRequest))
-                ThrowUnexpectedSubtype(typeof(AccountTokenRegisterRequest), a.GetType());
+            if (obj.GetType() != typeof(AccountTokenRegisterRequest))
+                ThrowUnexpectedSubtype(typeof(AccountTokenRegisterRequest), obj.GetType());
 
-            var c = a.device_token; // string
+            var deviceToken = obj.device_token; // string
 
             // A null token leaves out field 1 entirely, and reading such a message leaves
             // device_token as it was. An empty string is not null and goes out as 0x0A 0x00.
-            if (c != null)
+            if (deviceToken != null)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                ProtoWriter.WriteString(c, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                ProtoWriter.WriteString(deviceToken, writer);
             }
 
-            var d = a.platform; // .NetMessages.PlatformType
+            var platform = obj.platform; // .NetMessages.PlatformType
 
             // The field header is written before the platform value is checked, so an out-of-range
             // platform throws with a header already in the writer. Discard the output when this
             // throws. Platform is written even when it is UNKNOWN_PLATFORM (0): the tag byte is
             // 0x10, and IOS encodes as 0x10 0x01.
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 
-            switch (d)
+            switch (platform)
             {
                 case PlatformType.UNKNOWN_PLATFORM:
-                    ProtoWriter.WriteInt32((Int32) 0, b);
+                    ProtoWriter.WriteInt32((Int32) 0, writer);
                     break;
 
                 case PlatformType.IOS:
-                    ProtoWriter.WriteInt32((Int32) 1, b);
+                    ProtoWriter.WriteInt32((Int32) 1, writer);
                     break;
 
                 default:
-                    ProtoWriter.ThrowEnumException(b, d);
+                    ProtoWriter.ThrowEnumException(writer, platform);
                     break;
             }
 
             // Unknown fields captured by Read are written after the known ones. A message passed
             // through this code keeps fields it does not understand.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
-        /// Fields are merged into a when it is passed in; otherwise an instance is created on the
-        /// first field. The method never returns null. Empty input returns a unchanged, or a new
-        /// instance when a is null.
+        /// Fields are merged into obj when it is passed in; otherwise an instance is created on the
+        /// first field. The method never returns null. Empty input returns obj unchanged, or a new
+        /// instance when obj is null.
         /// </summary>
-        static AccountTokenRegisterRequest Read(AccountTokenRegisterRequest a, ProtoReader b)
+        static AccountTokenRegisterRequest Read(AccountTokenRegisterRequest obj, ProtoReader reader)
         {
             // This is declared outside the loop, so if field 2 appears more than once the last
             // value read wins.
-            PlatformType t1 = default(PlatformType);
+            PlatformType platform = default(PlatformType);
 
-            Int32 i;
+            Int32 field;
 
             // ReadFieldHeader returns 0 at the end of the message. Fields are matched by number,
             // so their order on the wire does not matter.
-            while ((i = b.ReadFieldHeader()) > 0)
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (i)
+                switch (field)
                 {
                     case 1:
                         // NoteObject registers a new instance with the reader right after it is
                         // created and before any value is read, which protobuf-net reference
                         // tracking relies on. Every branch that creates the instance keeps this
                         // pair together.
-                        if (a == null)
+                        if (obj == null)
                         {
-                            a = new AccountTokenRegisterRequest();
-                            ProtoReader.NoteObject(a, b);
+                            obj = new AccountTokenRegisterRequest();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        var i1 = b.ReadString(); // string
+                        var deviceToken = reader.ReadString(); // string
 
                         // A null result leaves the current device_token in place. If field 1 is
                         // repeated, the last non-null value wins.
-                        if (i1 != null)
-                            a.device_token = i1;
+                        if (deviceToken != null)
+                            obj.device_token = deviceToken;
 
                         break;
 
                     case 2:
-                        if (a == null)
+                        if (obj == null)
                         {
-                            a = new AccountTokenRegisterRequest();
-                            ProtoReader.NoteObject(a, b);
+                            obj = new AccountTokenRegisterRequest();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        var i2 = b.ReadInt32(); // .NetMessages.PlatformType
+                        var rawPlatform = reader.ReadInt32(); // .NetMessages.PlatformType
 
-                        switch (i2)
+                        switch (rawPlatform)
                         {
                             case (Int32) 0:
-                                t1 = PlatformType.UNKNOWN_PLATFORM;
+                                platform = PlatformType.UNKNOWN_PLATFORM;
                                 break;
 
                             case (Int32) 1:
-                                t1 = PlatformType.IOS;
+                                platform = PlatformType.IOS;
                                 break;
 
                             // An unknown platform number throws here, so the message is rejected
                             // rather than read with a default platform. Keep these numbers in step
                             // with the Write switch above.
                             default:
-                                b.ThrowEnumException(typeof(PlatformType), i2);
+                                reader.ThrowEnumException(typeof(PlatformType), rawPlatform);
                                 break;
                         }
 
-                        a.platform = t1;
+                        obj.platform = platform;
                         break;
 
                     // Unrecognised field numbers are stored on the message rather than skipped, so
                     // Write can send them out again.
                     default:
-                        if (a == null)
+                        if (obj == null)
                         {
-                            a = new AccountTokenRegisterRequest();
-                            ProtoReader.NoteObject(a, b);
+                            obj = new AccountTokenRegisterRequest();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
 
-            // a is still null here only when no field was read. Creating the instance here means
+            // obj is still null here only when no field was read. Creating the instance here means
             // callers never receive null.
-            if (a == null)
+            if (obj == null)
             {
-                a = new AccountTokenRegisterRequest();
-                ProtoReader.NoteObject(a, b);
+                obj = new AccountTokenRegisterRequest();
+                ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
 
-        static void Write(AccountTokenRegisterResponse a, ProtoWriter b)
+        static void Write(AccountTokenRegisterResponse obj, ProtoWriter b)
         {
             // The type must match exactly, because only the status field and extension data are
             // written. A subclass is rejected rather than being cut down to this layout.
-            if (a.GetType() != typeof(AccountTokenRegisterResponse))
-                ThrowUnexpectedSubtype(typeof(AccountTokenRegisterResponse), a.GetType());
+            if (obj.GetType() != typeof(AccountTokenRegisterResponse))
+                ThrowUnexpectedSubtype(typeof(AccountTokenRegisterResponse), obj.GetType());
 
-            var c = a.status; // .NetMessages.Status
+            var status = obj.status; // .NetMessages.Status
 
             // Status is written even when it is OK (0), after the tag byte 0x08.
             // NO_USER_FOR_UPDATE_REQUEST_COINS becomes 0x08 0x62, because 98 fits in a single varint byte. The
             // header goes out before the value is checked, so discard the output if this throws.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 
-            switch (c)
+            switch (status)
             {
                 case Status.OK:
                     ProtoWriter.WriteInt32((Int32) 0, b);
@@ -546,415 +546,415 @@ namespace Merge.Blade
                     break;
 
                 default:
-                    ProtoWriter.ThrowEnumException(b, c);
+                    ProtoWriter.ThrowEnumException(b, status);
                     break;
             }
 
             // Unknown fields go after status, so a response read and written again keeps them.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, b);
         }
 
-        static AccountTokenRegisterResponse Read(AccountTokenRegisterResponse a, ProtoReader b)
+        static AccountTokenRegisterResponse Read(AccountTokenRegisterResponse obj, ProtoReader reader)
         {
             // This is declared outside the loop, so a repeated status field leaves the last value
             // read.
-            Status t1 = default(Status);
+            Status status = default(Status);
 
-            Int32 i;
+            Int32 field;
 
             // Fields can arrive in any order. A zero header ends the message.
-            while ((i = b.ReadFieldHeader()) > 0)
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (i)
+                switch (field)
                 {
                     // The instance is created and registered with NoteObject before the value is
                     // read, the same as in the request reader.
                     case 1:
-                        if (a == null)
+                        if (obj == null)
                         {
-                            a = new AccountTokenRegisterResponse();
-                            ProtoReader.NoteObject(a, b);
+                            obj = new AccountTokenRegisterResponse();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        var i1 = b.ReadInt32(); // .NetMessages.Status
+                        var rawStatus = reader.ReadInt32(); // .NetMessages.Status
 
-                        switch (i1)
+                        switch (rawStatus)
                         {
                             case (Int32) 0:
-                                t1 = Status.OK;
+                                status = Status.OK;
                                 break;
 
                             case (Int32) 1:
-                                t1 = Status.GENERAL_ERROR;
+                                status = Status.GENERAL_ERROR;
                                 break;
 
                             case (Int32) 2:
-                                t1 = Status.INTERNAL_SERVER_ERROR;
+                                status = Status.INTERNAL_SERVER_ERROR;
                                 break;
 
                             case (Int32) 3:
-                                t1 = Status.ACCESS_DENIED;
+                                status = Status.ACCESS_DENIED;
                                 break;
 
                             case (Int32) 4:
-                                t1 = Status.NOT_SUFFICIENT_BALANCE;
+                                status = Status.NOT_SUFFICIENT_BALANCE;
                                 break;
 
                             // Wire values 5 to 8 and 10 have no case and fall to the default,
                             // which throws. This matches the gaps in the Write table.
                             case (Int32) 9:
-                                t1 = Status.INVALID_DATA;
+                                status = Status.INVALID_DATA;
                                 break;
 
                             case (Int32) 11:
-                                t1 = Status.WAIT;
+                                status = Status.WAIT;
                                 break;
 
                             case (Int32) 12:
-                                t1 = Status.CARD_IS_REQUIRED;
+                                status = Status.CARD_IS_REQUIRED;
                                 break;
 
                             case (Int32) 13:
-                                t1 = Status.YOU_ARE_BLOCKED;
+                                status = Status.YOU_ARE_BLOCKED;
                                 break;
 
                             case (Int32) 14:
-                                t1 = Status.MAINTENANCE;
+                                status = Status.MAINTENANCE;
                                 break;
 
                             case (Int32) 15:
-                                t1 = Status.CUSTOM_ERROR;
+                                status = Status.CUSTOM_ERROR;
                                 break;
 
                             case (Int32) 16:
-                                t1 = Status.NO_ITEM_IN_MARKET;
+                                status = Status.NO_ITEM_IN_MARKET;
                                 break;
 
                             case (Int32) 17:
-                                t1 = Status.INVALID_CURRENCY;
+                                status = Status.INVALID_CURRENCY;
                                 break;
 
                             case (Int32) 18:
-                                t1 = Status.COIN_END_CROP_WARNING;
+                                status = Status.COIN_END_CROP_WARNING;
                                 break;
 
                             case (Int32) 19:
-                                t1 = Status.UPGRADE_GAME;
+                                status = Status.UPGRADE_GAME;
                                 break;
 
                             case (Int32) 20:
-                                t1 = Status.RESTORE_REQUIRED;
+                                status = Status.RESTORE_REQUIRED;
                                 break;
 
                             case (Int32) 21:
-                                t1 = Status.INVALID_TARGET;
+                                status = Status.INVALID_TARGET;
                                 break;
 
                             case (Int32) 22:
-                                t1 = Status.BONUSES_ARE_REQUIRED;
+                                status = Status.BONUSES_ARE_REQUIRED;
                                 break;
 
                             case (Int32) 23:
-                                t1 = Status.DYNAMIC_ERROR;
+                                status = Status.DYNAMIC_ERROR;
                                 break;
 
                             case (Int32) 24:
-                                t1 = Status.DEPRECATED_FUNCTIONALITY;
+                                status = Status.DEPRECATED_FUNCTIONALITY;
                                 break;
 
                             case (Int32) 25:
-                                t1 = Status.OPERATION_COST_SUSPICIOUS;
+                                status = Status.OPERATION_COST_SUSPICIOUS;
                                 break;
 
                             case (Int32) 26:
-                                t1 = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+                                status = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
 
                             case (Int32) 27:
-                                t1 = Status.INVALID_CAPTCHA_RESPONSE;
+                                status = Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
 
                             case (Int32) 28:
-                                t1 = Status.FRACTION_BALANCE_ERROR;
+                                status = Status.FRACTION_BALANCE_ERROR;
                                 break;
 
                             case (Int32) 29:
-                                t1 = Status.TRY_AGAIN;
+                                status = Status.TRY_AGAIN;
                                 break;
 
                             case (Int32) 30:
-                                t1 = Status.LIMIT_OVERFLOW;
+                                status = Status.LIMIT_OVERFLOW;
                                 break;
 
                             case (Int32) 31:
-                                t1 = Status.OVERRIDE_VERSION;
+                                status = Status.OVERRIDE_VERSION;
                                 break;
 
                             case (Int32) 32:
-                                t1 = Status.CONFLICT;
+                                status = Status.CONFLICT;
                                 break;
 
                             case (Int32) 33:
-                                t1 = Status.OUTDATED_CLIENT;
+                                status = Status.OUTDATED_CLIENT;
                                 break;
 
                             case (Int32) 34:
-                                t1 = Status.REQUIREMENT_NOT_MATCHED;
+                                status = Status.REQUIREMENT_NOT_MATCHED;
                                 break;
 
                             case (Int32) 35:
-                                t1 = Status.INVALID_INVENTORY_ITEM;
+                                status = Status.INVALID_INVENTORY_ITEM;
                                 break;
 
                             case (Int32) 36:
-                                t1 = Status.BLADE_OPERATION_ERROR;
+                                status = Status.BLADE_OPERATION_ERROR;
                                 break;
 
                             case (Int32) 37:
-                                t1 = Status.UPGRADE_STATISTICS_ERROR;
+                                status = Status.UPGRADE_STATISTICS_ERROR;
                                 break;
 
                             case (Int32) 38:
-                                t1 = Status.KEY_OWN_ERROR;
+                                status = Status.KEY_OWN_ERROR;
                                 break;
 
                             case (Int32) 39:
-                                t1 = Status.RESET_API_ERROR;
+                                status = Status.RESET_API_ERROR;
                                 break;
 
                             case (Int32) 40:
-                                t1 = Status.API_RESET_DATA;
+                                status = Status.API_RESET_DATA;
                                 break;
 
                             case (Int32) 41:
-                                t1 = Status.INVALID_SUBSCIPTION;
+                                status = Status.INVALID_SUBSCIPTION;
                                 break;
 
                             case (Int32) 42:
-                                t1 = Status.INVALID_SUBSCIPTION_TYPE;
+                                status = Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
 
                             case (Int32) 43:
-                                t1 = Status.INVALID_SUBSCIPTION_PACK;
+                                status = Status.INVALID_SUBSCIPTION_PACK;
                                 break;
 
                             case (Int32) 44:
-                                t1 = Status.SUBSCRIPTION_VALIDATION_ERROR;
+                                status = Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
 
                             case (Int32) 45:
-                                t1 = Status.SUBSCRIPTION_UPDATE_ERROR;
+                                status = Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
 
                             case (Int32) 46:
-                                t1 = Status.GRAB_TUTORIAL_ERROR;
+                                status = Status.GRAB_TUTORIAL_ERROR;
                                 break;
 
                             case (Int32) 47:
-                                t1 = Status.TUTORIAL_BEING_GRABBED;
+                                status = Status.TUTORIAL_BEING_GRABBED;
                                 break;
 
                             case (Int32) 48:
-                                t1 = Status.CHAT_MSG_LIMIT_OVERFLOW;
+                                status = Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
 
                             case (Int32) 49:
-                                t1 = Status.CHAT_REPEATS_HISTORY_SIZE;
+                                status = Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
 
                             case (Int32) 50:
-                                t1 = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+                                status = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
 
                             case (Int32) 51:
-                                t1 = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+                                status = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
 
                             case (Int32) 52:
-                                t1 = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+                                status = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
 
                             case (Int32) 53:
-                                t1 = Status.NO_FRIENDS_LIST;
+                                status = Status.NO_FRIENDS_LIST;
                                 break;
 
                             case (Int32) 54:
-                                t1 = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+                                status = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
 
                             case (Int32) 55:
-                                t1 = Status.CANT_REMOVE_SERVICE_ACCOUNT;
+                                status = Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
 
                             case (Int32) 56:
-                                t1 = Status.INVALID_SERVICE_ACCOUNT;
+                                status = Status.INVALID_SERVICE_ACCOUNT;
                                 break;
 
                             case (Int32) 57:
-                                t1 = Status.INVALID_SERVICE_ACCOUNT_TYPE;
+                                status = Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
 
                             case (Int32) 58:
-                                t1 = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+                                status = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
 
                             case (Int32) 59:
-                                t1 = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+                                status = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
 
                             case (Int32) 60:
-                                t1 = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+                                status = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
 
                             case (Int32) 61:
-                                t1 = Status.INVALID_PAY_GATE_VALUE;
+                                status = Status.INVALID_PAY_GATE_VALUE;
                                 break;
 
                             case (Int32) 62:
-                                t1 = Status.API_ERROR;
+                                status = Status.API_ERROR;
                                 break;
 
                             case (Int32) 63:
-                                t1 = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+                                status = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
 
                             case (Int32) 64:
-                                t1 = Status.LEADBOLT_API_TOKEN_ERROR;
+                                status = Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
 
                             case (Int32) 65:
-                                t1 = Status.INVALID_ITEM_BITE_ID;
+                                status = Status.INVALID_ITEM_BITE_ID;
                                 break;
 
                             case (Int32) 66:
-                                t1 = Status.INVALID_AMONUT_FOR_ACTION;
+                                status = Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
 
                             case (Int32) 67:
-                                t1 = Status.STORE_ERROR;
+                                status = Status.STORE_ERROR;
                                 break;
 
                             case (Int32) 68:
-                                t1 = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+                                status = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
 
                             case (Int32) 69:
-                                t1 = Status.NO_FREE_ML_ORDER;
+                                status = Status.NO_FREE_ML_ORDER;
                                 break;
 
                             case (Int32) 70:
-                                t1 = Status.ALREADY_FIRST_AID_ML_GRABED;
+                                status = Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
 
                             case (Int32) 71:
-                                t1 = Status.INVALID_FIGHT_ACTION;
+                                status = Status.INVALID_FIGHT_ACTION;
                                 break;
 
                             case (Int32) 72:
-                                t1 = Status.INVALID_FAST_FIGHT_COST;
+                                status = Status.INVALID_FAST_FIGHT_COST;
                                 break;
 
                             case (Int32) 73:
-                                t1 = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+                                status = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
 
                             case (Int32) 74:
-                                t1 = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+                                status = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
 
                             case (Int32) 75:
-                                t1 = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+                                status = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
 
                             case (Int32) 76:
-                                t1 = Status.ACTION_NEED_TO_BE_REJECTED;
+                                status = Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
 
                             case (Int32) 77:
-                                t1 = Status.UP_BOMB_FOR_CROP;
+                                status = Status.UP_BOMB_FOR_CROP;
                                 break;
 
                             case (Int32) 78:
-                                t1 = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+                                status = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
 
                             case (Int32) 79:
-                                t1 = Status.WRANG_FLORA_STORAGE_ENCODING;
+                                status = Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
 
                             case (Int32) 80:
-                                t1 = Status.WRONG_FERMENTER_QUEUE_ENCODING;
+                                status = Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
 
                             case (Int32) 81:
-                                t1 = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+                                status = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
 
                             case (Int32) 82:
-                                t1 = Status.FERMENTATION_IN_PROGRESS;
+                                status = Status.FERMENTATION_IN_PROGRESS;
                                 break;
 
                             case (Int32) 83:
-                                t1 = Status.CANNOT_START_MORPHING;
+                                status = Status.CANNOT_START_MORPHING;
                                 break;
 
                             case (Int32) 84:
-                                t1 = Status.EXCEED_FERMENTER_LIMIT;
+                                status = Status.EXCEED_FERMENTER_LIMIT;
                                 break;
 
                             case (Int32) 85:
-                                t1 = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+                                status = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
 
                             case (Int32) 86:
-                                t1 = Status.CANNOT_UNMORPH;
+                                status = Status.CANNOT_UNMORPH;
                                 break;
 
                             case (Int32) 87:
-                                t1 = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+                                status = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
 
                             case (Int32) 88:
-                                t1 = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+                                status = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
 
                             case (Int32) 89:
-                                t1 = Status.BIND_USER_ALREADY_EXISTS;
+                                status = Status.BIND_USER_ALREADY_EXISTS;
                                 break;
 
                             case (Int32) 90:
-                                t1 = Status.INPUT_VALIDATION_ERROR;
+                                status = Status.INPUT_VALIDATION_ERROR;
                                 break;
 
                             case (Int32) 91:
-                                t1 = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+                                status = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
 
                             case (Int32) 92:
-                                t1 = Status.PAY_FOR_BONUS_ROLL_DICE;
+                                status = Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
 
                             case (Int32) 93:
-                                t1 = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+                                status = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
 
                             case (Int32) 94:
-                                t1 = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+                                status = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
 
                             case (Int32) 95:
-                                t1 = Status.CHEATERS_DETECTED;
+                                status = Status.CHEATERS_DETECTED;
                                 break;
 
                             case (Int32) 96:
-                                t1 = Status.INVALID_BADGE_TYPE;
+                                status = Status.INVALID_BADGE_TYPE;
                                 break;
 
                             case (Int32) 97:
-                                t1 = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
+                                status = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
 
                             case (Int32) 98:
-                                t1 = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
+                                status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
 
                             // An unknown status number throws instead of being kept. Unknown field
@@ -962,51 +962,51 @@ namespace Merge.Blade
                             // status number missing from this table makes the whole message
                             // unreadable.
                             default:
-                                b.ThrowEnumException(typeof(Status), i1);
+                                reader.ThrowEnumException(typeof(Status), rawStatus);
                                 break;
                         }
 
-                        a.status = t1;
+                        obj.status = status;
                         break;
 
                     // Unknown field numbers are kept on the response and written again by Write.
                     default:
-                        if (a == null)
+                        if (obj == null)
                         {
-                            a = new AccountTokenRegisterResponse();
-                            ProtoReader.NoteObject(a, b);
+                            obj = new AccountTokenRegisterResponse();
+                            ProtoReader.NoteObject(obj, reader);
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
 
             // An empty input still produces a response object, with status left at whatever the
             // new instance holds.
-            if (a == null)
+            if (obj == null)
             {
-                a = new AccountTokenRegisterResponse();
-                ProtoReader.NoteObject(a, b);
+                obj = new AccountTokenRegisterResponse();
+                ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
 
-        static void Write(AmpAcknowledgeMatchResultRequest a, ProtoWriter b)
+        static void Write(AmpAcknowledgeMatchResultRequest obj, ProtoWriter writer)
         {
             // The same exact-type rule applies here: a derived instance is rejected rather than
             // written with only match_id.
-            if (a.GetType() != typeof(AmpAcknowledgeMatchResultRequest))
-                ThrowUnexpectedSubtype(typeof(AmpAcknowledgeMatchResultRequest), a.GetType());
+            if (obj.GetType() != typeof(AmpAcknowledgeMatchResultRequest))
+                ThrowUnexpectedSubtype(typeof(AmpAcknowledgeMatchResultRequest), obj.GetType());
 
-            var c = a.match_id; // uint
+            var matchId = obj.match_id; // uint
 
             // match_id is written even when it is 0, as a varint after the tag byte 0x08. For
             // example, 300 encodes as 0x08 0xAC 0x02, and uint.MaxValue takes five value bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteUInt32(c, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(matchId, writer);
             // Extension data goes after match_id, so fields this build does not know about survive
             // a round trip.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 }

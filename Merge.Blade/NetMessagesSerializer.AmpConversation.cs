@@ -9,7 +9,7 @@ namespace Merge.Blade
         /// is kept as extension data. Reading stops when ReadFieldHeader returns 0, at the end of
         /// the message or sub-message.
         /// </summary>
-        private static global :: NetMessages.AmpAcknowledgeMatchResultRequest Read(global :: NetMessages.AmpAcknowledgeMatchResultRequest p, global::ProtoBuf.ProtoReader reader)
+        private static global :: NetMessages.AmpAcknowledgeMatchResultRequest Read(global :: NetMessages.AmpAcknowledgeMatchResultRequest obj, global::ProtoBuf.ProtoReader reader)
         {
             // Only positive field numbers are handled. A zero from ReadFieldHeader ends the loop.
             int fieldNumber;
@@ -19,25 +19,25 @@ namespace Merge.Blade
                         // The object is created only when the first field arrives, and it is
                         // registered with the reader right away. That keeps the reader's object
                         // tracking aligned with the order in which objects appear.
-                        if (p == null) { p = new NetMessages.AmpAcknowledgeMatchResultRequest(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
+                        if (obj == null) { obj = new NetMessages.AmpAcknowledgeMatchResultRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // The match number is an unsigned 32-bit varint, so 0 to 4294967295 are
                         // all accepted as they come. A repeated field 1 overwrites the earlier
                         // value.
-                        p.match_id = reader.ReadUInt32();
+                        obj.match_id = reader.ReadUInt32();
                         break;
                     default:
                         // Unknown fields also force creation, because the extension data needs an
                         // instance to attach to.
-                        if (p == null) { p = new global::NetMessages.AmpAcknowledgeMatchResultRequest(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-                        // The raw bytes of the unknown field are stored on p, not decoded. This is
+                        if (obj == null) { obj = new global::NetMessages.AmpAcknowledgeMatchResultRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                        // The raw bytes of the unknown field are stored on obj, not decoded. This is
                         // why the message type must support extension data.
-                        reader.AppendExtensionData(p);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             // An empty message, or one with no fields at all, still yields a new registered
             // instance rather than null. Callers can rely on a non-null result.
-            if (p == null) { p = new NetMessages.AmpAcknowledgeMatchResultRequest(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-            return p;
+            if (obj == null) { obj = new NetMessages.AmpAcknowledgeMatchResultRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            return obj;
         }
 
         private static void Write(global :: NetMessages.AmpAcknowledgeMatchResultResponse value, global::ProtoBuf.ProtoWriter writer)
@@ -355,9 +355,9 @@ namespace Merge.Blade
         /// Reads the acknowledge reply. Field 1 is the status code, and the same lazy creation and
         /// extension rules apply as for the request.
         /// </summary>
-        private static global :: NetMessages.AmpAcknowledgeMatchResultResponse Read(global :: NetMessages.AmpAcknowledgeMatchResultResponse p, global::ProtoBuf.ProtoReader reader)
+        private static global :: NetMessages.AmpAcknowledgeMatchResultResponse Read(global :: NetMessages.AmpAcknowledgeMatchResultResponse obj, global::ProtoBuf.ProtoReader reader)
         {
-            // Holds the mapped status until it is copied into p. This default is never stored
+            // Holds the mapped status until it is copied into obj. This default is never stored
             // unless field 1 is present, because the assignment happens only inside case 1.
             global :: NetMessages.Status nm_status = default(global :: NetMessages.Status);
             int fieldNumber;
@@ -366,13 +366,13 @@ namespace Merge.Blade
                     case 1:
                         // Created before the value is read, so even a status that is later
                         // rejected has already registered the instance with the reader.
-                        if (p == null) { p = new NetMessages.AmpAcknowledgeMatchResultResponse(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
+                        if (obj == null) { obj = new NetMessages.AmpAcknowledgeMatchResultResponse(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // The wire value is read as a signed 32-bit varint and mapped explicitly
                         // rather than cast, so only the numbers listed below can become a Status.
                         // Numbers that are negative or out of range never slip through as an
                         // undefined enum value.
-                        int value = reader.ReadInt32();
-                        switch (value)
+                        int rawStatus = reader.ReadInt32();
+                        switch (rawStatus)
                         {
                             case 0:
                                 nm_status = global::NetMessages.Status.OK;
@@ -662,26 +662,26 @@ namespace Merge.Blade
                                 // That covers 5 to 8, 10, anything above 98 and anything negative.
                                 // To accept a new code, add a case here and the matching case in
                                 // Write, or one side rejects what the other sends.
-                                reader.ThrowEnumException(typeof(global :: NetMessages.Status), value);
+                                reader.ThrowEnumException(typeof(global :: NetMessages.Status), rawStatus);
                                 break;
                         }
                         // The field is assigned only after the mapping succeeds, so a rejected
-                        // number never leaves a partial value in p.status. If field 1 appears
+                        // number never leaves a partial value in obj.status. If field 1 appears
                         // twice, the last occurrence wins.
-                        p.status = nm_status;
+                        obj.status = nm_status;
                         break;
                     default:
                         // Unknown field numbers are kept, while unknown status numbers inside
                         // field 1 are rejected. The two cases behave differently on purpose of the
                         // code as written.
-                        if (p == null) { p = new global::NetMessages.AmpAcknowledgeMatchResultResponse(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-                        reader.AppendExtensionData(p);
+                        if (obj == null) { obj = new global::NetMessages.AmpAcknowledgeMatchResultResponse(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             // With no field 1 present, the status stays whatever the constructor leaves in it.
             // This method does not set it.
-            if (p == null) { p = new NetMessages.AmpAcknowledgeMatchResultResponse(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-            return p;
+            if (obj == null) { obj = new NetMessages.AmpAcknowledgeMatchResultResponse(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            return obj;
         }
 
         /// <summary>
@@ -723,7 +723,7 @@ namespace Merge.Blade
         /// Reads a conversation. Field 1 entries are messages appended in the order they arrive,
         /// and other fields are kept as extension data.
         /// </summary>
-        private static global :: NetMessages.AmpConversation Read(global :: NetMessages.AmpConversation p, global::ProtoBuf.ProtoReader reader)
+        private static global :: NetMessages.AmpConversation Read(global :: NetMessages.AmpConversation obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             // The loop ends at end of input or at the end of the enclosing sub-item. Field order
@@ -731,13 +731,13 @@ namespace Merge.Blade
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
-                        if (p == null) { p = new NetMessages.AmpConversation(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
+                        if (obj == null) { obj = new NetMessages.AmpConversation(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                         // Reuses an existing list when one is present, so reading into an instance
                         // that already holds messages appends to them rather than replacing them.
-                        var tmp = p.messsages ?? new global::System.Collections.Generic.List<global::NetMessages.AmpMessage>();
+                        var messages = obj.messsages ?? new global::System.Collections.Generic.List<global::NetMessages.AmpMessage>();
                         // Remembers the current field number so the loop below only takes further
                         // entries with the same number.
-                        int num = reader.FieldNumber;
+                        int messagesField = reader.FieldNumber;
                         // The first item's header has already been consumed by ReadFieldHeader, so
                         // the loop body runs before testing for more entries.
                         do {
@@ -746,22 +746,22 @@ namespace Merge.Blade
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // A null target makes the message reader create a fresh instance for
                             // every entry, so no two list items share an object.
-                            var z = Read(( global::NetMessages.AmpMessage)null, reader);
+                            var message = Read(( global::NetMessages.AmpMessage)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp.Add(z);
-                        } while (reader.TryReadFieldHeader(num));
+                            messages.Add(message);
+                        } while (reader.TryReadFieldHeader(messagesField));
                         break;
                     default:
                         // Same lazy creation as case 1, so a conversation made only of unknown
                         // fields still gets an instance to hold them.
-                        if (p == null) { p = new global::NetMessages.AmpConversation(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-                        reader.AppendExtensionData(p);
+                        if (obj == null) { obj = new global::NetMessages.AmpConversation(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             // An empty conversation comes back as a non-null instance with its list left as the
             // constructor set it.
-            if (p == null) { p = new NetMessages.AmpConversation(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-            return p;
+            if (obj == null) { obj = new NetMessages.AmpConversation(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            return obj;
         }
 
         /// <summary>
@@ -778,18 +778,18 @@ namespace Merge.Blade
         /// Reads an AmpMatch. Every field number lands in the default branch and is kept as
         /// extension data, which Write reproduces.
         /// </summary>
-        private static global :: NetMessages.AmpMatch Read(global :: NetMessages.AmpMatch p, global::ProtoBuf.ProtoReader reader)
+        private static global :: NetMessages.AmpMatch Read(global :: NetMessages.AmpMatch obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     default:
-                        if (p == null) { p = new global::NetMessages.AmpMatch(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-                        reader.AppendExtensionData(p);
+                        if (obj == null) { obj = new global::NetMessages.AmpMatch(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                        reader.AppendExtensionData(obj);
                         break;
                 }
-            if (p == null) { p = new NetMessages.AmpMatch(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-            return p;
+            if (obj == null) { obj = new NetMessages.AmpMatch(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            return obj;
         }
 
         /// <summary>
@@ -806,18 +806,18 @@ namespace Merge.Blade
         /// Reads an AmpMessage. Every field number lands in the default branch and is kept as
         /// extension data, which Write reproduces.
         /// </summary>
-        private static global :: NetMessages.AmpMessage Read(global :: NetMessages.AmpMessage p, global::ProtoBuf.ProtoReader reader)
+        private static global :: NetMessages.AmpMessage Read(global :: NetMessages.AmpMessage obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     default:
-                        if (p == null) { p = new global::NetMessages.AmpMessage(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-                        reader.AppendExtensionData(p);
+                        if (obj == null) { obj = new global::NetMessages.AmpMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                        reader.AppendExtensionData(obj);
                         break;
                 }
-            if (p == null) { p = new NetMessages.AmpMessage(); global::ProtoBuf.ProtoReader.NoteObject(p, reader); }
-            return p;
+            if (obj == null) { obj = new NetMessages.AmpMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            return obj;
         }
 
     }

@@ -148,8 +148,8 @@ namespace Merge.Blade
                         if (obj == null) { global::NetMessages.AmpQuickMatchResponse newObj = new global::NetMessages.AmpQuickMatchResponse(); ProtoBuf.ProtoReader.NoteObject((object)newObj, source); obj = newObj; }
                         // The value is read as a signed Int32 varint, so a negative number on the
                         // wire reaches the switch and hits the throwing default.
-                        int reasonResult = source.ReadInt32();
-                        switch (reasonResult)
+                        int rawStatus = source.ReadInt32();
+                        switch (rawStatus)
                         {
                             case (int)0: val = global::NetMessages.Status.OK; break;
                             case (int)1: val = global::NetMessages.Status.GENERAL_ERROR; break;
@@ -249,7 +249,7 @@ namespace Merge.Blade
                             // Unknown or skipped numbers, such as 5 to 8, 10 or anything above 98,
                             // throw instead of producing an undefined enum value. Peers sending
                             // newer status codes will fail to decode.
-                            default: source.ThrowEnumException(typeof(global::NetMessages.Status), reasonResult); break;
+                            default: source.ThrowEnumException(typeof(global::NetMessages.Status), rawStatus); break;
                         }
                         // The status is assigned inside the field case, so a message without field
                         // 1 leaves whatever status the passed-in or newly constructed object
@@ -278,14 +278,14 @@ namespace Merge.Blade
             // Exact-type check, with the same rule as for the response: subclasses are rejected
             // rather than partially written.
             if (((object)obj).GetType() != typeof(global::NetMessages.AmpQuickMatchTicket)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.AmpQuickMatchTicket), ((object)obj).GetType()); }
-            ulong val = obj.checkin_time;
+            ulong checkinTime = obj.checkin_time;
             // Like the status, the check-in time is always written, including 0. A zero time is
             // therefore explicit on the wire, and a reader cannot treat it as an absent value.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The time is encoded as an unsigned varint, taking 1 to 10 bytes by magnitude. For
             // example, 300 becomes the two bytes 0xAC 0x02, while the largest values need the full
             // 10 bytes.
-            ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(checkinTime, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
         }
 
@@ -303,8 +303,8 @@ namespace Merge.Blade
                         // This is read as UInt64, matching WriteUInt64. If either side were
                         // switched to a signed or zigzag encoding, large or negative times would
                         // decode differently.
-                        ulong val = source.ReadUInt64();
-                        obj.checkin_time = val;
+                        ulong checkinTime = source.ReadUInt64();
+                        obj.checkin_time = checkinTime;
                         break;
                     default:
                         if (obj == null) { global::NetMessages.AmpQuickMatchTicket newObj = new global::NetMessages.AmpQuickMatchTicket(); ProtoBuf.ProtoReader.NoteObject((object)newObj, source); obj = newObj; }

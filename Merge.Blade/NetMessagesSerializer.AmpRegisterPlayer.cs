@@ -362,8 +362,8 @@ namespace Merge.Blade {
                         // This switch must match the write table exactly. A wire value of 5 to 8,
                         // 10, a negative number, or anything above 98 throws, and the whole read
                         // fails instead of storing an unknown status.
-                        int raw = reader.ReadInt32();
-                        switch (raw) {
+                        int rawStatus = reader.ReadInt32();
+                        switch (rawStatus) {
                             case 0: {
                                 status = NetMessages.Status.OK;
                                 break;
@@ -743,7 +743,7 @@ namespace Merge.Blade {
                             // Unknown status numbers are not kept as extension data, unlike
                             // unknown fields. A peer that sends a newer status breaks the read.
                             default: {
-                                reader.ThrowEnumException(typeof(NetMessages.Status), raw);
+                                reader.ThrowEnumException(typeof(NetMessages.Status), rawStatus);
                                 break;
                             }
                         }
@@ -784,9 +784,9 @@ namespace Merge.Blade {
             // An empty message, or one with no field headers at all, still returns a fresh
             // instance instead of null. That instance is also registered through NoteObject.
             if (obj == null) {
-                NetMessages.AmpRegisterPlayerResponse result = new NetMessages.AmpRegisterPlayerResponse();
-                ProtoBuf.ProtoReader.NoteObject(result, reader);
-                obj = result;
+                NetMessages.AmpRegisterPlayerResponse created = new NetMessages.AmpRegisterPlayerResponse();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -807,12 +807,12 @@ namespace Merge.Blade {
             uint matchId = obj.match_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(matchId, writer);
-            string text = obj.message;
+            string message = obj.message;
             // A null message writes no field 2 at all. An empty string is still written, as header
             // 12 with length 00, so null and empty stay distinct on the wire.
-            if (text != null) {
+            if (message != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(text, writer);
+                ProtoBuf.ProtoWriter.WriteString(message, writer);
             }
             // Unknown fields captured by Read are re-emitted here, after the known ones.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -844,12 +844,12 @@ namespace Merge.Blade {
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        string text = reader.ReadString();
+                        string message = reader.ReadString();
                         // A null result leaves the existing message unchanged, so merging into an
                         // object keeps its old text. An empty string from the wire does replace
                         // it.
-                        if (text != null) {
-                            obj.message = text;
+                        if (message != null) {
+                            obj.message = message;
                         }
                         break;
                     }
@@ -870,9 +870,9 @@ namespace Merge.Blade {
             // null. Its match_id then holds the type's default, and its message holds whatever the
             // constructor set.
             if (obj == null) {
-                NetMessages.AmpSendMessageRequest result = new NetMessages.AmpSendMessageRequest();
-                ProtoBuf.ProtoReader.NoteObject(result, reader);
-                obj = result;
+                NetMessages.AmpSendMessageRequest created = new NetMessages.AmpSendMessageRequest();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }

@@ -703,9 +703,9 @@ namespace Merge.Blade
             // always get a non-null message.
             if (message == null)
             {
-                AmpTokenMatchAcceptanceResponse empty = new AmpTokenMatchAcceptanceResponse();
-                ProtoReader.NoteObject(empty, reader);
-                message = empty;
+                AmpTokenMatchAcceptanceResponse created = new AmpTokenMatchAcceptanceResponse();
+                ProtoReader.NoteObject(created, reader);
+                message = created;
             }
 
             return message;
@@ -840,9 +840,9 @@ namespace Merge.Blade
             // An empty stream with no supplied instance still returns a new, empty request.
             if (message == null)
             {
-                AmpTokenMatchChallengeRequest empty = new AmpTokenMatchChallengeRequest();
-                ProtoReader.NoteObject(empty, reader);
-                message = empty;
+                AmpTokenMatchChallengeRequest created = new AmpTokenMatchChallengeRequest();
+                ProtoReader.NoteObject(created, reader);
+                message = created;
             }
 
             return message;

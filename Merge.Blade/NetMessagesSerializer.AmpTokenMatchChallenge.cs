@@ -344,12 +344,12 @@ namespace Merge.Blade
 		private static NetMessages.AmpTokenMatchChallengeResponse Read(NetMessages.AmpTokenMatchChallengeResponse obj, ProtoReader reader)
 		{
 			Status status = default(Status);
-			int num;
+			int field;
 			// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
 			// loop.
-			while ((num = reader.ReadFieldHeader()) > 0)
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				// Unrecognised field numbers are kept as extension data instead of being skipped,
 				// so Write can emit them again.
@@ -357,11 +357,11 @@ namespace Merge.Blade
 				{
 					if (obj == null)
 					{
-						NetMessages.AmpTokenMatchChallengeResponse ampTokenMatchChallengeResponse = new NetMessages.AmpTokenMatchChallengeResponse();
+						NetMessages.AmpTokenMatchChallengeResponse created = new NetMessages.AmpTokenMatchChallengeResponse();
 						// NoteObject registers the new instance with the reader before any nested
 						// data is read, so references inside the stream can resolve to it.
-						ProtoReader.NoteObject(ampTokenMatchChallengeResponse, reader);
-						obj = ampTokenMatchChallengeResponse;
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					IExtensible extensible = obj;
 					reader.AppendExtensionData(extensible);
@@ -371,15 +371,15 @@ namespace Merge.Blade
 				{
 					if (obj == null)
 					{
-						NetMessages.AmpTokenMatchChallengeResponse ampTokenMatchChallengeResponse2 = new NetMessages.AmpTokenMatchChallengeResponse();
-						ProtoReader.NoteObject(ampTokenMatchChallengeResponse2, reader);
-						obj = ampTokenMatchChallengeResponse2;
+						NetMessages.AmpTokenMatchChallengeResponse created = new NetMessages.AmpTokenMatchChallengeResponse();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int value = reader.ReadInt32();
+					int rawStatus = reader.ReadInt32();
 					// This is the inverse of the table in Write and must be kept in step with it.
 					// A wire number with no case, such as 5 or 99, throws instead of producing an
 					// undefined enum value.
-					switch (value)
+					switch (rawStatus)
 					{
 					case 0:
 						status = Status.OK;
@@ -664,7 +664,7 @@ namespace Merge.Blade
 						status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 						break;
 					default:
-						reader.ThrowEnumException(typeof(Status), value);
+						reader.ThrowEnumException(typeof(Status), rawStatus);
 						break;
 					}
 					// Assigned after the switch, so a thrown enum exception leaves obj.status
@@ -677,18 +677,18 @@ namespace Merge.Blade
 				{
 					if (obj == null)
 					{
-						NetMessages.AmpTokenMatchChallengeResponse ampTokenMatchChallengeResponse3 = new NetMessages.AmpTokenMatchChallengeResponse();
-						ProtoReader.NoteObject(ampTokenMatchChallengeResponse3, reader);
-						obj = ampTokenMatchChallengeResponse3;
+						NetMessages.AmpTokenMatchChallengeResponse created = new NetMessages.AmpTokenMatchChallengeResponse();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// The existing match is passed in so that repeated field-2 entries merge into
 					// one object, as protobuf requires for a message-typed field, rather than
 					// replacing it.
-					NetMessages.AmpMatch obj2 = obj.match;
+					NetMessages.AmpMatch existingMatch = obj.match;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					NetMessages.AmpMatch ampMatch = Read(obj2, reader);
+					NetMessages.AmpMatch readMatch = Read(existingMatch, reader);
 					ProtoReader.EndSubItem(token, reader);
-					NetMessages.AmpMatch match = ampMatch;
+					NetMessages.AmpMatch match = readMatch;
 					// A null result never clears a match that was already set.
 					if (match != null)
 					{
@@ -703,9 +703,9 @@ namespace Merge.Blade
 			// it.
 			if (obj == null)
 			{
-				NetMessages.AmpTokenMatchChallengeResponse ampTokenMatchChallengeResponse4 = new NetMessages.AmpTokenMatchChallengeResponse();
-				ProtoReader.NoteObject(ampTokenMatchChallengeResponse4, reader);
-				obj = ampTokenMatchChallengeResponse4;
+				NetMessages.AmpTokenMatchChallengeResponse created = new NetMessages.AmpTokenMatchChallengeResponse();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -729,9 +729,9 @@ namespace Merge.Blade
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// StartSubItem and EndSubItem bracket the nested Uuid so its length prefix is
 				// correct. The two calls must stay paired around the inner Write.
-				SubItemToken token2 = ProtoWriter.StartSubItem(token, writer);
+				SubItemToken tokenItem = ProtoWriter.StartSubItem(token, writer);
 				Write(token, writer);
-				ProtoWriter.EndSubItem(token2, writer);
+				ProtoWriter.EndSubItem(tokenItem, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -742,19 +742,19 @@ namespace Merge.Blade
 		/// </summary>
 		private static NetMessages.AmpTokenMatchRejectionRequest Read(NetMessages.AmpTokenMatchRejectionRequest obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				switch (num)
+				switch (field)
 				{
 				// Unknown fields are kept as extension data so they survive a later Write.
 				default:
 				{
 					if (obj == null)
 					{
-						NetMessages.AmpTokenMatchRejectionRequest ampTokenMatchRejectionRequest = new NetMessages.AmpTokenMatchRejectionRequest();
-						ProtoReader.NoteObject(ampTokenMatchRejectionRequest, reader);
-						obj = ampTokenMatchRejectionRequest;
+						NetMessages.AmpTokenMatchRejectionRequest created = new NetMessages.AmpTokenMatchRejectionRequest();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					IExtensible extensible = obj;
 					reader.AppendExtensionData(extensible);
@@ -764,21 +764,21 @@ namespace Merge.Blade
 				{
 					if (obj == null)
 					{
-						NetMessages.AmpTokenMatchRejectionRequest ampTokenMatchRejectionRequest2 = new NetMessages.AmpTokenMatchRejectionRequest();
-						ProtoReader.NoteObject(ampTokenMatchRejectionRequest2, reader);
-						obj = ampTokenMatchRejectionRequest2;
+						NetMessages.AmpTokenMatchRejectionRequest created = new NetMessages.AmpTokenMatchRejectionRequest();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// The current token is passed in, so a repeated field 1 merges into the same
 					// Uuid instead of replacing it.
-					NetMessages.Uuid obj2 = obj.token;
-					SubItemToken token = ProtoReader.StartSubItem(reader);
-					NetMessages.Uuid uuid = Read(obj2, reader);
-					ProtoReader.EndSubItem(token, reader);
-					NetMessages.Uuid token2 = uuid;
+					NetMessages.Uuid existingToken = obj.token;
+					SubItemToken tokenItem = ProtoReader.StartSubItem(reader);
+					NetMessages.Uuid readToken = Read(existingToken, reader);
+					ProtoReader.EndSubItem(tokenItem, reader);
+					NetMessages.Uuid token = readToken;
 					// A null result from the nested read leaves any earlier token in place.
-					if (token2 != null)
+					if (token != null)
 					{
-						obj.token = token2;
+						obj.token = token;
 					}
 					break;
 				}
@@ -787,9 +787,9 @@ namespace Merge.Blade
 			// Even empty input produces a registered instance, so the return value is never null.
 			if (obj == null)
 			{
-				NetMessages.AmpTokenMatchRejectionRequest ampTokenMatchRejectionRequest3 = new NetMessages.AmpTokenMatchRejectionRequest();
-				ProtoReader.NoteObject(ampTokenMatchRejectionRequest3, reader);
-				obj = ampTokenMatchRejectionRequest3;
+				NetMessages.AmpTokenMatchRejectionRequest created = new NetMessages.AmpTokenMatchRejectionRequest();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
