@@ -348,7 +348,7 @@ namespace Merge.Blade
             // Fields this code does not recognise were kept by the Read methods as extension data.
             // They are written back after the known fields, so a message passed through unchanged
             // keeps data from newer senders.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -716,7 +716,7 @@ namespace Merge.Blade
             }
             // Unknown fields kept from an earlier read are written after all messages, as in the
             // reply writer.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -771,7 +771,7 @@ namespace Merge.Blade
         private static void Write(global :: NetMessages.AmpMatch value, global::ProtoBuf.ProtoWriter writer)
         {
             if (value.GetType() != typeof(global :: NetMessages.AmpMatch)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global :: NetMessages.AmpMatch), value.GetType());
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -799,7 +799,7 @@ namespace Merge.Blade
         private static void Write(global :: NetMessages.AmpMessage value, global::ProtoBuf.ProtoWriter writer)
         {
             if (value.GetType() != typeof(global :: NetMessages.AmpMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global :: NetMessages.AmpMessage), value.GetType());
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>

@@ -7,8 +7,8 @@ namespace Merge.Blade {
         private static void Write(NetMessages.AmpSendMessageResponse obj, ProtoBuf.ProtoWriter writer) {
             // The type must match exactly. A subclass is rejected here because only the fields
             // listed below would be written and anything the subclass adds would be lost.
-            if (((object)obj).GetType() != typeof(NetMessages.AmpSendMessageResponse)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpSendMessageResponse), ((object)obj).GetType());
+            if (obj.GetType() != typeof(NetMessages.AmpSendMessageResponse)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpSendMessageResponse), obj.GetType());
             }
             // Status is always written, even when it holds the default value, so a decoded message
             // always carries field 1.
@@ -19,100 +19,100 @@ namespace Merge.Blade {
             // have no member. This table must stay in step with the one in Read, or a written
             // value will fail to decode.
             switch (status) {
-                case NetMessages.Status.OK: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case NetMessages.Status.GENERAL_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case NetMessages.Status.INTERNAL_SERVER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case NetMessages.Status.ACCESS_DENIED: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case NetMessages.Status.NOT_SUFFICIENT_BALANCE: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case NetMessages.Status.INVALID_DATA: ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-                case NetMessages.Status.WAIT: ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-                case NetMessages.Status.CARD_IS_REQUIRED: ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-                case NetMessages.Status.YOU_ARE_BLOCKED: ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-                case NetMessages.Status.MAINTENANCE: ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-                case NetMessages.Status.CUSTOM_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
-                case NetMessages.Status.NO_ITEM_IN_MARKET: ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
-                case NetMessages.Status.INVALID_CURRENCY: ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
-                case NetMessages.Status.COIN_END_CROP_WARNING: ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
-                case NetMessages.Status.UPGRADE_GAME: ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
-                case NetMessages.Status.RESTORE_REQUIRED: ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
-                case NetMessages.Status.INVALID_TARGET: ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
-                case NetMessages.Status.BONUSES_ARE_REQUIRED: ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
-                case NetMessages.Status.DYNAMIC_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
-                case NetMessages.Status.DEPRECATED_FUNCTIONALITY: ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
-                case NetMessages.Status.OPERATION_COST_SUSPICIOUS: ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
-                case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
-                case NetMessages.Status.INVALID_CAPTCHA_RESPONSE: ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
-                case NetMessages.Status.FRACTION_BALANCE_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
-                case NetMessages.Status.TRY_AGAIN: ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
-                case NetMessages.Status.LIMIT_OVERFLOW: ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
-                case NetMessages.Status.OVERRIDE_VERSION: ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
-                case NetMessages.Status.CONFLICT: ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
-                case NetMessages.Status.OUTDATED_CLIENT: ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
-                case NetMessages.Status.REQUIREMENT_NOT_MATCHED: ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
-                case NetMessages.Status.INVALID_INVENTORY_ITEM: ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
-                case NetMessages.Status.BLADE_OPERATION_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
-                case NetMessages.Status.UPGRADE_STATISTICS_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
-                case NetMessages.Status.KEY_OWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
-                case NetMessages.Status.RESET_API_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
-                case NetMessages.Status.API_RESET_DATA: ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
-                case NetMessages.Status.INVALID_SUBSCIPTION: ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
-                case NetMessages.Status.INVALID_SUBSCIPTION_TYPE: ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
-                case NetMessages.Status.INVALID_SUBSCIPTION_PACK: ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
-                case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
-                case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
-                case NetMessages.Status.GRAB_TUTORIAL_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
-                case NetMessages.Status.TUTORIAL_BEING_GRABBED: ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
-                case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
-                case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
-                case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
-                case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
-                case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
-                case NetMessages.Status.NO_FRIENDS_LIST: ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
-                case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
-                case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
-                case NetMessages.Status.INVALID_SERVICE_ACCOUNT: ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
-                case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
-                case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
-                case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
-                case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: ProtoBuf.ProtoWriter.WriteInt32((int)60, writer); break;
-                case NetMessages.Status.INVALID_PAY_GATE_VALUE: ProtoBuf.ProtoWriter.WriteInt32((int)61, writer); break;
-                case NetMessages.Status.API_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)62, writer); break;
-                case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: ProtoBuf.ProtoWriter.WriteInt32((int)63, writer); break;
-                case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)64, writer); break;
-                case NetMessages.Status.INVALID_ITEM_BITE_ID: ProtoBuf.ProtoWriter.WriteInt32((int)65, writer); break;
-                case NetMessages.Status.INVALID_AMONUT_FOR_ACTION: ProtoBuf.ProtoWriter.WriteInt32((int)66, writer); break;
-                case NetMessages.Status.STORE_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)67, writer); break;
-                case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: ProtoBuf.ProtoWriter.WriteInt32((int)68, writer); break;
-                case NetMessages.Status.NO_FREE_ML_ORDER: ProtoBuf.ProtoWriter.WriteInt32((int)69, writer); break;
-                case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: ProtoBuf.ProtoWriter.WriteInt32((int)70, writer); break;
-                case NetMessages.Status.INVALID_FIGHT_ACTION: ProtoBuf.ProtoWriter.WriteInt32((int)71, writer); break;
-                case NetMessages.Status.INVALID_FAST_FIGHT_COST: ProtoBuf.ProtoWriter.WriteInt32((int)72, writer); break;
-                case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: ProtoBuf.ProtoWriter.WriteInt32((int)73, writer); break;
-                case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: ProtoBuf.ProtoWriter.WriteInt32((int)74, writer); break;
-                case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: ProtoBuf.ProtoWriter.WriteInt32((int)75, writer); break;
-                case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: ProtoBuf.ProtoWriter.WriteInt32((int)76, writer); break;
-                case NetMessages.Status.UP_BOMB_FOR_CROP: ProtoBuf.ProtoWriter.WriteInt32((int)77, writer); break;
-                case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: ProtoBuf.ProtoWriter.WriteInt32((int)78, writer); break;
-                case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: ProtoBuf.ProtoWriter.WriteInt32((int)79, writer); break;
-                case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: ProtoBuf.ProtoWriter.WriteInt32((int)80, writer); break;
-                case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: ProtoBuf.ProtoWriter.WriteInt32((int)81, writer); break;
-                case NetMessages.Status.FERMENTATION_IN_PROGRESS: ProtoBuf.ProtoWriter.WriteInt32((int)82, writer); break;
-                case NetMessages.Status.CANNOT_START_MORPHING: ProtoBuf.ProtoWriter.WriteInt32((int)83, writer); break;
-                case NetMessages.Status.EXCEED_FERMENTER_LIMIT: ProtoBuf.ProtoWriter.WriteInt32((int)84, writer); break;
-                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: ProtoBuf.ProtoWriter.WriteInt32((int)85, writer); break;
-                case NetMessages.Status.CANNOT_UNMORPH: ProtoBuf.ProtoWriter.WriteInt32((int)86, writer); break;
-                case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: ProtoBuf.ProtoWriter.WriteInt32((int)87, writer); break;
-                case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: ProtoBuf.ProtoWriter.WriteInt32((int)88, writer); break;
-                case NetMessages.Status.BIND_USER_ALREADY_EXISTS: ProtoBuf.ProtoWriter.WriteInt32((int)89, writer); break;
-                case NetMessages.Status.INPUT_VALIDATION_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)90, writer); break;
-                case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: ProtoBuf.ProtoWriter.WriteInt32((int)91, writer); break;
-                case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: ProtoBuf.ProtoWriter.WriteInt32((int)92, writer); break;
-                case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: ProtoBuf.ProtoWriter.WriteInt32((int)93, writer); break;
-                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: ProtoBuf.ProtoWriter.WriteInt32((int)94, writer); break;
-                case NetMessages.Status.CHEATERS_DETECTED: ProtoBuf.ProtoWriter.WriteInt32((int)95, writer); break;
-                case NetMessages.Status.INVALID_BADGE_TYPE: ProtoBuf.ProtoWriter.WriteInt32((int)96, writer); break;
-                case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: ProtoBuf.ProtoWriter.WriteInt32((int)97, writer); break;
-                case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: ProtoBuf.ProtoWriter.WriteInt32((int)98, writer); break;
+                case NetMessages.Status.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case NetMessages.Status.GENERAL_ERROR: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case NetMessages.Status.INTERNAL_SERVER_ERROR: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case NetMessages.Status.ACCESS_DENIED: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case NetMessages.Status.NOT_SUFFICIENT_BALANCE: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case NetMessages.Status.INVALID_DATA: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case NetMessages.Status.WAIT: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                case NetMessages.Status.CARD_IS_REQUIRED: ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                case NetMessages.Status.YOU_ARE_BLOCKED: ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                case NetMessages.Status.MAINTENANCE: ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                case NetMessages.Status.CUSTOM_ERROR: ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+                case NetMessages.Status.NO_ITEM_IN_MARKET: ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+                case NetMessages.Status.INVALID_CURRENCY: ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+                case NetMessages.Status.COIN_END_CROP_WARNING: ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+                case NetMessages.Status.UPGRADE_GAME: ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+                case NetMessages.Status.RESTORE_REQUIRED: ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+                case NetMessages.Status.INVALID_TARGET: ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+                case NetMessages.Status.BONUSES_ARE_REQUIRED: ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+                case NetMessages.Status.DYNAMIC_ERROR: ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+                case NetMessages.Status.DEPRECATED_FUNCTIONALITY: ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
+                case NetMessages.Status.OPERATION_COST_SUSPICIOUS: ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
+                case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
+                case NetMessages.Status.INVALID_CAPTCHA_RESPONSE: ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
+                case NetMessages.Status.FRACTION_BALANCE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
+                case NetMessages.Status.TRY_AGAIN: ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
+                case NetMessages.Status.LIMIT_OVERFLOW: ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+                case NetMessages.Status.OVERRIDE_VERSION: ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
+                case NetMessages.Status.CONFLICT: ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
+                case NetMessages.Status.OUTDATED_CLIENT: ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
+                case NetMessages.Status.REQUIREMENT_NOT_MATCHED: ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
+                case NetMessages.Status.INVALID_INVENTORY_ITEM: ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
+                case NetMessages.Status.BLADE_OPERATION_ERROR: ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
+                case NetMessages.Status.UPGRADE_STATISTICS_ERROR: ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
+                case NetMessages.Status.KEY_OWN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
+                case NetMessages.Status.RESET_API_ERROR: ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
+                case NetMessages.Status.API_RESET_DATA: ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
+                case NetMessages.Status.INVALID_SUBSCIPTION: ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
+                case NetMessages.Status.INVALID_SUBSCIPTION_TYPE: ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
+                case NetMessages.Status.INVALID_SUBSCIPTION_PACK: ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
+                case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
+                case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
+                case NetMessages.Status.GRAB_TUTORIAL_ERROR: ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
+                case NetMessages.Status.TUTORIAL_BEING_GRABBED: ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
+                case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
+                case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
+                case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
+                case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
+                case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
+                case NetMessages.Status.NO_FRIENDS_LIST: ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
+                case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
+                case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT: ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
+                case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
+                case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
+                case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: ProtoBuf.ProtoWriter.WriteInt32(60, writer); break;
+                case NetMessages.Status.INVALID_PAY_GATE_VALUE: ProtoBuf.ProtoWriter.WriteInt32(61, writer); break;
+                case NetMessages.Status.API_ERROR: ProtoBuf.ProtoWriter.WriteInt32(62, writer); break;
+                case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: ProtoBuf.ProtoWriter.WriteInt32(63, writer); break;
+                case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(64, writer); break;
+                case NetMessages.Status.INVALID_ITEM_BITE_ID: ProtoBuf.ProtoWriter.WriteInt32(65, writer); break;
+                case NetMessages.Status.INVALID_AMONUT_FOR_ACTION: ProtoBuf.ProtoWriter.WriteInt32(66, writer); break;
+                case NetMessages.Status.STORE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(67, writer); break;
+                case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: ProtoBuf.ProtoWriter.WriteInt32(68, writer); break;
+                case NetMessages.Status.NO_FREE_ML_ORDER: ProtoBuf.ProtoWriter.WriteInt32(69, writer); break;
+                case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: ProtoBuf.ProtoWriter.WriteInt32(70, writer); break;
+                case NetMessages.Status.INVALID_FIGHT_ACTION: ProtoBuf.ProtoWriter.WriteInt32(71, writer); break;
+                case NetMessages.Status.INVALID_FAST_FIGHT_COST: ProtoBuf.ProtoWriter.WriteInt32(72, writer); break;
+                case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: ProtoBuf.ProtoWriter.WriteInt32(73, writer); break;
+                case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: ProtoBuf.ProtoWriter.WriteInt32(74, writer); break;
+                case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: ProtoBuf.ProtoWriter.WriteInt32(75, writer); break;
+                case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: ProtoBuf.ProtoWriter.WriteInt32(76, writer); break;
+                case NetMessages.Status.UP_BOMB_FOR_CROP: ProtoBuf.ProtoWriter.WriteInt32(77, writer); break;
+                case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: ProtoBuf.ProtoWriter.WriteInt32(78, writer); break;
+                case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: ProtoBuf.ProtoWriter.WriteInt32(79, writer); break;
+                case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: ProtoBuf.ProtoWriter.WriteInt32(80, writer); break;
+                case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: ProtoBuf.ProtoWriter.WriteInt32(81, writer); break;
+                case NetMessages.Status.FERMENTATION_IN_PROGRESS: ProtoBuf.ProtoWriter.WriteInt32(82, writer); break;
+                case NetMessages.Status.CANNOT_START_MORPHING: ProtoBuf.ProtoWriter.WriteInt32(83, writer); break;
+                case NetMessages.Status.EXCEED_FERMENTER_LIMIT: ProtoBuf.ProtoWriter.WriteInt32(84, writer); break;
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: ProtoBuf.ProtoWriter.WriteInt32(85, writer); break;
+                case NetMessages.Status.CANNOT_UNMORPH: ProtoBuf.ProtoWriter.WriteInt32(86, writer); break;
+                case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: ProtoBuf.ProtoWriter.WriteInt32(87, writer); break;
+                case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: ProtoBuf.ProtoWriter.WriteInt32(88, writer); break;
+                case NetMessages.Status.BIND_USER_ALREADY_EXISTS: ProtoBuf.ProtoWriter.WriteInt32(89, writer); break;
+                case NetMessages.Status.INPUT_VALIDATION_ERROR: ProtoBuf.ProtoWriter.WriteInt32(90, writer); break;
+                case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: ProtoBuf.ProtoWriter.WriteInt32(91, writer); break;
+                case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: ProtoBuf.ProtoWriter.WriteInt32(92, writer); break;
+                case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: ProtoBuf.ProtoWriter.WriteInt32(93, writer); break;
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: ProtoBuf.ProtoWriter.WriteInt32(94, writer); break;
+                case NetMessages.Status.CHEATERS_DETECTED: ProtoBuf.ProtoWriter.WriteInt32(95, writer); break;
+                case NetMessages.Status.INVALID_BADGE_TYPE: ProtoBuf.ProtoWriter.WriteInt32(96, writer); break;
+                case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: ProtoBuf.ProtoWriter.WriteInt32(97, writer); break;
+                case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: ProtoBuf.ProtoWriter.WriteInt32(98, writer); break;
                 // An enum value with no entry in the table throws instead of writing a number the
                 // reader would reject. The field header has already been written at this point.
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, status); break;
@@ -130,7 +130,7 @@ namespace Merge.Blade {
             }
             // Unknown fields kept from an earlier read are written last, after the known fields,
             // so a decode followed by an encode keeps them.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads fields until the reader returns a header of 0 or less. The value passed in is
@@ -287,7 +287,7 @@ namespace Merge.Blade {
                         value = created;
                     }
                     // This requires the instance to implement IExtensible. Write relies on the
-                    // same requirement when it casts.
+                    // same requirement.
                     reader.AppendExtensionData(value);
                     break;
                 }
@@ -307,8 +307,8 @@ namespace Merge.Blade {
         /// </summary>
         private static void Write(NetMessages.AmpTokenMatchAcceptanceRequest obj, ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted, for the same reason as in the other Write method.
-            if (((object)obj).GetType() != typeof(NetMessages.AmpTokenMatchAcceptanceRequest)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchAcceptanceRequest), ((object)obj).GetType());
+            if (obj.GetType() != typeof(NetMessages.AmpTokenMatchAcceptanceRequest)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchAcceptanceRequest), obj.GetType());
             }
             NetMessages.Uuid token = obj.token;
             // A null token is omitted. There is no flag for it; presence is decided by null alone.
@@ -329,7 +329,7 @@ namespace Merge.Blade {
                 }
             }
             // Retained unknown fields are written last.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Merges into the value passed in. When that value is null, an instance is created when

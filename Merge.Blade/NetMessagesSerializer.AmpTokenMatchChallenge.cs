@@ -17,9 +17,9 @@ namespace Merge.Blade
 		{
 			// Only the exact type is accepted, so a derived instance throws here instead of being
 			// written with its extra members silently dropped.
-			if (((object)obj).GetType() != typeof(NetMessages.AmpTokenMatchChallengeResponse))
+			if (obj.GetType() != typeof(NetMessages.AmpTokenMatchChallengeResponse))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchChallengeResponse), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchChallengeResponse), obj.GetType());
 			}
 			// Status is a value type, so field 1 is always written, even for OK. A
 			// reader therefore sees an explicit 0 rather than relying on the default.
@@ -717,9 +717,9 @@ namespace Merge.Blade
 		private static void Write(NetMessages.AmpTokenMatchRejectionRequest obj, ProtoWriter writer)
 		{
 			// This is the same exact-type check as the response writer; subclasses are rejected.
-			if (((object)obj).GetType() != typeof(NetMessages.AmpTokenMatchRejectionRequest))
+			if (obj.GetType() != typeof(NetMessages.AmpTokenMatchRejectionRequest))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchRejectionRequest), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchRejectionRequest), obj.GetType());
 			}
 			NetMessages.Uuid token = obj.token;
 			// With no token, the output holds only extension data and may be empty. The reader
