@@ -695,10 +695,9 @@ namespace Merge.Blade
             // it, foreach would throw on a conversation with no list.
             if (value.messsages != null)
             {
-                global::System.Collections.Generic.List<NetMessages.AmpMessage> items = value.messsages;
                 // Items are written as they are found. A null element in the list is passed on to
                 // the sub-item write as is, and this loop does not check for it.
-                foreach (var item in items)
+                foreach (var item in value.messsages)
                 {
                     // Each message is a length-delimited entry under the same field number.
                     // Repeating the header per item is the unpacked repeated form that the

@@ -271,9 +271,8 @@ namespace Merge.Blade {
                     // The nested read is limited to the length-prefixed range. EndSubItem checks
                     // that the range was consumed.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var readConversation = Read(existingConversation, reader);
+                    var conversation = Read(existingConversation, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    var conversation = readConversation;
                     // A null result keeps the conversation already there.
                     if (conversation != null) value.conversation = conversation;
                     break;
@@ -347,9 +346,8 @@ namespace Merge.Blade {
                     // The existing token is passed in, so a repeated field 1 merges into it.
                     var existingToken = value.token;
                     ProtoBuf.SubItemToken tokenItem = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var readToken = Read(existingToken, reader);
+                    var token = Read(existingToken, reader);
                     ProtoBuf.ProtoReader.EndSubItem(tokenItem, reader);
-                    var token = readToken;
                     // A null result keeps the current token.
                     if (token != null) value.token = token;
                     break;

@@ -674,9 +674,8 @@ namespace Merge.Blade
                     // object instead of replacing it.
                     AmpMatch existingMatch = message.match;
                     SubItemToken matchToken = ProtoReader.StartSubItem(reader);
-                    AmpMatch readMatch = NetMessagesSerializer.Read(existingMatch, reader);
+                    AmpMatch match = NetMessagesSerializer.Read(existingMatch, reader);
                     ProtoReader.EndSubItem(matchToken, reader);
-                    AmpMatch match = readMatch;
                     // Assignment is skipped on a null result so an existing match is never cleared
                     // by reading.
                     if (match != null)
@@ -779,9 +778,8 @@ namespace Merge.Blade
                     // rather than replace it.
                     Uuid existingToken = message.token;
                     SubItemToken tokenItem = ProtoReader.StartSubItem(reader);
-                    Uuid readToken = NetMessagesSerializer.Read(existingToken, reader);
+                    Uuid token = NetMessagesSerializer.Read(existingToken, reader);
                     ProtoReader.EndSubItem(tokenItem, reader);
-                    Uuid token = readToken;
                     if (token != null)
                     {
                         message.token = token;

@@ -363,8 +363,7 @@ namespace Merge.Blade
 						ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					IExtensible extensible = obj;
-					reader.AppendExtensionData(extensible);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				case 1:
@@ -669,8 +668,7 @@ namespace Merge.Blade
 					}
 					// Assigned after the switch, so a thrown enum exception leaves obj.status
 					// untouched.
-					Status status2 = status;
-					obj.status = status2;
+					obj.status = status;
 					break;
 				}
 				case 2:
@@ -686,9 +684,8 @@ namespace Merge.Blade
 					// replacing it.
 					NetMessages.AmpMatch existingMatch = obj.match;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					NetMessages.AmpMatch readMatch = Read(existingMatch, reader);
+					NetMessages.AmpMatch match = Read(existingMatch, reader);
 					ProtoReader.EndSubItem(token, reader);
-					NetMessages.AmpMatch match = readMatch;
 					// A null result never clears a match that was already set.
 					if (match != null)
 					{
@@ -756,8 +753,7 @@ namespace Merge.Blade
 						ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					IExtensible extensible = obj;
-					reader.AppendExtensionData(extensible);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				case 1:
@@ -772,9 +768,8 @@ namespace Merge.Blade
 					// Uuid instead of replacing it.
 					NetMessages.Uuid existingToken = obj.token;
 					SubItemToken tokenItem = ProtoReader.StartSubItem(reader);
-					NetMessages.Uuid readToken = Read(existingToken, reader);
+					NetMessages.Uuid token = Read(existingToken, reader);
 					ProtoReader.EndSubItem(tokenItem, reader);
-					NetMessages.Uuid token = readToken;
 					// A null result from the nested read leaves any earlier token in place.
 					if (token != null)
 					{
