@@ -675,20 +675,20 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 			// StartSubItem and EndSubItem frame the nested Uuid as a length-delimited value. They
 			// must wrap the nested Write exactly, or the length prefix will not match the bytes
 			// written.
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(token, dest);
+			ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(token, dest);
 			Write(token, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
 		}
 		// client_data goes out only when client_dataSpecified is true and the array is non-null. A
 		// specified but null array writes nothing, while an empty non-null array writes field 2
 		// with length 0.
 		if (obj2.client_dataSpecified)
 		{
-			byte[] array = obj2.client_data;
-			if (array != null)
+			byte[] client_data = obj2.client_data;
+			if (client_data != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-				ProtoBuf.ProtoWriter.WriteBytes(array, dest);
+				ProtoBuf.ProtoWriter.WriteBytes(client_data, dest);
 			}
 		}
 		// checkin_time is always written, including when it is 0, so field 3 is present in every
@@ -738,10 +738,10 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 					}
 					// The current array is passed in, so AppendBytes can build on the existing
 					// value rather than replacing it. A null result leaves the field unchanged.
-					byte[] array = ProtoBuf.ProtoReader.AppendBytes(ampTokenMatchTicket.client_data, source);
-					if (array != null)
+					byte[] client_data = ProtoBuf.ProtoReader.AppendBytes(ampTokenMatchTicket.client_data, source);
+					if (client_data != null)
 					{
-						ampTokenMatchTicket.client_data = array;
+						ampTokenMatchTicket.client_data = client_data;
 					}
 					// client_dataSpecified is set whenever field 2 is seen, even when it carries
 					// zero bytes. Write then emits it again, keeping its presence across a round
@@ -759,10 +759,10 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 			NetMessages.Uuid token = ampTokenMatchTicket.token;
 			// StartSubItem limits the reader to the sub-message's length. EndSubItem must run
 			// after the nested Read to restore the outer position.
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-			NetMessages.Uuid uuid2 = Read(token, source);
-			ProtoBuf.ProtoReader.EndSubItem(token2, source);
-			NetMessages.Uuid uuid = uuid2;
+			ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
+			NetMessages.Uuid readToken = Read(token, source);
+			ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
+			NetMessages.Uuid uuid = readToken;
 			// The stored token is replaced only when the nested read produced an instance, so a
 			// prior token is never cleared to null here.
 			if (uuid != null)

@@ -56,37 +56,37 @@ global::NetMessages.AmpUpdateGameProgressRequest obj, global::ProtoBuf.ProtoWrit
         private static global::NetMessages.AmpUpdateGameProgressRequest Read(
 global::NetMessages.AmpUpdateGameProgressRequest obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0) { switch (num) {
+            int field;
+            while((field = reader.ReadFieldHeader()) > 0) { switch (field) {
                 case 1:
                     {
                         // The instance is created only when the first field arrives. It is
                         // registered with the reader so that reference tracking sees the same
                         // object that is returned.
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader); }
-                        uint val;
+                        uint value;
                         // If field 1 appears more than once, each occurrence overwrites the last,
                         // so the final value on the wire wins.
-                        val = reader.ReadUInt32();
-                        obj.match_id = val;
+                        value = reader.ReadUInt32();
+                        obj.match_id = value;
                         continue;
                     }
                 case 2:
                     {
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader); }
-                        float val;
+                        float value;
                         // The matching Fixed32 read is always 4 bytes, little-endian as protobuf
                         // defines it.
-                        val = reader.ReadSingle();
-                        obj.cumulative_score = val;
+                        value = reader.ReadSingle();
+                        obj.cumulative_score = value;
                         continue;
                     }
                 case 3:
                     {
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AmpUpdateGameProgressRequest(), reader); }
-                        uint val;
-                        val = reader.ReadUInt32();
-                        obj.progress = val;
+                        uint value;
+                        value = reader.ReadUInt32();
+                        obj.progress = value;
                         continue;
                     }
                 case 4:
@@ -96,9 +96,9 @@ global::NetMessages.AmpUpdateGameProgressRequest obj, global::ProtoBuf.ProtoRead
                         // repeated field 4, or a merge into an object that already has
                         // client_data, therefore concatenates rather than replaces. For example,
                         // [1,2] followed by [3] yields [1,2,3].
-                        byte[] val = global::ProtoBuf.ProtoReader.AppendBytes(obj.client_data, reader);
+                        byte[] value = global::ProtoBuf.ProtoReader.AppendBytes(obj.client_data, reader);
                         // A null result leaves the existing array in place.
-                        if (val != null) obj.client_data = val;
+                        if (value != null) obj.client_data = value;
                         // The flag is set whenever field 4 is seen, so even a zero-length payload
                         // reads back as specified.
                         obj.client_dataSpecified = true;
@@ -532,9 +532,9 @@ global::NetMessages.AmpUpdateGameProgressResponse obj, global::ProtoBuf.ProtoRea
             // Declared outside the loop and given the enum default. If field 1 never arrives,
             // obj.status is not assigned here at all, so a fresh object keeps the type's own
             // default and a merged object keeps its prior status.
-            global::NetMessages.Status val = default(global::NetMessages.Status);
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0) { switch (num) {
+            global::NetMessages.Status _status = default(global::NetMessages.Status);
+            int field;
+            while((field = reader.ReadFieldHeader()) > 0) { switch (field) {
                 case 1:
                     {
                         // The instance is created lazily and registered with the reader, as in the
@@ -546,109 +546,109 @@ global::NetMessages.AmpUpdateGameProgressResponse obj, global::ProtoBuf.ProtoRea
                         int wireValue = reader.ReadInt32();
                         switch(wireValue)
                         {
-                            case 0: val = global::NetMessages.Status.OK;break;
-                            case 1: val = global::NetMessages.Status.GENERAL_ERROR;break;
-                            case 2: val = global::NetMessages.Status.INTERNAL_SERVER_ERROR;break;
-                            case 3: val = global::NetMessages.Status.ACCESS_DENIED;break;
-                            case 4: val = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;break;
+                            case 0: _status = global::NetMessages.Status.OK;break;
+                            case 1: _status = global::NetMessages.Status.GENERAL_ERROR;break;
+                            case 2: _status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;break;
+                            case 3: _status = global::NetMessages.Status.ACCESS_DENIED;break;
+                            case 4: _status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;break;
                             // The reader has the same gaps as the writer. Values 5 to 8 and 10
                             // fall to the default branch.
-                            case 9: val = global::NetMessages.Status.INVALID_DATA;break;
-                            case 11: val = global::NetMessages.Status.WAIT;break;
-                            case 12: val = global::NetMessages.Status.CARD_IS_REQUIRED;break;
-                            case 13: val = global::NetMessages.Status.YOU_ARE_BLOCKED;break;
-                            case 14: val = global::NetMessages.Status.MAINTENANCE;break;
-                            case 15: val = global::NetMessages.Status.CUSTOM_ERROR;break;
-                            case 16: val = global::NetMessages.Status.NO_ITEM_IN_MARKET;break;
-                            case 17: val = global::NetMessages.Status.INVALID_CURRENCY;break;
-                            case 18: val = global::NetMessages.Status.COIN_END_CROP_WARNING;break;
-                            case 19: val = global::NetMessages.Status.UPGRADE_GAME;break;
-                            case 20: val = global::NetMessages.Status.RESTORE_REQUIRED;break;
-                            case 21: val = global::NetMessages.Status.INVALID_TARGET;break;
-                            case 22: val = global::NetMessages.Status.BONUSES_ARE_REQUIRED;break;
-                            case 23: val = global::NetMessages.Status.DYNAMIC_ERROR;break;
-                            case 24: val = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;break;
-                            case 25: val = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;break;
-                            case 26: val = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;break;
-                            case 27: val = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;break;
-                            case 28: val = global::NetMessages.Status.FRACTION_BALANCE_ERROR;break;
-                            case 29: val = global::NetMessages.Status.TRY_AGAIN;break;
-                            case 30: val = global::NetMessages.Status.LIMIT_OVERFLOW;break;
-                            case 31: val = global::NetMessages.Status.OVERRIDE_VERSION;break;
-                            case 32: val = global::NetMessages.Status.CONFLICT;break;
-                            case 33: val = global::NetMessages.Status.OUTDATED_CLIENT;break;
-                            case 34: val = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;break;
-                            case 35: val = global::NetMessages.Status.INVALID_INVENTORY_ITEM;break;
-                            case 36: val = global::NetMessages.Status.BLADE_OPERATION_ERROR;break;
-                            case 37: val = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;break;
-                            case 38: val = global::NetMessages.Status.KEY_OWN_ERROR;break;
-                            case 39: val = global::NetMessages.Status.RESET_API_ERROR;break;
-                            case 40: val = global::NetMessages.Status.API_RESET_DATA;break;
-                            case 41: val = global::NetMessages.Status.INVALID_SUBSCIPTION;break;
-                            case 42: val = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;break;
-                            case 43: val = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;break;
-                            case 44: val = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;break;
-                            case 45: val = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;break;
-                            case 46: val = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;break;
-                            case 47: val = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;break;
-                            case 48: val = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;break;
-                            case 49: val = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;break;
-                            case 50: val = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;break;
-                            case 51: val = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;break;
-                            case 52: val = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;break;
-                            case 53: val = global::NetMessages.Status.NO_FRIENDS_LIST;break;
-                            case 54: val = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;break;
-                            case 55: val = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;break;
-                            case 56: val = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;break;
-                            case 57: val = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;break;
-                            case 58: val = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;break;
-                            case 59: val = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;break;
-                            case 60: val = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;break;
-                            case 61: val = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;break;
-                            case 62: val = global::NetMessages.Status.API_ERROR;break;
-                            case 63: val = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;break;
-                            case 64: val = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;break;
-                            case 65: val = global::NetMessages.Status.INVALID_ITEM_BITE_ID;break;
-                            case 66: val = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;break;
-                            case 67: val = global::NetMessages.Status.STORE_ERROR;break;
-                            case 68: val = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;break;
-                            case 69: val = global::NetMessages.Status.NO_FREE_ML_ORDER;break;
-                            case 70: val = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;break;
-                            case 71: val = global::NetMessages.Status.INVALID_FIGHT_ACTION;break;
-                            case 72: val = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;break;
-                            case 73: val = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;break;
-                            case 74: val = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;break;
-                            case 75: val = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;break;
-                            case 76: val = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;break;
-                            case 77: val = global::NetMessages.Status.UP_BOMB_FOR_CROP;break;
-                            case 78: val = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;break;
-                            case 79: val = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;break;
-                            case 80: val = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;break;
-                            case 81: val = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;break;
-                            case 82: val = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;break;
-                            case 83: val = global::NetMessages.Status.CANNOT_START_MORPHING;break;
-                            case 84: val = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;break;
-                            case 85: val = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;break;
-                            case 86: val = global::NetMessages.Status.CANNOT_UNMORPH;break;
-                            case 87: val = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;break;
-                            case 88: val = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;break;
-                            case 89: val = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;break;
-                            case 90: val = global::NetMessages.Status.INPUT_VALIDATION_ERROR;break;
-                            case 91: val = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;break;
-                            case 92: val = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;break;
-                            case 93: val = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;break;
-                            case 94: val = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;break;
-                            case 95: val = global::NetMessages.Status.CHEATERS_DETECTED;break;
-                            case 96: val = global::NetMessages.Status.INVALID_BADGE_TYPE;break;
-                            case 97: val = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;break;
-                            case 98: val = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;break;
+                            case 9: _status = global::NetMessages.Status.INVALID_DATA;break;
+                            case 11: _status = global::NetMessages.Status.WAIT;break;
+                            case 12: _status = global::NetMessages.Status.CARD_IS_REQUIRED;break;
+                            case 13: _status = global::NetMessages.Status.YOU_ARE_BLOCKED;break;
+                            case 14: _status = global::NetMessages.Status.MAINTENANCE;break;
+                            case 15: _status = global::NetMessages.Status.CUSTOM_ERROR;break;
+                            case 16: _status = global::NetMessages.Status.NO_ITEM_IN_MARKET;break;
+                            case 17: _status = global::NetMessages.Status.INVALID_CURRENCY;break;
+                            case 18: _status = global::NetMessages.Status.COIN_END_CROP_WARNING;break;
+                            case 19: _status = global::NetMessages.Status.UPGRADE_GAME;break;
+                            case 20: _status = global::NetMessages.Status.RESTORE_REQUIRED;break;
+                            case 21: _status = global::NetMessages.Status.INVALID_TARGET;break;
+                            case 22: _status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;break;
+                            case 23: _status = global::NetMessages.Status.DYNAMIC_ERROR;break;
+                            case 24: _status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;break;
+                            case 25: _status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;break;
+                            case 26: _status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;break;
+                            case 27: _status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;break;
+                            case 28: _status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;break;
+                            case 29: _status = global::NetMessages.Status.TRY_AGAIN;break;
+                            case 30: _status = global::NetMessages.Status.LIMIT_OVERFLOW;break;
+                            case 31: _status = global::NetMessages.Status.OVERRIDE_VERSION;break;
+                            case 32: _status = global::NetMessages.Status.CONFLICT;break;
+                            case 33: _status = global::NetMessages.Status.OUTDATED_CLIENT;break;
+                            case 34: _status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;break;
+                            case 35: _status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;break;
+                            case 36: _status = global::NetMessages.Status.BLADE_OPERATION_ERROR;break;
+                            case 37: _status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;break;
+                            case 38: _status = global::NetMessages.Status.KEY_OWN_ERROR;break;
+                            case 39: _status = global::NetMessages.Status.RESET_API_ERROR;break;
+                            case 40: _status = global::NetMessages.Status.API_RESET_DATA;break;
+                            case 41: _status = global::NetMessages.Status.INVALID_SUBSCIPTION;break;
+                            case 42: _status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;break;
+                            case 43: _status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;break;
+                            case 44: _status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;break;
+                            case 45: _status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;break;
+                            case 46: _status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;break;
+                            case 47: _status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;break;
+                            case 48: _status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;break;
+                            case 49: _status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;break;
+                            case 50: _status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;break;
+                            case 51: _status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;break;
+                            case 52: _status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;break;
+                            case 53: _status = global::NetMessages.Status.NO_FRIENDS_LIST;break;
+                            case 54: _status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;break;
+                            case 55: _status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;break;
+                            case 56: _status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;break;
+                            case 57: _status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;break;
+                            case 58: _status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;break;
+                            case 59: _status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;break;
+                            case 60: _status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;break;
+                            case 61: _status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;break;
+                            case 62: _status = global::NetMessages.Status.API_ERROR;break;
+                            case 63: _status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;break;
+                            case 64: _status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;break;
+                            case 65: _status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;break;
+                            case 66: _status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;break;
+                            case 67: _status = global::NetMessages.Status.STORE_ERROR;break;
+                            case 68: _status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;break;
+                            case 69: _status = global::NetMessages.Status.NO_FREE_ML_ORDER;break;
+                            case 70: _status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;break;
+                            case 71: _status = global::NetMessages.Status.INVALID_FIGHT_ACTION;break;
+                            case 72: _status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;break;
+                            case 73: _status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;break;
+                            case 74: _status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;break;
+                            case 75: _status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;break;
+                            case 76: _status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;break;
+                            case 77: _status = global::NetMessages.Status.UP_BOMB_FOR_CROP;break;
+                            case 78: _status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;break;
+                            case 79: _status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;break;
+                            case 80: _status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;break;
+                            case 81: _status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;break;
+                            case 82: _status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;break;
+                            case 83: _status = global::NetMessages.Status.CANNOT_START_MORPHING;break;
+                            case 84: _status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;break;
+                            case 85: _status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;break;
+                            case 86: _status = global::NetMessages.Status.CANNOT_UNMORPH;break;
+                            case 87: _status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;break;
+                            case 88: _status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;break;
+                            case 89: _status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;break;
+                            case 90: _status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;break;
+                            case 91: _status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;break;
+                            case 92: _status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;break;
+                            case 93: _status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;break;
+                            case 94: _status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;break;
+                            case 95: _status = global::NetMessages.Status.CHEATERS_DETECTED;break;
+                            case 96: _status = global::NetMessages.Status.INVALID_BADGE_TYPE;break;
+                            case 97: _status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;break;
+                            case 98: _status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;break;
                             // Any unmapped wire value throws, including the gap numbers and
                             // anything from a newer peer above 98. Unknown status codes therefore
                             // fail the whole read; they are not stored.
                             default: reader.ThrowEnumException(typeof(global::NetMessages.Status), wireValue); break;
                         }
                         // A repeated field 1 overwrites the status, so the last occurrence wins.
-                        obj.status = val;
+                        obj.status = _status;
                         continue;
                     }
                 // Fields other than 1 are kept as extension data for a later round trip.

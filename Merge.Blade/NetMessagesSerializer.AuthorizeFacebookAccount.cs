@@ -15,7 +15,7 @@ namespace Merge.Blade
             // written, so a rejected value leaves dest untouched.
             if ((object)value.GetType()!=typeof(global::NetMessages.AuthorizeFacebookAccountResponse)) ThrowUnexpectedSubtype(typeof(global::NetMessages.AuthorizeFacebookAccountResponse), value.GetType());
             #pragma warning disable IDE0082
-            var obj = value.status;
+            var status = value.status;
             // Field 1 is always written, even when the status is OK (0). It has no specified flag,
             // so a reader always sees an explicit status. The header is written before the switch,
             // so a header and its value must stay paired.
@@ -24,7 +24,7 @@ namespace Merge.Blade
             // enum's underlying values. Numbers 5 to 8 and 10 are not used. Any case edited here
             // must keep the same number as the matching case in Read, or a round trip will change
             // the status.
-            switch(obj)
+            switch(status)
             {
                 case global::NetMessages.Status.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -313,7 +313,7 @@ namespace Merge.Blade
                     // values cast from out-of-range integers and members added to Status without a
                     // case. Nothing is written for the status after its header, so the output
                     // stream cannot be used after this throws.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
                     break;
             }
             
@@ -321,24 +321,24 @@ namespace Merge.Blade
             // set is still written, so false and absent remain different to the reader.
             if(value.is_authorizedSpecified)
             {
-                var tmp = value.is_authorized;
+                var is_authorized = value.is_authorized;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(is_authorized, dest);
             }
             // Field 3 needs both the flag and a non-null value. When the flag is set but the
             // string is null, nothing is written, and a reader will see the field as absent.
             if(value.oauth_urlSpecified)
             {
-                var tmp = value.oauth_url;
+                var oauth_url = value.oauth_url;
                 // A null string cannot be encoded as a length-delimited field, so it is skipped
                 // instead of writing a header with no body.
-                if(tmp!=null)
+                if(oauth_url!=null)
                 {
                     // Strings use the length-delimited wire type, so the header type must stay
                     // String for field 3. Changing it would make readers misparse every byte that
                     // follows.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(tmp, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(oauth_url, dest);
                 }
             }
             // Unknown fields kept from an earlier read are written after the known ones. This lets
@@ -355,7 +355,7 @@ namespace Merge.Blade
             // The local holds the decoded status, which is then copied onto the message. Its
             // default is only visible if field 1 is read, and each read of field 1 overwrites it
             // before assigning.
-            global::NetMessages.Status tmp_status = default(global::NetMessages.Status);
+            global::NetMessages.Status status = default(global::NetMessages.Status);
             int fieldNumber;
             // A field number of 0 or less marks the end of this message, so the loop only consumes
             // fields that belong to it. The fields may arrive in any order.
@@ -375,294 +375,294 @@ namespace Merge.Blade
                             // object tracking in step if later data refers back to it.
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int tmp_value = source.ReadInt32();
+                        int wireValue = source.ReadInt32();
                         // This is the inverse of the switch in Write. Each wire number must map
                         // back to the same member that Write sends it from. For example, 24 must
                         // read as DEPRECATED_FUNCTIONALITY, because Write emits 24 for
                         // it.
-                        switch(tmp_value)
+                        switch(wireValue)
                         {
                             case 0:
-                                tmp_status = global::NetMessages.Status.OK;
+                                status = global::NetMessages.Status.OK;
                                 break;
                             case 1:
-                                tmp_status = global::NetMessages.Status.GENERAL_ERROR;
+                                status = global::NetMessages.Status.GENERAL_ERROR;
                                 break;
                             case 2:
-                                tmp_status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
+                                status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             case 3:
-                                tmp_status = global::NetMessages.Status.ACCESS_DENIED;
+                                status = global::NetMessages.Status.ACCESS_DENIED;
                                 break;
                             case 4:
-                                tmp_status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
+                                status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             case 9:
-                                tmp_status = global::NetMessages.Status.INVALID_DATA;
+                                status = global::NetMessages.Status.INVALID_DATA;
                                 break;
                             case 11:
-                                tmp_status = global::NetMessages.Status.WAIT;
+                                status = global::NetMessages.Status.WAIT;
                                 break;
                             case 12:
-                                tmp_status = global::NetMessages.Status.CARD_IS_REQUIRED;
+                                status = global::NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             case 13:
-                                tmp_status = global::NetMessages.Status.YOU_ARE_BLOCKED;
+                                status = global::NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             case 14:
-                                tmp_status = global::NetMessages.Status.MAINTENANCE;
+                                status = global::NetMessages.Status.MAINTENANCE;
                                 break;
                             case 15:
-                                tmp_status = global::NetMessages.Status.CUSTOM_ERROR;
+                                status = global::NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             case 16:
-                                tmp_status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
+                                status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             case 17:
-                                tmp_status = global::NetMessages.Status.INVALID_CURRENCY;
+                                status = global::NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             case 18:
-                                tmp_status = global::NetMessages.Status.COIN_END_CROP_WARNING;
+                                status = global::NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             case 19:
-                                tmp_status = global::NetMessages.Status.UPGRADE_GAME;
+                                status = global::NetMessages.Status.UPGRADE_GAME;
                                 break;
                             case 20:
-                                tmp_status = global::NetMessages.Status.RESTORE_REQUIRED;
+                                status = global::NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             case 21:
-                                tmp_status = global::NetMessages.Status.INVALID_TARGET;
+                                status = global::NetMessages.Status.INVALID_TARGET;
                                 break;
                             case 22:
-                                tmp_status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
+                                status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             case 23:
-                                tmp_status = global::NetMessages.Status.DYNAMIC_ERROR;
+                                status = global::NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             case 24:
-                                tmp_status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
+                                status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             case 25:
-                                tmp_status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
+                                status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             case 26:
-                                tmp_status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+                                status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             case 27:
-                                tmp_status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
+                                status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             case 28:
-                                tmp_status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
+                                status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             case 29:
-                                tmp_status = global::NetMessages.Status.TRY_AGAIN;
+                                status = global::NetMessages.Status.TRY_AGAIN;
                                 break;
                             case 30:
-                                tmp_status = global::NetMessages.Status.LIMIT_OVERFLOW;
+                                status = global::NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             case 31:
-                                tmp_status = global::NetMessages.Status.OVERRIDE_VERSION;
+                                status = global::NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             case 32:
-                                tmp_status = global::NetMessages.Status.CONFLICT;
+                                status = global::NetMessages.Status.CONFLICT;
                                 break;
                             case 33:
-                                tmp_status = global::NetMessages.Status.OUTDATED_CLIENT;
+                                status = global::NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             case 34:
-                                tmp_status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
+                                status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             case 35:
-                                tmp_status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
+                                status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             case 36:
-                                tmp_status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
+                                status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             case 37:
-                                tmp_status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
+                                status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             case 38:
-                                tmp_status = global::NetMessages.Status.KEY_OWN_ERROR;
+                                status = global::NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             case 39:
-                                tmp_status = global::NetMessages.Status.RESET_API_ERROR;
+                                status = global::NetMessages.Status.RESET_API_ERROR;
                                 break;
                             case 40:
-                                tmp_status = global::NetMessages.Status.API_RESET_DATA;
+                                status = global::NetMessages.Status.API_RESET_DATA;
                                 break;
                             case 41:
-                                tmp_status = global::NetMessages.Status.INVALID_SUBSCIPTION;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             case 42:
-                                tmp_status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             case 43:
-                                tmp_status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             case 44:
-                                tmp_status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
+                                status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             case 45:
-                                tmp_status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
+                                status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             case 46:
-                                tmp_status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
+                                status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             case 47:
-                                tmp_status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
+                                status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             case 48:
-                                tmp_status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
+                                status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             case 49:
-                                tmp_status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
+                                status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             case 50:
-                                tmp_status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+                                status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             case 51:
-                                tmp_status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+                                status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             case 52:
-                                tmp_status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+                                status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             case 53:
-                                tmp_status = global::NetMessages.Status.NO_FRIENDS_LIST;
+                                status = global::NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             case 54:
-                                tmp_status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+                                status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             case 55:
-                                tmp_status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
+                                status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             case 56:
-                                tmp_status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
+                                status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             case 57:
-                                tmp_status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
+                                status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             case 58:
-                                tmp_status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+                                status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             case 59:
-                                tmp_status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+                                status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             case 60:
-                                tmp_status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+                                status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             case 61:
-                                tmp_status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
+                                status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             case 62:
-                                tmp_status = global::NetMessages.Status.API_ERROR;
+                                status = global::NetMessages.Status.API_ERROR;
                                 break;
                             case 63:
-                                tmp_status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+                                status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             case 64:
-                                tmp_status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
+                                status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             case 65:
-                                tmp_status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
+                                status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             case 66:
-                                tmp_status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
+                                status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             case 67:
-                                tmp_status = global::NetMessages.Status.STORE_ERROR;
+                                status = global::NetMessages.Status.STORE_ERROR;
                                 break;
                             case 68:
-                                tmp_status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+                                status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             case 69:
-                                tmp_status = global::NetMessages.Status.NO_FREE_ML_ORDER;
+                                status = global::NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             case 70:
-                                tmp_status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
+                                status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             case 71:
-                                tmp_status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
+                                status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             case 72:
-                                tmp_status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
+                                status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             case 73:
-                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+                                status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             case 74:
-                                tmp_status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+                                status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             case 75:
-                                tmp_status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+                                status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             case 76:
-                                tmp_status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
+                                status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             case 77:
-                                tmp_status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
+                                status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             case 78:
-                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+                                status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             case 79:
-                                tmp_status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
+                                status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             case 80:
-                                tmp_status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
+                                status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             case 81:
-                                tmp_status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+                                status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             case 82:
-                                tmp_status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
+                                status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             case 83:
-                                tmp_status = global::NetMessages.Status.CANNOT_START_MORPHING;
+                                status = global::NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             case 84:
-                                tmp_status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
+                                status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             case 85:
-                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+                                status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             case 86:
-                                tmp_status = global::NetMessages.Status.CANNOT_UNMORPH;
+                                status = global::NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             case 87:
-                                tmp_status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+                                status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             case 88:
-                                tmp_status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+                                status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             case 89:
-                                tmp_status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
+                                status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             case 90:
-                                tmp_status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
+                                status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             case 91:
-                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+                                status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 92:
-                                tmp_status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
+                                status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 93:
-                                tmp_status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+                                status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             case 94:
-                                tmp_status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+                                status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             case 95:
-                                tmp_status = global::NetMessages.Status.CHEATERS_DETECTED;
+                                status = global::NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             case 96:
-                                tmp_status = global::NetMessages.Status.INVALID_BADGE_TYPE;
+                                status = global::NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             case 97:
-                                tmp_status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
+                                status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             case 98:
-                                tmp_status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
+                                status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             default:
                                 // Any wire number outside the mapped set throws here and aborts
@@ -670,7 +670,7 @@ namespace Merge.Blade
                                 // and any number above 98. Such a value is not kept in the
                                 // extension data. A peer that sends a status number this side does
                                 // not know will therefore fail to deserialize.
-                                source.ThrowEnumException(typeof(global::NetMessages.Status), tmp_value);
+                                source.ThrowEnumException(typeof(global::NetMessages.Status), wireValue);
                                 break;
                         }
                         
@@ -678,7 +678,7 @@ namespace Merge.Blade
                         // repeats in the stream the last value read wins. A value of 0 that
                         // arrives on the wire still sets OK explicitly, in the same way as any
                         // other status.
-                        value.status = tmp_status;
+                        value.status = status;
                         break;
                     case 2:
                         if (value is null)
@@ -701,11 +701,11 @@ namespace Merge.Blade
                             global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
                         {
-                            var tmp = source.ReadString();
+                            var oauth_url = source.ReadString();
                             // A null from the reader leaves any earlier url unchanged. The
                             // specified flag below is still set, so the field reads as present
                             // either way.
-                            if(tmp!=null) value.oauth_url = tmp;
+                            if(oauth_url!=null) value.oauth_url = oauth_url;
                         }
                         // The flag is set whether or not a string was stored. A later Write will
                         // still skip the field if oauth_url is null.

@@ -280,11 +280,11 @@ namespace Merge.Blade
 					// that reference tracking sees the same instance that is returned.
 					ProtoReader.NoteObject(foo0, reader);instance = foo0;
 					}
-					{string foo1 = reader.ReadString();
+					{string permission = reader.ReadString();
 					// A null string leaves the previous permission in place, but the flag below is
 					// set regardless, marking the field as present.
-					if(foo1!=null)
-					{instance.permission = foo1;
+					if(permission!=null)
+					{instance.permission = permission;
 					}}
 					instance.permissionSpecified = true;
 					break;
@@ -570,8 +570,8 @@ namespace Merge.Blade
 					{global::NetMessages.BoolAttribute foo5 = new global::NetMessages.BoolAttribute();
 					ProtoReader.NoteObject(foo5, reader);instance = foo5;
 					}
-					{bool foo6 = reader.ReadBoolean();
-					instance.value = foo6;
+					{bool value = reader.ReadBoolean();
+					instance.value = value;
 					}
 					break;
 				case 1:
@@ -579,10 +579,10 @@ namespace Merge.Blade
 					{global::NetMessages.BoolAttribute foo7 = new global::NetMessages.BoolAttribute();
 					ProtoReader.NoteObject(foo7, reader);instance = foo7;
 					}
-					{string foo8 = reader.ReadString();
+					{string key = reader.ReadString();
 					// A null read leaves the existing key untouched rather than clearing it.
-					if(foo8!=null)
-					{instance.key = foo8;
+					if(key!=null)
+					{instance.key = key;
 					}}
 					break;
 				default:
@@ -625,8 +625,8 @@ namespace Merge.Blade
 					{global::NetMessages.CancelDownloadRequest foo11 = new global::NetMessages.CancelDownloadRequest();
 					ProtoReader.NoteObject(foo11, reader);instance = foo11;
 					}
-					{uint foo12 = reader.ReadUInt32();
-					instance.download_id = foo12;
+					{uint download_id = reader.ReadUInt32();
+					instance.download_id = download_id;
 					}
 					break;
 				default:

@@ -26,9 +26,9 @@ namespace Merge.Blade {
                 // it with the reader before anything is stored in it, which keeps reference
                 // tracking consistent.
                 if(obj is null) {
-                    NetMessages.CancelDownloadResponse tmp;
-                    ProtoReader.NoteObject(tmp = new NetMessages.CancelDownloadResponse(), reader);
-                    obj = tmp;
+                    NetMessages.CancelDownloadResponse created;
+                    ProtoReader.NoteObject(created = new NetMessages.CancelDownloadResponse(), reader);
+                    obj = created;
                 }
 
                 // Every field is unknown here, so each one is stored as extension data and written
@@ -39,9 +39,9 @@ namespace Merge.Blade {
             // A zero-length payload never enters the loop. An instance is still created here, so
             // Read never returns null for a message that is present.
             if(obj is null) {
-                NetMessages.CancelDownloadResponse tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CancelDownloadResponse(), reader);
-                obj = tmp;
+                NetMessages.CancelDownloadResponse created;
+                ProtoReader.NoteObject(created = new NetMessages.CancelDownloadResponse(), reader);
+                obj = created;
             }
 
             return obj;
@@ -125,9 +125,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.ClientInfo tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                            obj = tmp;
+                            NetMessages.ClientInfo created;
+                            ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -138,9 +138,9 @@ namespace Merge.Blade {
 
                     case 2: {
                         if(obj is null) {
-                            NetMessages.ClientInfo tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                            obj = tmp;
+                            NetMessages.ClientInfo created;
+                            ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -149,9 +149,9 @@ namespace Merge.Blade {
 
                     case 3: {
                         if(obj is null) {
-                            NetMessages.ClientInfo tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                            obj = tmp;
+                            NetMessages.ClientInfo created;
+                            ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -160,9 +160,9 @@ namespace Merge.Blade {
 
                     case 4: {
                         if(obj is null) {
-                            NetMessages.ClientInfo tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                            obj = tmp;
+                            NetMessages.ClientInfo created;
+                            ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -171,9 +171,9 @@ namespace Merge.Blade {
 
                     case 5: {
                         if(obj is null) {
-                            NetMessages.ClientInfo tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                            obj = tmp;
+                            NetMessages.ClientInfo created;
+                            ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -182,9 +182,9 @@ namespace Merge.Blade {
 
                     case 6: {
                         if(obj is null) {
-                            NetMessages.ClientInfo tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                            obj = tmp;
+                            NetMessages.ClientInfo created;
+                            ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -196,9 +196,9 @@ namespace Merge.Blade {
 
                     case 7: {
                         if(obj is null) {
-                            NetMessages.ClientInfo tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                            obj = tmp;
+                            NetMessages.ClientInfo created;
+                            ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                            obj = created;
                         }
 
                         uint value = reader.ReadUInt32();
@@ -211,9 +211,9 @@ namespace Merge.Blade {
                     // being skipped, so Write can reproduce them.
                     default: {
                         if(obj is null) {
-                            NetMessages.ClientInfo tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                            obj = tmp;
+                            NetMessages.ClientInfo created;
+                            ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -224,9 +224,9 @@ namespace Merge.Blade {
             // A message with no fields still produces an instance, with every Specified flag left
             // false.
             if(obj is null) {
-                NetMessages.ClientInfo tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.ClientInfo(), reader);
-                obj = tmp;
+                NetMessages.ClientInfo created;
+                ProtoReader.NoteObject(created = new NetMessages.ClientInfo(), reader);
+                obj = created;
             }
 
             return obj;
@@ -243,18 +243,18 @@ namespace Merge.Blade {
             int field;
             while((field = reader.ReadFieldHeader()) > 0) {
                 if(obj is null) {
-                    NetMessages.CoinBalanceRequest tmp;
-                    ProtoReader.NoteObject(tmp = new NetMessages.CoinBalanceRequest(), reader);
-                    obj = tmp;
+                    NetMessages.CoinBalanceRequest created;
+                    ProtoReader.NoteObject(created = new NetMessages.CoinBalanceRequest(), reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
             }
 
             if(obj is null) {
-                NetMessages.CoinBalanceRequest tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinBalanceRequest(), reader);
-                obj = tmp;
+                NetMessages.CoinBalanceRequest created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinBalanceRequest(), reader);
+                obj = created;
             }
 
             return obj;
@@ -276,9 +276,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.CoinBalanceResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinBalanceResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinBalanceResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinBalanceResponse(), reader);
+                            obj = created;
                         }
 
                         int value = reader.ReadInt32();
@@ -286,9 +286,9 @@ namespace Merge.Blade {
                     } break;
                     default: {
                         if(obj is null) {
-                            NetMessages.CoinBalanceResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinBalanceResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinBalanceResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinBalanceResponse(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -297,9 +297,9 @@ namespace Merge.Blade {
             }
 
             if(obj is null) {
-                NetMessages.CoinBalanceResponse tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinBalanceResponse(), reader);
-                obj = tmp;
+                NetMessages.CoinBalanceResponse created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinBalanceResponse(), reader);
+                obj = created;
             }
 
             return obj;
@@ -309,8 +309,8 @@ namespace Merge.Blade {
             if (obj.GetType() != typeof(NetMessages.CoinConfirmTransactionRequest)) ThrowUnexpectedSubtype(typeof(NetMessages.CoinConfirmTransactionRequest), obj.GetType());
             // A null list writes nothing, and so does an empty list. The reader cannot tell these
             // two cases apart.
-            if(obj.transaction_ids is List<string> items) {
-                List<string> list = items;
+            if(obj.transaction_ids is List<string> transaction_ids) {
+                List<string> list = transaction_ids;
                 foreach (string item in list) {
                     // Each id is written as its own field 1 entry (repeated, unpacked). Strings
                     // cannot be packed.
@@ -328,9 +328,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.CoinConfirmTransactionRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinConfirmTransactionRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinConfirmTransactionRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinConfirmTransactionRequest(), reader);
+                            obj = created;
                         }
 
                         List<string> transaction_ids = obj.transaction_ids ?? new List<string>();
@@ -344,9 +344,9 @@ namespace Merge.Blade {
                     } break;
                     default: {
                         if(obj is null) {
-                            NetMessages.CoinConfirmTransactionRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinConfirmTransactionRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinConfirmTransactionRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinConfirmTransactionRequest(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -355,9 +355,9 @@ namespace Merge.Blade {
             }
 
             if(obj is null) {
-                NetMessages.CoinConfirmTransactionRequest tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinConfirmTransactionRequest(), reader);
-                obj = tmp;
+                NetMessages.CoinConfirmTransactionRequest created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinConfirmTransactionRequest(), reader);
+                obj = created;
             }
 
             return obj;
@@ -365,8 +365,8 @@ namespace Merge.Blade {
 
         static void Write(NetMessages.CoinConfirmTransactionResponse obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(NetMessages.CoinConfirmTransactionResponse)) ThrowUnexpectedSubtype(typeof(NetMessages.CoinConfirmTransactionResponse), obj.GetType());
-            if(obj.transaction_ids is List<string> items) {
-                List<string> list = items;
+            if(obj.transaction_ids is List<string> transaction_ids) {
+                List<string> list = transaction_ids;
                 foreach (string item in list) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                     ProtoWriter.WriteString(item, writer);
@@ -382,9 +382,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.CoinConfirmTransactionResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinConfirmTransactionResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinConfirmTransactionResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinConfirmTransactionResponse(), reader);
+                            obj = created;
                         }
 
                         // This uses the same repeated-string reading as
@@ -397,9 +397,9 @@ namespace Merge.Blade {
                     } break;
                     default: {
                         if(obj is null) {
-                            NetMessages.CoinConfirmTransactionResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinConfirmTransactionResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinConfirmTransactionResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinConfirmTransactionResponse(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -408,9 +408,9 @@ namespace Merge.Blade {
             }
 
             if(obj is null) {
-                NetMessages.CoinConfirmTransactionResponse tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinConfirmTransactionResponse(), reader);
-                obj = tmp;
+                NetMessages.CoinConfirmTransactionResponse created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinConfirmTransactionResponse(), reader);
+                obj = created;
             }
 
             return obj;
@@ -439,9 +439,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.CoinDepositRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinDepositRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinDepositRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinDepositRequest(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -450,9 +450,9 @@ namespace Merge.Blade {
 
                     case 2: {
                         if(obj is null) {
-                            NetMessages.CoinDepositRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinDepositRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinDepositRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinDepositRequest(), reader);
+                            obj = created;
                         }
 
                         // A value on the wire that is wider than 32 bits is rejected by ReadUInt32
@@ -462,9 +462,9 @@ namespace Merge.Blade {
                     } break;
                     default: {
                         if(obj is null) {
-                            NetMessages.CoinDepositRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinDepositRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinDepositRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinDepositRequest(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -473,9 +473,9 @@ namespace Merge.Blade {
             }
 
             if(obj is null) {
-                NetMessages.CoinDepositRequest tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinDepositRequest(), reader);
-                obj = tmp;
+                NetMessages.CoinDepositRequest created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinDepositRequest(), reader);
+                obj = created;
             }
 
             return obj;
@@ -506,9 +506,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.CoinDepositResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinDepositResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinDepositResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinDepositResponse(), reader);
+                            obj = created;
                         }
 
                         int value = reader.ReadInt32();
@@ -517,9 +517,9 @@ namespace Merge.Blade {
 
                     case 2: {
                         if(obj is null) {
-                            NetMessages.CoinDepositResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinDepositResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinDepositResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinDepositResponse(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -527,9 +527,9 @@ namespace Merge.Blade {
                     } break;
                     default: {
                         if(obj is null) {
-                            NetMessages.CoinDepositResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinDepositResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinDepositResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinDepositResponse(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -538,9 +538,9 @@ namespace Merge.Blade {
             }
 
             if(obj is null) {
-                NetMessages.CoinDepositResponse tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinDepositResponse(), reader);
-                obj = tmp;
+                NetMessages.CoinDepositResponse created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinDepositResponse(), reader);
+                obj = created;
             }
 
             return obj;
@@ -562,9 +562,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.CoinSetRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinSetRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinSetRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinSetRequest(), reader);
+                            obj = created;
                         }
 
                         // A missing field 1 leaves balance at whatever the instance already held,
@@ -574,9 +574,9 @@ namespace Merge.Blade {
                     } break;
                     default: {
                         if(obj is null) {
-                            NetMessages.CoinSetRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinSetRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinSetRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinSetRequest(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -585,9 +585,9 @@ namespace Merge.Blade {
             }
 
             if(obj is null) {
-                NetMessages.CoinSetRequest tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinSetRequest(), reader);
-                obj = tmp;
+                NetMessages.CoinSetRequest created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinSetRequest(), reader);
+                obj = created;
             }
 
             return obj;
@@ -609,9 +609,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.CoinSetResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinSetResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinSetResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinSetResponse(), reader);
+                            obj = created;
                         }
 
                         int value = reader.ReadInt32();
@@ -619,9 +619,9 @@ namespace Merge.Blade {
                     } break;
                     default: {
                         if(obj is null) {
-                            NetMessages.CoinSetResponse tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinSetResponse(), reader);
-                            obj = tmp;
+                            NetMessages.CoinSetResponse created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinSetResponse(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -630,9 +630,9 @@ namespace Merge.Blade {
             }
 
             if(obj is null) {
-                NetMessages.CoinSetResponse tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinSetResponse(), reader);
-                obj = tmp;
+                NetMessages.CoinSetResponse created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinSetResponse(), reader);
+                obj = created;
             }
 
             return obj;
@@ -661,9 +661,9 @@ namespace Merge.Blade {
                 switch (field) {
                     case 1: {
                         if(obj is null) {
-                            NetMessages.CoinWithdrawRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinWithdrawRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinWithdrawRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinWithdrawRequest(), reader);
+                            obj = created;
                         }
 
                         string value = reader.ReadString();
@@ -672,9 +672,9 @@ namespace Merge.Blade {
 
                     case 2: {
                         if(obj is null) {
-                            NetMessages.CoinWithdrawRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinWithdrawRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinWithdrawRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinWithdrawRequest(), reader);
+                            obj = created;
                         }
 
                         // The amount is unsigned, so a withdrawal amount can never be negative on
@@ -684,9 +684,9 @@ namespace Merge.Blade {
                     } break;
                     default: {
                         if(obj is null) {
-                            NetMessages.CoinWithdrawRequest tmp;
-                            ProtoReader.NoteObject(tmp = new NetMessages.CoinWithdrawRequest(), reader);
-                            obj = tmp;
+                            NetMessages.CoinWithdrawRequest created;
+                            ProtoReader.NoteObject(created = new NetMessages.CoinWithdrawRequest(), reader);
+                            obj = created;
                         }
 
                         reader.AppendExtensionData(obj);
@@ -695,9 +695,9 @@ namespace Merge.Blade {
             }
 
             if(obj is null) {
-                NetMessages.CoinWithdrawRequest tmp;
-                ProtoReader.NoteObject(tmp = new NetMessages.CoinWithdrawRequest(), reader);
-                obj = tmp;
+                NetMessages.CoinWithdrawRequest created;
+                ProtoReader.NoteObject(created = new NetMessages.CoinWithdrawRequest(), reader);
+                obj = created;
             }
 
             return obj;
