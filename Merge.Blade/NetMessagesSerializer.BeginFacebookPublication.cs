@@ -2,7 +2,6 @@ using System;
 using NetMessages;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoStream=global::ProtoBuf.ProtoReader;
 
 namespace Merge.Blade
 {
