@@ -513,9 +513,6 @@ namespace Merge.Blade
 							reader.ThrowEnumException(typeof(global::NetMessages.Status), value);
 						break;
 					}
-					// Self-assignment with no effect; the value that matters is stored on the next
-					// line.
-					status = status;
 					instance.status = status;
 					break;
 				default:
