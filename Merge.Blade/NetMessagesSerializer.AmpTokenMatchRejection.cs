@@ -10,13 +10,12 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(NetMessages.AmpTokenMatchRejectionResponse obj, ProtoBuf.ProtoWriter dest)
 	{
-		NetMessages.AmpTokenMatchRejectionResponse obj2 = obj;
-		Type type = obj2.GetType();
+		Type type = obj.GetType();
 		if (type != typeof(NetMessages.AmpTokenMatchRejectionResponse))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchRejectionResponse), type);
 		}
-		NetMessages.Status status = obj2.status;
+		NetMessages.Status status = obj.status;
 		// The status header is written unconditionally, so field 1 is emitted even for OK (wire
 		// value 0). It is never omitted as a default.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -314,7 +313,7 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 				break;
 		}
 		// Extension data (unknown fields captured by Read) is appended after the known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj2, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -660,13 +659,12 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(NetMessages.AmpTokenMatchTicket obj, ProtoBuf.ProtoWriter dest)
 	{
-		NetMessages.AmpTokenMatchTicket obj2 = obj;
-		Type type = obj2.GetType();
+		Type type = obj.GetType();
 		if (type != typeof(NetMessages.AmpTokenMatchTicket))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.AmpTokenMatchTicket), type);
 		}
-		NetMessages.Uuid token = obj2.token;
+		NetMessages.Uuid token = obj.token;
 		// A null token is skipped entirely, so field 1 is absent rather than encoded as an empty
 		// sub-message.
 		if (token != null)
@@ -682,9 +680,9 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 		// client_data goes out only when client_dataSpecified is true and the array is non-null. A
 		// specified but null array writes nothing, while an empty non-null array writes field 2
 		// with length 0.
-		if (obj2.client_dataSpecified)
+		if (obj.client_dataSpecified)
 		{
-			byte[] client_data = obj2.client_data;
+			byte[] client_data = obj.client_data;
 			if (client_data != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -693,10 +691,10 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// checkin_time is always written, including when it is 0, so field 3 is present in every
 		// ticket.
-		ulong checkin_time = obj2.checkin_time;
+		ulong checkin_time = obj.checkin_time;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteUInt64(checkin_time, dest);
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj2, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -762,12 +760,11 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 			NetMessages.Uuid readToken = Read(token, source);
 			ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-			NetMessages.Uuid uuid = readToken;
 			// The stored token is replaced only when the nested read produced an instance, so a
 			// prior token is never cleared to null here.
-			if (uuid != null)
+			if (readToken != null)
 			{
-				ampTokenMatchTicket.token = uuid;
+				ampTokenMatchTicket.token = readToken;
 			}
 		}
 		// A message with no fields still returns a new, registered ticket with default field

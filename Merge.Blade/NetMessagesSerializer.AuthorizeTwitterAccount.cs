@@ -640,8 +640,7 @@ namespace Merge.Blade {
                                 source.ThrowEnumException(typeof(global::NetMessages.Status), wireValue);
                                 break;
                         }
-                        global::NetMessages.Status tmp11 = status;
-                        obj.status = tmp11;
+                        obj.status = status;
                         break;
                     case 2:
                         if (obj == default(global::NetMessages.AuthorizeTwitterAccountResponse)) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AuthorizeTwitterAccountResponse(), source);

@@ -310,8 +310,7 @@ namespace Merge.Blade {
             // A null list writes nothing, and so does an empty list. The reader cannot tell these
             // two cases apart.
             if(obj.transaction_ids is List<string> transaction_ids) {
-                List<string> list = transaction_ids;
-                foreach (string item in list) {
+                foreach (string item in transaction_ids) {
                     // Each id is written as its own field 1 entry (repeated, unpacked). Strings
                     // cannot be packed.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -366,8 +365,7 @@ namespace Merge.Blade {
         static void Write(NetMessages.CoinConfirmTransactionResponse obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(NetMessages.CoinConfirmTransactionResponse)) ThrowUnexpectedSubtype(typeof(NetMessages.CoinConfirmTransactionResponse), obj.GetType());
             if(obj.transaction_ids is List<string> transaction_ids) {
-                List<string> list = transaction_ids;
-                foreach (string item in list) {
+                foreach (string item in transaction_ids) {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                     ProtoWriter.WriteString(item, writer);
                 }
