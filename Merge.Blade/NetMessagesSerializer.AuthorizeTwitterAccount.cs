@@ -327,7 +327,7 @@ namespace Merge.Blade {
             }
             // Unknown fields kept from an earlier read are written back after the known ones. This
             // lets a message pass through with fields this model does not declare.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(value), (ProtoBuf.ProtoWriter)(dest));
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// obj may be null. In that case an instance is created the first time any field is read.
@@ -347,7 +347,7 @@ namespace Merge.Blade {
                         // Creating the instance lazily and registering it with NoteObject lets the
                         // reader track this object before its fields are set.
                         if (obj == default(global::NetMessages.AuthorizeTwitterAccountResponse)) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AuthorizeTwitterAccountResponse(), source);
-                        int wireValue = (int)source.ReadInt32();
+                        int wireValue = source.ReadInt32();
                         // The reverse of the mapping in Write. Wire numbers without a member, such
                         // as 5 or 10, fall through to the exception below and are not kept as raw
                         // values.
@@ -644,7 +644,7 @@ namespace Merge.Blade {
                         break;
                     case 2:
                         if (obj == default(global::NetMessages.AuthorizeTwitterAccountResponse)) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AuthorizeTwitterAccountResponse(), source);
-                        bool is_authorized = (bool)source.ReadBoolean();
+                        bool is_authorized = source.ReadBoolean();
                         obj.is_authorized = is_authorized;
                         // The specified flag is set whenever field 2 is present, including when
                         // its value is false. This keeps an explicit false distinct from an absent
@@ -664,13 +664,13 @@ namespace Merge.Blade {
                         // Field numbers this message does not declare are stored as extension data
                         // instead of being discarded. Write appends them again.
                         if (obj == default(global::NetMessages.AuthorizeTwitterAccountResponse)) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AuthorizeTwitterAccountResponse(), source);
-                        source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
             // Empty input with no fields still returns a fresh instance, never null.
             if (obj == default(global::NetMessages.AuthorizeTwitterAccountResponse)) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.AuthorizeTwitterAccountResponse(), source);
-            return (global::NetMessages.AuthorizeTwitterAccountResponse)(obj);
+            return obj;
         }
         /// <summary>
         /// BeginFacebookPublicationRequest declares no fields of its own. Only retained unknown
@@ -680,7 +680,7 @@ namespace Merge.Blade {
             var actualType = value.GetType();
             // Only the exact type is accepted, as with the other message types.
             if (actualType != typeof(global::NetMessages.BeginFacebookPublicationRequest)) ThrowUnexpectedSubtype(typeof(global::NetMessages.BeginFacebookPublicationRequest), actualType);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(value), (ProtoBuf.ProtoWriter)(dest));
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Every incoming field is unknown to this message, so all of them go to extension data. An
@@ -692,12 +692,12 @@ namespace Merge.Blade {
                 switch (field) {
                     default:
                         if (obj == default(global::NetMessages.BeginFacebookPublicationRequest)) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.BeginFacebookPublicationRequest(), source);
-                        source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
             if (obj == default(global::NetMessages.BeginFacebookPublicationRequest)) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.BeginFacebookPublicationRequest(), source);
-            return (global::NetMessages.BeginFacebookPublicationRequest)(obj);
+            return obj;
         }
     }
 }
