@@ -2,20 +2,20 @@ namespace Merge.Blade
 {
 	public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
 	{
-		private static void Write(global::NetMessages.CoinWithdrawResponse object_content, ProtoBuf.ProtoWriter writer)
+		private static void Write(global::NetMessages.CoinWithdrawResponse obj, ProtoBuf.ProtoWriter writer)
 		{
 			// Only the exact CoinWithdrawResponse type is accepted. A subclass is rejected because
 			// this method writes only the fields it knows, and any extra state a subclass carries
 			// would be lost.
-			if(object.ReferenceEquals(object_content.GetType(), typeof(global::NetMessages.CoinWithdrawResponse)) == false)
-			ThrowUnexpectedSubtype(typeof(global::NetMessages.CoinWithdrawResponse), object_content.GetType());
-			global::NetMessages.Status field_local = object_content.status;
+			if(object.ReferenceEquals(obj.GetType(), typeof(global::NetMessages.CoinWithdrawResponse)) == false)
+			ThrowUnexpectedSubtype(typeof(global::NetMessages.CoinWithdrawResponse), obj.GetType());
+			global::NetMessages.Status status = obj.status;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Field 1 is always written, even for OK, which is sent as 0. The switch sends a fixed
 			// integer per member, and the numbers are not contiguous: 5 to 8 and 10 are never
 			// produced. Any Status value without a case, including one added to the enum later,
 			// throws. New members need a matching case both here and in Read.
-			switch(field_local)
+			switch(status)
 			{
 			case global::NetMessages.Status.OK:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -302,7 +302,7 @@ namespace Merge.Blade
 			default:
 				// A value outside the listed members aborts serialization instead of sending an
 				// unknown number.
-				ProtoBuf.ProtoWriter.ThrowEnumException(writer, field_local);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
 			break;
 			}
 
@@ -310,29 +310,29 @@ namespace Merge.Blade
 			// present in the output. It uses the plain int32 varint, so a negative balance such as
 			// -1 takes ten bytes on the wire.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(object_content.balance, writer);
-			string string_local = object_content.transaction_id;
+			ProtoBuf.ProtoWriter.WriteInt32(obj.balance, writer);
+			string transactionId = obj.transaction_id;
 			// A null transaction_id is omitted entirely. The reader then leaves the target's
 			// existing transaction_id untouched, so null does not round-trip as a cleared value.
-			if (string_local != null)
+			if (transactionId != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(string_local, writer);
+				ProtoBuf.ProtoWriter.WriteString(transactionId, writer);
 			}
 			// Unknown fields kept from an earlier read are written after the known ones. This lets
 			// data from a newer peer pass through this type unchanged.
-			ProtoBuf.ProtoWriter.AppendExtensionData(object_content, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
-		/// Reads a CoinWithdrawResponse, merging into objDefault when the caller passes one.
+		/// Reads a CoinWithdrawResponse, merging into obj when the caller passes one.
 		/// Otherwise the instance is created on the first field seen. A field that appears more
 		/// than once ends with its last value.
 		/// </summary>
-		private static global::NetMessages.CoinWithdrawResponse Read(global::NetMessages.CoinWithdrawResponse objDefault, ProtoBuf.ProtoReader reader)
+		private static global::NetMessages.CoinWithdrawResponse Read(global::NetMessages.CoinWithdrawResponse obj, ProtoBuf.ProtoReader reader)
 		{
 			// Starts at default(Status) and is shared by every occurrence of field 1. Each Status
 			// value read is stored into the object right away, so the last occurrence wins.
-			global::NetMessages.Status field_local = default(global::NetMessages.Status);
+			global::NetMessages.Status status = default(global::NetMessages.Status);
 			int field_number;
 			while((field_number = reader.ReadFieldHeader()) > 0)
 			switch(field_number)
@@ -341,11 +341,11 @@ namespace Merge.Blade
 				// The instance is created lazily, on the first field. It is registered with
 				// NoteObject before any field is assigned so that the reader can track it as the
 				// object under construction.
-				if(objDefault == null)
+				if(obj == null)
 				{
-					global::NetMessages.CoinWithdrawResponse local_default = new global::NetMessages.CoinWithdrawResponse();
-					ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-					objDefault = local_default;
+					global::NetMessages.CoinWithdrawResponse created = new global::NetMessages.CoinWithdrawResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				int enum_value = reader.ReadInt32();
 				// The accepted values are the underlying integers of the Status members. Write
@@ -355,286 +355,286 @@ namespace Merge.Blade
 				switch(enum_value)
 				{
 				case (int)global::NetMessages.Status.OK:
-					field_local = global::NetMessages.Status.OK;
+					status = global::NetMessages.Status.OK;
 				break;
 				case (int)global::NetMessages.Status.GENERAL_ERROR:
-					field_local = global::NetMessages.Status.GENERAL_ERROR;
+					status = global::NetMessages.Status.GENERAL_ERROR;
 				break;
 				case (int)global::NetMessages.Status.INTERNAL_SERVER_ERROR:
-					field_local = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
+					status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
 				break;
 				case (int)global::NetMessages.Status.ACCESS_DENIED:
-					field_local = global::NetMessages.Status.ACCESS_DENIED;
+					status = global::NetMessages.Status.ACCESS_DENIED;
 				break;
 				case (int)global::NetMessages.Status.NOT_SUFFICIENT_BALANCE:
-					field_local = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
+					status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
 				break;
 				case (int)global::NetMessages.Status.INVALID_DATA:
-					field_local = global::NetMessages.Status.INVALID_DATA;
+					status = global::NetMessages.Status.INVALID_DATA;
 				break;
 				case (int)global::NetMessages.Status.WAIT:
-					field_local = global::NetMessages.Status.WAIT;
+					status = global::NetMessages.Status.WAIT;
 				break;
 				case (int)global::NetMessages.Status.CARD_IS_REQUIRED:
-					field_local = global::NetMessages.Status.CARD_IS_REQUIRED;
+					status = global::NetMessages.Status.CARD_IS_REQUIRED;
 				break;
 				case (int)global::NetMessages.Status.YOU_ARE_BLOCKED:
-					field_local = global::NetMessages.Status.YOU_ARE_BLOCKED;
+					status = global::NetMessages.Status.YOU_ARE_BLOCKED;
 				break;
 				case (int)global::NetMessages.Status.MAINTENANCE:
-					field_local = global::NetMessages.Status.MAINTENANCE;
+					status = global::NetMessages.Status.MAINTENANCE;
 				break;
 				case (int)global::NetMessages.Status.CUSTOM_ERROR:
-					field_local = global::NetMessages.Status.CUSTOM_ERROR;
+					status = global::NetMessages.Status.CUSTOM_ERROR;
 				break;
 				case (int)global::NetMessages.Status.NO_ITEM_IN_MARKET:
-					field_local = global::NetMessages.Status.NO_ITEM_IN_MARKET;
+					status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
 				break;
 				case (int)global::NetMessages.Status.INVALID_CURRENCY:
-					field_local = global::NetMessages.Status.INVALID_CURRENCY;
+					status = global::NetMessages.Status.INVALID_CURRENCY;
 				break;
 				case (int)global::NetMessages.Status.COIN_END_CROP_WARNING:
-					field_local = global::NetMessages.Status.COIN_END_CROP_WARNING;
+					status = global::NetMessages.Status.COIN_END_CROP_WARNING;
 				break;
 				case (int)global::NetMessages.Status.UPGRADE_GAME:
-					field_local = global::NetMessages.Status.UPGRADE_GAME;
+					status = global::NetMessages.Status.UPGRADE_GAME;
 				break;
 				case (int)global::NetMessages.Status.RESTORE_REQUIRED:
-					field_local = global::NetMessages.Status.RESTORE_REQUIRED;
+					status = global::NetMessages.Status.RESTORE_REQUIRED;
 				break;
 				case (int)global::NetMessages.Status.INVALID_TARGET:
-					field_local = global::NetMessages.Status.INVALID_TARGET;
+					status = global::NetMessages.Status.INVALID_TARGET;
 				break;
 				case (int)global::NetMessages.Status.BONUSES_ARE_REQUIRED:
-					field_local = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
+					status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
 				break;
 				case (int)global::NetMessages.Status.DYNAMIC_ERROR:
-					field_local = global::NetMessages.Status.DYNAMIC_ERROR;
+					status = global::NetMessages.Status.DYNAMIC_ERROR;
 				break;
 				case (int)global::NetMessages.Status.DEPRECATED_FUNCTIONALITY:
-					field_local = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
+					status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
 				break;
 				case (int)global::NetMessages.Status.OPERATION_COST_SUSPICIOUS:
-					field_local = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
+					status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
 				break;
 				case (int)global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
-					field_local = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+					status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 				break;
 				case (int)global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
-					field_local = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
+					status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
 				break;
 				case (int)global::NetMessages.Status.FRACTION_BALANCE_ERROR:
-					field_local = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
+					status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
 				break;
 				case (int)global::NetMessages.Status.TRY_AGAIN:
-					field_local = global::NetMessages.Status.TRY_AGAIN;
+					status = global::NetMessages.Status.TRY_AGAIN;
 				break;
 				case (int)global::NetMessages.Status.LIMIT_OVERFLOW:
-					field_local = global::NetMessages.Status.LIMIT_OVERFLOW;
+					status = global::NetMessages.Status.LIMIT_OVERFLOW;
 				break;
 				case (int)global::NetMessages.Status.OVERRIDE_VERSION:
-					field_local = global::NetMessages.Status.OVERRIDE_VERSION;
+					status = global::NetMessages.Status.OVERRIDE_VERSION;
 				break;
 				case (int)global::NetMessages.Status.CONFLICT:
-					field_local = global::NetMessages.Status.CONFLICT;
+					status = global::NetMessages.Status.CONFLICT;
 				break;
 				case (int)global::NetMessages.Status.OUTDATED_CLIENT:
-					field_local = global::NetMessages.Status.OUTDATED_CLIENT;
+					status = global::NetMessages.Status.OUTDATED_CLIENT;
 				break;
 				case (int)global::NetMessages.Status.REQUIREMENT_NOT_MATCHED:
-					field_local = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
+					status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
 				break;
 				case (int)global::NetMessages.Status.INVALID_INVENTORY_ITEM:
-					field_local = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
+					status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
 				break;
 				case (int)global::NetMessages.Status.BLADE_OPERATION_ERROR:
-					field_local = global::NetMessages.Status.BLADE_OPERATION_ERROR;
+					status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
 				break;
 				case (int)global::NetMessages.Status.UPGRADE_STATISTICS_ERROR:
-					field_local = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
+					status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
 				break;
 				case (int)global::NetMessages.Status.KEY_OWN_ERROR:
-					field_local = global::NetMessages.Status.KEY_OWN_ERROR;
+					status = global::NetMessages.Status.KEY_OWN_ERROR;
 				break;
 				case (int)global::NetMessages.Status.RESET_API_ERROR:
-					field_local = global::NetMessages.Status.RESET_API_ERROR;
+					status = global::NetMessages.Status.RESET_API_ERROR;
 				break;
 				case (int)global::NetMessages.Status.API_RESET_DATA:
-					field_local = global::NetMessages.Status.API_RESET_DATA;
+					status = global::NetMessages.Status.API_RESET_DATA;
 				break;
 				case (int)global::NetMessages.Status.INVALID_SUBSCIPTION:
-					field_local = global::NetMessages.Status.INVALID_SUBSCIPTION;
+					status = global::NetMessages.Status.INVALID_SUBSCIPTION;
 				break;
 				case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
-					field_local = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
+					status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
 				break;
 				case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_PACK:
-					field_local = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
+					status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
 				break;
 				case (int)global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
-					field_local = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
+					status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
 				break;
 				case (int)global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
-					field_local = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
+					status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
 				break;
 				case (int)global::NetMessages.Status.GRAB_TUTORIAL_ERROR:
-					field_local = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
+					status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
 				break;
 				case (int)global::NetMessages.Status.TUTORIAL_BEING_GRABBED:
-					field_local = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
+					status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
 				break;
 				case (int)global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
-					field_local = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
+					status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
 				break;
 				case (int)global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
-					field_local = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
+					status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
 				break;
 				case (int)global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
-					field_local = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+					status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 				break;
 				case (int)global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
-					field_local = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+					status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 				break;
 				case (int)global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
-					field_local = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+					status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 				break;
 				case (int)global::NetMessages.Status.NO_FRIENDS_LIST:
-					field_local = global::NetMessages.Status.NO_FRIENDS_LIST;
+					status = global::NetMessages.Status.NO_FRIENDS_LIST;
 				break;
 				case (int)global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
-					field_local = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+					status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 				break;
 				case (int)global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
-					field_local = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
+					status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
 				break;
 				case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT:
-					field_local = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
+					status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
 				break;
 				case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
-					field_local = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
+					status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
 				break;
 				case (int)global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
-					field_local = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+					status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 				break;
 				case (int)global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
-					field_local = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+					status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 				break;
 				case (int)global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
-					field_local = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+					status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 				break;
 				case (int)global::NetMessages.Status.INVALID_PAY_GATE_VALUE:
-					field_local = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
+					status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
 				break;
 				case (int)global::NetMessages.Status.API_ERROR:
-					field_local = global::NetMessages.Status.API_ERROR;
+					status = global::NetMessages.Status.API_ERROR;
 				break;
 				case (int)global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
-					field_local = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+					status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 				break;
 				case (int)global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
-					field_local = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
+					status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
 				break;
 				case (int)global::NetMessages.Status.INVALID_ITEM_BITE_ID:
-					field_local = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
+					status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
 				break;
 				case (int)global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
-					field_local = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
+					status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
 				break;
 				case (int)global::NetMessages.Status.STORE_ERROR:
-					field_local = global::NetMessages.Status.STORE_ERROR;
+					status = global::NetMessages.Status.STORE_ERROR;
 				break;
 				case (int)global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
-					field_local = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+					status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 				break;
 				case (int)global::NetMessages.Status.NO_FREE_ML_ORDER:
-					field_local = global::NetMessages.Status.NO_FREE_ML_ORDER;
+					status = global::NetMessages.Status.NO_FREE_ML_ORDER;
 				break;
 				case (int)global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
-					field_local = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
+					status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
 				break;
 				case (int)global::NetMessages.Status.INVALID_FIGHT_ACTION:
-					field_local = global::NetMessages.Status.INVALID_FIGHT_ACTION;
+					status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
 				break;
 				case (int)global::NetMessages.Status.INVALID_FAST_FIGHT_COST:
-					field_local = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
+					status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
 				break;
 				case (int)global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
-					field_local = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+					status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 				break;
 				case (int)global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
-					field_local = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+					status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
 				break;
 				case (int)global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
-					field_local = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+					status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
 				break;
 				case (int)global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
-					field_local = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
+					status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
 				break;
 				case (int)global::NetMessages.Status.UP_BOMB_FOR_CROP:
-					field_local = global::NetMessages.Status.UP_BOMB_FOR_CROP;
+					status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
 				break;
 				case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
-					field_local = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+					status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
 				break;
 				case (int)global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
-					field_local = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
+					status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
 				break;
 				case (int)global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
-					field_local = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
+					status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
 				break;
 				case (int)global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
-					field_local = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+					status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
 				break;
 				case (int)global::NetMessages.Status.FERMENTATION_IN_PROGRESS:
-					field_local = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
+					status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
 				break;
 				case (int)global::NetMessages.Status.CANNOT_START_MORPHING:
-					field_local = global::NetMessages.Status.CANNOT_START_MORPHING;
+					status = global::NetMessages.Status.CANNOT_START_MORPHING;
 				break;
 				case (int)global::NetMessages.Status.EXCEED_FERMENTER_LIMIT:
-					field_local = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
+					status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
 				break;
 				case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
-					field_local = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+					status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
 				break;
 				case (int)global::NetMessages.Status.CANNOT_UNMORPH:
-					field_local = global::NetMessages.Status.CANNOT_UNMORPH;
+					status = global::NetMessages.Status.CANNOT_UNMORPH;
 				break;
 				case (int)global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
-					field_local = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+					status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
 				break;
 				case (int)global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
-					field_local = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+					status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
 				break;
 				case (int)global::NetMessages.Status.BIND_USER_ALREADY_EXISTS:
-					field_local = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
+					status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
 				break;
 				case (int)global::NetMessages.Status.INPUT_VALIDATION_ERROR:
-					field_local = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
+					status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
 				break;
 				case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
-					field_local = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+					status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
 				break;
 				case (int)global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
-					field_local = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
+					status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
 				break;
 				case (int)global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
-					field_local = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+					status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
 				break;
 				case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
-					field_local = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+					status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
 				break;
 				case (int)global::NetMessages.Status.CHEATERS_DETECTED:
-					field_local = global::NetMessages.Status.CHEATERS_DETECTED;
+					status = global::NetMessages.Status.CHEATERS_DETECTED;
 				break;
 				case (int)global::NetMessages.Status.INVALID_BADGE_TYPE:
-					field_local = global::NetMessages.Status.INVALID_BADGE_TYPE;
+					status = global::NetMessages.Status.INVALID_BADGE_TYPE;
 				break;
 				case (int)global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
-					field_local = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
+					status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
 				break;
 				case (int)global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
-					field_local = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
+					status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 				break;
 				// A status integer that matches no member throws instead of being stored or kept
 				// as unknown data. A newer server code therefore fails the whole read until a case
@@ -643,150 +643,150 @@ namespace Merge.Blade
 					reader.ThrowEnumException(typeof(global::NetMessages.Status), enum_value);
 				break;
 				}
-				objDefault.status = field_local;
+				obj.status = status;
 			break;
 			case 2:
-				if(objDefault == null)
+				if(obj == null)
 				{
-					global::NetMessages.CoinWithdrawResponse local_default = new global::NetMessages.CoinWithdrawResponse();
-					ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-					objDefault = local_default;
+					global::NetMessages.CoinWithdrawResponse created = new global::NetMessages.CoinWithdrawResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				objDefault.balance = reader.ReadInt32();
+				obj.balance = reader.ReadInt32();
 			break;
 			// A null from ReadString is ignored, so an existing transaction_id in a merged object
 			// survives.
 			case 3:
-				if(objDefault == null)
+				if(obj == null)
 				{
-					global::NetMessages.CoinWithdrawResponse local_default = new global::NetMessages.CoinWithdrawResponse();
-					ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-					objDefault = local_default;
+					global::NetMessages.CoinWithdrawResponse created = new global::NetMessages.CoinWithdrawResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				string string_local = reader.ReadString();
-				if(string_local != null)
-				objDefault.transaction_id = string_local;
+				string transactionId = reader.ReadString();
+				if(transactionId != null)
+				obj.transaction_id = transactionId;
 			break;
 			// Any field number other than 1 to 3 is kept as extension data instead of being
 			// skipped. Write appends it back out later.
 			default:
-				if(objDefault == null)
+				if(obj == null)
 				{
-					global::NetMessages.CoinWithdrawResponse local_default = new global::NetMessages.CoinWithdrawResponse();
-					ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-					objDefault = local_default;
+					global::NetMessages.CoinWithdrawResponse created = new global::NetMessages.CoinWithdrawResponse();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				reader.AppendExtensionData(objDefault);
+				reader.AppendExtensionData(obj);
 			break;
 			}
 
 			// A message with no fields still yields a fresh instance, so this method never returns
 			// null, even for an empty payload.
-			if(objDefault == null)
+			if(obj == null)
 			{
-				global::NetMessages.CoinWithdrawResponse local_default = new global::NetMessages.CoinWithdrawResponse();
-				ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-				objDefault = local_default;
+				global::NetMessages.CoinWithdrawResponse created = new global::NetMessages.CoinWithdrawResponse();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			return objDefault;
+			return obj;
 		}
 		/// <summary>
 		/// Only the exact CreateAccountRequest type is accepted, for the same reason as in the
 		/// CoinWithdrawResponse writer. The fields used are 1 and 3; number 2 is not written here.
 		/// </summary>
-		private static void Write(global::NetMessages.CreateAccountRequest object_content, ProtoBuf.ProtoWriter writer)
+		private static void Write(global::NetMessages.CreateAccountRequest obj, ProtoBuf.ProtoWriter writer)
 		{
-			if(object.ReferenceEquals(object_content.GetType(), typeof(global::NetMessages.CreateAccountRequest)) == false)
-			ThrowUnexpectedSubtype(typeof(global::NetMessages.CreateAccountRequest), object_content.GetType());
-			string field_local = object_content.string_account_id;
+			if(object.ReferenceEquals(obj.GetType(), typeof(global::NetMessages.CreateAccountRequest)) == false)
+			ThrowUnexpectedSubtype(typeof(global::NetMessages.CreateAccountRequest), obj.GetType());
+			string accountId = obj.string_account_id;
 			// A null account id writes nothing for field 1.
-			if(field_local != null)
+			if(accountId != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(field_local, writer);
+				ProtoBuf.ProtoWriter.WriteString(accountId, writer);
 			}
-			global::NetMessages.ClientInfo info_local = object_content.client_info;
+			global::NetMessages.ClientInfo clientInfo = obj.client_info;
 			// client_info is a nested message. StartSubItem and EndSubItem wrap it with a length
 			// prefix, which is why the header uses WireType.String. A null client_info omits field
 			// 3 completely.
-			if(info_local != null)
+			if(clientInfo != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				ProtoBuf.SubItemToken token_local = ProtoBuf.ProtoWriter.StartSubItem(info_local, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clientInfo, writer);
 				// This is the ClientInfo overload. It runs between the sub-item tokens so that its
 				// bytes are counted in the length prefix.
-				Write(info_local, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(token_local, writer);
+				Write(clientInfo, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			// Preserved unknown fields are written last, after fields 1 and 3.
-			ProtoBuf.ProtoWriter.AppendExtensionData(object_content, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		/// <summary>
-		/// Reads a CreateAccountRequest, merging into objDefault when the caller passes one. Field
+		/// Reads a CreateAccountRequest, merging into obj when the caller passes one. Field
 		/// 2 has no case, so it is treated like any unknown number and kept as extension data.
 		/// </summary>
-		private static global::NetMessages.CreateAccountRequest Read(global::NetMessages.CreateAccountRequest objDefault, ProtoBuf.ProtoReader reader)
+		private static global::NetMessages.CreateAccountRequest Read(global::NetMessages.CreateAccountRequest obj, ProtoBuf.ProtoReader reader)
 		{
 			int field_number;
 			while((field_number = reader.ReadFieldHeader()) > 0)
 			switch(field_number)
 			{
 			case 1:
-				if(objDefault == null)
+				if(obj == null)
 				{
-					global::NetMessages.CreateAccountRequest local_default = new global::NetMessages.CreateAccountRequest();
-					ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-					objDefault = local_default;
+					global::NetMessages.CreateAccountRequest created = new global::NetMessages.CreateAccountRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
-				string field_local = reader.ReadString();
+				string accountId = reader.ReadString();
 				// A null result leaves any existing string_account_id in place.
-				if(field_local != null)
-				objDefault.string_account_id = field_local;
+				if(accountId != null)
+				obj.string_account_id = accountId;
 			break;
 			case 3:
-				if(objDefault == null)
+				if(obj == null)
 				{
-					global::NetMessages.CreateAccountRequest local_default = new global::NetMessages.CreateAccountRequest();
-					ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-					objDefault = local_default;
+					global::NetMessages.CreateAccountRequest created = new global::NetMessages.CreateAccountRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The current client_info, which may be null, is passed into the nested Read so
 				// that repeated occurrences of field 3 merge into one object instead of replacing
 				// it.
-				global::NetMessages.ClientInfo info_local = objDefault.client_info;
+				global::NetMessages.ClientInfo clientInfo = obj.client_info;
 				// Start and end must stay paired around the nested Read. The token limits that
 				// Read to the length-prefixed bytes of this field.
-				ProtoBuf.SubItemToken token_local = ProtoBuf.ProtoReader.StartSubItem(reader);
-				global::NetMessages.ClientInfo merged_local = Read(info_local, reader);
-				ProtoBuf.ProtoReader.EndSubItem(token_local, reader);
-				global::NetMessages.ClientInfo result_local = merged_local;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				global::NetMessages.ClientInfo mergedClientInfo = Read(clientInfo, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
+				global::NetMessages.ClientInfo result = mergedClientInfo;
 				// A null result is not assigned, so an existing client_info is never cleared by
 				// this field.
-				if(result_local != null)
-				objDefault.client_info = result_local;
+				if(result != null)
+				obj.client_info = result;
 			break;
 			default:
-				if(objDefault == null)
+				if(obj == null)
 				{
-					global::NetMessages.CreateAccountRequest local_default = new global::NetMessages.CreateAccountRequest();
-					ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-					objDefault = local_default;
+					global::NetMessages.CreateAccountRequest created = new global::NetMessages.CreateAccountRequest();
+					ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// Unrecognized fields, including field 2, are stored so that Write can emit them
 				// again.
-				reader.AppendExtensionData(objDefault);
+				reader.AppendExtensionData(obj);
 			break;
 			}
 
 			// An empty message still produces a new CreateAccountRequest, so the caller never
 			// receives null.
-			if(objDefault == null)
+			if(obj == null)
 			{
-				global::NetMessages.CreateAccountRequest local_default = new global::NetMessages.CreateAccountRequest();
-				ProtoBuf.ProtoReader.NoteObject(local_default, reader);
-				objDefault = local_default;
+				global::NetMessages.CreateAccountRequest created = new global::NetMessages.CreateAccountRequest();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			return objDefault;
+			return obj;
 		}
 
 	}

@@ -323,13 +323,13 @@ namespace Merge.Blade
             // absent and leave its flag false.
             if (obj.invitation_codeSpecified)
             {
-                string value = obj.invitation_code;
-                if (value != null)
+                string invitationCode = obj.invitation_code;
+                if (invitationCode != null)
                 {
                     // Field 2 is length-delimited, so its key byte is 0x12. A code "AB" goes out
                     // as 12 02 41 42.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    ProtoWriter.WriteString(value, writer);
+                    ProtoWriter.WriteString(invitationCode, writer);
                 }
             }
             // Unknown fields captured by an earlier read are emitted after the known ones. This
@@ -467,11 +467,11 @@ namespace Merge.Blade
                         break;
                     case 2:
                         if(obj == null) {obj = new NetMessages.CreateInvitationResponse(); ProtoReader.NoteObject(obj, reader);}
-                        string value = reader.ReadString();
+                        string invitationCode = reader.ReadString();
                         // A null result leaves any earlier code in place, yet the flag below is
                         // still set. The message then counts as carrying a code whether or not a
                         // new one was stored.
-                        if(value != null) obj.invitation_code = value;
+                        if(invitationCode != null) obj.invitation_code = invitationCode;
                         // The flag is set whenever field 2 is present, including for an empty
                         // string. This is what makes the writer send the code again on a round
                         // trip.
@@ -500,11 +500,11 @@ namespace Merge.Blade
             if((object)(obj.GetType()) != (object)(typeof(NetMessages.DissolveGroupRequest))) ThrowUnexpectedSubtype(typeof(NetMessages.DissolveGroupRequest), obj.GetType());
             // The group number is always written, including 0. There is no Specified flag for this
             // field, so "not set" and 0 cannot be told apart on the wire.
-            uint value = obj.group_id;
+            uint groupId = obj.group_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // An unsigned varint uses 7 bits per byte. For example, 300 is sent as AC 02 after the
             // key byte 08, and the largest value, 4294967295, takes five bytes.
-            ProtoWriter.WriteUInt32((uint)(value), writer);
+            ProtoWriter.WriteUInt32((uint)(groupId), writer);
             // Stored unknown fields follow the group number, as in the response.
             ProtoWriter.AppendExtensionData(obj, writer);
         }

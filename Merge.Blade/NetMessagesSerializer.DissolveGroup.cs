@@ -15,7 +15,7 @@ namespace Merge.Blade {
             }
             // The status is always written, even when it is OK (0). Nothing here skips default
             // values, so a reader always sees field 1 explicitly.
-            NetMessages.Status prop = obj.status;
+            NetMessages.Status status = obj.status;
             // The header goes out before the value is checked. If the status is not one of the
             // listed cases, the throw at the default branch leaves this header already in dest
             // with no value after it. Example: GENERAL_ERROR encodes as header (1 << 3) | 0 = 0x08
@@ -25,7 +25,7 @@ namespace Merge.Blade {
             // numbers stay stable even if the enum's declared order changes. The numbers are not
             // contiguous: 5 to 8 and 10 have no case, so no status is ever written with those
             // values.
-            switch (prop) {
+            switch (status) {
                 case NetMessages.Status.OK:
                     // OK maps to 0, the protobuf default for an enum field. A reader that
                     // drops zero-valued fields would still arrive at OK.
@@ -317,7 +317,7 @@ namespace Merge.Blade {
                     // Any status value without a case, such as a numeric value cast into the enum,
                     // throws instead of writing an arbitrary integer. The write is then abandoned
                     // after the field header.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, prop);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
                     break;
             }
             ;
@@ -341,12 +341,12 @@ namespace Merge.Blade {
                         // Creation is deferred until a field actually arrives, so a
                         // caller-supplied obj is merged into rather than replaced.
                         if ((obj == null)) {
-                            NetMessages.DissolveGroupResponse newObj = new NetMessages.DissolveGroupResponse();
+                            NetMessages.DissolveGroupResponse created = new NetMessages.DissolveGroupResponse();
                             // NoteObject registers the new instance with the reader before any of
                             // its content is read. Reference-tracking features of the reader can
                             // only resolve it if it is registered at this point.
-                            global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                            obj = newObj;
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         // The raw integer is read first and then mapped back through the switch.
                         // Example: bytes 0x08 0x02 give field 1 with value 2, which becomes
@@ -654,9 +654,9 @@ namespace Merge.Blade {
                         // The object must exist before an unknown field can be stored on it, so it
                         // is created here too if this is the first field seen.
                         if ((obj == null)) {
-                            NetMessages.DissolveGroupResponse newObj = new NetMessages.DissolveGroupResponse();
-                            global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                            obj = newObj;
+                            NetMessages.DissolveGroupResponse created = new NetMessages.DissolveGroupResponse();
+                            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                            obj = created;
                         }
                         source.AppendExtensionData(obj);
                         break;
@@ -665,9 +665,9 @@ namespace Merge.Blade {
             // This covers empty input and a message containing no fields. The caller always gets a
             // non-null instance, and its status is whatever the type's constructor leaves it as.
             if ((obj == null)) {
-                NetMessages.DissolveGroupResponse newObj = new NetMessages.DissolveGroupResponse();
-                global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
-                obj = newObj;
+                NetMessages.DissolveGroupResponse created = new NetMessages.DissolveGroupResponse();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                obj = created;
             }
             return obj;
         }
@@ -683,27 +683,27 @@ namespace Merge.Blade {
             if ((((object)(obj.GetType())) != typeof(NetMessages.DownloadResourceRequest)))             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.DownloadResourceRequest), obj.GetType());
             }
-            string prop = obj.resource_id;
+            string resourceId = obj.resource_id;
             // A null resource_id is left out entirely rather than written as an empty string. The
             // reader then sees no field 1, which is not the same as a zero-length one.
-            if ((prop != null)) {
+            if ((resourceId != null)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(prop, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(resourceId, dest);
             }
             // The version is written unconditionally, so 0 still appears on the wire. Example:
             // version 0 gives header 0x10 followed by 0x00.
-            int prop0 = obj.resource_version;
+            int resourceVersion = obj.resource_version;
             // Field 2 is a signed 32-bit varint. A negative version is written by WriteInt32 as
             // the ten-byte two's-complement varint form, not zig-zag.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(prop0, dest);
-            NetMessages.DownloadResourceRequest.AuthorizationType prop1 = obj.authorization_type;
+            global::ProtoBuf.ProtoWriter.WriteInt32(resourceVersion, dest);
+            NetMessages.DownloadResourceRequest.AuthorizationType authorizationType = obj.authorization_type;
             // The authorization type is always written. NONE (0) is emitted explicitly, like
             // OK in the status field.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // Only NONE and ITUNES_RECEIPT have wire numbers. Any other value of the enum throws after the
             // field 3 header has already been written to dest.
-            switch (prop1) {
+            switch (authorizationType) {
                 case NetMessages.DownloadResourceRequest.AuthorizationType.NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
@@ -711,7 +711,7 @@ namespace Merge.Blade {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, prop1);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, authorizationType);
                     break;
             }
             ;
@@ -720,22 +720,22 @@ namespace Merge.Blade {
             // still written, as a zero-length field. Example: a zero-length array gives header (4
             // << 3) | 2 = 0x22 followed by length 0x00.
             if (obj.authorization_dataSpecified) {
-                byte[] prop2 = obj.authorization_data;
-                if ((prop2 != null)) {
+                byte[] authorizationData = obj.authorization_data;
+                if ((authorizationData != null)) {
                     // Length-delimited wire type, so the array length is written before its bytes.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBytes(prop2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBytes(authorizationData, dest);
                 }
             }
             // The resume offset is sent only when start_at_byte_indexSpecified is true. That makes
             // an explicit offset of 0 distinguishable from an absent one: with the flag set, 0
             // still goes out as header 0x28 followed by 0x00.
             if (obj.start_at_byte_indexSpecified) {
-                uint prop3 = obj.start_at_byte_index;
+                uint startAtByteIndex = obj.start_at_byte_index;
                 // Unsigned varint, so the size grows with the offset. Example: 300 encodes as 0xAC
                 // 0x02, and offsets of 2^28 or more take five bytes.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteUInt32(prop3, dest);
+                global::ProtoBuf.ProtoWriter.WriteUInt32(startAtByteIndex, dest);
             }
             // Unknown fields kept from an earlier read are appended after all known fields. The
             // known fields always go out first, in ascending field-number order.

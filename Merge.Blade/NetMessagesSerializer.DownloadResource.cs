@@ -6,82 +6,82 @@ namespace Merge.Blade {
         /// message, so the result is never null.
         /// </summary>
         private static NetMessages.DownloadResourceRequest Read(NetMessages.DownloadResourceRequest value, ProtoBuf.ProtoReader source) {
-            NetMessages.DownloadResourceRequest.AuthorizationType newFieldVal_d0b03f932a7344999fe6bb71c0a3343b;
-            int key;
-            while ((key = source.ReadFieldHeader()) > 0) {
-                switch (key) {
+            NetMessages.DownloadResourceRequest.AuthorizationType authorizationType;
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0) {
+                switch (field) {
                     case 1:
                     {
                         // Each case creates the object lazily because the first field to arrive
                         // can be any field. NoteObject registers the new instance with the reader
                         // as soon as it exists.
                         if (null == value) {
-                            NetMessages.DownloadResourceRequest newValue_567994852ae6409d8259179e3defc72b = new NetMessages.DownloadResourceRequest();
-                            ProtoBuf.ProtoReader.NoteObject(newValue_567994852ae6409d8259179e3defc72b, source);
-                            value = newValue_567994852ae6409d8259179e3defc72b;
+                            NetMessages.DownloadResourceRequest created = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
-                        string newFieldVal_8e8adf9e40c545c1b8224ecf76477d19 = source.ReadString();
+                        string resourceId = source.ReadString();
                         // A null string from the reader leaves any existing resource_id in place
                         // instead of clearing it.
-                        if (null != newFieldVal_8e8adf9e40c545c1b8224ecf76477d19) {
-                            value.resource_id = newFieldVal_8e8adf9e40c545c1b8224ecf76477d19;
+                        if (null != resourceId) {
+                            value.resource_id = resourceId;
                         }
                         continue;
                     }
                     case 2:
                     {
                         if (null == value) {
-                            NetMessages.DownloadResourceRequest newValue_db3366cd33de4d8cb58c6b49e3f40104 = new NetMessages.DownloadResourceRequest();
-                            ProtoBuf.ProtoReader.NoteObject(newValue_db3366cd33de4d8cb58c6b49e3f40104, source);
-                            value = newValue_db3366cd33de4d8cb58c6b49e3f40104;
+                            NetMessages.DownloadResourceRequest created = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
-                        int newFieldVal_044c45b09077464f853f9f2c9fc7c56c = source.ReadInt32();
+                        int resourceVersion = source.ReadInt32();
                         // resource_version has no Specified flag here, so after reading there is
                         // no way to tell a sent 0 from an absent field.
-                        value.resource_version = newFieldVal_044c45b09077464f853f9f2c9fc7c56c;
+                        value.resource_version = resourceVersion;
                         continue;
                     }
                     case 3:
                     {
                         if (null == value) {
-                            NetMessages.DownloadResourceRequest newValue_e407a087b9844e99955ab10a3ef09abf = new NetMessages.DownloadResourceRequest();
-                            ProtoBuf.ProtoReader.NoteObject(newValue_e407a087b9844e99955ab10a3ef09abf, source);
-                            value = newValue_e407a087b9844e99955ab10a3ef09abf;
+                            NetMessages.DownloadResourceRequest created = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // The enum is read as a raw Int32, and only 0 and 1 are accepted. Any
                         // other number goes to ThrowEnumException, which stops the read.
-                        int tmpEnum_448e6214eb3e49da86c51d6f0f4f527b = source.ReadInt32();
-                        switch (tmpEnum_448e6214eb3e49da86c51d6f0f4f527b) {
+                        int rawAuthorizationType = source.ReadInt32();
+                        switch (rawAuthorizationType) {
                             case 0:
-                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = NetMessages.DownloadResourceRequest.AuthorizationType.NONE;
+                                authorizationType = NetMessages.DownloadResourceRequest.AuthorizationType.NONE;
                                 break;
                             case 1:
-                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = NetMessages.DownloadResourceRequest.AuthorizationType.ITUNES_RECEIPT;
+                                authorizationType = NetMessages.DownloadResourceRequest.AuthorizationType.ITUNES_RECEIPT;
                                 break;
                             default:
-                                source.ThrowEnumException(typeof(NetMessages.DownloadResourceRequest.AuthorizationType), tmpEnum_448e6214eb3e49da86c51d6f0f4f527b);
+                                source.ThrowEnumException(typeof(NetMessages.DownloadResourceRequest.AuthorizationType), rawAuthorizationType);
                                 // This assignment only satisfies definite assignment for the
                                 // compiler; it is not reached as long as ThrowEnumException
                                 // throws.
-                                newFieldVal_d0b03f932a7344999fe6bb71c0a3343b = default(NetMessages.DownloadResourceRequest.AuthorizationType);
+                                authorizationType = default(NetMessages.DownloadResourceRequest.AuthorizationType);
                                 break;
                         }
-                        value.authorization_type = newFieldVal_d0b03f932a7344999fe6bb71c0a3343b;
+                        value.authorization_type = authorizationType;
                         continue;
                     }
                     case 4:
                     {
                         if (null == value) {
-                            NetMessages.DownloadResourceRequest newValue_e90dea763068441cae88cca5df77c185 = new NetMessages.DownloadResourceRequest();
-                            ProtoBuf.ProtoReader.NoteObject(newValue_e90dea763068441cae88cca5df77c185, source);
-                            value = newValue_e90dea763068441cae88cca5df77c185;
+                            NetMessages.DownloadResourceRequest created = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // AppendBytes joins the new bytes onto any authorization_data already
                         // present. If field 4 appears twice, the result is both payloads back to
                         // back, not the last one alone.
-                        byte[] newFieldVal_b74c537c9e26404a8476fdaeeed72603 = ProtoBuf.ProtoReader.AppendBytes(value.authorization_data, (source));
-                        if (null != newFieldVal_b74c537c9e26404a8476fdaeeed72603) {
-                            value.authorization_data = newFieldVal_b74c537c9e26404a8476fdaeeed72603;
+                        byte[] authorizationData = ProtoBuf.ProtoReader.AppendBytes(value.authorization_data, (source));
+                        if (null != authorizationData) {
+                            value.authorization_data = authorizationData;
                         }
                         // The Specified flag is set even when the reader returned null, so the
                         // field counts as present whenever its header was seen.
@@ -91,14 +91,14 @@ namespace Merge.Blade {
                     case 5:
                     {
                         if (null == value) {
-                            NetMessages.DownloadResourceRequest newValue_dcbefe9db8a9472e8a2825333d67f690 = new NetMessages.DownloadResourceRequest();
-                            ProtoBuf.ProtoReader.NoteObject(newValue_dcbefe9db8a9472e8a2825333d67f690, source);
-                            value = newValue_dcbefe9db8a9472e8a2825333d67f690;
+                            NetMessages.DownloadResourceRequest created = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
-                        uint newFieldVal_fdbe871bfa1e45ee90dc9839b39a3ea7 = source.ReadUInt32();
+                        uint startAtByteIndex = source.ReadUInt32();
                         // start_at_byte_index is unsigned, so it covers 0 to 4,294,967,295. A
                         // negative value on the wire is not mapped to a negative index.
-                        value.start_at_byte_index = newFieldVal_fdbe871bfa1e45ee90dc9839b39a3ea7;
+                        value.start_at_byte_index = startAtByteIndex;
                         value.start_at_byte_indexSpecified = true;
                         continue;
                     }
@@ -107,9 +107,9 @@ namespace Merge.Blade {
                         // Unrecognised field numbers are kept as extension data, not dropped, so
                         // they can be written back out later.
                         if (null == value) {
-                            NetMessages.DownloadResourceRequest newValue_77fd977fb16c4e338429b35a6a6d427c = new NetMessages.DownloadResourceRequest();
-                            ProtoBuf.ProtoReader.NoteObject(newValue_77fd977fb16c4e338429b35a6a6d427c, source);
-                            value = newValue_77fd977fb16c4e338429b35a6a6d427c;
+                            NetMessages.DownloadResourceRequest created = new NetMessages.DownloadResourceRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         continue;
@@ -119,9 +119,9 @@ namespace Merge.Blade {
             // An empty message, where the very first header read is 0, still produces a new
             // default DownloadResourceRequest.
             if (null == value) {
-                NetMessages.DownloadResourceRequest newValue_4fe2a34bf10c497f8b155974398772b1 = new NetMessages.DownloadResourceRequest();
-                ProtoBuf.ProtoReader.NoteObject(newValue_4fe2a34bf10c497f8b155974398772b1, source);
-                value = newValue_4fe2a34bf10c497f8b155974398772b1;
+                NetMessages.DownloadResourceRequest created = new NetMessages.DownloadResourceRequest();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -151,33 +151,33 @@ namespace Merge.Blade {
         /// that the Write overload emits.
         /// </summary>
         private static NetMessages.DownloadResourceRequest.AuthorizationType Read(NetMessages.DownloadResourceRequest.AuthorizationType value, ProtoBuf.ProtoReader source) {
-            NetMessages.DownloadResourceRequest.AuthorizationType eNum = default(NetMessages.DownloadResourceRequest.AuthorizationType);
-            int tmpEnum_38239c3381d649c484370e458c56cd6f = source.ReadInt32();
-            switch (tmpEnum_38239c3381d649c484370e458c56cd6f) {
+            NetMessages.DownloadResourceRequest.AuthorizationType authorizationType = default(NetMessages.DownloadResourceRequest.AuthorizationType);
+            int rawAuthorizationType = source.ReadInt32();
+            switch (rawAuthorizationType) {
                 case 0:
-                    eNum = NetMessages.DownloadResourceRequest.AuthorizationType.NONE;
+                    authorizationType = NetMessages.DownloadResourceRequest.AuthorizationType.NONE;
                     break;
                 case 1:
-                    eNum = NetMessages.DownloadResourceRequest.AuthorizationType.ITUNES_RECEIPT;
+                    authorizationType = NetMessages.DownloadResourceRequest.AuthorizationType.ITUNES_RECEIPT;
                     break;
                 default:
-                    // eNum keeps its default (NONE) in this branch only if
+                    // authorizationType keeps its default (NONE) in this branch only if
                     // ThrowEnumException returns, so the call is relied on to stop the read.
-                    source.ThrowEnumException(typeof(NetMessages.DownloadResourceRequest.AuthorizationType), tmpEnum_38239c3381d649c484370e458c56cd6f);
+                    source.ThrowEnumException(typeof(NetMessages.DownloadResourceRequest.AuthorizationType), rawAuthorizationType);
                     break;
             }
-            return eNum;
+            return authorizationType;
         }
         private static void Write(NetMessages.DownloadResourceResponse value, ProtoBuf.ProtoWriter dest) {
             // Only the exact DownloadResourceResponse type is accepted; a subclass would lose its
             // own fields in this hand-written layout, so it fails instead of being written as the
             // base type.
             if ((((object)(value)).GetType() != typeof(NetMessages.DownloadResourceResponse))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.DownloadResourceResponse), ((object)(value)).GetType()); }
-            NetMessages.Status tmpEnum_39a06f5963634b6eb3f42a2ad1e069fb = value.status;
+            NetMessages.Status status = value.status;
             // Status is always written, even when it is OK (0), so a reader always
             // sees field 1 and never has to guess a default for it.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            switch (tmpEnum_39a06f5963634b6eb3f42a2ad1e069fb) {
+            switch (status) {
                 case NetMessages.Status.OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);
                     break;
@@ -466,70 +466,70 @@ namespace Merge.Blade {
                 // matching wire number, throws instead of writing a number the other side cannot
                 // map.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpEnum_39a06f5963634b6eb3f42a2ad1e069fb);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
                     break;
             }
             // Optional fields are written only when their Specified flag is set, so a field left
             // at its default value is still sent if it was explicitly marked as specified.
             if (value.resource_idSpecified) {
-                string __typed_val = value.resource_id;
+                string resourceId = value.resource_id;
                 // A specified but null resource_id writes nothing at all, not even the header, so
                 // the reader sees the field as absent.
-                if (null != __typed_val) {
+                if (null != resourceId) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(__typed_val, (dest));
+                    ProtoBuf.ProtoWriter.WriteString(resourceId, (dest));
                 }
             }
             if (value.resource_versionSpecified) {
-                int __typed_val = value.resource_version;
+                int resourceVersion = value.resource_version;
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     // resource_version is signed and written with WriteInt32. A negative version
                     // is sign-extended and takes 10 bytes on the wire.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)(__typed_val), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)(resourceVersion), dest);
                 }
             }
             if (value.chunk_indexSpecified) {
                 // chunk_index and chunk_count are written as unsigned varints: 0 to 127 take one
                 // byte, and larger values take up to 5 bytes.
-                uint __typed_val = value.chunk_index;
+                uint chunkIndex = value.chunk_index;
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(chunkIndex), dest);
                 }
             }
             if (value.chunk_countSpecified) {
-                uint __typed_val = value.chunk_count;
+                uint chunkCount = value.chunk_count;
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(chunkCount), dest);
                 }
             }
             if (value.dataSpecified) {
-                byte[] __typed_val = value.data;
+                byte[] data = value.data;
                 // As with resource_id, a specified but null data array is skipped entirely; an
                 // empty array is still written as a length-prefixed field of length 0.
-                if (null != __typed_val) {
+                if (null != data) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteBytes(__typed_val, (dest));
+                    ProtoBuf.ProtoWriter.WriteBytes(data, (dest));
                 }
             }
             if (value.chunk_crc32Specified) {
-                uint __typed_val = value.chunk_crc32;
+                uint chunkCrc32 = value.chunk_crc32;
                 {
                     // The checksum uses Fixed32, so it always takes 4 bytes; a varint would often
                     // take 5 for a value above 2^28, which is common for CRC32 output.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest);
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(chunkCrc32), dest);
                 }
             }
             if (value.download_idSpecified) {
-                uint __typed_val = value.download_id;
+                uint downloadId = value.download_id;
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     // download_id is an unsigned varint as well, so ids below 128 take a single
                     // byte on the wire.
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(__typed_val), dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(downloadId), dest);
                 }
             }
             // Unknown fields kept from an earlier read are written after all known fields, so a

@@ -19,11 +19,11 @@ namespace Merge.Blade
 // This way a caller-supplied object is filled in place and never replaced.
 if (obj == null)
 {
-global::NetMessages.EndFacebookPublicationRequest tmp = new global::NetMessages.EndFacebookPublicationRequest();
+global::NetMessages.EndFacebookPublicationRequest created = new global::NetMessages.EndFacebookPublicationRequest();
 // Registers the new instance with the reader before any of its content is read. Reference-tracked
 // graphs that point back to this object can then resolve to it.
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // The field is unknown to this type, so its raw bytes are stored on the object. Write sends them
 // back out, so a message passed through this client keeps fields it does not understand.
@@ -34,9 +34,9 @@ reader.AppendExtensionData(obj);
 	// instance, as with any other message.
 	if (obj == null)
 	{
-	global::NetMessages.EndFacebookPublicationRequest tmp = new global::NetMessages.EndFacebookPublicationRequest();
-	global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-	obj = tmp;
+	global::NetMessages.EndFacebookPublicationRequest created = new global::NetMessages.EndFacebookPublicationRequest();
+	global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+	obj = created;
 	}
 			return obj;
 		}
@@ -61,7 +61,7 @@ reader.AppendExtensionData(obj);
 		{
 			// The status is decoded into this local first and only stored on the object once it
 			// has been matched. An unmatched code throws before the object's status is touched.
-			global::NetMessages.Status token__status = default(global::NetMessages.Status);
+			global::NetMessages.Status status = default(global::NetMessages.Status);
 			int field;
 			while ((field = reader.ReadFieldHeader()) > 0)
 			{
@@ -74,118 +74,118 @@ reader.AppendExtensionData(obj);
 // A message holding only unknown fields still gets an instance.
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // The status is sent as a varint and read as a signed 32-bit value. Any value not listed below is
 // rejected, even if it is well-formed on the wire.
-int tmp1 = reader.ReadInt32();
+int rawStatus = reader.ReadInt32();
 // Each known code maps to itself, so this switch acts as a whitelist and not as a conversion.
 // Adding a status value means adding a case here and in the matching writer, or replies carrying
 // it will fail to read.
-switch(tmp1) {
-case (int)global::NetMessages.Status.OK: { token__status = global::NetMessages.Status.OK; break; }
-case (int)global::NetMessages.Status.GENERAL_ERROR: { token__status = global::NetMessages.Status.GENERAL_ERROR; break; }
-case (int)global::NetMessages.Status.INTERNAL_SERVER_ERROR: { token__status = global::NetMessages.Status.INTERNAL_SERVER_ERROR; break; }
-case (int)global::NetMessages.Status.ACCESS_DENIED: { token__status = global::NetMessages.Status.ACCESS_DENIED; break; }
-case (int)global::NetMessages.Status.NOT_SUFFICIENT_BALANCE: { token__status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE; break; }
-case (int)global::NetMessages.Status.INVALID_DATA: { token__status = global::NetMessages.Status.INVALID_DATA; break; }
-case (int)global::NetMessages.Status.WAIT: { token__status = global::NetMessages.Status.WAIT; break; }
-case (int)global::NetMessages.Status.CARD_IS_REQUIRED: { token__status = global::NetMessages.Status.CARD_IS_REQUIRED; break; }
-case (int)global::NetMessages.Status.YOU_ARE_BLOCKED: { token__status = global::NetMessages.Status.YOU_ARE_BLOCKED; break; }
-case (int)global::NetMessages.Status.MAINTENANCE: { token__status = global::NetMessages.Status.MAINTENANCE; break; }
-case (int)global::NetMessages.Status.CUSTOM_ERROR: { token__status = global::NetMessages.Status.CUSTOM_ERROR; break; }
-case (int)global::NetMessages.Status.NO_ITEM_IN_MARKET: { token__status = global::NetMessages.Status.NO_ITEM_IN_MARKET; break; }
-case (int)global::NetMessages.Status.INVALID_CURRENCY: { token__status = global::NetMessages.Status.INVALID_CURRENCY; break; }
-case (int)global::NetMessages.Status.COIN_END_CROP_WARNING: { token__status = global::NetMessages.Status.COIN_END_CROP_WARNING; break; }
-case (int)global::NetMessages.Status.UPGRADE_GAME: { token__status = global::NetMessages.Status.UPGRADE_GAME; break; }
-case (int)global::NetMessages.Status.RESTORE_REQUIRED: { token__status = global::NetMessages.Status.RESTORE_REQUIRED; break; }
-case (int)global::NetMessages.Status.INVALID_TARGET: { token__status = global::NetMessages.Status.INVALID_TARGET; break; }
-case (int)global::NetMessages.Status.BONUSES_ARE_REQUIRED: { token__status = global::NetMessages.Status.BONUSES_ARE_REQUIRED; break; }
-case (int)global::NetMessages.Status.DYNAMIC_ERROR: { token__status = global::NetMessages.Status.DYNAMIC_ERROR; break; }
-case (int)global::NetMessages.Status.DEPRECATED_FUNCTIONALITY: { token__status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY; break; }
-case (int)global::NetMessages.Status.OPERATION_COST_SUSPICIOUS: { token__status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS; break; }
-case (int)global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: { token__status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE; break; }
-case (int)global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE: { token__status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE; break; }
-case (int)global::NetMessages.Status.FRACTION_BALANCE_ERROR: { token__status = global::NetMessages.Status.FRACTION_BALANCE_ERROR; break; }
-case (int)global::NetMessages.Status.TRY_AGAIN: { token__status = global::NetMessages.Status.TRY_AGAIN; break; }
-case (int)global::NetMessages.Status.LIMIT_OVERFLOW: { token__status = global::NetMessages.Status.LIMIT_OVERFLOW; break; }
-case (int)global::NetMessages.Status.OVERRIDE_VERSION: { token__status = global::NetMessages.Status.OVERRIDE_VERSION; break; }
-case (int)global::NetMessages.Status.CONFLICT: { token__status = global::NetMessages.Status.CONFLICT; break; }
-case (int)global::NetMessages.Status.OUTDATED_CLIENT: { token__status = global::NetMessages.Status.OUTDATED_CLIENT; break; }
-case (int)global::NetMessages.Status.REQUIREMENT_NOT_MATCHED: { token__status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED; break; }
-case (int)global::NetMessages.Status.INVALID_INVENTORY_ITEM: { token__status = global::NetMessages.Status.INVALID_INVENTORY_ITEM; break; }
-case (int)global::NetMessages.Status.BLADE_OPERATION_ERROR: { token__status = global::NetMessages.Status.BLADE_OPERATION_ERROR; break; }
-case (int)global::NetMessages.Status.UPGRADE_STATISTICS_ERROR: { token__status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR; break; }
-case (int)global::NetMessages.Status.KEY_OWN_ERROR: { token__status = global::NetMessages.Status.KEY_OWN_ERROR; break; }
-case (int)global::NetMessages.Status.RESET_API_ERROR: { token__status = global::NetMessages.Status.RESET_API_ERROR; break; }
-case (int)global::NetMessages.Status.API_RESET_DATA: { token__status = global::NetMessages.Status.API_RESET_DATA; break; }
-case (int)global::NetMessages.Status.INVALID_SUBSCIPTION: { token__status = global::NetMessages.Status.INVALID_SUBSCIPTION; break; }
-case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE: { token__status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE; break; }
-case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_PACK: { token__status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK; break; }
-case (int)global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: { token__status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR; break; }
-case (int)global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: { token__status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR; break; }
-case (int)global::NetMessages.Status.GRAB_TUTORIAL_ERROR: { token__status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR; break; }
-case (int)global::NetMessages.Status.TUTORIAL_BEING_GRABBED: { token__status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED; break; }
-case (int)global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: { token__status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW; break; }
-case (int)global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: { token__status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE; break; }
-case (int)global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: { token__status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break; }
-case (int)global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: { token__status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break; }
-case (int)global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: { token__status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break; }
-case (int)global::NetMessages.Status.NO_FRIENDS_LIST: { token__status = global::NetMessages.Status.NO_FRIENDS_LIST; break; }
-case (int)global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: { token__status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break; }
-case (int)global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: { token__status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT; break; }
-case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT: { token__status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT; break; }
-case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: { token__status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE; break; }
-case (int)global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: { token__status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break; }
-case (int)global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: { token__status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break; }
-case (int)global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: { token__status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break; }
-case (int)global::NetMessages.Status.INVALID_PAY_GATE_VALUE: { token__status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE; break; }
-case (int)global::NetMessages.Status.API_ERROR: { token__status = global::NetMessages.Status.API_ERROR; break; }
-case (int)global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: { token__status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED; break; }
-case (int)global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: { token__status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR; break; }
-case (int)global::NetMessages.Status.INVALID_ITEM_BITE_ID: { token__status = global::NetMessages.Status.INVALID_ITEM_BITE_ID; break; }
-case (int)global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION: { token__status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION; break; }
-case (int)global::NetMessages.Status.STORE_ERROR: { token__status = global::NetMessages.Status.STORE_ERROR; break; }
-case (int)global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: { token__status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break; }
-case (int)global::NetMessages.Status.NO_FREE_ML_ORDER: { token__status = global::NetMessages.Status.NO_FREE_ML_ORDER; break; }
-case (int)global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: { token__status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED; break; }
-case (int)global::NetMessages.Status.INVALID_FIGHT_ACTION: { token__status = global::NetMessages.Status.INVALID_FIGHT_ACTION; break; }
-case (int)global::NetMessages.Status.INVALID_FAST_FIGHT_COST: { token__status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST; break; }
-case (int)global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: { token__status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break; }
-case (int)global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: { token__status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break; }
-case (int)global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: { token__status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break; }
-case (int)global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: { token__status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED; break; }
-case (int)global::NetMessages.Status.UP_BOMB_FOR_CROP: { token__status = global::NetMessages.Status.UP_BOMB_FOR_CROP; break; }
-case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: { token__status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break; }
-case (int)global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: { token__status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING; break; }
-case (int)global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: { token__status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING; break; }
-case (int)global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: { token__status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break; }
-case (int)global::NetMessages.Status.FERMENTATION_IN_PROGRESS: { token__status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS; break; }
-case (int)global::NetMessages.Status.CANNOT_START_MORPHING: { token__status = global::NetMessages.Status.CANNOT_START_MORPHING; break; }
-case (int)global::NetMessages.Status.EXCEED_FERMENTER_LIMIT: { token__status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT; break; }
-case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: { token__status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break; }
-case (int)global::NetMessages.Status.CANNOT_UNMORPH: { token__status = global::NetMessages.Status.CANNOT_UNMORPH; break; }
-case (int)global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: { token__status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break; }
-case (int)global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: { token__status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break; }
-case (int)global::NetMessages.Status.BIND_USER_ALREADY_EXISTS: { token__status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS; break; }
-case (int)global::NetMessages.Status.INPUT_VALIDATION_ERROR: { token__status = global::NetMessages.Status.INPUT_VALIDATION_ERROR; break; }
-case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: { token__status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break; }
-case (int)global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: { token__status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE; break; }
-case (int)global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: { token__status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break; }
-case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: { token__status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break; }
-case (int)global::NetMessages.Status.CHEATERS_DETECTED: { token__status = global::NetMessages.Status.CHEATERS_DETECTED; break; }
-case (int)global::NetMessages.Status.INVALID_BADGE_TYPE: { token__status = global::NetMessages.Status.INVALID_BADGE_TYPE; break; }
-case (int)global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: { token__status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break; }
-case (int)global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: { token__status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break; }
+switch(rawStatus) {
+case (int)global::NetMessages.Status.OK: { status = global::NetMessages.Status.OK; break; }
+case (int)global::NetMessages.Status.GENERAL_ERROR: { status = global::NetMessages.Status.GENERAL_ERROR; break; }
+case (int)global::NetMessages.Status.INTERNAL_SERVER_ERROR: { status = global::NetMessages.Status.INTERNAL_SERVER_ERROR; break; }
+case (int)global::NetMessages.Status.ACCESS_DENIED: { status = global::NetMessages.Status.ACCESS_DENIED; break; }
+case (int)global::NetMessages.Status.NOT_SUFFICIENT_BALANCE: { status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE; break; }
+case (int)global::NetMessages.Status.INVALID_DATA: { status = global::NetMessages.Status.INVALID_DATA; break; }
+case (int)global::NetMessages.Status.WAIT: { status = global::NetMessages.Status.WAIT; break; }
+case (int)global::NetMessages.Status.CARD_IS_REQUIRED: { status = global::NetMessages.Status.CARD_IS_REQUIRED; break; }
+case (int)global::NetMessages.Status.YOU_ARE_BLOCKED: { status = global::NetMessages.Status.YOU_ARE_BLOCKED; break; }
+case (int)global::NetMessages.Status.MAINTENANCE: { status = global::NetMessages.Status.MAINTENANCE; break; }
+case (int)global::NetMessages.Status.CUSTOM_ERROR: { status = global::NetMessages.Status.CUSTOM_ERROR; break; }
+case (int)global::NetMessages.Status.NO_ITEM_IN_MARKET: { status = global::NetMessages.Status.NO_ITEM_IN_MARKET; break; }
+case (int)global::NetMessages.Status.INVALID_CURRENCY: { status = global::NetMessages.Status.INVALID_CURRENCY; break; }
+case (int)global::NetMessages.Status.COIN_END_CROP_WARNING: { status = global::NetMessages.Status.COIN_END_CROP_WARNING; break; }
+case (int)global::NetMessages.Status.UPGRADE_GAME: { status = global::NetMessages.Status.UPGRADE_GAME; break; }
+case (int)global::NetMessages.Status.RESTORE_REQUIRED: { status = global::NetMessages.Status.RESTORE_REQUIRED; break; }
+case (int)global::NetMessages.Status.INVALID_TARGET: { status = global::NetMessages.Status.INVALID_TARGET; break; }
+case (int)global::NetMessages.Status.BONUSES_ARE_REQUIRED: { status = global::NetMessages.Status.BONUSES_ARE_REQUIRED; break; }
+case (int)global::NetMessages.Status.DYNAMIC_ERROR: { status = global::NetMessages.Status.DYNAMIC_ERROR; break; }
+case (int)global::NetMessages.Status.DEPRECATED_FUNCTIONALITY: { status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY; break; }
+case (int)global::NetMessages.Status.OPERATION_COST_SUSPICIOUS: { status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS; break; }
+case (int)global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: { status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE; break; }
+case (int)global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE: { status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE; break; }
+case (int)global::NetMessages.Status.FRACTION_BALANCE_ERROR: { status = global::NetMessages.Status.FRACTION_BALANCE_ERROR; break; }
+case (int)global::NetMessages.Status.TRY_AGAIN: { status = global::NetMessages.Status.TRY_AGAIN; break; }
+case (int)global::NetMessages.Status.LIMIT_OVERFLOW: { status = global::NetMessages.Status.LIMIT_OVERFLOW; break; }
+case (int)global::NetMessages.Status.OVERRIDE_VERSION: { status = global::NetMessages.Status.OVERRIDE_VERSION; break; }
+case (int)global::NetMessages.Status.CONFLICT: { status = global::NetMessages.Status.CONFLICT; break; }
+case (int)global::NetMessages.Status.OUTDATED_CLIENT: { status = global::NetMessages.Status.OUTDATED_CLIENT; break; }
+case (int)global::NetMessages.Status.REQUIREMENT_NOT_MATCHED: { status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED; break; }
+case (int)global::NetMessages.Status.INVALID_INVENTORY_ITEM: { status = global::NetMessages.Status.INVALID_INVENTORY_ITEM; break; }
+case (int)global::NetMessages.Status.BLADE_OPERATION_ERROR: { status = global::NetMessages.Status.BLADE_OPERATION_ERROR; break; }
+case (int)global::NetMessages.Status.UPGRADE_STATISTICS_ERROR: { status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR; break; }
+case (int)global::NetMessages.Status.KEY_OWN_ERROR: { status = global::NetMessages.Status.KEY_OWN_ERROR; break; }
+case (int)global::NetMessages.Status.RESET_API_ERROR: { status = global::NetMessages.Status.RESET_API_ERROR; break; }
+case (int)global::NetMessages.Status.API_RESET_DATA: { status = global::NetMessages.Status.API_RESET_DATA; break; }
+case (int)global::NetMessages.Status.INVALID_SUBSCIPTION: { status = global::NetMessages.Status.INVALID_SUBSCIPTION; break; }
+case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE: { status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE; break; }
+case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_PACK: { status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK; break; }
+case (int)global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: { status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR; break; }
+case (int)global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: { status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR; break; }
+case (int)global::NetMessages.Status.GRAB_TUTORIAL_ERROR: { status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR; break; }
+case (int)global::NetMessages.Status.TUTORIAL_BEING_GRABBED: { status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED; break; }
+case (int)global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: { status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW; break; }
+case (int)global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: { status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE; break; }
+case (int)global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: { status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break; }
+case (int)global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: { status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break; }
+case (int)global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: { status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break; }
+case (int)global::NetMessages.Status.NO_FRIENDS_LIST: { status = global::NetMessages.Status.NO_FRIENDS_LIST; break; }
+case (int)global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: { status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break; }
+case (int)global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: { status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT; break; }
+case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT: { status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT; break; }
+case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: { status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE; break; }
+case (int)global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: { status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break; }
+case (int)global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: { status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break; }
+case (int)global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: { status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break; }
+case (int)global::NetMessages.Status.INVALID_PAY_GATE_VALUE: { status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE; break; }
+case (int)global::NetMessages.Status.API_ERROR: { status = global::NetMessages.Status.API_ERROR; break; }
+case (int)global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: { status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED; break; }
+case (int)global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: { status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR; break; }
+case (int)global::NetMessages.Status.INVALID_ITEM_BITE_ID: { status = global::NetMessages.Status.INVALID_ITEM_BITE_ID; break; }
+case (int)global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION: { status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION; break; }
+case (int)global::NetMessages.Status.STORE_ERROR: { status = global::NetMessages.Status.STORE_ERROR; break; }
+case (int)global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: { status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break; }
+case (int)global::NetMessages.Status.NO_FREE_ML_ORDER: { status = global::NetMessages.Status.NO_FREE_ML_ORDER; break; }
+case (int)global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: { status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED; break; }
+case (int)global::NetMessages.Status.INVALID_FIGHT_ACTION: { status = global::NetMessages.Status.INVALID_FIGHT_ACTION; break; }
+case (int)global::NetMessages.Status.INVALID_FAST_FIGHT_COST: { status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: { status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break; }
+case (int)global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: { status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break; }
+case (int)global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: { status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break; }
+case (int)global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: { status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED; break; }
+case (int)global::NetMessages.Status.UP_BOMB_FOR_CROP: { status = global::NetMessages.Status.UP_BOMB_FOR_CROP; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: { status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break; }
+case (int)global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: { status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING; break; }
+case (int)global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: { status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING; break; }
+case (int)global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: { status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break; }
+case (int)global::NetMessages.Status.FERMENTATION_IN_PROGRESS: { status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS; break; }
+case (int)global::NetMessages.Status.CANNOT_START_MORPHING: { status = global::NetMessages.Status.CANNOT_START_MORPHING; break; }
+case (int)global::NetMessages.Status.EXCEED_FERMENTER_LIMIT: { status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: { status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break; }
+case (int)global::NetMessages.Status.CANNOT_UNMORPH: { status = global::NetMessages.Status.CANNOT_UNMORPH; break; }
+case (int)global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: { status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break; }
+case (int)global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: { status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break; }
+case (int)global::NetMessages.Status.BIND_USER_ALREADY_EXISTS: { status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS; break; }
+case (int)global::NetMessages.Status.INPUT_VALIDATION_ERROR: { status = global::NetMessages.Status.INPUT_VALIDATION_ERROR; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: { status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break; }
+case (int)global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: { status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE; break; }
+case (int)global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: { status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break; }
+case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: { status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break; }
+case (int)global::NetMessages.Status.CHEATERS_DETECTED: { status = global::NetMessages.Status.CHEATERS_DETECTED; break; }
+case (int)global::NetMessages.Status.INVALID_BADGE_TYPE: { status = global::NetMessages.Status.INVALID_BADGE_TYPE; break; }
+case (int)global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: { status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break; }
+case (int)global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: { status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break; }
 // An unknown status code ends the whole read with an exception. Fields already read are not handed
 // back to the caller.
-default: reader.ThrowEnumException(typeof(global::NetMessages.Status), tmp1); break;
+default: reader.ThrowEnumException(typeof(global::NetMessages.Status), rawStatus); break;
 }
 // The status has no Specified flag here, unlike the other fields. Its default value stays in place
 // when field 1 is absent.
-obj.status = token__status;
+obj.status = status;
 }
 					continue;
 				}
@@ -194,15 +194,15 @@ obj.status = token__status;
 {
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // Reads a length-prefixed UTF-8 string. An empty string is still assigned, because only null is
 // filtered out.
-string tmp2 = reader.ReadString();
+string resourceId = reader.ReadString();
 // A null result keeps whatever id the object already held.
-if (tmp2 != null) obj.resource_id = tmp2;
+if (resourceId != null) obj.resource_id = resourceId;
 // The flag is set even when the value was not replaced. It records that the field was present on
 // the wire, not that the value changed.
 obj.resource_idSpecified = true;
@@ -213,13 +213,13 @@ obj.resource_idSpecified = true;
 				{
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // The version is a signed 32-bit varint. Negative values are accepted as they come.
-int tmp3 = reader.ReadInt32();
-obj.resource_version = tmp3;
+int resourceVersion = reader.ReadInt32();
+obj.resource_version = resourceVersion;
 obj.resource_versionSpecified = true;
 					continue;
 				}
@@ -227,14 +227,14 @@ obj.resource_versionSpecified = true;
 				{
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // The chunk index is unsigned. Nothing here checks it against chunk_count, so an index at or past
 // the count is stored as received.
-uint tmp4 = reader.ReadUInt32();
-obj.chunk_index = tmp4;
+uint chunkIndex = reader.ReadUInt32();
+obj.chunk_index = chunkIndex;
 obj.chunk_indexSpecified = true;
 					continue;
 				}
@@ -242,14 +242,14 @@ obj.chunk_indexSpecified = true;
 				{
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // The chunk count is stored as sent. Zero is accepted, and any meaning it has is left to the code
 // that reassembles chunks.
-uint tmp5 = reader.ReadUInt32();
-obj.chunk_count = tmp5;
+uint chunkCount = reader.ReadUInt32();
+obj.chunk_count = chunkCount;
 obj.chunk_countSpecified = true;
 					continue;
 				}
@@ -258,17 +258,17 @@ obj.chunk_countSpecified = true;
 {
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // The existing data array is passed in so that, when the object already holds bytes, the library
 // can extend that content instead of starting fresh. Callers that reuse one response object across
 // chunks should clear data first if they want each read to hold one chunk only.
-byte[] tmp6 = global::ProtoBuf.ProtoReader.AppendBytes(obj.data, reader);
+byte[] data = global::ProtoBuf.ProtoReader.AppendBytes(obj.data, reader);
 // A null result leaves the earlier array in place. A zero-length field still marks the data as
 // present.
-if (tmp6 != null) obj.data = tmp6;
+if (data != null) obj.data = data;
 obj.dataSpecified = true;
 }
 					continue;
@@ -277,14 +277,14 @@ obj.dataSpecified = true;
 				{
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // The checksum is read as an unsigned varint, so all 32 bits survive. For example, 0xFFFFFFFF
 // stays 4294967295 and does not turn into -1. No check against data is made while reading.
-uint tmp7 = reader.ReadUInt32();
-obj.chunk_crc32 = tmp7;
+uint chunkCrc32 = reader.ReadUInt32();
+obj.chunk_crc32 = chunkCrc32;
 obj.chunk_crc32Specified = true;
 					continue;
 				}
@@ -292,14 +292,14 @@ obj.chunk_crc32Specified = true;
 				{
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
-uint tmp8 = reader.ReadUInt32();
+uint downloadId = reader.ReadUInt32();
 // The download id is stored as received, without matching it against any pending request. Checking
 // that a chunk belongs to the current download is left to the caller.
-obj.download_id = tmp8;
+obj.download_id = downloadId;
 obj.download_idSpecified = true;
 					continue;
 				}
@@ -308,9 +308,9 @@ obj.download_idSpecified = true;
 // kept as extension data so that the message can be written again unchanged.
 if (obj == null)
 {
-global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-obj = tmp;
+global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 reader.AppendExtensionData(obj);
 			}
@@ -318,9 +318,9 @@ reader.AppendExtensionData(obj);
 	// an empty reply.
 	if (obj == null)
 	{
-	global::NetMessages.DownloadResourceResponse tmp = new global::NetMessages.DownloadResourceResponse();
-	global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
-	obj = tmp;
+	global::NetMessages.DownloadResourceResponse created = new global::NetMessages.DownloadResourceResponse();
+	global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+	obj = created;
 	}
 			return obj;
 		}
@@ -333,13 +333,13 @@ reader.AppendExtensionData(obj);
 			// Derived instances are refused. Writing them as the base type would leave out their
 			// extra members without any warning.
 			if(((object)obj).GetType()!= typeof(global::NetMessages.EndFacebookPublicationResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.EndFacebookPublicationResponse), ((object)obj).GetType());
-			global::NetMessages.Status tmp__status = obj.status;
+			global::NetMessages.Status status = obj.status;
 			// The header goes out before the value is checked. The switch below must therefore
 			// write exactly one varint for every accepted status.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// The same list of codes as the reader uses. A value that exists in the enum but is
 			// missing here makes the write throw, and the reader would reject it anyway.
-			switch(tmp__status) {
+			switch(status) {
 // Each case writes the numeric value of its status. The wire form depends only on the enum's
 // integer values, so renaming a member keeps compatibility but renumbering one does not.
 case global::NetMessages.Status.OK: { global::ProtoBuf.ProtoWriter.WriteInt32((int)global::NetMessages.Status.OK, writer); break; }

@@ -220,9 +220,9 @@ namespace Merge.Blade {
 					}
 				} else {
 					if(message == null) {
-						NetMessages.EndFacebookPublicationResponse extended;
-						ProtoBuf.ProtoReader.NoteObject((object)(extended = new NetMessages.EndFacebookPublicationResponse()), reader);
-						message = extended;
+						NetMessages.EndFacebookPublicationResponse created;
+						ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.EndFacebookPublicationResponse()), reader);
+						message = created;
 					}
 					// Keeping unrecognised fields lets a newer peer's data pass through unchanged.
 					// The Write methods replay it with AppendExtensionData.
@@ -232,9 +232,9 @@ namespace Merge.Blade {
 			// An empty stream, or one whose first header is 0, still yields a fresh, registered
 			// instance instead of null. Status then keeps its field default.
 			if(message == null) {
-				NetMessages.EndFacebookPublicationResponse empty;
-				ProtoBuf.ProtoReader.NoteObject((object)(empty = new NetMessages.EndFacebookPublicationResponse()), reader);
-				message = empty;
+				NetMessages.EndFacebookPublicationResponse created;
+				ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.EndFacebookPublicationResponse()), reader);
+				message = created;
 			}
 			return (NetMessages.EndFacebookPublicationResponse)(message);
 		}
@@ -287,9 +287,9 @@ namespace Merge.Blade {
 			}
 			// value is always written, even when it is 0. It takes a Fixed32 header plus 4 bytes,
 			// so this field always costs 5 bytes on the wire.
-			float number = message.value;
+			float value = message.value;
 			ProtoBuf.ProtoWriter.WriteFieldHeader((int)(2), ProtoBuf.WireType.Fixed32, writer);
-			ProtoBuf.ProtoWriter.WriteSingle((float)(number), (ProtoBuf.ProtoWriter)(writer));
+			ProtoBuf.ProtoWriter.WriteSingle((float)(value), (ProtoBuf.ProtoWriter)(writer));
 			// Extension data goes last, after the known fields 1 and 2, so the unknown fields
 			// picked up on read are written back out.
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message), (ProtoBuf.ProtoWriter)(writer));
@@ -318,17 +318,17 @@ namespace Merge.Blade {
 					// Each branch repeats the lazy creation because any field may be the first one
 					// in the stream.
 					if(message == null) {
-						NetMessages.FloatAttribute createdForValue;
-						ProtoBuf.ProtoReader.NoteObject((object)(createdForValue = new NetMessages.FloatAttribute()), reader);
-						message = createdForValue;
+						NetMessages.FloatAttribute created;
+						ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.FloatAttribute()), reader);
+						message = created;
 					}
-					float number = reader.ReadSingle();
-					message.value = number;
+					float value = reader.ReadSingle();
+					message.value = value;
 				} else {
 					if(message == null) {
-						NetMessages.FloatAttribute extended;
-						ProtoBuf.ProtoReader.NoteObject((object)(extended = new NetMessages.FloatAttribute()), reader);
-						message = extended;
+						NetMessages.FloatAttribute created;
+						ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.FloatAttribute()), reader);
+						message = created;
 					}
 					reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
 				}
@@ -336,9 +336,9 @@ namespace Merge.Blade {
 			// A message with no fields still returns an instance, with key and value at their
 			// constructor defaults.
 			if(message == null) {
-				NetMessages.FloatAttribute empty;
-				ProtoBuf.ProtoReader.NoteObject((object)(empty = new NetMessages.FloatAttribute()), reader);
-				message = empty;
+				NetMessages.FloatAttribute created;
+				ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.FloatAttribute()), reader);
+				message = created;
 			}
 			return (NetMessages.FloatAttribute)(message);
 		}

@@ -18,7 +18,7 @@ namespace Merge.Blade
             // The value is declared outside the loop and starts at default(Status). A repeated
             // field 1 simply overwrites it, so the last occurrence on the wire wins. It is only
             // stored once a code has passed the mapping below.
-            Status value = default(Status);
+            Status status = default(Status);
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber)
             {
@@ -41,100 +41,100 @@ namespace Merge.Blade
                         // OK, and the numbered failure codes run up to 98. The number, not
                         // the member name, is what travels on the wire. Renaming a member is
                         // harmless, but renumbering one breaks compatibility with peers.
-                        case 0  : value = Status.OK; break;
-                        case 1  : value = Status.GENERAL_ERROR; break;
-                        case 2  : value = Status.INTERNAL_SERVER_ERROR; break;
-                        case 3  : value = Status.ACCESS_DENIED; break;
-                        case 4  : value = Status.NOT_SUFFICIENT_BALANCE; break;
-                        case 9  : value = Status.INVALID_DATA; break;
-                        case 11 : value = Status.WAIT; break;
-                        case 12 : value = Status.CARD_IS_REQUIRED; break;
-                        case 13 : value = Status.YOU_ARE_BLOCKED; break;
-                        case 14 : value = Status.MAINTENANCE; break;
-                        case 15 : value = Status.CUSTOM_ERROR; break;
-                        case 16 : value = Status.NO_ITEM_IN_MARKET; break;
-                        case 17 : value = Status.INVALID_CURRENCY; break;
-                        case 18 : value = Status.COIN_END_CROP_WARNING; break;
-                        case 19 : value = Status.UPGRADE_GAME; break;
-                        case 20 : value = Status.RESTORE_REQUIRED; break;
-                        case 21 : value = Status.INVALID_TARGET; break;
-                        case 22 : value = Status.BONUSES_ARE_REQUIRED; break;
-                        case 23 : value = Status.DYNAMIC_ERROR; break;
-                        case 24 : value = Status.DEPRECATED_FUNCTIONALITY; break;
-                        case 25 : value = Status.OPERATION_COST_SUSPICIOUS; break;
-                        case 26 : value = Status.OPERATION_INVALID_MULTIPLIER_VALUE; break;
-                        case 27 : value = Status.INVALID_CAPTCHA_RESPONSE; break;
-                        case 28 : value = Status.FRACTION_BALANCE_ERROR; break;
-                        case 29 : value = Status.TRY_AGAIN; break;
-                        case 30 : value = Status.LIMIT_OVERFLOW; break;
-                        case 31 : value = Status.OVERRIDE_VERSION; break;
-                        case 32 : value = Status.CONFLICT; break;
-                        case 33 : value = Status.OUTDATED_CLIENT; break;
-                        case 34 : value = Status.REQUIREMENT_NOT_MATCHED; break;
-                        case 35 : value = Status.INVALID_INVENTORY_ITEM; break;
-                        case 36 : value = Status.BLADE_OPERATION_ERROR; break;
-                        case 37 : value = Status.UPGRADE_STATISTICS_ERROR; break;
-                        case 38 : value = Status.KEY_OWN_ERROR; break;
-                        case 39 : value = Status.RESET_API_ERROR; break;
-                        case 40 : value = Status.API_RESET_DATA; break;
-                        case 41 : value = Status.INVALID_SUBSCIPTION; break;
-                        case 42 : value = Status.INVALID_SUBSCIPTION_TYPE; break;
-                        case 43 : value = Status.INVALID_SUBSCIPTION_PACK; break;
-                        case 44 : value = Status.SUBSCRIPTION_VALIDATION_ERROR; break;
-                        case 45 : value = Status.SUBSCRIPTION_UPDATE_ERROR; break;
-                        case 46 : value = Status.GRAB_TUTORIAL_ERROR; break;
-                        case 47 : value = Status.TUTORIAL_BEING_GRABBED; break;
-                        case 48 : value = Status.CHAT_MSG_LIMIT_OVERFLOW; break;
-                        case 49 : value = Status.CHAT_REPEATS_HISTORY_SIZE; break;
-                        case 50 : value = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break;
-                        case 51 : value = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break;
-                        case 52 : value = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break;
-                        case 53 : value = Status.NO_FRIENDS_LIST; break;
-                        case 54 : value = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break;
-                        case 55 : value = Status.CANT_REMOVE_SERVICE_ACCOUNT; break;
-                        case 56 : value = Status.INVALID_SERVICE_ACCOUNT; break;
-                        case 57 : value = Status.INVALID_SERVICE_ACCOUNT_TYPE; break;
-                        case 58 : value = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break;
-                        case 59 : value = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break;
-                        case 60 : value = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break;
-                        case 61 : value = Status.INVALID_PAY_GATE_VALUE; break;
-                        case 62 : value = Status.API_ERROR; break;
-                        case 63 : value = Status.SERVICE_ACCOUNT_NOT_REGISTERED; break;
-                        case 64 : value = Status.LEADBOLT_API_TOKEN_ERROR; break;
-                        case 65 : value = Status.INVALID_ITEM_BITE_ID; break;
-                        case 66 : value = Status.INVALID_AMONUT_FOR_ACTION; break;
-                        case 67 : value = Status.STORE_ERROR; break;
-                        case 68 : value = Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break;
-                        case 69 : value = Status.NO_FREE_ML_ORDER; break;
-                        case 70 : value = Status.ALREADY_FIRST_AID_ML_GRABED; break;
-                        case 71 : value = Status.INVALID_FIGHT_ACTION; break;
-                        case 72 : value = Status.INVALID_FAST_FIGHT_COST; break;
-                        case 73 : value = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break;
-                        case 74 : value = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break;
-                        case 75 : value = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break;
-                        case 76 : value = Status.ACTION_NEED_TO_BE_REJECTED; break;
-                        case 77 : value = Status.UP_BOMB_FOR_CROP; break;
-                        case 78 : value = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break;
-                        case 79 : value = Status.WRANG_FLORA_STORAGE_ENCODING; break;
-                        case 80 : value = Status.WRONG_FERMENTER_QUEUE_ENCODING; break;
-                        case 81 : value = Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break;
-                        case 82 : value = Status.FERMENTATION_IN_PROGRESS; break;
-                        case 83 : value = Status.CANNOT_START_MORPHING; break;
-                        case 84 : value = Status.EXCEED_FERMENTER_LIMIT; break;
-                        case 85 : value = Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break;
-                        case 86 : value = Status.CANNOT_UNMORPH; break;
-                        case 87 : value = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break;
-                        case 88 : value = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break;
-                        case 89 : value = Status.BIND_USER_ALREADY_EXISTS; break;
-                        case 90 : value = Status.INPUT_VALIDATION_ERROR; break;
-                        case 91 : value = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break;
-                        case 92 : value = Status.PAY_FOR_BONUS_ROLL_DICE; break;
-                        case 93 : value = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break;
-                        case 94 : value = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break;
-                        case 95 : value = Status.CHEATERS_DETECTED; break;
-                        case 96 : value = Status.INVALID_BADGE_TYPE; break;
-                        case 97 : value = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break;
-                        case 98 : value = Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break;
+                        case 0  : status = Status.OK; break;
+                        case 1  : status = Status.GENERAL_ERROR; break;
+                        case 2  : status = Status.INTERNAL_SERVER_ERROR; break;
+                        case 3  : status = Status.ACCESS_DENIED; break;
+                        case 4  : status = Status.NOT_SUFFICIENT_BALANCE; break;
+                        case 9  : status = Status.INVALID_DATA; break;
+                        case 11 : status = Status.WAIT; break;
+                        case 12 : status = Status.CARD_IS_REQUIRED; break;
+                        case 13 : status = Status.YOU_ARE_BLOCKED; break;
+                        case 14 : status = Status.MAINTENANCE; break;
+                        case 15 : status = Status.CUSTOM_ERROR; break;
+                        case 16 : status = Status.NO_ITEM_IN_MARKET; break;
+                        case 17 : status = Status.INVALID_CURRENCY; break;
+                        case 18 : status = Status.COIN_END_CROP_WARNING; break;
+                        case 19 : status = Status.UPGRADE_GAME; break;
+                        case 20 : status = Status.RESTORE_REQUIRED; break;
+                        case 21 : status = Status.INVALID_TARGET; break;
+                        case 22 : status = Status.BONUSES_ARE_REQUIRED; break;
+                        case 23 : status = Status.DYNAMIC_ERROR; break;
+                        case 24 : status = Status.DEPRECATED_FUNCTIONALITY; break;
+                        case 25 : status = Status.OPERATION_COST_SUSPICIOUS; break;
+                        case 26 : status = Status.OPERATION_INVALID_MULTIPLIER_VALUE; break;
+                        case 27 : status = Status.INVALID_CAPTCHA_RESPONSE; break;
+                        case 28 : status = Status.FRACTION_BALANCE_ERROR; break;
+                        case 29 : status = Status.TRY_AGAIN; break;
+                        case 30 : status = Status.LIMIT_OVERFLOW; break;
+                        case 31 : status = Status.OVERRIDE_VERSION; break;
+                        case 32 : status = Status.CONFLICT; break;
+                        case 33 : status = Status.OUTDATED_CLIENT; break;
+                        case 34 : status = Status.REQUIREMENT_NOT_MATCHED; break;
+                        case 35 : status = Status.INVALID_INVENTORY_ITEM; break;
+                        case 36 : status = Status.BLADE_OPERATION_ERROR; break;
+                        case 37 : status = Status.UPGRADE_STATISTICS_ERROR; break;
+                        case 38 : status = Status.KEY_OWN_ERROR; break;
+                        case 39 : status = Status.RESET_API_ERROR; break;
+                        case 40 : status = Status.API_RESET_DATA; break;
+                        case 41 : status = Status.INVALID_SUBSCIPTION; break;
+                        case 42 : status = Status.INVALID_SUBSCIPTION_TYPE; break;
+                        case 43 : status = Status.INVALID_SUBSCIPTION_PACK; break;
+                        case 44 : status = Status.SUBSCRIPTION_VALIDATION_ERROR; break;
+                        case 45 : status = Status.SUBSCRIPTION_UPDATE_ERROR; break;
+                        case 46 : status = Status.GRAB_TUTORIAL_ERROR; break;
+                        case 47 : status = Status.TUTORIAL_BEING_GRABBED; break;
+                        case 48 : status = Status.CHAT_MSG_LIMIT_OVERFLOW; break;
+                        case 49 : status = Status.CHAT_REPEATS_HISTORY_SIZE; break;
+                        case 50 : status = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break;
+                        case 51 : status = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break;
+                        case 52 : status = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break;
+                        case 53 : status = Status.NO_FRIENDS_LIST; break;
+                        case 54 : status = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break;
+                        case 55 : status = Status.CANT_REMOVE_SERVICE_ACCOUNT; break;
+                        case 56 : status = Status.INVALID_SERVICE_ACCOUNT; break;
+                        case 57 : status = Status.INVALID_SERVICE_ACCOUNT_TYPE; break;
+                        case 58 : status = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break;
+                        case 59 : status = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break;
+                        case 60 : status = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break;
+                        case 61 : status = Status.INVALID_PAY_GATE_VALUE; break;
+                        case 62 : status = Status.API_ERROR; break;
+                        case 63 : status = Status.SERVICE_ACCOUNT_NOT_REGISTERED; break;
+                        case 64 : status = Status.LEADBOLT_API_TOKEN_ERROR; break;
+                        case 65 : status = Status.INVALID_ITEM_BITE_ID; break;
+                        case 66 : status = Status.INVALID_AMONUT_FOR_ACTION; break;
+                        case 67 : status = Status.STORE_ERROR; break;
+                        case 68 : status = Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break;
+                        case 69 : status = Status.NO_FREE_ML_ORDER; break;
+                        case 70 : status = Status.ALREADY_FIRST_AID_ML_GRABED; break;
+                        case 71 : status = Status.INVALID_FIGHT_ACTION; break;
+                        case 72 : status = Status.INVALID_FAST_FIGHT_COST; break;
+                        case 73 : status = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break;
+                        case 74 : status = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break;
+                        case 75 : status = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break;
+                        case 76 : status = Status.ACTION_NEED_TO_BE_REJECTED; break;
+                        case 77 : status = Status.UP_BOMB_FOR_CROP; break;
+                        case 78 : status = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break;
+                        case 79 : status = Status.WRANG_FLORA_STORAGE_ENCODING; break;
+                        case 80 : status = Status.WRONG_FERMENTER_QUEUE_ENCODING; break;
+                        case 81 : status = Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break;
+                        case 82 : status = Status.FERMENTATION_IN_PROGRESS; break;
+                        case 83 : status = Status.CANNOT_START_MORPHING; break;
+                        case 84 : status = Status.EXCEED_FERMENTER_LIMIT; break;
+                        case 85 : status = Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break;
+                        case 86 : status = Status.CANNOT_UNMORPH; break;
+                        case 87 : status = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break;
+                        case 88 : status = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break;
+                        case 89 : status = Status.BIND_USER_ALREADY_EXISTS; break;
+                        case 90 : status = Status.INPUT_VALIDATION_ERROR; break;
+                        case 91 : status = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break;
+                        case 92 : status = Status.PAY_FOR_BONUS_ROLL_DICE; break;
+                        case 93 : status = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break;
+                        case 94 : status = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break;
+                        case 95 : status = Status.CHEATERS_DETECTED; break;
+                        case 96 : status = Status.INVALID_BADGE_TYPE; break;
+                        case 97 : status = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break;
+                        case 98 : status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break;
                         // Codes with no case here are rejected rather than kept. This includes the
                         // gaps 5 to 8 and 10, negative values, and anything above 98. An unknown
                         // code throws, so the whole reply fails to read instead of carrying an
@@ -142,7 +142,7 @@ namespace Merge.Blade
                         // reader, before a peer may send it.
                         default: reader.ThrowEnumException(typeof(Status), raw); break;
                     }
-                    instance.status = value;
+                    instance.status = status;
                     // Each case ends with continue, so the loop reads the next field header. The
                     // code after the loop runs only once the message has ended.
                     continue;
@@ -152,13 +152,13 @@ namespace Merge.Blade
                         ProtoReader.NoteObject(instance = new ForeignCreateAccountResponse(), reader);
                     }
                     // The string is read as length-prefixed UTF-8 from the current field.
-                    string item = reader.ReadString();
+                    string accountId = reader.ReadString();
                     // A null result leaves any earlier account_id in place, for example one from a
                     // merged instance. A later field 2 with a value replaces the earlier one, so
                     // the last value wins.
-                    if (item != null)
+                    if (accountId != null)
                     {
-                        instance.account_id = item;
+                        instance.account_id = accountId;
                     }
                     // The flag is set whenever field 2 appears, even when the string was not
                     // assigned. On write, the flag alone is not enough: account_id must also be
@@ -195,12 +195,12 @@ namespace Merge.Blade
             // Only the exact type is accepted. A derived instance is refused here instead of being
             // written with this layout, which would silently drop anything the subtype adds.
             if (instance.GetType() != typeof(ForeignLoginResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ForeignLoginResponse), instance.GetType());
-            Status value = instance.status;
+            Status status = instance.status;
             // Field 1 is written on every call, with no presence flag. A reply with status OK
             // (0) still carries an explicit field 1 holding 0. The field header goes out before
             // the value is checked, which is why an unknown Status leaves a header with no value.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            switch (value)
+            switch (status)
             {
                 // Each member is written as its own numeric value. For example, OK goes out
                 // as varint 0 and NO_USER_FOR_UPDATE_REQUEST_COINS as varint 98. Only members listed
@@ -303,20 +303,20 @@ namespace Merge.Blade
                 // already written. The output is left half-written, so callers must not reuse the
                 // writer after this throws. This list must stay in step with the case list in the
                 // reader. Otherwise a value that writes cleanly could fail to read back.
-                default: ProtoWriter.ThrowEnumException(writer, value); break;
+                default: ProtoWriter.ThrowEnumException(writer, status); break;
             }
             // Field 2 is optional. It is written only when the flag is set and the string is
             // non-null. A reply read without field 2 therefore writes back without it, and the
             // flag alone cannot produce a field that has no value.
             if (instance.account_idSpecified)
             {
-                string value2 = instance.account_id;
-                if (value2 != null)
+                string accountId = instance.account_id;
+                if (accountId != null)
                 {
                     // The field header uses the length-delimited wire type, which matches how
                     // field 2 is read as a string.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    ProtoWriter.WriteString(value2, writer);
+                    ProtoWriter.WriteString(accountId, writer);
                 }
             }
             // Stored unknown fields go last, after the known fields. A reply read with extra
