@@ -320,7 +320,6 @@ namespace Merge.Blade {
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
                     break;
             }
-            ;
             // Extension data is appended after the known field, so unknown fields captured by Read
             // are re-emitted and pass through a read/write cycle.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
@@ -714,7 +713,6 @@ namespace Merge.Blade {
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, authorizationType);
                     break;
             }
-            ;
             // Both the Specified flag and a non-null array are required. If the flag is set but
             // the array is null, field 4 is silently left out. An empty array with the flag set is
             // still written, as a zero-length field. Example: a zero-length array gives header (4
