@@ -759,11 +759,10 @@ namespace Merge.Blade
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::NetMessages.ClientInfo mergedClientInfo = Read(clientInfo, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				global::NetMessages.ClientInfo result = mergedClientInfo;
 				// A null result is not assigned, so an existing client_info is never cleared by
 				// this field.
-				if(result != null)
-				obj.client_info = result;
+				if(mergedClientInfo != null)
+				obj.client_info = mergedClientInfo;
 			break;
 			default:
 				if(obj == null)

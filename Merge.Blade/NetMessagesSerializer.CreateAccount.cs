@@ -320,7 +320,7 @@ namespace Merge.Blade
       }
       // Unknown fields kept from an earlier read are written last, after the known fields. This
       // lets a message pass through this code without losing fields it does not understand.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Either fills the given instance or creates one on first need. The returned object is the one
@@ -652,7 +652,7 @@ namespace Merge.Blade
           // re-emits it unchanged.
           default:
             if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new NetMessages.CreateAccountResponse(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       // An empty message still yields a new object. Callers never get null back, even when no
@@ -669,7 +669,7 @@ namespace Merge.Blade
     {
       if (instance.GetType() != typeof(NetMessages.CreateInvitationRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.CreateInvitationRequest), instance.GetType());
 
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Every field is unknown to this type, so all of them go into extension data. This preserves
@@ -685,7 +685,7 @@ namespace Merge.Blade
           // the same way as for the account reply.
           default:
             if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new NetMessages.CreateInvitationRequest(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       // An empty input still returns a fresh instance rather than null.

@@ -504,7 +504,7 @@ namespace Merge.Blade
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // An unsigned varint uses 7 bits per byte. For example, 300 is sent as AC 02 after the
             // key byte 08, and the largest value, 4294967295, takes five bytes.
-            ProtoWriter.WriteUInt32((uint)(groupId), writer);
+            ProtoWriter.WriteUInt32(groupId, writer);
             // Stored unknown fields follow the group number, as in the response.
             ProtoWriter.AppendExtensionData(obj, writer);
         }

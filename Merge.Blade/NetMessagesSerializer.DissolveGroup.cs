@@ -322,7 +322,7 @@ namespace Merge.Blade {
             }
             // Extension data is appended after the known field, so unknown fields captured by Read
             // are re-emitted and pass through a read/write cycle.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         
         /// <summary>
@@ -737,7 +737,7 @@ namespace Merge.Blade {
             }
             // Unknown fields kept from an earlier read are appended after all known fields. The
             // known fields always go out first, in ascending field-number order.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)(obj)), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
 }

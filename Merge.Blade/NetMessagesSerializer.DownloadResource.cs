@@ -172,7 +172,7 @@ namespace Merge.Blade {
             // Only the exact DownloadResourceResponse type is accepted; a subclass would lose its
             // own fields in this hand-written layout, so it fails instead of being written as the
             // base type.
-            if ((((object)(value)).GetType() != typeof(NetMessages.DownloadResourceResponse))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.DownloadResourceResponse), ((object)(value)).GetType()); }
+            if ((value.GetType() != typeof(NetMessages.DownloadResourceResponse))) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.DownloadResourceResponse), value.GetType()); }
             NetMessages.Status status = value.status;
             // Status is always written, even when it is OK (0), so a reader always
             // sees field 1 and never has to guess a default for it.
@@ -486,7 +486,7 @@ namespace Merge.Blade {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     // resource_version is signed and written with WriteInt32. A negative version
                     // is sign-extended and takes 10 bytes on the wire.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)(resourceVersion), dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(resourceVersion, dest);
                 }
             }
             if (value.chunk_indexSpecified) {
@@ -495,14 +495,14 @@ namespace Merge.Blade {
                 uint chunkIndex = value.chunk_index;
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(chunkIndex), dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32(chunkIndex, dest);
                 }
             }
             if (value.chunk_countSpecified) {
                 uint chunkCount = value.chunk_count;
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(chunkCount), dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32(chunkCount, dest);
                 }
             }
             if (value.dataSpecified) {
@@ -520,7 +520,7 @@ namespace Merge.Blade {
                     // The checksum uses Fixed32, so it always takes 4 bytes; a varint would often
                     // take 5 for a value above 2^28, which is common for CRC32 output.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest);
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(chunkCrc32), dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32(chunkCrc32, dest);
                 }
             }
             if (value.download_idSpecified) {
@@ -529,7 +529,7 @@ namespace Merge.Blade {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     // download_id is an unsigned varint as well, so ids below 128 take a single
                     // byte on the wire.
-                    ProtoBuf.ProtoWriter.WriteUInt32((uint)(downloadId), dest);
+                    ProtoBuf.ProtoWriter.WriteUInt32(downloadId, dest);
                 }
             }
             // Unknown fields kept from an earlier read are written after all known fields, so a

@@ -48,7 +48,7 @@ reader.AppendExtensionData(obj);
 		{
 			// Only this exact type is accepted. A derived instance would carry members this writer
 			// knows nothing about, so it throws instead of silently dropping them.
-			if(((object)obj).GetType()!= typeof(global::NetMessages.EndFacebookPublicationRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.EndFacebookPublicationRequest), ((object)obj).GetType());
+			if(obj.GetType()!= typeof(global::NetMessages.EndFacebookPublicationRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.EndFacebookPublicationRequest), obj.GetType());
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
 		}
 		/// <summary>
@@ -332,7 +332,7 @@ reader.AppendExtensionData(obj);
 		{
 			// Derived instances are refused. Writing them as the base type would leave out their
 			// extra members without any warning.
-			if(((object)obj).GetType()!= typeof(global::NetMessages.EndFacebookPublicationResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.EndFacebookPublicationResponse), ((object)obj).GetType());
+			if(obj.GetType()!= typeof(global::NetMessages.EndFacebookPublicationResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.EndFacebookPublicationResponse), obj.GetType());
 			global::NetMessages.Status status = obj.status;
 			// The header goes out before the value is checked. The switch below must therefore
 			// write exactly one varint for every accepted status.

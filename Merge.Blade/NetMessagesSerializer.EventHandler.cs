@@ -17,7 +17,7 @@ namespace Merge.Blade {
 					// tracking sees the same object that is returned.
 					if(message == null) {
 						NetMessages.EndFacebookPublicationResponse created;
-						ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.EndFacebookPublicationResponse()), reader);
+						ProtoBuf.ProtoReader.NoteObject(created = new NetMessages.EndFacebookPublicationResponse(), reader);
 						message = created;
 					}
 					var raw = (reader.ReadInt32());
@@ -221,36 +221,36 @@ namespace Merge.Blade {
 				} else {
 					if(message == null) {
 						NetMessages.EndFacebookPublicationResponse created;
-						ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.EndFacebookPublicationResponse()), reader);
+						ProtoBuf.ProtoReader.NoteObject(created = new NetMessages.EndFacebookPublicationResponse(), reader);
 						message = created;
 					}
 					// Keeping unrecognised fields lets a newer peer's data pass through unchanged.
 					// The Write methods replay it with AppendExtensionData.
-					reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+					reader.AppendExtensionData(message);
 				}
 			}
 			// An empty stream, or one whose first header is 0, still yields a fresh, registered
 			// instance instead of null. Status then keeps its field default.
 			if(message == null) {
 				NetMessages.EndFacebookPublicationResponse created;
-				ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.EndFacebookPublicationResponse()), reader);
+				ProtoBuf.ProtoReader.NoteObject(created = new NetMessages.EndFacebookPublicationResponse(), reader);
 				message = created;
 			}
-			return (NetMessages.EndFacebookPublicationResponse)(message);
+			return message;
 		}
 		private static void Write(NetMessages.EventHandler value, ProtoBuf.ProtoWriter writer) {
 			// The field header goes out before the value is checked. If the value is rejected, the
 			// writer already holds a header with no payload, so the exception has to end this
 			// write.
-			ProtoBuf.ProtoWriter.WriteFieldHeader((int)(1), ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Only 1 and 2 are valid on the wire. Zero, the enum default, is rejected, so an unset
 			// EventHandler cannot be serialized.
-			if((NetMessages.EventHandler)(value) == (NetMessages.EventHandler)(1)) {
+			if(value == (NetMessages.EventHandler)(1)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
-			} else if((NetMessages.EventHandler)(value) == (NetMessages.EventHandler)(2)) {
+			} else if(value == (NetMessages.EventHandler)(2)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
 			} else {
-				ProtoBuf.ProtoWriter.ThrowEnumException((ProtoBuf.ProtoWriter)(writer), (object)(value));
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 			}
 		}
 		/// <summary>
@@ -260,9 +260,9 @@ namespace Merge.Blade {
 		private static NetMessages.EventHandler Read(NetMessages.EventHandler value, ProtoBuf.ProtoReader reader) {
 			NetMessages.EventHandler result;
 			var raw = (reader.ReadInt32());
-			if((int)(raw) == 1) {
+			if(raw == 1) {
 				result = (NetMessages.EventHandler)1;
-			} else if((int)(raw) == 2) {
+			} else if(raw == 2) {
 				result = (NetMessages.EventHandler)2;
 			} else {
 				// The compiler needs result to be definitely assigned on every path. The default
@@ -270,29 +270,29 @@ namespace Merge.Blade {
 				result = default(NetMessages.EventHandler);
 				reader.ThrowEnumException(typeof(NetMessages.EventHandler), raw);
 			}
-			return (NetMessages.EventHandler)(result);
+			return result;
 		}
 		private static void Write(NetMessages.FloatAttribute message, ProtoBuf.ProtoWriter writer) {
 			// Only the exact type may be written. A derived instance throws, because fields
 			// declared on the subclass would otherwise be dropped without notice.
 			if((object)(((object)message).GetType()) != (object)(typeof(NetMessages.FloatAttribute))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((System.Type)(typeof(NetMessages.FloatAttribute)), (System.Type)(((object)message).GetType()));
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.FloatAttribute), message.GetType());
 			}
 			string key = message.key;
 			// A null key is omitted entirely rather than written as an empty string. The reader
 			// then leaves key at whatever the constructor set.
 			if(key != null) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader((int)(1), ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString((string)(key), (ProtoBuf.ProtoWriter)(writer));
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(key, writer);
 			}
 			// value is always written, even when it is 0. It takes a Fixed32 header plus 4 bytes,
 			// so this field always costs 5 bytes on the wire.
 			float value = message.value;
-			ProtoBuf.ProtoWriter.WriteFieldHeader((int)(2), ProtoBuf.WireType.Fixed32, writer);
-			ProtoBuf.ProtoWriter.WriteSingle((float)(value), (ProtoBuf.ProtoWriter)(writer));
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+			ProtoBuf.ProtoWriter.WriteSingle(value, writer);
 			// Extension data goes last, after the known fields 1 and 2, so the unknown fields
 			// picked up on read are written back out.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message), (ProtoBuf.ProtoWriter)(writer));
+			ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 		}
 		/// <summary>
 		/// This mirrors the FloatAttribute writer: field 1 is the string key, field 2 is the
@@ -305,7 +305,7 @@ namespace Merge.Blade {
 				if(field == 1) {
 					if(message == null) {
 						NetMessages.FloatAttribute created;
-						ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.FloatAttribute()), reader);
+						ProtoBuf.ProtoReader.NoteObject(created = new NetMessages.FloatAttribute(), reader);
 						message = created;
 					}
 					string key = reader.ReadString();
@@ -319,7 +319,7 @@ namespace Merge.Blade {
 					// in the stream.
 					if(message == null) {
 						NetMessages.FloatAttribute created;
-						ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.FloatAttribute()), reader);
+						ProtoBuf.ProtoReader.NoteObject(created = new NetMessages.FloatAttribute(), reader);
 						message = created;
 					}
 					float value = reader.ReadSingle();
@@ -327,20 +327,20 @@ namespace Merge.Blade {
 				} else {
 					if(message == null) {
 						NetMessages.FloatAttribute created;
-						ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.FloatAttribute()), reader);
+						ProtoBuf.ProtoReader.NoteObject(created = new NetMessages.FloatAttribute(), reader);
 						message = created;
 					}
-					reader.AppendExtensionData((ProtoBuf.IExtensible)(message));
+					reader.AppendExtensionData(message);
 				}
 			}
 			// A message with no fields still returns an instance, with key and value at their
 			// constructor defaults.
 			if(message == null) {
 				NetMessages.FloatAttribute created;
-				ProtoBuf.ProtoReader.NoteObject((object)(created = new NetMessages.FloatAttribute()), reader);
+				ProtoBuf.ProtoReader.NoteObject(created = new NetMessages.FloatAttribute(), reader);
 				message = created;
 			}
-			return (NetMessages.FloatAttribute)(message);
+			return message;
 		}
 		/// <summary>
 		/// Writes the status as field 1, then the account id as field 2 when it is present, then
@@ -350,12 +350,12 @@ namespace Merge.Blade {
 			// The exact-type rule is the same as for FloatAttribute. A subclass instance throws
 			// instead of losing its extra members.
 			if((object)(((object)message).GetType()) != (object)(typeof(NetMessages.ForeignCreateAccountResponse))) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype((System.Type)(typeof(NetMessages.ForeignCreateAccountResponse)), (System.Type)(((object)message).GetType()));
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.ForeignCreateAccountResponse), message.GetType());
 			}
 			// The status is copied once into a local, so every comparison below tests the same
 			// value.
-			var status = (NetMessages.Status)(message.status);
-			ProtoBuf.ProtoWriter.WriteFieldHeader((int)(1), ProtoBuf.WireType.Variant, writer);
+			var status = message.status;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// The accepted set is 0 to 4, 9 and 11 to 98, the same as the
 			// EndFacebookPublicationResponse reader. A status of 5 to 8 or 10 throws here instead
 			// of being sent. Any value added to Status must be added to both chains.
@@ -550,7 +550,7 @@ namespace Merge.Blade {
 			} else {
 				// An unlisted status throws after the field 1 header has been written. The partial
 				// output must be discarded by the caller.
-				ProtoBuf.ProtoWriter.ThrowEnumException((ProtoBuf.ProtoWriter)(writer), (object)(status));
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, status);
 			}
 			// Both conditions are needed. The Specified flag alone does not prevent a null string,
 			// and a null id is skipped even when the flag is set. When the id is omitted, field 2
@@ -558,12 +558,12 @@ namespace Merge.Blade {
 			if(message.account_idSpecified) {
 				string accountId = message.account_id;
 				if(accountId != null) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader((int)(2), ProtoBuf.WireType.String, writer);
-					ProtoBuf.ProtoWriter.WriteString((string)(accountId), (ProtoBuf.ProtoWriter)(writer));
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(accountId, writer);
 				}
 			}
 			// Extension data carried over from a read is replayed after field 2.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)(message), (ProtoBuf.ProtoWriter)(writer));
+			ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 		}
 	}
 }

@@ -322,7 +322,7 @@ namespace Merge.Blade
             // Stored unknown fields go last, after the known fields. A reply read with extra
             // fields therefore writes them back out. Readers go by field number, not position, so
             // this order does not change what they see.
-            ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+            ProtoWriter.AppendExtensionData(instance, writer);
         }
     }
 }
