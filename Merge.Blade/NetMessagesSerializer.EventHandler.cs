@@ -359,193 +359,193 @@ namespace Merge.Blade {
 			// The accepted set is 0 to 4, 9 and 11 to 98, the same as the
 			// EndFacebookPublicationResponse reader. A status of 5 to 8 or 10 throws here instead
 			// of being sent. Any value added to Status must be added to both chains.
-			if((NetMessages.Status)(status) == (NetMessages.Status)(0)) {
+			if(status == (NetMessages.Status)(0)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(1)) {
+			} else if(status == (NetMessages.Status)(1)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(2)) {
+			} else if(status == (NetMessages.Status)(2)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(3)) {
+			} else if(status == (NetMessages.Status)(3)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(4)) {
+			} else if(status == (NetMessages.Status)(4)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(9)) {
+			} else if(status == (NetMessages.Status)(9)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(11)) {
+			} else if(status == (NetMessages.Status)(11)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(12)) {
+			} else if(status == (NetMessages.Status)(12)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(13)) {
+			} else if(status == (NetMessages.Status)(13)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(14)) {
+			} else if(status == (NetMessages.Status)(14)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(15)) {
+			} else if(status == (NetMessages.Status)(15)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(16)) {
+			} else if(status == (NetMessages.Status)(16)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(16), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(17)) {
+			} else if(status == (NetMessages.Status)(17)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(17), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(18)) {
+			} else if(status == (NetMessages.Status)(18)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(18), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(19)) {
+			} else if(status == (NetMessages.Status)(19)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(19), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(20)) {
+			} else if(status == (NetMessages.Status)(20)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(20), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(21)) {
+			} else if(status == (NetMessages.Status)(21)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(21), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(22)) {
+			} else if(status == (NetMessages.Status)(22)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(22), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(23)) {
+			} else if(status == (NetMessages.Status)(23)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(23), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(24)) {
+			} else if(status == (NetMessages.Status)(24)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(24), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(25)) {
+			} else if(status == (NetMessages.Status)(25)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(25), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(26)) {
+			} else if(status == (NetMessages.Status)(26)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(26), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(27)) {
+			} else if(status == (NetMessages.Status)(27)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(27), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(28)) {
+			} else if(status == (NetMessages.Status)(28)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(28), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(29)) {
+			} else if(status == (NetMessages.Status)(29)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(29), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(30)) {
+			} else if(status == (NetMessages.Status)(30)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(30), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(31)) {
+			} else if(status == (NetMessages.Status)(31)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(31), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(32)) {
+			} else if(status == (NetMessages.Status)(32)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(32), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(33)) {
+			} else if(status == (NetMessages.Status)(33)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(33), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(34)) {
+			} else if(status == (NetMessages.Status)(34)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(34), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(35)) {
+			} else if(status == (NetMessages.Status)(35)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(35), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(36)) {
+			} else if(status == (NetMessages.Status)(36)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(36), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(37)) {
+			} else if(status == (NetMessages.Status)(37)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(37), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(38)) {
+			} else if(status == (NetMessages.Status)(38)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(38), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(39)) {
+			} else if(status == (NetMessages.Status)(39)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(39), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(40)) {
+			} else if(status == (NetMessages.Status)(40)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(40), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(41)) {
+			} else if(status == (NetMessages.Status)(41)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(41), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(42)) {
+			} else if(status == (NetMessages.Status)(42)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(42), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(43)) {
+			} else if(status == (NetMessages.Status)(43)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(43), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(44)) {
+			} else if(status == (NetMessages.Status)(44)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(44), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(45)) {
+			} else if(status == (NetMessages.Status)(45)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(45), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(46)) {
+			} else if(status == (NetMessages.Status)(46)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(46), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(47)) {
+			} else if(status == (NetMessages.Status)(47)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(47), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(48)) {
+			} else if(status == (NetMessages.Status)(48)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(48), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(49)) {
+			} else if(status == (NetMessages.Status)(49)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(49), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(50)) {
+			} else if(status == (NetMessages.Status)(50)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(50), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(51)) {
+			} else if(status == (NetMessages.Status)(51)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(51), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(52)) {
+			} else if(status == (NetMessages.Status)(52)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(52), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(53)) {
+			} else if(status == (NetMessages.Status)(53)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(53), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(54)) {
+			} else if(status == (NetMessages.Status)(54)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(54), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(55)) {
+			} else if(status == (NetMessages.Status)(55)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(55), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(56)) {
+			} else if(status == (NetMessages.Status)(56)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(56), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(57)) {
+			} else if(status == (NetMessages.Status)(57)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(57), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(58)) {
+			} else if(status == (NetMessages.Status)(58)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(58), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(59)) {
+			} else if(status == (NetMessages.Status)(59)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(59), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(60)) {
+			} else if(status == (NetMessages.Status)(60)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(60), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(61)) {
+			} else if(status == (NetMessages.Status)(61)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(61), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(62)) {
+			} else if(status == (NetMessages.Status)(62)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(62), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(63)) {
+			} else if(status == (NetMessages.Status)(63)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(63), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(64)) {
+			} else if(status == (NetMessages.Status)(64)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(64), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(65)) {
+			} else if(status == (NetMessages.Status)(65)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(65), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(66)) {
+			} else if(status == (NetMessages.Status)(66)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(66), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(67)) {
+			} else if(status == (NetMessages.Status)(67)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(67), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(68)) {
+			} else if(status == (NetMessages.Status)(68)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(68), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(69)) {
+			} else if(status == (NetMessages.Status)(69)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(69), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(70)) {
+			} else if(status == (NetMessages.Status)(70)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(70), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(71)) {
+			} else if(status == (NetMessages.Status)(71)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(71), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(72)) {
+			} else if(status == (NetMessages.Status)(72)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(72), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(73)) {
+			} else if(status == (NetMessages.Status)(73)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(73), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(74)) {
+			} else if(status == (NetMessages.Status)(74)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(74), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(75)) {
+			} else if(status == (NetMessages.Status)(75)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(75), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(76)) {
+			} else if(status == (NetMessages.Status)(76)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(76), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(77)) {
+			} else if(status == (NetMessages.Status)(77)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(77), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(78)) {
+			} else if(status == (NetMessages.Status)(78)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(78), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(79)) {
+			} else if(status == (NetMessages.Status)(79)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(79), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(80)) {
+			} else if(status == (NetMessages.Status)(80)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(80), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(81)) {
+			} else if(status == (NetMessages.Status)(81)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(81), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(82)) {
+			} else if(status == (NetMessages.Status)(82)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(82), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(83)) {
+			} else if(status == (NetMessages.Status)(83)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(83), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(84)) {
+			} else if(status == (NetMessages.Status)(84)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(84), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(85)) {
+			} else if(status == (NetMessages.Status)(85)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(85), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(86)) {
+			} else if(status == (NetMessages.Status)(86)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(86), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(87)) {
+			} else if(status == (NetMessages.Status)(87)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(87), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(88)) {
+			} else if(status == (NetMessages.Status)(88)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(88), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(89)) {
+			} else if(status == (NetMessages.Status)(89)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(89), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(90)) {
+			} else if(status == (NetMessages.Status)(90)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(90), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(91)) {
+			} else if(status == (NetMessages.Status)(91)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(91), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(92)) {
+			} else if(status == (NetMessages.Status)(92)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(92), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(93)) {
+			} else if(status == (NetMessages.Status)(93)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(93), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(94)) {
+			} else if(status == (NetMessages.Status)(94)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(94), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(95)) {
+			} else if(status == (NetMessages.Status)(95)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(95), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(96)) {
+			} else if(status == (NetMessages.Status)(96)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(96), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(97)) {
+			} else if(status == (NetMessages.Status)(97)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(97), writer);
-			} else if((NetMessages.Status)(status) == (NetMessages.Status)(98)) {
+			} else if(status == (NetMessages.Status)(98)) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(98), writer);
 			} else {
 				// An unlisted status throws after the field 1 header has been written. The partial
