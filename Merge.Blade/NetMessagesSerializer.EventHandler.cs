@@ -359,193 +359,193 @@ namespace Merge.Blade {
 			// The accepted set is 0 to 4, 9 and 11 to 98, the same as the
 			// EndFacebookPublicationResponse reader. A status of 5 to 8 or 10 throws here instead
 			// of being sent. Any value added to Status must be added to both chains.
-			if(status == (NetMessages.Status)(0)) {
+			if(status == NetMessages.Status.OK) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(0), writer);
-			} else if(status == (NetMessages.Status)(1)) {
+			} else if(status == NetMessages.Status.GENERAL_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(1), writer);
-			} else if(status == (NetMessages.Status)(2)) {
+			} else if(status == NetMessages.Status.INTERNAL_SERVER_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(2), writer);
-			} else if(status == (NetMessages.Status)(3)) {
+			} else if(status == NetMessages.Status.ACCESS_DENIED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(3), writer);
-			} else if(status == (NetMessages.Status)(4)) {
+			} else if(status == NetMessages.Status.NOT_SUFFICIENT_BALANCE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(4), writer);
-			} else if(status == (NetMessages.Status)(9)) {
+			} else if(status == NetMessages.Status.INVALID_DATA) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(9), writer);
-			} else if(status == (NetMessages.Status)(11)) {
+			} else if(status == NetMessages.Status.WAIT) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(11), writer);
-			} else if(status == (NetMessages.Status)(12)) {
+			} else if(status == NetMessages.Status.CARD_IS_REQUIRED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(12), writer);
-			} else if(status == (NetMessages.Status)(13)) {
+			} else if(status == NetMessages.Status.YOU_ARE_BLOCKED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(13), writer);
-			} else if(status == (NetMessages.Status)(14)) {
+			} else if(status == NetMessages.Status.MAINTENANCE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(14), writer);
-			} else if(status == (NetMessages.Status)(15)) {
+			} else if(status == NetMessages.Status.CUSTOM_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(15), writer);
-			} else if(status == (NetMessages.Status)(16)) {
+			} else if(status == NetMessages.Status.NO_ITEM_IN_MARKET) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(16), writer);
-			} else if(status == (NetMessages.Status)(17)) {
+			} else if(status == NetMessages.Status.INVALID_CURRENCY) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(17), writer);
-			} else if(status == (NetMessages.Status)(18)) {
+			} else if(status == NetMessages.Status.COIN_END_CROP_WARNING) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(18), writer);
-			} else if(status == (NetMessages.Status)(19)) {
+			} else if(status == NetMessages.Status.UPGRADE_GAME) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(19), writer);
-			} else if(status == (NetMessages.Status)(20)) {
+			} else if(status == NetMessages.Status.RESTORE_REQUIRED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(20), writer);
-			} else if(status == (NetMessages.Status)(21)) {
+			} else if(status == NetMessages.Status.INVALID_TARGET) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(21), writer);
-			} else if(status == (NetMessages.Status)(22)) {
+			} else if(status == NetMessages.Status.BONUSES_ARE_REQUIRED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(22), writer);
-			} else if(status == (NetMessages.Status)(23)) {
+			} else if(status == NetMessages.Status.DYNAMIC_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(23), writer);
-			} else if(status == (NetMessages.Status)(24)) {
+			} else if(status == NetMessages.Status.DEPRECATED_FUNCTIONALITY) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(24), writer);
-			} else if(status == (NetMessages.Status)(25)) {
+			} else if(status == NetMessages.Status.OPERATION_COST_SUSPICIOUS) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(25), writer);
-			} else if(status == (NetMessages.Status)(26)) {
+			} else if(status == NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(26), writer);
-			} else if(status == (NetMessages.Status)(27)) {
+			} else if(status == NetMessages.Status.INVALID_CAPTCHA_RESPONSE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(27), writer);
-			} else if(status == (NetMessages.Status)(28)) {
+			} else if(status == NetMessages.Status.FRACTION_BALANCE_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(28), writer);
-			} else if(status == (NetMessages.Status)(29)) {
+			} else if(status == NetMessages.Status.TRY_AGAIN) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(29), writer);
-			} else if(status == (NetMessages.Status)(30)) {
+			} else if(status == NetMessages.Status.LIMIT_OVERFLOW) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(30), writer);
-			} else if(status == (NetMessages.Status)(31)) {
+			} else if(status == NetMessages.Status.OVERRIDE_VERSION) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(31), writer);
-			} else if(status == (NetMessages.Status)(32)) {
+			} else if(status == NetMessages.Status.CONFLICT) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(32), writer);
-			} else if(status == (NetMessages.Status)(33)) {
+			} else if(status == NetMessages.Status.OUTDATED_CLIENT) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(33), writer);
-			} else if(status == (NetMessages.Status)(34)) {
+			} else if(status == NetMessages.Status.REQUIREMENT_NOT_MATCHED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(34), writer);
-			} else if(status == (NetMessages.Status)(35)) {
+			} else if(status == NetMessages.Status.INVALID_INVENTORY_ITEM) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(35), writer);
-			} else if(status == (NetMessages.Status)(36)) {
+			} else if(status == NetMessages.Status.BLADE_OPERATION_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(36), writer);
-			} else if(status == (NetMessages.Status)(37)) {
+			} else if(status == NetMessages.Status.UPGRADE_STATISTICS_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(37), writer);
-			} else if(status == (NetMessages.Status)(38)) {
+			} else if(status == NetMessages.Status.KEY_OWN_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(38), writer);
-			} else if(status == (NetMessages.Status)(39)) {
+			} else if(status == NetMessages.Status.RESET_API_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(39), writer);
-			} else if(status == (NetMessages.Status)(40)) {
+			} else if(status == NetMessages.Status.API_RESET_DATA) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(40), writer);
-			} else if(status == (NetMessages.Status)(41)) {
+			} else if(status == NetMessages.Status.INVALID_SUBSCIPTION) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(41), writer);
-			} else if(status == (NetMessages.Status)(42)) {
+			} else if(status == NetMessages.Status.INVALID_SUBSCIPTION_TYPE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(42), writer);
-			} else if(status == (NetMessages.Status)(43)) {
+			} else if(status == NetMessages.Status.INVALID_SUBSCIPTION_PACK) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(43), writer);
-			} else if(status == (NetMessages.Status)(44)) {
+			} else if(status == NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(44), writer);
-			} else if(status == (NetMessages.Status)(45)) {
+			} else if(status == NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(45), writer);
-			} else if(status == (NetMessages.Status)(46)) {
+			} else if(status == NetMessages.Status.GRAB_TUTORIAL_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(46), writer);
-			} else if(status == (NetMessages.Status)(47)) {
+			} else if(status == NetMessages.Status.TUTORIAL_BEING_GRABBED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(47), writer);
-			} else if(status == (NetMessages.Status)(48)) {
+			} else if(status == NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(48), writer);
-			} else if(status == (NetMessages.Status)(49)) {
+			} else if(status == NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(49), writer);
-			} else if(status == (NetMessages.Status)(50)) {
+			} else if(status == NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(50), writer);
-			} else if(status == (NetMessages.Status)(51)) {
+			} else if(status == NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(51), writer);
-			} else if(status == (NetMessages.Status)(52)) {
+			} else if(status == NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(52), writer);
-			} else if(status == (NetMessages.Status)(53)) {
+			} else if(status == NetMessages.Status.NO_FRIENDS_LIST) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(53), writer);
-			} else if(status == (NetMessages.Status)(54)) {
+			} else if(status == NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(54), writer);
-			} else if(status == (NetMessages.Status)(55)) {
+			} else if(status == NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(55), writer);
-			} else if(status == (NetMessages.Status)(56)) {
+			} else if(status == NetMessages.Status.INVALID_SERVICE_ACCOUNT) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(56), writer);
-			} else if(status == (NetMessages.Status)(57)) {
+			} else if(status == NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(57), writer);
-			} else if(status == (NetMessages.Status)(58)) {
+			} else if(status == NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(58), writer);
-			} else if(status == (NetMessages.Status)(59)) {
+			} else if(status == NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(59), writer);
-			} else if(status == (NetMessages.Status)(60)) {
+			} else if(status == NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(60), writer);
-			} else if(status == (NetMessages.Status)(61)) {
+			} else if(status == NetMessages.Status.INVALID_PAY_GATE_VALUE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(61), writer);
-			} else if(status == (NetMessages.Status)(62)) {
+			} else if(status == NetMessages.Status.API_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(62), writer);
-			} else if(status == (NetMessages.Status)(63)) {
+			} else if(status == NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(63), writer);
-			} else if(status == (NetMessages.Status)(64)) {
+			} else if(status == NetMessages.Status.LEADBOLT_API_TOKEN_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(64), writer);
-			} else if(status == (NetMessages.Status)(65)) {
+			} else if(status == NetMessages.Status.INVALID_ITEM_BITE_ID) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(65), writer);
-			} else if(status == (NetMessages.Status)(66)) {
+			} else if(status == NetMessages.Status.INVALID_AMONUT_FOR_ACTION) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(66), writer);
-			} else if(status == (NetMessages.Status)(67)) {
+			} else if(status == NetMessages.Status.STORE_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(67), writer);
-			} else if(status == (NetMessages.Status)(68)) {
+			} else if(status == NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(68), writer);
-			} else if(status == (NetMessages.Status)(69)) {
+			} else if(status == NetMessages.Status.NO_FREE_ML_ORDER) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(69), writer);
-			} else if(status == (NetMessages.Status)(70)) {
+			} else if(status == NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(70), writer);
-			} else if(status == (NetMessages.Status)(71)) {
+			} else if(status == NetMessages.Status.INVALID_FIGHT_ACTION) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(71), writer);
-			} else if(status == (NetMessages.Status)(72)) {
+			} else if(status == NetMessages.Status.INVALID_FAST_FIGHT_COST) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(72), writer);
-			} else if(status == (NetMessages.Status)(73)) {
+			} else if(status == NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(73), writer);
-			} else if(status == (NetMessages.Status)(74)) {
+			} else if(status == NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(74), writer);
-			} else if(status == (NetMessages.Status)(75)) {
+			} else if(status == NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(75), writer);
-			} else if(status == (NetMessages.Status)(76)) {
+			} else if(status == NetMessages.Status.ACTION_NEED_TO_BE_REJECTED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(76), writer);
-			} else if(status == (NetMessages.Status)(77)) {
+			} else if(status == NetMessages.Status.UP_BOMB_FOR_CROP) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(77), writer);
-			} else if(status == (NetMessages.Status)(78)) {
+			} else if(status == NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(78), writer);
-			} else if(status == (NetMessages.Status)(79)) {
+			} else if(status == NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(79), writer);
-			} else if(status == (NetMessages.Status)(80)) {
+			} else if(status == NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(80), writer);
-			} else if(status == (NetMessages.Status)(81)) {
+			} else if(status == NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(81), writer);
-			} else if(status == (NetMessages.Status)(82)) {
+			} else if(status == NetMessages.Status.FERMENTATION_IN_PROGRESS) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(82), writer);
-			} else if(status == (NetMessages.Status)(83)) {
+			} else if(status == NetMessages.Status.CANNOT_START_MORPHING) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(83), writer);
-			} else if(status == (NetMessages.Status)(84)) {
+			} else if(status == NetMessages.Status.EXCEED_FERMENTER_LIMIT) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(84), writer);
-			} else if(status == (NetMessages.Status)(85)) {
+			} else if(status == NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(85), writer);
-			} else if(status == (NetMessages.Status)(86)) {
+			} else if(status == NetMessages.Status.CANNOT_UNMORPH) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(86), writer);
-			} else if(status == (NetMessages.Status)(87)) {
+			} else if(status == NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(87), writer);
-			} else if(status == (NetMessages.Status)(88)) {
+			} else if(status == NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(88), writer);
-			} else if(status == (NetMessages.Status)(89)) {
+			} else if(status == NetMessages.Status.BIND_USER_ALREADY_EXISTS) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(89), writer);
-			} else if(status == (NetMessages.Status)(90)) {
+			} else if(status == NetMessages.Status.INPUT_VALIDATION_ERROR) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(90), writer);
-			} else if(status == (NetMessages.Status)(91)) {
+			} else if(status == NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(91), writer);
-			} else if(status == (NetMessages.Status)(92)) {
+			} else if(status == NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(92), writer);
-			} else if(status == (NetMessages.Status)(93)) {
+			} else if(status == NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(93), writer);
-			} else if(status == (NetMessages.Status)(94)) {
+			} else if(status == NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(94), writer);
-			} else if(status == (NetMessages.Status)(95)) {
+			} else if(status == NetMessages.Status.CHEATERS_DETECTED) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(95), writer);
-			} else if(status == (NetMessages.Status)(96)) {
+			} else if(status == NetMessages.Status.INVALID_BADGE_TYPE) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(96), writer);
-			} else if(status == (NetMessages.Status)(97)) {
+			} else if(status == NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(97), writer);
-			} else if(status == (NetMessages.Status)(98)) {
+			} else if(status == NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS) {
 				ProtoBuf.ProtoWriter.WriteInt32((int)(98), writer);
 			} else {
 				// An unlisted status throws after the field 1 header has been written. The partial
