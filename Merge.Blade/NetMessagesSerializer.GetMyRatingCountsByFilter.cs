@@ -10,12 +10,12 @@ namespace Merge.Blade
        /// </summary>
        static global::NetMessages.GetMyGroupsResponse Read(global::NetMessages.GetMyGroupsResponse obj, global::ProtoBuf.ProtoReader source)
        {
-           int num;
+           int field;
            // ReadFieldHeader returns 0 at the end of this message or sub-message, which ends the
            // loop. Field numbers are always positive, so any value above zero is a real field.
-           while ((num = source.ReadFieldHeader()) > 0)
+           while ((field = source.ReadFieldHeader()) > 0)
            {
-               switch (num)
+               switch (field)
                {
                    default:
                        // Every branch repeats this lazy creation because any field may be the
@@ -23,9 +23,9 @@ namespace Merge.Blade
                        // can track the new instance as the root or for reference handling.
                        if (obj == null)
                        {
-                           global::NetMessages.GetMyGroupsResponse newobj = new global::NetMessages.GetMyGroupsResponse();
-                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-                           obj = newobj;
+                           global::NetMessages.GetMyGroupsResponse created = new global::NetMessages.GetMyGroupsResponse();
+                           global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                           obj = created;
                        }
                        // Unknown field numbers are kept as extension data rather than dropped, so
                        // a newer peer's fields survive a read and later write of the same object.
@@ -34,20 +34,20 @@ namespace Merge.Blade
                    case 1:
                        if (obj == null)
                        {
-                           global::NetMessages.GetMyGroupsResponse newobj = new global::NetMessages.GetMyGroupsResponse();
-                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-                           obj = newobj;
+                           global::NetMessages.GetMyGroupsResponse created = new global::NetMessages.GetMyGroupsResponse();
+                           global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                           obj = created;
                        }
                        // The list is taken from the object, so values read now are appended after
                        // any ids already present. A repeated field split across several runs in
                        // the stream therefore accumulates rather than overwriting.
-                       var list = obj.group_id;
+                       var groupIds = obj.group_id;
                        // If group_id is null, a fresh list is created here, but this code never
                        // assigns it back to obj.group_id. Whether those values reach the object
                        // depends on how group_id is declared, which this file does not show.
-                       if (list == null)
+                       if (groupIds == null)
                        {
-                           list = new System.Collections.Generic.List<uint>();
+                           groupIds = new System.Collections.Generic.List<uint>();
                        }
                        // A repeated uint field can arrive unpacked, as one varint per header, or
                        // packed, as one length-delimited block. The wire type of the current
@@ -59,26 +59,26 @@ namespace Merge.Blade
                            // number can be consumed in a tight loop. When the next header belongs
                            // to another field, TryReadFieldHeader leaves it unconsumed and the
                            // outer loop handles it.
-                           int num2 = source.FieldNumber;
+                           int fieldNumber = source.FieldNumber;
                            do
                            {
-                               list.Add(source.ReadUInt32());
+                               groupIds.Add(source.ReadUInt32());
                            }
-                           while (source.TryReadFieldHeader(num2));
+                           while (source.TryReadFieldHeader(fieldNumber));
                        }
                        else
                        {
                            // Packed form: StartSubItem limits reading to the declared length.
                            // HasSubValue keeps returning true until those bytes are used up, so a
                            // block of length 0 adds nothing to the list.
-                           global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                            {
-                               list.Add(source.ReadUInt32());
+                               groupIds.Add(source.ReadUInt32());
                            }
                            // EndSubItem must pair with StartSubItem, or the reader's position and
                            // nesting state would be wrong for the fields that follow.
-                           global::ProtoBuf.ProtoReader.EndSubItem(value, source);
+                           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                        }
                        break;
                }
@@ -87,9 +87,9 @@ namespace Merge.Blade
            // rather than null.
            if (obj == null)
            {
-               global::NetMessages.GetMyGroupsResponse newobj = new global::NetMessages.GetMyGroupsResponse();
-               global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-               obj = newobj;
+               global::NetMessages.GetMyGroupsResponse created = new global::NetMessages.GetMyGroupsResponse();
+               global::ProtoBuf.ProtoReader.NoteObject(created, source);
+               obj = created;
            }
            return obj;
        }
@@ -113,14 +113,14 @@ namespace Merge.Blade
                // known cases makes ThrowEnumException abort the write, which leaves the output
                // partial.
                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-               global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType val = obj.filter;
+               global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType filter = obj.filter;
                // Enum members are mapped to explicit wire numbers instead of being cast to int.
                // The numbers therefore stay fixed even if the C# enum's underlying values change;
                // here DEFAULT is 0, ADMIN is 1 and ALL_OPEN_UNDECIDED_WITH_RATINGS is 2.
-               switch (val)
+               switch (filter)
                {
                    default:
-                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, filter);
                        break;
                    case global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.DEFAULT:
                        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -137,20 +137,20 @@ namespace Merge.Blade
            {
                // The limit is written as a plain Int32 varint. A negative value is not rejected
                // here and is encoded as a ten-byte varint.
-               int num = obj.limit;
+               int limit = obj.limit;
                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-               global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+               global::ProtoBuf.ProtoWriter.WriteInt32(limit, dest);
            }
            if (obj.orderSpecified)
            {
                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-               global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType val2 = obj.order;
+               global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType order = obj.order;
                // Order wire numbers are AVGRATING 0 and SUBMITTEDDATE 1. Read uses the same table,
                // so the two sides must be edited together.
-               switch (val2)
+               switch (order)
                {
                    default:
-                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val2);
+                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, order);
                        break;
                    case global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.AVGRATING:
                        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -163,12 +163,12 @@ namespace Merge.Blade
            if (obj.keySpecified)
            {
                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-               global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType val3 = obj.key;
+               global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType key = obj.key;
                // KeyType has one mapped member, QUESTION, which is 0. Any other value throws.
-               switch (val3)
+               switch (key)
                {
                    default:
-                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val3);
+                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, key);
                        break;
                    case global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType.QUESTION:
                        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -186,35 +186,35 @@ namespace Merge.Blade
        /// </summary>
        static global::NetMessages.GetMyRatingCountsByFilterRequest Read(global::NetMessages.GetMyRatingCountsByFilterRequest obj, global::ProtoBuf.ProtoReader source)
        {
-           int num;
-           while ((num = source.ReadFieldHeader()) > 0)
+           int field;
+           while ((field = source.ReadFieldHeader()) > 0)
            {
-               int val;
-               switch (num)
+               int value;
+               switch (field)
                {
                    default:
                        if (obj == null)
                        {
-                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
-                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-                           obj = newobj;
+                           global::NetMessages.GetMyRatingCountsByFilterRequest created = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                           obj = created;
                        }
                        source.AppendExtensionData(obj);
                        break;
                    case 1:
                        if (obj == null)
                        {
-                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
-                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-                           obj = newobj;
+                           global::NetMessages.GetMyRatingCountsByFilterRequest created = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                           obj = created;
                        }
                        // The wire number is mapped back to an enum member through the same table
                        // Write uses. An unknown number throws instead of storing an undefined enum
                        // value.
-                       switch (val = source.ReadInt32())
+                       switch (value = source.ReadInt32())
                        {
                            default:
-                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType), val);
+                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType), value);
                                break;
                            case 0:
                                obj.filter = global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.DEFAULT;
@@ -234,27 +234,27 @@ namespace Merge.Blade
                    case 2:
                        if (obj == null)
                        {
-                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
-                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-                           obj = newobj;
+                           global::NetMessages.GetMyRatingCountsByFilterRequest created = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                           obj = created;
                        }
                        // If the limit field appears more than once, the last value wins, matching
                        // the usual protobuf rule for scalar fields.
-                       val = source.ReadInt32();
-                       obj.limit = val;
+                       value = source.ReadInt32();
+                       obj.limit = value;
                        obj.limitSpecified = true;
                        break;
                    case 3:
                        if (obj == null)
                        {
-                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
-                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-                           obj = newobj;
+                           global::NetMessages.GetMyRatingCountsByFilterRequest created = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                           obj = created;
                        }
-                       switch (val = source.ReadInt32())
+                       switch (value = source.ReadInt32())
                        {
                            default:
-                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType), val);
+                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType), value);
                                break;
                            case 0:
                                obj.order = global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.AVGRATING;
@@ -268,14 +268,14 @@ namespace Merge.Blade
                    case 4:
                        if (obj == null)
                        {
-                           global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
-                           global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-                           obj = newobj;
+                           global::NetMessages.GetMyRatingCountsByFilterRequest created = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+                           global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                           obj = created;
                        }
-                       switch (val = source.ReadInt32())
+                       switch (value = source.ReadInt32())
                        {
                            default:
-                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType), val);
+                               source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType), value);
                                break;
                            case 0:
                                obj.key = global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType.QUESTION;
@@ -287,9 +287,9 @@ namespace Merge.Blade
            }
            if (obj == null)
            {
-               global::NetMessages.GetMyRatingCountsByFilterRequest newobj = new global::NetMessages.GetMyRatingCountsByFilterRequest();
-               global::ProtoBuf.ProtoReader.NoteObject(newobj, source);
-               obj = newobj;
+               global::NetMessages.GetMyRatingCountsByFilterRequest created = new global::NetMessages.GetMyRatingCountsByFilterRequest();
+               global::ProtoBuf.ProtoReader.NoteObject(created, source);
+               obj = created;
            }
            return obj;
        }
@@ -326,11 +326,11 @@ namespace Merge.Blade
        /// </summary>
        static global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType Read(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType obj, global::ProtoBuf.ProtoReader source)
        {
-           int val = source.ReadInt32();
-           switch (val)
+           int value = source.ReadInt32();
+           switch (value)
            {
                default:
-                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType), val);
+                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType), value);
                    break;
                case 0:
                    obj = global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.DEFAULT;
@@ -368,11 +368,11 @@ namespace Merge.Blade
        /// </summary>
        static global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType Read(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType obj, global::ProtoBuf.ProtoReader source)
        {
-           int val = source.ReadInt32();
-           switch (val)
+           int value = source.ReadInt32();
+           switch (value)
            {
                default:
-                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType), val);
+                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType), value);
                    break;
                case 0:
                    obj = global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType.QUESTION;
@@ -408,11 +408,11 @@ namespace Merge.Blade
        /// </summary>
        static global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType Read(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType obj, global::ProtoBuf.ProtoReader source)
        {
-           int val = source.ReadInt32();
-           switch (val)
+           int value = source.ReadInt32();
+           switch (value)
            {
                default:
-                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType), val);
+                   source.ThrowEnumException(typeof(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType), value);
                    break;
                case 0:
                    obj = global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.AVGRATING;
@@ -440,11 +440,11 @@ namespace Merge.Blade
                // these numbers, so renumbering any of them breaks compatibility with existing
                // peers.
                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-               global::NetMessages.Status val = obj.status;
-               switch (val)
+               global::NetMessages.Status status = obj.status;
+               switch (status)
                {
                    default:
-                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                       global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
                        break;
                    case global::NetMessages.Status.OK:
                        global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -734,19 +734,19 @@ namespace Merge.Blade
            // cannot be told apart.
            if (obj.scounts != null)
            {
-               global::System.Collections.Generic.List<global::NetMessages.SubmittedCount> list = obj.scounts;
-               global::System.Collections.Generic.List<global::NetMessages.SubmittedCount>.Enumerator enumerator = list.GetEnumerator();
+               global::System.Collections.Generic.List<global::NetMessages.SubmittedCount> scounts = obj.scounts;
+               global::System.Collections.Generic.List<global::NetMessages.SubmittedCount>.Enumerator enumerator = scounts.GetEnumerator();
                while (enumerator.MoveNext())
                {
-                   global::NetMessages.SubmittedCount current = enumerator.Current;
+                   global::NetMessages.SubmittedCount submittedCount = enumerator.Current;
                    // Each SubmittedCount is written as its own length-delimited field 2, one per
                    // element, rather than as a packed block. The sub-item token reserves the
                    // length prefix, and EndSubItem fills it in once the nested Write finishes.
                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                    // A null element in the list is not skipped here, so whether it is accepted
                    // depends on StartSubItem and the nested Write.
-                   global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-                   Write(current, dest);
+                   global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(submittedCount, dest);
+                   Write(submittedCount, dest);
                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                }
            }

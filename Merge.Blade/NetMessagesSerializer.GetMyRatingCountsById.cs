@@ -15,65 +15,65 @@ namespace Merge.Blade
 		/// </summary>
 		private static GetMyRatingCountsByFilterResponse Read(GetMyRatingCountsByFilterResponse obj, global::ProtoBuf.ProtoReader source)
 		{
-			Status val = new Status();
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			Status status = new Status();
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				int num2;
-				switch (num)
+				int number;
+				switch (field)
 				{
 				case 1:
 					if (obj == null)
 					{
-						GetMyRatingCountsByFilterResponse getMyRatingCountsByFilterResponse = obj = new GetMyRatingCountsByFilterResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(getMyRatingCountsByFilterResponse, source);
+						GetMyRatingCountsByFilterResponse created = obj = new GetMyRatingCountsByFilterResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					}
-					num2 = source.ReadInt32();
+					number = source.ReadInt32();
 					// Only codes 0-4, 9 and 11-98 are accepted; anything else, such as 5 or 99,
 					// throws rather than being stored as an unknown status.
-					if ((num2 >= 0 && num2 <= 4) || num2 == 9 || (num2 >= 11 && num2 <= 98))
+					if ((number >= 0 && number <= 4) || number == 9 || (number >= 11 && number <= 98))
 					{
-						val = (Status)num2;
+						status = (Status)number;
 					}
 					else
 					{
-						source.ThrowEnumException(typeof(Status), num2);
+						source.ThrowEnumException(typeof(Status), number);
 					}
-					obj.status = val;
+					obj.status = status;
 					continue;
 				case 2:
 					if (obj == null)
 					{
-						GetMyRatingCountsByFilterResponse getMyRatingCountsByFilterResponse2 = obj = new GetMyRatingCountsByFilterResponse();
-						global::ProtoBuf.ProtoReader.NoteObject(getMyRatingCountsByFilterResponse2, source);
+						GetMyRatingCountsByFilterResponse created = obj = new GetMyRatingCountsByFilterResponse();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					}
 					// Items are appended to any existing list, so reading into a populated object
 					// adds to its counts instead of replacing them.
-					List<SubmittedCount> list = obj.scounts;
-					if (list == null)
+					List<SubmittedCount> scounts = obj.scounts;
+					if (scounts == null)
 					{
 						// This new list is filled but never assigned to obj.scounts, so counts go
 						// into obj only when the list already existed.
-						list = new List<SubmittedCount>();
+						scounts = new List<SubmittedCount>();
 					}
 					// Consecutive field-2 entries are read in one loop; TryReadFieldHeader only
 					// advances past a header that matches this field number.
-					num2 = source.FieldNumber;
+					number = source.FieldNumber;
 					do
 					{
-						List<SubmittedCount> list2 = list;
+						List<SubmittedCount> list2 = scounts;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						SubmittedCount item = Read(default(SubmittedCount), source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
-					while (source.TryReadFieldHeader(num2));
+					while (source.TryReadFieldHeader(number));
 					continue;
 				}
 				if (obj == null)
 				{
-					GetMyRatingCountsByFilterResponse getMyRatingCountsByFilterResponse3 = obj = new GetMyRatingCountsByFilterResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(getMyRatingCountsByFilterResponse3, source);
+					GetMyRatingCountsByFilterResponse created = obj = new GetMyRatingCountsByFilterResponse();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
 				// Unrecognised fields are kept as extension data so they are written back on
 				// re-serialization.
@@ -82,8 +82,8 @@ namespace Merge.Blade
 			// An empty message still yields a fresh instance, never null.
 			if (obj == null)
 			{
-				GetMyRatingCountsByFilterResponse getMyRatingCountsByFilterResponse4 = obj = new GetMyRatingCountsByFilterResponse();
-				global::ProtoBuf.ProtoReader.NoteObject(getMyRatingCountsByFilterResponse4, source);
+				GetMyRatingCountsByFilterResponse created = obj = new GetMyRatingCountsByFilterResponse();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			return obj;
 		}
@@ -99,10 +99,10 @@ namespace Merge.Blade
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetMyRatingCountsByIdRequest), obj.GetType());
 			}
-			List<int> list = obj.ids;
-			if (list != null)
+			List<int> ids = obj.ids;
+			if (ids != null)
 			{
-				List<int> list2 = list;
+				List<int> list2 = ids;
 				int i = 0;
 				int count = list2.Count;
 				while (i < count)
@@ -117,15 +117,15 @@ namespace Merge.Blade
 		}
 		private static GetMyRatingCountsByIdRequest Read(GetMyRatingCountsByIdRequest obj, global::ProtoBuf.ProtoReader source)
 		{
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = source.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
 					if (obj == null)
 					{
-						GetMyRatingCountsByIdRequest getMyRatingCountsByIdRequest = obj = new GetMyRatingCountsByIdRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(getMyRatingCountsByIdRequest, source);
+						GetMyRatingCountsByIdRequest created = obj = new GetMyRatingCountsByIdRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					}
 					source.AppendExtensionData(obj);
 				}
@@ -133,14 +133,14 @@ namespace Merge.Blade
 				{
 					if (obj == null)
 					{
-						GetMyRatingCountsByIdRequest getMyRatingCountsByIdRequest2 = obj = new GetMyRatingCountsByIdRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(getMyRatingCountsByIdRequest2, source);
+						GetMyRatingCountsByIdRequest created = obj = new GetMyRatingCountsByIdRequest();
+						global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					}
 					// Ids are appended to any existing list rather than replacing it.
-					List<int> list = obj.ids;
-					if (list == null)
+					List<int> ids = obj.ids;
+					if (ids == null)
 					{
-						list = new List<int>();
+						ids = new List<int>();
 					}
 					// A length-delimited field 1 holds a packed run of varints; otherwise each id
 					// arrives as a separate field-1 entry.
@@ -149,7 +149,7 @@ namespace Merge.Blade
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 						{
-							list.Add(source.ReadInt32());
+							ids.Add(source.ReadInt32());
 						}
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					}
@@ -158,7 +158,7 @@ namespace Merge.Blade
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							list.Add(source.ReadInt32());
+							ids.Add(source.ReadInt32());
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -166,8 +166,8 @@ namespace Merge.Blade
 			}
 			if (obj == null)
 			{
-				GetMyRatingCountsByIdRequest getMyRatingCountsByIdRequest3 = obj = new GetMyRatingCountsByIdRequest();
-				global::ProtoBuf.ProtoReader.NoteObject(getMyRatingCountsByIdRequest3, source);
+				GetMyRatingCountsByIdRequest created = obj = new GetMyRatingCountsByIdRequest();
+				global::ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
 			return obj;
 		}
@@ -192,10 +192,10 @@ namespace Merge.Blade
 			{
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
 			}
-			List<SubmittedCount> list = obj.scounts;
-			if (list != null)
+			List<SubmittedCount> scounts = obj.scounts;
+			if (scounts != null)
 			{
-				List<SubmittedCount> list2 = list;
+				List<SubmittedCount> list2 = scounts;
 				int i = 0;
 				int count = list2.Count;
 				while (i < count)

@@ -31,9 +31,9 @@ namespace Merge.Blade
 					// reference tracking sees it as soon as it exists.
 					if (message == null)
 					{
-						NetMessages.GetMyRatingCountsByIdResponse getMyRatingCountsByIdResponse = new NetMessages.GetMyRatingCountsByIdResponse();
-						ProtoReader.NoteObject(getMyRatingCountsByIdResponse, reader);
-						message = getMyRatingCountsByIdResponse;
+						NetMessages.GetMyRatingCountsByIdResponse created = new NetMessages.GetMyRatingCountsByIdResponse();
+						ProtoReader.NoteObject(created, reader);
+						message = created;
 					}
 					// The wire value is a plain varint and is mapped explicitly rather than cast.
 					// The numbers have gaps: 5 to 8 and 10 have no case, so those values reach the
@@ -338,14 +338,14 @@ namespace Merge.Blade
 				case 2:
 					if (message == null)
 					{
-						NetMessages.GetMyRatingCountsByIdResponse getMyRatingCountsByIdResponse2 = new NetMessages.GetMyRatingCountsByIdResponse();
-						ProtoReader.NoteObject(getMyRatingCountsByIdResponse2, reader);
-						message = getMyRatingCountsByIdResponse2;
+						NetMessages.GetMyRatingCountsByIdResponse created = new NetMessages.GetMyRatingCountsByIdResponse();
+						ProtoReader.NoteObject(created, reader);
+						message = created;
 					}
-					List<NetMessages.SubmittedCount> list = message.scounts;
-					if (list == null)
+					List<NetMessages.SubmittedCount> scounts = message.scounts;
+					if (scounts == null)
 					{
-						list = new List<NetMessages.SubmittedCount>();
+						scounts = new List<NetMessages.SubmittedCount>();
 					}
 					// Remembered so the loop below keeps reading only while the next header has
 					// this same field number.
@@ -355,12 +355,12 @@ namespace Merge.Blade
 					// the reader's position breaks for the rest of the message.
 					do
 					{
-						List<NetMessages.SubmittedCount> collection = list;
-						SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+						List<NetMessages.SubmittedCount> collection = scounts;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Passing default asks the SubmittedCount reader to create a fresh item
 						// for each entry, so entries are never merged into one another.
 						NetMessages.SubmittedCount item = NetMessagesSerializer.Read(default(NetMessages.SubmittedCount), reader);
-						ProtoReader.EndSubItem(subItemToken, reader);
+						ProtoReader.EndSubItem(token, reader);
 						collection.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
@@ -371,9 +371,9 @@ namespace Merge.Blade
 				// unchanged.
 				if (message == null)
 				{
-					NetMessages.GetMyRatingCountsByIdResponse getMyRatingCountsByIdResponse3 = new NetMessages.GetMyRatingCountsByIdResponse();
-					ProtoReader.NoteObject(getMyRatingCountsByIdResponse3, reader);
-					message = getMyRatingCountsByIdResponse3;
+					NetMessages.GetMyRatingCountsByIdResponse created = new NetMessages.GetMyRatingCountsByIdResponse();
+					ProtoReader.NoteObject(created, reader);
+					message = created;
 				}
 				reader.AppendExtensionData(message);
 			}
@@ -381,9 +381,9 @@ namespace Merge.Blade
 			// message.
 			if (message == null)
 			{
-				NetMessages.GetMyRatingCountsByIdResponse getMyRatingCountsByIdResponse4 = new NetMessages.GetMyRatingCountsByIdResponse();
-				ProtoReader.NoteObject(getMyRatingCountsByIdResponse4, reader);
-				message = getMyRatingCountsByIdResponse4;
+				NetMessages.GetMyRatingCountsByIdResponse created = new NetMessages.GetMyRatingCountsByIdResponse();
+				ProtoReader.NoteObject(created, reader);
+				message = created;
 			}
 			return message;
 		}
@@ -423,9 +423,9 @@ namespace Merge.Blade
 				{
 					if (message == null)
 					{
-						NetMessages.GetRatingCountSumsRequest getRatingCountSumsRequest = new NetMessages.GetRatingCountSumsRequest();
-						ProtoReader.NoteObject(getRatingCountSumsRequest, reader);
-						message = getRatingCountSumsRequest;
+						NetMessages.GetRatingCountSumsRequest created = new NetMessages.GetRatingCountSumsRequest();
+						ProtoReader.NoteObject(created, reader);
+						message = created;
 					}
 					reader.AppendExtensionData(message);
 				}
@@ -433,9 +433,9 @@ namespace Merge.Blade
 				{
 					if (message == null)
 					{
-						NetMessages.GetRatingCountSumsRequest getRatingCountSumsRequest2 = new NetMessages.GetRatingCountSumsRequest();
-						ProtoReader.NoteObject(getRatingCountSumsRequest2, reader);
-						message = getRatingCountSumsRequest2;
+						NetMessages.GetRatingCountSumsRequest created = new NetMessages.GetRatingCountSumsRequest();
+						ProtoReader.NoteObject(created, reader);
+						message = created;
 					}
 					// When field 1 repeats, the last value wins.
 					int id = reader.ReadInt32();
@@ -445,9 +445,9 @@ namespace Merge.Blade
 			// An empty payload still yields a new instance with id left at its default.
 			if (message == null)
 			{
-				NetMessages.GetRatingCountSumsRequest getRatingCountSumsRequest3 = new NetMessages.GetRatingCountSumsRequest();
-				ProtoReader.NoteObject(getRatingCountSumsRequest3, reader);
-				message = getRatingCountSumsRequest3;
+				NetMessages.GetRatingCountSumsRequest created = new NetMessages.GetRatingCountSumsRequest();
+				ProtoReader.NoteObject(created, reader);
+				message = created;
 			}
 			return message;
 		}
@@ -762,20 +762,20 @@ namespace Merge.Blade
 			}
 			// A null list and an empty list both produce no field-2 entries, so a reader cannot
 			// tell them apart.
-			List<NetMessages.RatingCount> list = message.rcounts;
-			if (list != null)
+			List<NetMessages.RatingCount> rcounts = message.rcounts;
+			if (rcounts != null)
 			{
-				List<NetMessages.RatingCount> list2 = list;
+				List<NetMessages.RatingCount> list2 = rcounts;
 				// Each entry is written as its own length-prefixed field-2 record, in list order.
 				// This matches the repeated-field loop on the read side.
-				foreach (NetMessages.RatingCount current in list2)
+				foreach (NetMessages.RatingCount ratingCount in list2)
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 					// StartSubItem reserves the length prefix and EndSubItem fills it in. The two
 					// calls must stay paired around the nested Write.
-					SubItemToken subItemToken = ProtoWriter.StartSubItem(current, writer);
-					NetMessagesSerializer.Write(current, writer);
-					ProtoWriter.EndSubItem(subItemToken, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(ratingCount, writer);
+					NetMessagesSerializer.Write(ratingCount, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			// Extension data goes last so that the known fields keep their usual order ahead of

@@ -21,7 +21,7 @@ namespace Merge.Blade
             // Starts at the enum's default and is overwritten only when field 1 is read. If field
             // 1 is absent, obj.status keeps whatever the constructor gave it, because this local
             // is never assigned to the object unless field 1 appears.
-            Status val = default(Status);
+            Status status = default(Status);
             while (reader.ReadFieldHeader() > 0)
             {
                 switch (reader.FieldNumber)
@@ -34,9 +34,9 @@ namespace Merge.Blade
                             // which protobuf-net needs for reference tracking.
                             if (obj == null)
                             {
-                                GetRatingCountSumsResponse val2 = new GetRatingCountSumsResponse();
-                                ProtoReader.NoteObject(val2, reader);
-                                obj = val2;
+                                GetRatingCountSumsResponse created = new GetRatingCountSumsResponse();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
 
                             int value = reader.ReadInt32();
@@ -47,286 +47,286 @@ namespace Merge.Blade
                             switch (value)
                             {
                                 case 0:
-                                    val = Status.OK;
+                                    status = Status.OK;
                                     break;
                                 case 1:
-                                    val = Status.GENERAL_ERROR;
+                                    status = Status.GENERAL_ERROR;
                                     break;
                                 case 2:
-                                    val = Status.INTERNAL_SERVER_ERROR;
+                                    status = Status.INTERNAL_SERVER_ERROR;
                                     break;
                                 case 3:
-                                    val = Status.ACCESS_DENIED;
+                                    status = Status.ACCESS_DENIED;
                                     break;
                                 case 4:
-                                    val = Status.NOT_SUFFICIENT_BALANCE;
+                                    status = Status.NOT_SUFFICIENT_BALANCE;
                                     break;
                                 case 9:
-                                    val = Status.INVALID_DATA;
+                                    status = Status.INVALID_DATA;
                                     break;
                                 case 11:
-                                    val = Status.WAIT;
+                                    status = Status.WAIT;
                                     break;
                                 case 12:
-                                    val = Status.CARD_IS_REQUIRED;
+                                    status = Status.CARD_IS_REQUIRED;
                                     break;
                                 case 13:
-                                    val = Status.YOU_ARE_BLOCKED;
+                                    status = Status.YOU_ARE_BLOCKED;
                                     break;
                                 case 14:
-                                    val = Status.MAINTENANCE;
+                                    status = Status.MAINTENANCE;
                                     break;
                                 case 15:
-                                    val = Status.CUSTOM_ERROR;
+                                    status = Status.CUSTOM_ERROR;
                                     break;
                                 case 16:
-                                    val = Status.NO_ITEM_IN_MARKET;
+                                    status = Status.NO_ITEM_IN_MARKET;
                                     break;
                                 case 17:
-                                    val = Status.INVALID_CURRENCY;
+                                    status = Status.INVALID_CURRENCY;
                                     break;
                                 case 18:
-                                    val = Status.COIN_END_CROP_WARNING;
+                                    status = Status.COIN_END_CROP_WARNING;
                                     break;
                                 case 19:
-                                    val = Status.UPGRADE_GAME;
+                                    status = Status.UPGRADE_GAME;
                                     break;
                                 case 20:
-                                    val = Status.RESTORE_REQUIRED;
+                                    status = Status.RESTORE_REQUIRED;
                                     break;
                                 case 21:
-                                    val = Status.INVALID_TARGET;
+                                    status = Status.INVALID_TARGET;
                                     break;
                                 case 22:
-                                    val = Status.BONUSES_ARE_REQUIRED;
+                                    status = Status.BONUSES_ARE_REQUIRED;
                                     break;
                                 case 23:
-                                    val = Status.DYNAMIC_ERROR;
+                                    status = Status.DYNAMIC_ERROR;
                                     break;
                                 case 24:
-                                    val = Status.DEPRECATED_FUNCTIONALITY;
+                                    status = Status.DEPRECATED_FUNCTIONALITY;
                                     break;
                                 case 25:
-                                    val = Status.OPERATION_COST_SUSPICIOUS;
+                                    status = Status.OPERATION_COST_SUSPICIOUS;
                                     break;
                                 case 26:
-                                    val = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+                                    status = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                     break;
                                 case 27:
-                                    val = Status.INVALID_CAPTCHA_RESPONSE;
+                                    status = Status.INVALID_CAPTCHA_RESPONSE;
                                     break;
                                 case 28:
-                                    val = Status.FRACTION_BALANCE_ERROR;
+                                    status = Status.FRACTION_BALANCE_ERROR;
                                     break;
                                 case 29:
-                                    val = Status.TRY_AGAIN;
+                                    status = Status.TRY_AGAIN;
                                     break;
                                 case 30:
-                                    val = Status.LIMIT_OVERFLOW;
+                                    status = Status.LIMIT_OVERFLOW;
                                     break;
                                 case 31:
-                                    val = Status.OVERRIDE_VERSION;
+                                    status = Status.OVERRIDE_VERSION;
                                     break;
                                 case 32:
-                                    val = Status.CONFLICT;
+                                    status = Status.CONFLICT;
                                     break;
                                 case 33:
-                                    val = Status.OUTDATED_CLIENT;
+                                    status = Status.OUTDATED_CLIENT;
                                     break;
                                 case 34:
-                                    val = Status.REQUIREMENT_NOT_MATCHED;
+                                    status = Status.REQUIREMENT_NOT_MATCHED;
                                     break;
                                 case 35:
-                                    val = Status.INVALID_INVENTORY_ITEM;
+                                    status = Status.INVALID_INVENTORY_ITEM;
                                     break;
                                 case 36:
-                                    val = Status.BLADE_OPERATION_ERROR;
+                                    status = Status.BLADE_OPERATION_ERROR;
                                     break;
                                 case 37:
-                                    val = Status.UPGRADE_STATISTICS_ERROR;
+                                    status = Status.UPGRADE_STATISTICS_ERROR;
                                     break;
                                 case 38:
-                                    val = Status.KEY_OWN_ERROR;
+                                    status = Status.KEY_OWN_ERROR;
                                     break;
                                 case 39:
-                                    val = Status.RESET_API_ERROR;
+                                    status = Status.RESET_API_ERROR;
                                     break;
                                 case 40:
-                                    val = Status.API_RESET_DATA;
+                                    status = Status.API_RESET_DATA;
                                     break;
                                 case 41:
-                                    val = Status.INVALID_SUBSCIPTION;
+                                    status = Status.INVALID_SUBSCIPTION;
                                     break;
                                 case 42:
-                                    val = Status.INVALID_SUBSCIPTION_TYPE;
+                                    status = Status.INVALID_SUBSCIPTION_TYPE;
                                     break;
                                 case 43:
-                                    val = Status.INVALID_SUBSCIPTION_PACK;
+                                    status = Status.INVALID_SUBSCIPTION_PACK;
                                     break;
                                 case 44:
-                                    val = Status.SUBSCRIPTION_VALIDATION_ERROR;
+                                    status = Status.SUBSCRIPTION_VALIDATION_ERROR;
                                     break;
                                 case 45:
-                                    val = Status.SUBSCRIPTION_UPDATE_ERROR;
+                                    status = Status.SUBSCRIPTION_UPDATE_ERROR;
                                     break;
                                 case 46:
-                                    val = Status.GRAB_TUTORIAL_ERROR;
+                                    status = Status.GRAB_TUTORIAL_ERROR;
                                     break;
                                 case 47:
-                                    val = Status.TUTORIAL_BEING_GRABBED;
+                                    status = Status.TUTORIAL_BEING_GRABBED;
                                     break;
                                 case 48:
-                                    val = Status.CHAT_MSG_LIMIT_OVERFLOW;
+                                    status = Status.CHAT_MSG_LIMIT_OVERFLOW;
                                     break;
                                 case 49:
-                                    val = Status.CHAT_REPEATS_HISTORY_SIZE;
+                                    status = Status.CHAT_REPEATS_HISTORY_SIZE;
                                     break;
                                 case 50:
-                                    val = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+                                    status = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                     break;
                                 case 51:
-                                    val = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+                                    status = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                     break;
                                 case 52:
-                                    val = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+                                    status = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                     break;
                                 case 53:
-                                    val = Status.NO_FRIENDS_LIST;
+                                    status = Status.NO_FRIENDS_LIST;
                                     break;
                                 case 54:
-                                    val = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+                                    status = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                     break;
                                 case 55:
-                                    val = Status.CANT_REMOVE_SERVICE_ACCOUNT;
+                                    status = Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                     break;
                                 case 56:
-                                    val = Status.INVALID_SERVICE_ACCOUNT;
+                                    status = Status.INVALID_SERVICE_ACCOUNT;
                                     break;
                                 case 57:
-                                    val = Status.INVALID_SERVICE_ACCOUNT_TYPE;
+                                    status = Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                     break;
                                 case 58:
-                                    val = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+                                    status = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                     break;
                                 case 59:
-                                    val = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+                                    status = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                     break;
                                 case 60:
-                                    val = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+                                    status = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                     break;
                                 case 61:
-                                    val = Status.INVALID_PAY_GATE_VALUE;
+                                    status = Status.INVALID_PAY_GATE_VALUE;
                                     break;
                                 case 62:
-                                    val = Status.API_ERROR;
+                                    status = Status.API_ERROR;
                                     break;
                                 case 63:
-                                    val = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+                                    status = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                     break;
                                 case 64:
-                                    val = Status.LEADBOLT_API_TOKEN_ERROR;
+                                    status = Status.LEADBOLT_API_TOKEN_ERROR;
                                     break;
                                 case 65:
-                                    val = Status.INVALID_ITEM_BITE_ID;
+                                    status = Status.INVALID_ITEM_BITE_ID;
                                     break;
                                 case 66:
-                                    val = Status.INVALID_AMONUT_FOR_ACTION;
+                                    status = Status.INVALID_AMONUT_FOR_ACTION;
                                     break;
                                 case 67:
-                                    val = Status.STORE_ERROR;
+                                    status = Status.STORE_ERROR;
                                     break;
                                 case 68:
-                                    val = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+                                    status = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                     break;
                                 case 69:
-                                    val = Status.NO_FREE_ML_ORDER;
+                                    status = Status.NO_FREE_ML_ORDER;
                                     break;
                                 case 70:
-                                    val = Status.ALREADY_FIRST_AID_ML_GRABED;
+                                    status = Status.ALREADY_FIRST_AID_ML_GRABED;
                                     break;
                                 case 71:
-                                    val = Status.INVALID_FIGHT_ACTION;
+                                    status = Status.INVALID_FIGHT_ACTION;
                                     break;
                                 case 72:
-                                    val = Status.INVALID_FAST_FIGHT_COST;
+                                    status = Status.INVALID_FAST_FIGHT_COST;
                                     break;
                                 case 73:
-                                    val = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+                                    status = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                     break;
                                 case 74:
-                                    val = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+                                    status = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                     break;
                                 case 75:
-                                    val = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+                                    status = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                     break;
                                 case 76:
-                                    val = Status.ACTION_NEED_TO_BE_REJECTED;
+                                    status = Status.ACTION_NEED_TO_BE_REJECTED;
                                     break;
                                 case 77:
-                                    val = Status.UP_BOMB_FOR_CROP;
+                                    status = Status.UP_BOMB_FOR_CROP;
                                     break;
                                 case 78:
-                                    val = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+                                    status = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                     break;
                                 case 79:
-                                    val = Status.WRANG_FLORA_STORAGE_ENCODING;
+                                    status = Status.WRANG_FLORA_STORAGE_ENCODING;
                                     break;
                                 case 80:
-                                    val = Status.WRONG_FERMENTER_QUEUE_ENCODING;
+                                    status = Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                     break;
                                 case 81:
-                                    val = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+                                    status = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                     break;
                                 case 82:
-                                    val = Status.FERMENTATION_IN_PROGRESS;
+                                    status = Status.FERMENTATION_IN_PROGRESS;
                                     break;
                                 case 83:
-                                    val = Status.CANNOT_START_MORPHING;
+                                    status = Status.CANNOT_START_MORPHING;
                                     break;
                                 case 84:
-                                    val = Status.EXCEED_FERMENTER_LIMIT;
+                                    status = Status.EXCEED_FERMENTER_LIMIT;
                                     break;
                                 case 85:
-                                    val = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+                                    status = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                     break;
                                 case 86:
-                                    val = Status.CANNOT_UNMORPH;
+                                    status = Status.CANNOT_UNMORPH;
                                     break;
                                 case 87:
-                                    val = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+                                    status = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                     break;
                                 case 88:
-                                    val = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+                                    status = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                     break;
                                 case 89:
-                                    val = Status.BIND_USER_ALREADY_EXISTS;
+                                    status = Status.BIND_USER_ALREADY_EXISTS;
                                     break;
                                 case 90:
-                                    val = Status.INPUT_VALIDATION_ERROR;
+                                    status = Status.INPUT_VALIDATION_ERROR;
                                     break;
                                 case 91:
-                                    val = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+                                    status = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                     break;
                                 case 92:
-                                    val = Status.PAY_FOR_BONUS_ROLL_DICE;
+                                    status = Status.PAY_FOR_BONUS_ROLL_DICE;
                                     break;
                                 case 93:
-                                    val = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+                                    status = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                     break;
                                 case 94:
-                                    val = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+                                    status = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                     break;
                                 case 95:
-                                    val = Status.CHEATERS_DETECTED;
+                                    status = Status.CHEATERS_DETECTED;
                                     break;
                                 case 96:
-                                    val = Status.INVALID_BADGE_TYPE;
+                                    status = Status.INVALID_BADGE_TYPE;
                                     break;
                                 case 97:
-                                    val = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
+                                    status = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                     break;
                                 case 98:
-                                    val = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
+                                    status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(Status), value);
@@ -334,21 +334,21 @@ namespace Merge.Blade
                             }
                             // Field 1 is assigned each time it appears, so if the stream carries
                             // it more than once, the last occurrence wins.
-                            obj.status = val;
+                            obj.status = status;
                             continue;
                         }
                     case 2:
                         if (obj == null)
                         {
-                            GetRatingCountSumsResponse val4 = new GetRatingCountSumsResponse();
-                            ProtoReader.NoteObject(val4, reader);
-                            obj = val4;
+                            GetRatingCountSumsResponse created = new GetRatingCountSumsResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
 
-                        List<RatingCount> list = obj.rcounts;
-                        if (list == null)
+                        List<RatingCount> rcounts = obj.rcounts;
+                        if (rcounts == null)
                         {
-                            list = new List<RatingCount>();
+                            rcounts = new List<RatingCount>();
                         }
 
                         // Protobuf lets a repeated field arrive as several consecutive entries
@@ -366,16 +366,16 @@ namespace Merge.Blade
                             // every entry, so entries in the list never share one instance.
                             RatingCount item = Read((RatingCount)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list.Add(item);
+                            rcounts.Add(item);
                         } while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
                     default:
                         {
                             if (obj == null)
                             {
-                                GetRatingCountSumsResponse val5 = new GetRatingCountSumsResponse();
-                                ProtoReader.NoteObject(val5, reader);
-                                obj = val5;
+                                GetRatingCountSumsResponse created = new GetRatingCountSumsResponse();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
 
                             // Unknown fields are buffered on the object instead of being skipped,
@@ -391,9 +391,9 @@ namespace Merge.Blade
             // response rather than null.
             if (obj == null)
             {
-                GetRatingCountSumsResponse val6 = new GetRatingCountSumsResponse();
-                ProtoReader.NoteObject(val6, reader);
-                obj = val6;
+                GetRatingCountSumsResponse created = new GetRatingCountSumsResponse();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
 
             return obj;
@@ -416,7 +416,7 @@ namespace Merge.Blade
 
             if (obj.filterSpecified)
             {
-                FilterType fieldValue = obj.filter;
+                FilterType filter = obj.filter;
                 // The header is written before the value is validated. An unmapped enum value
                 // therefore throws after the header is already in the output, and the writer's
                 // output must then be discarded.
@@ -425,7 +425,7 @@ namespace Merge.Blade
                 // change to the C# enum's underlying values does not change the bytes on the wire.
                 // ALL is written as 0, OPEN as 1 and CLOSED as 2. Any other
                 // value, such as a cast integer, throws.
-                switch (fieldValue)
+                switch (filter)
                 {
                     case FilterType.ALL:
                         ProtoWriter.WriteInt32(0, writer);
@@ -437,25 +437,25 @@ namespace Merge.Blade
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, fieldValue);
+                        ProtoWriter.ThrowEnumException(writer, filter);
                         break;
                 }
             }
 
             if (obj.limitSpecified)
             {
-                int fieldValue2 = obj.limit;
+                int limit = obj.limit;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // limit is written as a plain varint with no range check. A negative limit takes
                 // ten bytes on the wire, since Int32 varints sign-extend to 64 bits.
-                ProtoWriter.WriteInt32(fieldValue2, writer);
+                ProtoWriter.WriteInt32(limit, writer);
             }
 
             if (obj.orderSpecified)
             {
-                OrderType fieldValue3 = obj.order;
+                OrderType order = obj.order;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                switch (fieldValue3)
+                switch (order)
                 {
                     case OrderType.DESCENDING:
                         ProtoWriter.WriteInt32(0, writer);
@@ -464,24 +464,24 @@ namespace Merge.Blade
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     default:
-                        ProtoWriter.ThrowEnumException(writer, fieldValue3);
+                        ProtoWriter.ThrowEnumException(writer, order);
                         break;
                 }
             }
 
             if (obj.keySpecified)
             {
-                KeyType fieldValue4 = obj.key;
+                KeyType key = obj.key;
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // KeyType has a single mapped member, so CLOSING_TIME_STAMP is the only value that can be sent,
                 // and it is written as 0.
-                if (fieldValue4 == KeyType.CLOSING_TIME_STAMP)
+                if (key == KeyType.CLOSING_TIME_STAMP)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
                 else
                 {
-                    ProtoWriter.ThrowEnumException(writer, fieldValue4);
+                    ProtoWriter.ThrowEnumException(writer, key);
                 }
             }
 
@@ -512,9 +512,9 @@ namespace Merge.Blade
                         {
                             if (obj == null)
                             {
-                                GetRatingsByFilterRequest val3 = new GetRatingsByFilterRequest();
-                                ProtoReader.NoteObject(val3, reader);
-                                obj = val3;
+                                GetRatingsByFilterRequest created = new GetRatingsByFilterRequest();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
 
                             int value = reader.ReadInt32();
@@ -543,9 +543,9 @@ namespace Merge.Blade
                     case 2:
                         if (obj == null)
                         {
-                            GetRatingsByFilterRequest val4 = new GetRatingsByFilterRequest();
-                            ProtoReader.NoteObject(val4, reader);
-                            obj = val4;
+                            GetRatingsByFilterRequest created = new GetRatingsByFilterRequest();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
 
                         // No range check on read either, so a zero or negative limit is accepted
@@ -557,9 +557,9 @@ namespace Merge.Blade
                         {
                             if (obj == null)
                             {
-                                GetRatingsByFilterRequest val5 = new GetRatingsByFilterRequest();
-                                ProtoReader.NoteObject(val5, reader);
-                                obj = val5;
+                                GetRatingsByFilterRequest created = new GetRatingsByFilterRequest();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
 
                             int value = reader.ReadInt32();
@@ -584,9 +584,9 @@ namespace Merge.Blade
                         {
                             if (obj == null)
                             {
-                                GetRatingsByFilterRequest val6 = new GetRatingsByFilterRequest();
-                                ProtoReader.NoteObject(val6, reader);
-                                obj = val6;
+                                GetRatingsByFilterRequest created = new GetRatingsByFilterRequest();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
 
                             // Only 0 is a valid key. Any other number throws, which matches the
@@ -610,9 +610,9 @@ namespace Merge.Blade
                         {
                             if (obj == null)
                             {
-                                GetRatingsByFilterRequest val8 = new GetRatingsByFilterRequest();
-                                ProtoReader.NoteObject(val8, reader);
-                                obj = val8;
+                                GetRatingsByFilterRequest created = new GetRatingsByFilterRequest();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
 
                             reader.AppendExtensionData(obj);
@@ -625,9 +625,9 @@ namespace Merge.Blade
             // Specified flag left false.
             if (obj == null)
             {
-                GetRatingsByFilterRequest val7 = new GetRatingsByFilterRequest();
-                ProtoReader.NoteObject(val7, reader);
-                obj = val7;
+                GetRatingsByFilterRequest created = new GetRatingsByFilterRequest();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
 
             return obj;

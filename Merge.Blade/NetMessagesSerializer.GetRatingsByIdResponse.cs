@@ -17,14 +17,14 @@ namespace Merge.Blade
             if (obj.GetType() != typeof(global::NetMessages.GetRatingsByIdResponse)) ThrowUnexpectedSubtype(typeof(global::NetMessages.GetRatingsByIdResponse), obj.GetType());
             // The status is written on every call, even when it holds the first member. The reader
             // therefore always sees field 1, whatever the value.
-            var tmp0 = obj.status;
+            var status = obj.status;
             // Status uses the varint wire type. It must stay Variant, because the reader decodes
             // field 1 with ReadInt32.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Each member maps to a fixed wire number. These numbers are the contract with the
             // other side, so never renumber or reuse one. The list has gaps: nothing maps to 5
             // through 8 or to 10.
-            switch(tmp0) {
+            switch(status) {
                 case global::NetMessages.Status.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
                 case global::NetMessages.Status.GENERAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
                 case global::NetMessages.Status.INTERNAL_SERVER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
@@ -121,14 +121,14 @@ namespace Merge.Blade
                 case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest); break;
                 // A value with no case here, such as an int cast to Status, throws. Nothing is
                 // written for it silently.
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status); break;
             }
             // A null list writes no field 2 at all. An empty list does the same, so after a round
             // trip the two cannot be told apart.
-            global::System.Collections.Generic.List<global::NetMessages.Rating> tmp1 = obj.ratings;
-            if (tmp1 != null)
+            global::System.Collections.Generic.List<global::NetMessages.Rating> ratings = obj.ratings;
+            if (ratings != null)
             {
-                foreach (var tmp4 in tmp1)
+                foreach (var rating in ratings)
                 {
                     // Each rating is its own field 2 entry with a length prefix, not one packed
                     // block. The reader collects consecutive entries into a single list.
@@ -136,9 +136,9 @@ namespace Merge.Blade
                     // StartSubItem and EndSubItem frame the nested message so its length can be
                     // written. The token from one must be handed to the other, and the calls must
                     // stay paired.
-                    var tmp5 = global::ProtoBuf.ProtoWriter.StartSubItem(tmp4, dest);
-                    NetMessagesSerializer.Write(tmp4, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(tmp5, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(rating, dest);
+                    NetMessagesSerializer.Write(rating, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // Extension data goes last, so that fields this type does not know, which were kept
@@ -153,13 +153,13 @@ namespace Merge.Blade
         {
             // This holds default(Status) until field 1 is read. If field 1 never arrives,
             // obj.status is never assigned by this method.
-            global::NetMessages.Status tmp0 = default(global::NetMessages.Status);
-            int num;
+            global::NetMessages.Status status = default(global::NetMessages.Status);
+            int field;
             // ReadFieldHeader returns 0 at the end of the message or sub-item, and that ends the
             // loop.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         // NoteObject registers the new instance with the reader at the moment it
@@ -168,135 +168,135 @@ namespace Merge.Blade
                         // The varint is read as a 32-bit int and checked against the known
                         // members. A number with no case throws, rather than being stored as an
                         // undefined enum value.
-                        int tmp1 = source.ReadInt32();
-                        switch (tmp1)
+                        int value = source.ReadInt32();
+                        switch (value)
                         {
-                            case (int)global::NetMessages.Status.OK: tmp0 = global::NetMessages.Status.OK; break;
-                            case (int)global::NetMessages.Status.GENERAL_ERROR: tmp0 = global::NetMessages.Status.GENERAL_ERROR; break;
-                            case (int)global::NetMessages.Status.INTERNAL_SERVER_ERROR: tmp0 = global::NetMessages.Status.INTERNAL_SERVER_ERROR; break;
-                            case (int)global::NetMessages.Status.ACCESS_DENIED: tmp0 = global::NetMessages.Status.ACCESS_DENIED; break;
-                            case (int)global::NetMessages.Status.NOT_SUFFICIENT_BALANCE: tmp0 = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE; break;
-                            case (int)global::NetMessages.Status.INVALID_DATA: tmp0 = global::NetMessages.Status.INVALID_DATA; break;
-                            case (int)global::NetMessages.Status.WAIT: tmp0 = global::NetMessages.Status.WAIT; break;
-                            case (int)global::NetMessages.Status.CARD_IS_REQUIRED: tmp0 = global::NetMessages.Status.CARD_IS_REQUIRED; break;
-                            case (int)global::NetMessages.Status.YOU_ARE_BLOCKED: tmp0 = global::NetMessages.Status.YOU_ARE_BLOCKED; break;
-                            case (int)global::NetMessages.Status.MAINTENANCE: tmp0 = global::NetMessages.Status.MAINTENANCE; break;
-                            case (int)global::NetMessages.Status.CUSTOM_ERROR: tmp0 = global::NetMessages.Status.CUSTOM_ERROR; break;
-                            case (int)global::NetMessages.Status.NO_ITEM_IN_MARKET: tmp0 = global::NetMessages.Status.NO_ITEM_IN_MARKET; break;
-                            case (int)global::NetMessages.Status.INVALID_CURRENCY: tmp0 = global::NetMessages.Status.INVALID_CURRENCY; break;
-                            case (int)global::NetMessages.Status.COIN_END_CROP_WARNING: tmp0 = global::NetMessages.Status.COIN_END_CROP_WARNING; break;
-                            case (int)global::NetMessages.Status.UPGRADE_GAME: tmp0 = global::NetMessages.Status.UPGRADE_GAME; break;
-                            case (int)global::NetMessages.Status.RESTORE_REQUIRED: tmp0 = global::NetMessages.Status.RESTORE_REQUIRED; break;
-                            case (int)global::NetMessages.Status.INVALID_TARGET: tmp0 = global::NetMessages.Status.INVALID_TARGET; break;
-                            case (int)global::NetMessages.Status.BONUSES_ARE_REQUIRED: tmp0 = global::NetMessages.Status.BONUSES_ARE_REQUIRED; break;
-                            case (int)global::NetMessages.Status.DYNAMIC_ERROR: tmp0 = global::NetMessages.Status.DYNAMIC_ERROR; break;
-                            case (int)global::NetMessages.Status.DEPRECATED_FUNCTIONALITY: tmp0 = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY; break;
-                            case (int)global::NetMessages.Status.OPERATION_COST_SUSPICIOUS: tmp0 = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS; break;
-                            case (int)global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: tmp0 = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE; break;
-                            case (int)global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE: tmp0 = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE; break;
-                            case (int)global::NetMessages.Status.FRACTION_BALANCE_ERROR: tmp0 = global::NetMessages.Status.FRACTION_BALANCE_ERROR; break;
-                            case (int)global::NetMessages.Status.TRY_AGAIN: tmp0 = global::NetMessages.Status.TRY_AGAIN; break;
-                            case (int)global::NetMessages.Status.LIMIT_OVERFLOW: tmp0 = global::NetMessages.Status.LIMIT_OVERFLOW; break;
-                            case (int)global::NetMessages.Status.OVERRIDE_VERSION: tmp0 = global::NetMessages.Status.OVERRIDE_VERSION; break;
-                            case (int)global::NetMessages.Status.CONFLICT: tmp0 = global::NetMessages.Status.CONFLICT; break;
-                            case (int)global::NetMessages.Status.OUTDATED_CLIENT: tmp0 = global::NetMessages.Status.OUTDATED_CLIENT; break;
-                            case (int)global::NetMessages.Status.REQUIREMENT_NOT_MATCHED: tmp0 = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED; break;
-                            case (int)global::NetMessages.Status.INVALID_INVENTORY_ITEM: tmp0 = global::NetMessages.Status.INVALID_INVENTORY_ITEM; break;
-                            case (int)global::NetMessages.Status.BLADE_OPERATION_ERROR: tmp0 = global::NetMessages.Status.BLADE_OPERATION_ERROR; break;
-                            case (int)global::NetMessages.Status.UPGRADE_STATISTICS_ERROR: tmp0 = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR; break;
-                            case (int)global::NetMessages.Status.KEY_OWN_ERROR: tmp0 = global::NetMessages.Status.KEY_OWN_ERROR; break;
-                            case (int)global::NetMessages.Status.RESET_API_ERROR: tmp0 = global::NetMessages.Status.RESET_API_ERROR; break;
-                            case (int)global::NetMessages.Status.API_RESET_DATA: tmp0 = global::NetMessages.Status.API_RESET_DATA; break;
-                            case (int)global::NetMessages.Status.INVALID_SUBSCIPTION: tmp0 = global::NetMessages.Status.INVALID_SUBSCIPTION; break;
-                            case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE: tmp0 = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE; break;
-                            case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_PACK: tmp0 = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK; break;
-                            case (int)global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: tmp0 = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR; break;
-                            case (int)global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: tmp0 = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR; break;
-                            case (int)global::NetMessages.Status.GRAB_TUTORIAL_ERROR: tmp0 = global::NetMessages.Status.GRAB_TUTORIAL_ERROR; break;
-                            case (int)global::NetMessages.Status.TUTORIAL_BEING_GRABBED: tmp0 = global::NetMessages.Status.TUTORIAL_BEING_GRABBED; break;
-                            case (int)global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: tmp0 = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW; break;
-                            case (int)global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: tmp0 = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE; break;
-                            case (int)global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: tmp0 = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break;
-                            case (int)global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: tmp0 = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break;
-                            case (int)global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: tmp0 = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break;
-                            case (int)global::NetMessages.Status.NO_FRIENDS_LIST: tmp0 = global::NetMessages.Status.NO_FRIENDS_LIST; break;
-                            case (int)global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: tmp0 = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break;
-                            case (int)global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: tmp0 = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT; break;
-                            case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT: tmp0 = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT; break;
-                            case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: tmp0 = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE; break;
-                            case (int)global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: tmp0 = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break;
-                            case (int)global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: tmp0 = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break;
-                            case (int)global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: tmp0 = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break;
-                            case (int)global::NetMessages.Status.INVALID_PAY_GATE_VALUE: tmp0 = global::NetMessages.Status.INVALID_PAY_GATE_VALUE; break;
-                            case (int)global::NetMessages.Status.API_ERROR: tmp0 = global::NetMessages.Status.API_ERROR; break;
-                            case (int)global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: tmp0 = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED; break;
-                            case (int)global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: tmp0 = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR; break;
-                            case (int)global::NetMessages.Status.INVALID_ITEM_BITE_ID: tmp0 = global::NetMessages.Status.INVALID_ITEM_BITE_ID; break;
-                            case (int)global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION: tmp0 = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION; break;
-                            case (int)global::NetMessages.Status.STORE_ERROR: tmp0 = global::NetMessages.Status.STORE_ERROR; break;
-                            case (int)global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: tmp0 = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break;
-                            case (int)global::NetMessages.Status.NO_FREE_ML_ORDER: tmp0 = global::NetMessages.Status.NO_FREE_ML_ORDER; break;
-                            case (int)global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: tmp0 = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED; break;
-                            case (int)global::NetMessages.Status.INVALID_FIGHT_ACTION: tmp0 = global::NetMessages.Status.INVALID_FIGHT_ACTION; break;
-                            case (int)global::NetMessages.Status.INVALID_FAST_FIGHT_COST: tmp0 = global::NetMessages.Status.INVALID_FAST_FIGHT_COST; break;
-                            case (int)global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: tmp0 = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break;
-                            case (int)global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: tmp0 = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break;
-                            case (int)global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: tmp0 = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break;
-                            case (int)global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: tmp0 = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED; break;
-                            case (int)global::NetMessages.Status.UP_BOMB_FOR_CROP: tmp0 = global::NetMessages.Status.UP_BOMB_FOR_CROP; break;
-                            case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: tmp0 = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break;
-                            case (int)global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: tmp0 = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING; break;
-                            case (int)global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: tmp0 = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING; break;
-                            case (int)global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: tmp0 = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break;
-                            case (int)global::NetMessages.Status.FERMENTATION_IN_PROGRESS: tmp0 = global::NetMessages.Status.FERMENTATION_IN_PROGRESS; break;
-                            case (int)global::NetMessages.Status.CANNOT_START_MORPHING: tmp0 = global::NetMessages.Status.CANNOT_START_MORPHING; break;
-                            case (int)global::NetMessages.Status.EXCEED_FERMENTER_LIMIT: tmp0 = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT; break;
-                            case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: tmp0 = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break;
-                            case (int)global::NetMessages.Status.CANNOT_UNMORPH: tmp0 = global::NetMessages.Status.CANNOT_UNMORPH; break;
-                            case (int)global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: tmp0 = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break;
-                            case (int)global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: tmp0 = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break;
-                            case (int)global::NetMessages.Status.BIND_USER_ALREADY_EXISTS: tmp0 = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS; break;
-                            case (int)global::NetMessages.Status.INPUT_VALIDATION_ERROR: tmp0 = global::NetMessages.Status.INPUT_VALIDATION_ERROR; break;
-                            case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: tmp0 = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break;
-                            case (int)global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: tmp0 = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE; break;
-                            case (int)global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: tmp0 = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break;
-                            case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: tmp0 = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break;
-                            case (int)global::NetMessages.Status.CHEATERS_DETECTED: tmp0 = global::NetMessages.Status.CHEATERS_DETECTED; break;
-                            case (int)global::NetMessages.Status.INVALID_BADGE_TYPE: tmp0 = global::NetMessages.Status.INVALID_BADGE_TYPE; break;
-                            case (int)global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: tmp0 = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break;
-                            case (int)global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: tmp0 = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break;
-                            default: source.ThrowEnumException(typeof(global::NetMessages.Status), tmp1); break;
+                            case (int)global::NetMessages.Status.OK: status = global::NetMessages.Status.OK; break;
+                            case (int)global::NetMessages.Status.GENERAL_ERROR: status = global::NetMessages.Status.GENERAL_ERROR; break;
+                            case (int)global::NetMessages.Status.INTERNAL_SERVER_ERROR: status = global::NetMessages.Status.INTERNAL_SERVER_ERROR; break;
+                            case (int)global::NetMessages.Status.ACCESS_DENIED: status = global::NetMessages.Status.ACCESS_DENIED; break;
+                            case (int)global::NetMessages.Status.NOT_SUFFICIENT_BALANCE: status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE; break;
+                            case (int)global::NetMessages.Status.INVALID_DATA: status = global::NetMessages.Status.INVALID_DATA; break;
+                            case (int)global::NetMessages.Status.WAIT: status = global::NetMessages.Status.WAIT; break;
+                            case (int)global::NetMessages.Status.CARD_IS_REQUIRED: status = global::NetMessages.Status.CARD_IS_REQUIRED; break;
+                            case (int)global::NetMessages.Status.YOU_ARE_BLOCKED: status = global::NetMessages.Status.YOU_ARE_BLOCKED; break;
+                            case (int)global::NetMessages.Status.MAINTENANCE: status = global::NetMessages.Status.MAINTENANCE; break;
+                            case (int)global::NetMessages.Status.CUSTOM_ERROR: status = global::NetMessages.Status.CUSTOM_ERROR; break;
+                            case (int)global::NetMessages.Status.NO_ITEM_IN_MARKET: status = global::NetMessages.Status.NO_ITEM_IN_MARKET; break;
+                            case (int)global::NetMessages.Status.INVALID_CURRENCY: status = global::NetMessages.Status.INVALID_CURRENCY; break;
+                            case (int)global::NetMessages.Status.COIN_END_CROP_WARNING: status = global::NetMessages.Status.COIN_END_CROP_WARNING; break;
+                            case (int)global::NetMessages.Status.UPGRADE_GAME: status = global::NetMessages.Status.UPGRADE_GAME; break;
+                            case (int)global::NetMessages.Status.RESTORE_REQUIRED: status = global::NetMessages.Status.RESTORE_REQUIRED; break;
+                            case (int)global::NetMessages.Status.INVALID_TARGET: status = global::NetMessages.Status.INVALID_TARGET; break;
+                            case (int)global::NetMessages.Status.BONUSES_ARE_REQUIRED: status = global::NetMessages.Status.BONUSES_ARE_REQUIRED; break;
+                            case (int)global::NetMessages.Status.DYNAMIC_ERROR: status = global::NetMessages.Status.DYNAMIC_ERROR; break;
+                            case (int)global::NetMessages.Status.DEPRECATED_FUNCTIONALITY: status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY; break;
+                            case (int)global::NetMessages.Status.OPERATION_COST_SUSPICIOUS: status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS; break;
+                            case (int)global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE; break;
+                            case (int)global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE: status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE; break;
+                            case (int)global::NetMessages.Status.FRACTION_BALANCE_ERROR: status = global::NetMessages.Status.FRACTION_BALANCE_ERROR; break;
+                            case (int)global::NetMessages.Status.TRY_AGAIN: status = global::NetMessages.Status.TRY_AGAIN; break;
+                            case (int)global::NetMessages.Status.LIMIT_OVERFLOW: status = global::NetMessages.Status.LIMIT_OVERFLOW; break;
+                            case (int)global::NetMessages.Status.OVERRIDE_VERSION: status = global::NetMessages.Status.OVERRIDE_VERSION; break;
+                            case (int)global::NetMessages.Status.CONFLICT: status = global::NetMessages.Status.CONFLICT; break;
+                            case (int)global::NetMessages.Status.OUTDATED_CLIENT: status = global::NetMessages.Status.OUTDATED_CLIENT; break;
+                            case (int)global::NetMessages.Status.REQUIREMENT_NOT_MATCHED: status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED; break;
+                            case (int)global::NetMessages.Status.INVALID_INVENTORY_ITEM: status = global::NetMessages.Status.INVALID_INVENTORY_ITEM; break;
+                            case (int)global::NetMessages.Status.BLADE_OPERATION_ERROR: status = global::NetMessages.Status.BLADE_OPERATION_ERROR; break;
+                            case (int)global::NetMessages.Status.UPGRADE_STATISTICS_ERROR: status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR; break;
+                            case (int)global::NetMessages.Status.KEY_OWN_ERROR: status = global::NetMessages.Status.KEY_OWN_ERROR; break;
+                            case (int)global::NetMessages.Status.RESET_API_ERROR: status = global::NetMessages.Status.RESET_API_ERROR; break;
+                            case (int)global::NetMessages.Status.API_RESET_DATA: status = global::NetMessages.Status.API_RESET_DATA; break;
+                            case (int)global::NetMessages.Status.INVALID_SUBSCIPTION: status = global::NetMessages.Status.INVALID_SUBSCIPTION; break;
+                            case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE: status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE; break;
+                            case (int)global::NetMessages.Status.INVALID_SUBSCIPTION_PACK: status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK; break;
+                            case (int)global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR; break;
+                            case (int)global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR; break;
+                            case (int)global::NetMessages.Status.GRAB_TUTORIAL_ERROR: status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR; break;
+                            case (int)global::NetMessages.Status.TUTORIAL_BEING_GRABBED: status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED; break;
+                            case (int)global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW; break;
+                            case (int)global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE; break;
+                            case (int)global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES; break;
+                            case (int)global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM; break;
+                            case (int)global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM; break;
+                            case (int)global::NetMessages.Status.NO_FRIENDS_LIST: status = global::NetMessages.Status.NO_FRIENDS_LIST; break;
+                            case (int)global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION; break;
+                            case (int)global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT; break;
+                            case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT: status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT; break;
+                            case (int)global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE; break;
+                            case (int)global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN; break;
+                            case (int)global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED; break;
+                            case (int)global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY; break;
+                            case (int)global::NetMessages.Status.INVALID_PAY_GATE_VALUE: status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE; break;
+                            case (int)global::NetMessages.Status.API_ERROR: status = global::NetMessages.Status.API_ERROR; break;
+                            case (int)global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED; break;
+                            case (int)global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR; break;
+                            case (int)global::NetMessages.Status.INVALID_ITEM_BITE_ID: status = global::NetMessages.Status.INVALID_ITEM_BITE_ID; break;
+                            case (int)global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION: status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION; break;
+                            case (int)global::NetMessages.Status.STORE_ERROR: status = global::NetMessages.Status.STORE_ERROR; break;
+                            case (int)global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT; break;
+                            case (int)global::NetMessages.Status.NO_FREE_ML_ORDER: status = global::NetMessages.Status.NO_FREE_ML_ORDER; break;
+                            case (int)global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED; break;
+                            case (int)global::NetMessages.Status.INVALID_FIGHT_ACTION: status = global::NetMessages.Status.INVALID_FIGHT_ACTION; break;
+                            case (int)global::NetMessages.Status.INVALID_FAST_FIGHT_COST: status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST; break;
+                            case (int)global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT; break;
+                            case (int)global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS; break;
+                            case (int)global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER; break;
+                            case (int)global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED; break;
+                            case (int)global::NetMessages.Status.UP_BOMB_FOR_CROP: status = global::NetMessages.Status.UP_BOMB_FOR_CROP; break;
+                            case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP; break;
+                            case (int)global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING; break;
+                            case (int)global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING; break;
+                            case (int)global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING; break;
+                            case (int)global::NetMessages.Status.FERMENTATION_IN_PROGRESS: status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS; break;
+                            case (int)global::NetMessages.Status.CANNOT_START_MORPHING: status = global::NetMessages.Status.CANNOT_START_MORPHING; break;
+                            case (int)global::NetMessages.Status.EXCEED_FERMENTER_LIMIT: status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT; break;
+                            case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK; break;
+                            case (int)global::NetMessages.Status.CANNOT_UNMORPH: status = global::NetMessages.Status.CANNOT_UNMORPH; break;
+                            case (int)global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION; break;
+                            case (int)global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL; break;
+                            case (int)global::NetMessages.Status.BIND_USER_ALREADY_EXISTS: status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS; break;
+                            case (int)global::NetMessages.Status.INPUT_VALIDATION_ERROR: status = global::NetMessages.Status.INPUT_VALIDATION_ERROR; break;
+                            case (int)global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE; break;
+                            case (int)global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE; break;
+                            case (int)global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE; break;
+                            case (int)global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE; break;
+                            case (int)global::NetMessages.Status.CHEATERS_DETECTED: status = global::NetMessages.Status.CHEATERS_DETECTED; break;
+                            case (int)global::NetMessages.Status.INVALID_BADGE_TYPE: status = global::NetMessages.Status.INVALID_BADGE_TYPE; break;
+                            case (int)global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL; break;
+                            case (int)global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS; break;
+                            default: source.ThrowEnumException(typeof(global::NetMessages.Status), value); break;
                         }
                         // If field 1 appears more than once, each later value overwrites the one
                         // before, so the last one read wins.
-                        obj.status = tmp0;
+                        obj.status = status;
                         continue;
                     case 2:
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.GetRatingsByIdResponse(), source);
-                        global::System.Collections.Generic.List<global::NetMessages.Rating> tmp7 = obj.ratings;
-                        if (tmp7 == default(global::System.Collections.Generic.List<global::NetMessages.Rating>)) tmp7 = new global::System.Collections.Generic.List<global::NetMessages.Rating>();
-                        // num is reset to this field's number, so that TryReadFieldHeader only
+                        global::System.Collections.Generic.List<global::NetMessages.Rating> ratings = obj.ratings;
+                        if (ratings == default(global::System.Collections.Generic.List<global::NetMessages.Rating>)) ratings = new global::System.Collections.Generic.List<global::NetMessages.Rating>();
+                        // field is reset to this field's number, so that TryReadFieldHeader only
                         // takes further headers for the same field.
-                        num = source.FieldNumber;
+                        field = source.FieldNumber;
                         // The body runs once for the header already read, then again for each
                         // directly following field 2 header. That way a run of ratings is read in
                         // a single pass.
                         do
                         {
-                            global::System.Collections.Generic.List<global::NetMessages.Rating> tmp9 = tmp7;
+                            global::System.Collections.Generic.List<global::NetMessages.Rating> tmp9 = ratings;
                             // The framing must be opened before the nested read and closed after
                             // it. EndSubItem checks that the nested message used exactly its
                             // declared length.
-                            ProtoBuf.SubItemToken tmp8 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Starting from default hands Read a null rating, so it creates a new
                             // one. Ratings are never merged into existing ones.
-                            var tmp10 = default(global::NetMessages.Rating);
-                            tmp10 = NetMessagesSerializer.Read(tmp10, source);
-                            ProtoBuf.ProtoReader.EndSubItem(tmp8, source);
+                            var rating = default(global::NetMessages.Rating);
+                            rating = NetMessagesSerializer.Read(rating, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // Ratings are added in wire order. Field 2 runs that are separated by
                             // other fields all append to the same list.
-                            tmp9.Add(tmp10);
-                        } while (source.TryReadFieldHeader(num));
+                            tmp9.Add(rating);
+                        } while (source.TryReadFieldHeader(field));
                         continue;
                     // Unknown field numbers are stored as extension data, so a later Write can
                     // send them on. Then break goes back to the loop for the next field.
@@ -318,15 +318,15 @@ namespace Merge.Blade
             // Only the exact type is accepted. A subclass would lose its extra members in the
             // output, so it throws instead.
             if (obj.GetType() != typeof(global::NetMessages.GetResourceLatestVersionRequest)) ThrowUnexpectedSubtype(typeof(global::NetMessages.GetResourceLatestVersionRequest), obj.GetType());
-            string tmp0 = obj.resource_id;
+            string resourceId = obj.resource_id;
             // A null id writes no field. An empty string is still written, as a field with length
             // zero.
-            if (tmp0 != null)
+            if (resourceId != null)
             {
                 // Strings use the length-delimited wire type. It must stay String, to match the
                 // ReadString call in the reader.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp0, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(resourceId, dest);
             }
             // Unknown fields kept from a read are sent on again after the known field.
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -337,19 +337,19 @@ namespace Merge.Blade
         /// </summary>
         private static global::NetMessages.GetResourceLatestVersionRequest Read(global::NetMessages.GetResourceLatestVersionRequest obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int field;
             // A zero header marks the end of the message.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.GetResourceLatestVersionRequest(), source);
-                        string tmp1 = source.ReadString();
+                        string resourceId = source.ReadString();
                         // Only a non-null result is assigned, so an existing value is replaced and
                         // never cleared to null. An empty string is assigned like any other. If
                         // field 1 appears more than once, the last value wins.
-                        if (tmp1 != default(string)) obj.resource_id = tmp1;
+                        if (resourceId != default(string)) obj.resource_id = resourceId;
                         continue;
                     // Unrecognised fields are kept as extension data instead of being skipped, so
                     // they survive a round trip through this type.

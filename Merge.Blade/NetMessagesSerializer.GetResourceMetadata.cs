@@ -77,20 +77,20 @@ namespace Merge.Blade
         /// </summary>
         private static NetMessages.GetResourceMetadataResponse Read(NetMessages.GetResourceMetadataResponse message, ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
                             if ((object)message == null)
                             {
-                                NetMessages.GetResourceMetadataResponse newObject = new NetMessages.GetResourceMetadataResponse();
+                                NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
                                 // The new object is registered with the reader before any field is
                                 // filled, so reference tracking sees this instance.
-                                ProtoBuf.ProtoReader.NoteObject(newObject, reader);
-                                message = newObject;
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                message = created;
                             }
 
                             int statusValue = reader.ReadInt32();
@@ -111,9 +111,9 @@ namespace Merge.Blade
                         {
                             if ((object)message == null)
                             {
-                                NetMessages.GetResourceMetadataResponse newObject0 = new NetMessages.GetResourceMetadataResponse();
-                                ProtoBuf.ProtoReader.NoteObject(newObject0, reader);
-                                message = newObject0;
+                                NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                message = created;
                             }
 
                             int resourceVersion = reader.ReadInt32();
@@ -128,9 +128,9 @@ namespace Merge.Blade
                         {
                             if ((object)message == null)
                             {
-                                NetMessages.GetResourceMetadataResponse newObject1 = new NetMessages.GetResourceMetadataResponse();
-                                ProtoBuf.ProtoReader.NoteObject(newObject1, reader);
-                                message = newObject1;
+                                NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                message = created;
                             }
 
                             uint size = reader.ReadUInt32();
@@ -143,9 +143,9 @@ namespace Merge.Blade
                         {
                             if ((object)message == null)
                             {
-                                NetMessages.GetResourceMetadataResponse newObject2 = new NetMessages.GetResourceMetadataResponse();
-                                ProtoBuf.ProtoReader.NoteObject(newObject2, reader);
-                                message = newObject2;
+                                NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                message = created;
                             }
 
                             uint crc32 = reader.ReadUInt32();
@@ -158,9 +158,9 @@ namespace Merge.Blade
                         {
                             if ((object)message == null)
                             {
-                                NetMessages.GetResourceMetadataResponse newObject3 = new NetMessages.GetResourceMetadataResponse();
-                                ProtoBuf.ProtoReader.NoteObject(newObject3, reader);
-                                message = newObject3;
+                                NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                message = created;
                             }
 
                             int authorizationValue = reader.ReadInt32();
@@ -180,9 +180,9 @@ namespace Merge.Blade
                         {
                             if ((object)message == null)
                             {
-                                NetMessages.GetResourceMetadataResponse newObject4 = new NetMessages.GetResourceMetadataResponse();
-                                ProtoBuf.ProtoReader.NoteObject(newObject4, reader);
-                                message = newObject4;
+                                NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                                message = created;
                             }
 
                             // Field numbers not listed above are kept as extension data rather
@@ -195,9 +195,9 @@ namespace Merge.Blade
 
             if ((object)message == null)
             {
-                NetMessages.GetResourceMetadataResponse newObject5 = new NetMessages.GetResourceMetadataResponse();
-                ProtoBuf.ProtoReader.NoteObject(newObject5, reader);
-                message = newObject5;
+                NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                message = created;
             }
 
             return message;
