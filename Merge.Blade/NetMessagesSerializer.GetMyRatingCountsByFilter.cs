@@ -301,11 +301,10 @@ namespace Merge.Blade
        static void Write(global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType obj, global::ProtoBuf.ProtoWriter dest)
        {
            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-           global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType val = obj;
-           switch (val)
+           switch (obj)
            {
                default:
-                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                    break;
                case global::NetMessages.GetMyRatingCountsByFilterRequest.FilterType.DEFAULT:
                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -351,11 +350,10 @@ namespace Merge.Blade
        static void Write(global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType obj, global::ProtoBuf.ProtoWriter dest)
        {
            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-           global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType val = obj;
-           switch (val)
+           switch (obj)
            {
                default:
-                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                    break;
                case global::NetMessages.GetMyRatingCountsByFilterRequest.KeyType.QUESTION:
                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -388,11 +386,10 @@ namespace Merge.Blade
        static void Write(global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType obj, global::ProtoBuf.ProtoWriter dest)
        {
            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-           global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType val = obj;
-           switch (val)
+           switch (obj)
            {
                default:
-                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                   global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                    break;
                case global::NetMessages.GetMyRatingCountsByFilterRequest.OrderType.AVGRATING:
                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);

@@ -61,11 +61,10 @@ namespace Merge.Blade
 					number = source.FieldNumber;
 					do
 					{
-						List<SubmittedCount> list2 = scounts;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						SubmittedCount item = Read(default(SubmittedCount), source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						list2.Add(item);
+						scounts.Add(item);
 					}
 					while (source.TryReadFieldHeader(number));
 					continue;
@@ -102,15 +101,13 @@ namespace Merge.Blade
 			List<int> ids = obj.ids;
 			if (ids != null)
 			{
-				List<int> list2 = ids;
 				int i = 0;
-				int count = list2.Count;
+				int count = ids.Count;
 				while (i < count)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-					global::ProtoBuf.ProtoWriter.WriteInt32(list2[i], dest);
-					int num = i;
-					i = num + 1;
+					global::ProtoBuf.ProtoWriter.WriteInt32(ids[i], dest);
+					i++;
 				}
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -178,9 +175,8 @@ namespace Merge.Blade
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GetMyRatingCountsByIdResponse), obj.GetType());
 			}
-			Status value = obj.status;
+			Status status = obj.status;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			Status status = value;
 			int code = (int)status;
 			// Same accepted ranges as on read, so a status that serializes here always
 			// deserializes; an out-of-range value throws before any payload byte is written.
@@ -190,25 +186,23 @@ namespace Merge.Blade
 			}
 			else
 			{
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
 			}
 			List<SubmittedCount> scounts = obj.scounts;
 			if (scounts != null)
 			{
-				List<SubmittedCount> list2 = scounts;
 				int i = 0;
-				int count = list2.Count;
+				int count = scounts.Count;
 				while (i < count)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-					SubmittedCount submittedCount = list2[i];
+					SubmittedCount submittedCount = scounts[i];
 					// Each count is length-prefixed through the sub-item token; EndSubItem must
 					// pair with StartSubItem to close it.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(submittedCount, dest);
 					Write(submittedCount, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
-					int num = i;
-					i = num + 1;
+					i++;
 				}
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -355,13 +355,12 @@ namespace Merge.Blade
 					// the reader's position breaks for the rest of the message.
 					do
 					{
-						List<NetMessages.SubmittedCount> collection = scounts;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						// Passing default asks the SubmittedCount reader to create a fresh item
 						// for each entry, so entries are never merged into one another.
 						NetMessages.SubmittedCount item = NetMessagesSerializer.Read(default(NetMessages.SubmittedCount), reader);
 						ProtoReader.EndSubItem(token, reader);
-						collection.Add(item);
+						scounts.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 					continue;
@@ -765,10 +764,9 @@ namespace Merge.Blade
 			List<NetMessages.RatingCount> rcounts = message.rcounts;
 			if (rcounts != null)
 			{
-				List<NetMessages.RatingCount> list2 = rcounts;
 				// Each entry is written as its own length-prefixed field-2 record, in list order.
 				// This matches the repeated-field loop on the read side.
-				foreach (NetMessages.RatingCount ratingCount in list2)
+				foreach (NetMessages.RatingCount ratingCount in rcounts)
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 					// StartSubItem reserves the length prefix and EndSubItem fills it in. The two

@@ -409,9 +409,9 @@ namespace Merge.Blade
         {
             // Only the exact type is serialized. A subclass instance throws, because this model
             // has no way to describe the extra members a subclass would carry.
-            if (((object)obj).GetType() != typeof(GetRatingsByFilterRequest))
+            if (obj.GetType() != typeof(GetRatingsByFilterRequest))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(GetRatingsByFilterRequest), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(GetRatingsByFilterRequest), obj.GetType());
             }
 
             if (obj.filterSpecified)
@@ -652,7 +652,7 @@ namespace Merge.Blade
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }
@@ -699,7 +699,7 @@ namespace Merge.Blade
             }
             else
             {
-                ProtoWriter.ThrowEnumException(writer, (object)obj);
+                ProtoWriter.ThrowEnumException(writer, obj);
             }
         }
 
@@ -738,7 +738,7 @@ namespace Merge.Blade
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)obj);
+                    ProtoWriter.ThrowEnumException(writer, obj);
                     break;
             }
         }

@@ -25,100 +25,100 @@ namespace Merge.Blade
             // other side, so never renumber or reuse one. The list has gaps: nothing maps to 5
             // through 8 or to 10.
             switch(status) {
-                case global::NetMessages.Status.OK: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case global::NetMessages.Status.GENERAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case global::NetMessages.Status.INTERNAL_SERVER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                case global::NetMessages.Status.ACCESS_DENIED: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-                case global::NetMessages.Status.INVALID_DATA: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-                case global::NetMessages.Status.WAIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-                case global::NetMessages.Status.CARD_IS_REQUIRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-                case global::NetMessages.Status.YOU_ARE_BLOCKED: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-                case global::NetMessages.Status.MAINTENANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-                case global::NetMessages.Status.CUSTOM_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
-                case global::NetMessages.Status.NO_ITEM_IN_MARKET: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
-                case global::NetMessages.Status.INVALID_CURRENCY: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
-                case global::NetMessages.Status.COIN_END_CROP_WARNING: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
-                case global::NetMessages.Status.UPGRADE_GAME: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
-                case global::NetMessages.Status.RESTORE_REQUIRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
-                case global::NetMessages.Status.INVALID_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
-                case global::NetMessages.Status.BONUSES_ARE_REQUIRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest); break;
-                case global::NetMessages.Status.DYNAMIC_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest); break;
-                case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest); break;
-                case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest); break;
-                case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest); break;
-                case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest); break;
-                case global::NetMessages.Status.FRACTION_BALANCE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest); break;
-                case global::NetMessages.Status.TRY_AGAIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest); break;
-                case global::NetMessages.Status.LIMIT_OVERFLOW: global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest); break;
-                case global::NetMessages.Status.OVERRIDE_VERSION: global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest); break;
-                case global::NetMessages.Status.CONFLICT: global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest); break;
-                case global::NetMessages.Status.OUTDATED_CLIENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest); break;
-                case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED: global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest); break;
-                case global::NetMessages.Status.INVALID_INVENTORY_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest); break;
-                case global::NetMessages.Status.BLADE_OPERATION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest); break;
-                case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest); break;
-                case global::NetMessages.Status.KEY_OWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest); break;
-                case global::NetMessages.Status.RESET_API_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest); break;
-                case global::NetMessages.Status.API_RESET_DATA: global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest); break;
-                case global::NetMessages.Status.INVALID_SUBSCIPTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest); break;
-                case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest); break;
-                case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest); break;
-                case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest); break;
-                case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest); break;
-                case global::NetMessages.Status.GRAB_TUTORIAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest); break;
-                case global::NetMessages.Status.TUTORIAL_BEING_GRABBED: global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest); break;
-                case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest); break;
-                case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest); break;
-                case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest); break;
-                case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest); break;
-                case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest); break;
-                case global::NetMessages.Status.NO_FRIENDS_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest); break;
-                case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest); break;
-                case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest); break;
-                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest); break;
-                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest); break;
-                case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest); break;
-                case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest); break;
-                case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest); break;
-                case global::NetMessages.Status.INVALID_PAY_GATE_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest); break;
-                case global::NetMessages.Status.API_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest); break;
-                case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest); break;
-                case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest); break;
-                case global::NetMessages.Status.INVALID_ITEM_BITE_ID: global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest); break;
-                case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest); break;
-                case global::NetMessages.Status.STORE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest); break;
-                case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest); break;
-                case global::NetMessages.Status.NO_FREE_ML_ORDER: global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest); break;
-                case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest); break;
-                case global::NetMessages.Status.INVALID_FIGHT_ACTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest); break;
-                case global::NetMessages.Status.INVALID_FAST_FIGHT_COST: global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest); break;
-                case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest); break;
-                case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest); break;
-                case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest); break;
-                case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest); break;
-                case global::NetMessages.Status.UP_BOMB_FOR_CROP: global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest); break;
-                case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest); break;
-                case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest); break;
-                case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest); break;
-                case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest); break;
-                case global::NetMessages.Status.FERMENTATION_IN_PROGRESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)82, dest); break;
-                case global::NetMessages.Status.CANNOT_START_MORPHING: global::ProtoBuf.ProtoWriter.WriteInt32((int)83, dest); break;
-                case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)84, dest); break;
-                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)85, dest); break;
-                case global::NetMessages.Status.CANNOT_UNMORPH: global::ProtoBuf.ProtoWriter.WriteInt32((int)86, dest); break;
-                case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: global::ProtoBuf.ProtoWriter.WriteInt32((int)87, dest); break;
-                case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: global::ProtoBuf.ProtoWriter.WriteInt32((int)88, dest); break;
-                case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS: global::ProtoBuf.ProtoWriter.WriteInt32((int)89, dest); break;
-                case global::NetMessages.Status.INPUT_VALIDATION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest); break;
-                case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest); break;
-                case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest); break;
-                case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest); break;
-                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)94, dest); break;
-                case global::NetMessages.Status.CHEATERS_DETECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)95, dest); break;
-                case global::NetMessages.Status.INVALID_BADGE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)96, dest); break;
-                case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: global::ProtoBuf.ProtoWriter.WriteInt32((int)97, dest); break;
-                case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: global::ProtoBuf.ProtoWriter.WriteInt32((int)98, dest); break;
+                case global::NetMessages.Status.OK: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::NetMessages.Status.GENERAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::NetMessages.Status.INTERNAL_SERVER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case global::NetMessages.Status.ACCESS_DENIED: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case global::NetMessages.Status.NOT_SUFFICIENT_BALANCE: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                case global::NetMessages.Status.INVALID_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+                case global::NetMessages.Status.WAIT: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+                case global::NetMessages.Status.CARD_IS_REQUIRED: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+                case global::NetMessages.Status.YOU_ARE_BLOCKED: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+                case global::NetMessages.Status.MAINTENANCE: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+                case global::NetMessages.Status.CUSTOM_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+                case global::NetMessages.Status.NO_ITEM_IN_MARKET: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+                case global::NetMessages.Status.INVALID_CURRENCY: global::ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
+                case global::NetMessages.Status.COIN_END_CROP_WARNING: global::ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+                case global::NetMessages.Status.UPGRADE_GAME: global::ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
+                case global::NetMessages.Status.RESTORE_REQUIRED: global::ProtoBuf.ProtoWriter.WriteInt32(20, dest); break;
+                case global::NetMessages.Status.INVALID_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32(21, dest); break;
+                case global::NetMessages.Status.BONUSES_ARE_REQUIRED: global::ProtoBuf.ProtoWriter.WriteInt32(22, dest); break;
+                case global::NetMessages.Status.DYNAMIC_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(23, dest); break;
+                case global::NetMessages.Status.DEPRECATED_FUNCTIONALITY: global::ProtoBuf.ProtoWriter.WriteInt32(24, dest); break;
+                case global::NetMessages.Status.OPERATION_COST_SUSPICIOUS: global::ProtoBuf.ProtoWriter.WriteInt32(25, dest); break;
+                case global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32(26, dest); break;
+                case global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE: global::ProtoBuf.ProtoWriter.WriteInt32(27, dest); break;
+                case global::NetMessages.Status.FRACTION_BALANCE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(28, dest); break;
+                case global::NetMessages.Status.TRY_AGAIN: global::ProtoBuf.ProtoWriter.WriteInt32(29, dest); break;
+                case global::NetMessages.Status.LIMIT_OVERFLOW: global::ProtoBuf.ProtoWriter.WriteInt32(30, dest); break;
+                case global::NetMessages.Status.OVERRIDE_VERSION: global::ProtoBuf.ProtoWriter.WriteInt32(31, dest); break;
+                case global::NetMessages.Status.CONFLICT: global::ProtoBuf.ProtoWriter.WriteInt32(32, dest); break;
+                case global::NetMessages.Status.OUTDATED_CLIENT: global::ProtoBuf.ProtoWriter.WriteInt32(33, dest); break;
+                case global::NetMessages.Status.REQUIREMENT_NOT_MATCHED: global::ProtoBuf.ProtoWriter.WriteInt32(34, dest); break;
+                case global::NetMessages.Status.INVALID_INVENTORY_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(35, dest); break;
+                case global::NetMessages.Status.BLADE_OPERATION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(36, dest); break;
+                case global::NetMessages.Status.UPGRADE_STATISTICS_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(37, dest); break;
+                case global::NetMessages.Status.KEY_OWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(38, dest); break;
+                case global::NetMessages.Status.RESET_API_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(39, dest); break;
+                case global::NetMessages.Status.API_RESET_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(40, dest); break;
+                case global::NetMessages.Status.INVALID_SUBSCIPTION: global::ProtoBuf.ProtoWriter.WriteInt32(41, dest); break;
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32(42, dest); break;
+                case global::NetMessages.Status.INVALID_SUBSCIPTION_PACK: global::ProtoBuf.ProtoWriter.WriteInt32(43, dest); break;
+                case global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(44, dest); break;
+                case global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(45, dest); break;
+                case global::NetMessages.Status.GRAB_TUTORIAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(46, dest); break;
+                case global::NetMessages.Status.TUTORIAL_BEING_GRABBED: global::ProtoBuf.ProtoWriter.WriteInt32(47, dest); break;
+                case global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW: global::ProtoBuf.ProtoWriter.WriteInt32(48, dest); break;
+                case global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE: global::ProtoBuf.ProtoWriter.WriteInt32(49, dest); break;
+                case global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES: global::ProtoBuf.ProtoWriter.WriteInt32(50, dest); break;
+                case global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM: global::ProtoBuf.ProtoWriter.WriteInt32(51, dest); break;
+                case global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM: global::ProtoBuf.ProtoWriter.WriteInt32(52, dest); break;
+                case global::NetMessages.Status.NO_FRIENDS_LIST: global::ProtoBuf.ProtoWriter.WriteInt32(53, dest); break;
+                case global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION: global::ProtoBuf.ProtoWriter.WriteInt32(54, dest); break;
+                case global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32(55, dest); break;
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32(56, dest); break;
+                case global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32(57, dest); break;
+                case global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN: global::ProtoBuf.ProtoWriter.WriteInt32(58, dest); break;
+                case global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED: global::ProtoBuf.ProtoWriter.WriteInt32(59, dest); break;
+                case global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY: global::ProtoBuf.ProtoWriter.WriteInt32(60, dest); break;
+                case global::NetMessages.Status.INVALID_PAY_GATE_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32(61, dest); break;
+                case global::NetMessages.Status.API_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(62, dest); break;
+                case global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED: global::ProtoBuf.ProtoWriter.WriteInt32(63, dest); break;
+                case global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(64, dest); break;
+                case global::NetMessages.Status.INVALID_ITEM_BITE_ID: global::ProtoBuf.ProtoWriter.WriteInt32(65, dest); break;
+                case global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION: global::ProtoBuf.ProtoWriter.WriteInt32(66, dest); break;
+                case global::NetMessages.Status.STORE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(67, dest); break;
+                case global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT: global::ProtoBuf.ProtoWriter.WriteInt32(68, dest); break;
+                case global::NetMessages.Status.NO_FREE_ML_ORDER: global::ProtoBuf.ProtoWriter.WriteInt32(69, dest); break;
+                case global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED: global::ProtoBuf.ProtoWriter.WriteInt32(70, dest); break;
+                case global::NetMessages.Status.INVALID_FIGHT_ACTION: global::ProtoBuf.ProtoWriter.WriteInt32(71, dest); break;
+                case global::NetMessages.Status.INVALID_FAST_FIGHT_COST: global::ProtoBuf.ProtoWriter.WriteInt32(72, dest); break;
+                case global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32(73, dest); break;
+                case global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS: global::ProtoBuf.ProtoWriter.WriteInt32(74, dest); break;
+                case global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32(75, dest); break;
+                case global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED: global::ProtoBuf.ProtoWriter.WriteInt32(76, dest); break;
+                case global::NetMessages.Status.UP_BOMB_FOR_CROP: global::ProtoBuf.ProtoWriter.WriteInt32(77, dest); break;
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP: global::ProtoBuf.ProtoWriter.WriteInt32(78, dest); break;
+                case global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING: global::ProtoBuf.ProtoWriter.WriteInt32(79, dest); break;
+                case global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING: global::ProtoBuf.ProtoWriter.WriteInt32(80, dest); break;
+                case global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING: global::ProtoBuf.ProtoWriter.WriteInt32(81, dest); break;
+                case global::NetMessages.Status.FERMENTATION_IN_PROGRESS: global::ProtoBuf.ProtoWriter.WriteInt32(82, dest); break;
+                case global::NetMessages.Status.CANNOT_START_MORPHING: global::ProtoBuf.ProtoWriter.WriteInt32(83, dest); break;
+                case global::NetMessages.Status.EXCEED_FERMENTER_LIMIT: global::ProtoBuf.ProtoWriter.WriteInt32(84, dest); break;
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK: global::ProtoBuf.ProtoWriter.WriteInt32(85, dest); break;
+                case global::NetMessages.Status.CANNOT_UNMORPH: global::ProtoBuf.ProtoWriter.WriteInt32(86, dest); break;
+                case global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION: global::ProtoBuf.ProtoWriter.WriteInt32(87, dest); break;
+                case global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL: global::ProtoBuf.ProtoWriter.WriteInt32(88, dest); break;
+                case global::NetMessages.Status.BIND_USER_ALREADY_EXISTS: global::ProtoBuf.ProtoWriter.WriteInt32(89, dest); break;
+                case global::NetMessages.Status.INPUT_VALIDATION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(90, dest); break;
+                case global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE: global::ProtoBuf.ProtoWriter.WriteInt32(91, dest); break;
+                case global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE: global::ProtoBuf.ProtoWriter.WriteInt32(92, dest); break;
+                case global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE: global::ProtoBuf.ProtoWriter.WriteInt32(93, dest); break;
+                case global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE: global::ProtoBuf.ProtoWriter.WriteInt32(94, dest); break;
+                case global::NetMessages.Status.CHEATERS_DETECTED: global::ProtoBuf.ProtoWriter.WriteInt32(95, dest); break;
+                case global::NetMessages.Status.INVALID_BADGE_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32(96, dest); break;
+                case global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL: global::ProtoBuf.ProtoWriter.WriteInt32(97, dest); break;
+                case global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: global::ProtoBuf.ProtoWriter.WriteInt32(98, dest); break;
                 // A value with no case here, such as an int cast to Status, throws. Nothing is
                 // written for it silently.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status); break;
@@ -143,7 +143,7 @@ namespace Merge.Blade
             }
             // Extension data goes last, so that fields this type does not know, which were kept
             // from a read, are sent on again unchanged.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads a GetRatingsByIdResponse. obj may be null, and then an instance is created when
@@ -283,7 +283,6 @@ namespace Merge.Blade
                         // a single pass.
                         do
                         {
-                            global::System.Collections.Generic.List<global::NetMessages.Rating> tmp9 = ratings;
                             // The framing must be opened before the nested read and closed after
                             // it. EndSubItem checks that the nested message used exactly its
                             // declared length.
@@ -295,7 +294,7 @@ namespace Merge.Blade
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // Ratings are added in wire order. Field 2 runs that are separated by
                             // other fields all append to the same list.
-                            tmp9.Add(rating);
+                            ratings.Add(rating);
                         } while (source.TryReadFieldHeader(field));
                         continue;
                     // Unknown field numbers are stored as extension data, so a later Write can
@@ -329,7 +328,7 @@ namespace Merge.Blade
                 global::ProtoBuf.ProtoWriter.WriteString(resourceId, dest);
             }
             // Unknown fields kept from a read are sent on again after the known field.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads a GetResourceLatestVersionRequest. A null obj is created when the first field

@@ -9,7 +9,7 @@ namespace Merge.Blade
         {
             // A derived type would lose its extra members under this fixed field layout, so only
             // the exact type is accepted.
-            if ((object)((object)(message)).GetType() != (object)typeof(NetMessages.GetResourceMetadataResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetResourceMetadataResponse), ((object)(message)).GetType()); }
+            if (message.GetType() != typeof(NetMessages.GetResourceMetadataResponse)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetResourceMetadataResponse), message.GetType()); }
             NetMessages.Status status = message.status;
             // Status is written on every call, with no Specified flag, so a default-valued status
             // still goes on the wire as field 1.
@@ -84,7 +84,7 @@ namespace Merge.Blade
                 {
                     case 1:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
                                 // The new object is registered with the reader before any field is
@@ -109,7 +109,7 @@ namespace Merge.Blade
 
                     case 2:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
                                 ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -126,7 +126,7 @@ namespace Merge.Blade
 
                     case 3:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
                                 ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -141,7 +141,7 @@ namespace Merge.Blade
 
                     case 4:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
                                 ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -156,7 +156,7 @@ namespace Merge.Blade
 
                     case 5:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
                                 ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -178,7 +178,7 @@ namespace Merge.Blade
 
                     default:
                         {
-                            if ((object)message == null)
+                            if (message == null)
                             {
                                 NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
                                 ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -193,7 +193,7 @@ namespace Merge.Blade
                 }
             }
 
-            if ((object)message == null)
+            if (message == null)
             {
                 NetMessages.GetResourceMetadataResponse created = new NetMessages.GetResourceMetadataResponse();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -205,7 +205,7 @@ namespace Merge.Blade
 
         private static void Write(NetMessages.GetRouteRequest message, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)(message)).GetType() != (object)typeof(NetMessages.GetRouteRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetRouteRequest), ((object)(message)).GetType()); }
+            if (message.GetType() != typeof(NetMessages.GetRouteRequest)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetRouteRequest), message.GetType()); }
             NetMessages.ClientInfo clientInfo = message.client_info;
             // A null client_info is left out entirely, and a reader then sees no field 1.
             if (clientInfo != null)

@@ -16,9 +16,9 @@ namespace Merge.Blade
         {
             // Only the exact type is accepted. A subclass would carry members this writer knows
             // nothing about, so it fails here before any bytes are written.
-            if ((object)((object)value).GetType() != (object)typeof(NetMessages.GetGroupMembersResponse))
+            if (value.GetType() != typeof(NetMessages.GetGroupMembersResponse))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetGroupMembersResponse), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetGroupMembersResponse), value.GetType());
             }
             // The status is always written, even when it is 0. A reader therefore always sees
             // field 1, and the default value is never left implied.
@@ -504,7 +504,7 @@ namespace Merge.Blade
                 // An unlisted status fails the whole write. It is not sent as a raw number.
                 default:
                     {
-                        ProtoWriter.ThrowEnumException(writer, (object)status);
+                        ProtoWriter.ThrowEnumException(writer, status);
                         break;
                     }
             }
@@ -513,10 +513,9 @@ namespace Merge.Blade
             List<Group> groups = value.groups;
             if (groups != null)
             {
-                List<NetMessages.Group> list = groups;
                 // Each group is written as its own length-delimited field 2 entry, in list order.
                 // Repeated messages are never packed, so the header repeats for every item.
-                foreach (Group group in list)
+                foreach (Group group in groups)
                 {
                     // The header is (2 << 3) | 2 = 0x12. The length prefix is filled in by
                     // StartSubItem and EndSubItem around the nested Group write.
@@ -524,14 +523,14 @@ namespace Merge.Blade
                     // The token must be passed back to EndSubItem after the nested write. Skipping
                     // that call leaves the length prefix unfinished and throws off every later
                     // field.
-                    SubItemToken token = ProtoWriter.StartSubItem((object)group, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(group, writer);
                     Write(group, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Extension data is appended last, after the known fields. Unknown fields kept by Read
             // are sent on unchanged behind fields 1 and 2.
-            ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -559,21 +558,21 @@ namespace Merge.Blade
                             // The object is created before the first field is stored. NoteObject
                             // then registers it with the reader before any nested read can refer
                             // to it.
-                            if ((object)value == null)
+                            if (value == null)
                             {
                                 NetMessages.GetGroupMembersResponse created = new NetMessages.GetGroupMembersResponse();
-                                ProtoReader.NoteObject((object)created, reader);
+                                ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
-                            reader.AppendExtensionData((IExtensible)value);
+                            reader.AppendExtensionData(value);
                             break;
                         }
                     case 1:
                         {
-                            if ((object)value == null)
+                            if (value == null)
                             {
                                 NetMessages.GetGroupMembersResponse created = new NetMessages.GetGroupMembersResponse();
-                                ProtoReader.NoteObject((object)created, reader);
+                                ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
 
@@ -876,10 +875,10 @@ namespace Merge.Blade
                         }
                     case 2:
                         {
-                            if ((object)value == null)
+                            if (value == null)
                             {
                                 NetMessages.GetGroupMembersResponse created = new NetMessages.GetGroupMembersResponse();
-                                ProtoReader.NoteObject((object)created, reader);
+                                ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
                             // A null groups list on the instance is replaced with a new list
@@ -898,23 +897,22 @@ namespace Merge.Blade
                             // EndSubItem.
                             do
                             {
-                                List<NetMessages.Group> list = groups;
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // A fresh Group is read for every entry. Passing null means no
                                 // existing item is ever merged into.
                                 NetMessages.Group item = Read((NetMessages.Group)null, reader);
                                 ProtoReader.EndSubItem(token, reader);
-                                list.Add(item);
+                                groups.Add(item);
                             } while (reader.TryReadFieldHeader(number));
                             break;
                         }
                 }
             }
             // An empty stream still yields a registered instance, so callers never receive null.
-            if ((object)value == null)
+            if (value == null)
             {
                 NetMessages.GetGroupMembersResponse created = new GetGroupMembersResponse();
-                ProtoReader.NoteObject((object)created, reader);
+                ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
@@ -927,11 +925,11 @@ namespace Merge.Blade
         private static void Write(GetMyGroupsRequest value, ProtoWriter writer)
         {
             // The same exact-type rule applies here as in the other writers.
-            if ((object)((object)value).GetType() != (object)typeof(NetMessages.GetMyGroupsRequest))
+            if (value.GetType() != typeof(NetMessages.GetMyGroupsRequest))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetMyGroupsRequest), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetMyGroupsRequest), value.GetType());
             }
-            ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -945,19 +943,19 @@ namespace Merge.Blade
             {
                 // The instance is created on the first field, so that the extension data has
                 // somewhere to live.
-                if((object)value == null)
+                if(value == null)
                 {
                     NetMessages.GetMyGroupsRequest created = new GetMyGroupsRequest();
-                    ProtoReader.NoteObject((object)created, reader); 
+                    ProtoReader.NoteObject(created, reader); 
                     value = created;
                 }
-                reader.AppendExtensionData((IExtensible)value);
+                reader.AppendExtensionData(value);
             }
             // An empty message still returns a registered instance, never null.
-            if ((object)value == null)
+            if (value == null)
             {
                 NetMessages.GetMyGroupsRequest created = new GetMyGroupsRequest();
-                ProtoReader.NoteObject((object)created, reader);
+                ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
@@ -968,18 +966,17 @@ namespace Merge.Blade
         /// </summary>
         private static void Write(GetMyGroupsResponse value, ProtoWriter writer)
         {
-            if ((object)((object)value).GetType() != (object)typeof(NetMessages.GetMyGroupsResponse))
+            if (value.GetType() != typeof(NetMessages.GetMyGroupsResponse))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetMyGroupsResponse), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetMyGroupsResponse), value.GetType());
             }
             // A null list and an empty list both write no field 1 entries.
             List<uint> groupIds = value.group_id;
             if (groupIds != null)
             {
-                List<uint> list = groupIds;
                 // Ids are written unpacked, with a header before each one, in list order.
                 // Duplicates are written as they stand.
-                foreach (uint groupId in list)
+                foreach (uint groupId in groupIds)
                 {
                     // The header is (1 << 3) | 0 = 0x08. For example, id 300 encodes as 0x08 0xAC
                     // 0x02, and id 5 as 0x08 0x05.
@@ -988,7 +985,7 @@ namespace Merge.Blade
                 }
             }
             // Kept unknown fields are appended after all the group ids.
-            ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -997,11 +994,11 @@ namespace Merge.Blade
         /// </summary>
         private static void Write(Group value, ProtoWriter writer)
         {
-            if ((object)((object)value).GetType() != (object)typeof(NetMessages.Group))
+            if (value.GetType() != typeof(NetMessages.Group))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.Group), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.Group), value.GetType());
             }
-            ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -1013,19 +1010,19 @@ namespace Merge.Blade
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
-                if ((object)value == null)
+                if (value == null)
                 {
                     NetMessages.Group created = new Group();
-                    ProtoReader.NoteObject((object)created, reader);
+                    ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData((IExtensible)value);
+                reader.AppendExtensionData(value);
             }
             // An empty message still returns a registered instance, never null.
-            if ((object)value == null)
+            if (value == null)
             {
                 NetMessages.Group created = new Group();
-                ProtoReader.NoteObject((object)created, reader);
+                ProtoReader.NoteObject(created, reader);
                 value = created;
             }
             return value;
