@@ -31,472 +31,472 @@ namespace Merge.Blade
             // case here and in the matching Read switch.
             switch (status)
             {
-                case (NetMessages.Status)0:
+                case NetMessages.Status.OK:
                     {
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case (NetMessages.Status)1:
+                case NetMessages.Status.GENERAL_ERROR:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case (NetMessages.Status)2:
+                case NetMessages.Status.INTERNAL_SERVER_ERROR:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                case (NetMessages.Status)3:
+                case NetMessages.Status.ACCESS_DENIED:
                     {
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                case (NetMessages.Status)4:
+                case NetMessages.Status.NOT_SUFFICIENT_BALANCE:
                     {
                         ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
-                case (NetMessages.Status)9:
+                case NetMessages.Status.INVALID_DATA:
                     {
                         ProtoWriter.WriteInt32(9, writer);
                         break;
                     }
-                case (NetMessages.Status)11:
+                case NetMessages.Status.WAIT:
                     {
                         ProtoWriter.WriteInt32(11, writer);
                         break;
                     }
-                case (NetMessages.Status)12:
+                case NetMessages.Status.CARD_IS_REQUIRED:
                     {
                         ProtoWriter.WriteInt32(12, writer);
                         break;
                     }
-                case (NetMessages.Status)13:
+                case NetMessages.Status.YOU_ARE_BLOCKED:
                     {
                         ProtoWriter.WriteInt32(13, writer);
                         break;
                     }
-                case (NetMessages.Status)14:
+                case NetMessages.Status.MAINTENANCE:
                     {
                         ProtoWriter.WriteInt32(14, writer);
                         break;
                     }
-                case (NetMessages.Status)15:
+                case NetMessages.Status.CUSTOM_ERROR:
                     {
                         ProtoWriter.WriteInt32(15, writer);
                         break;
                     }
-                case (NetMessages.Status)16:
+                case NetMessages.Status.NO_ITEM_IN_MARKET:
                     {
                         ProtoWriter.WriteInt32(16, writer);
                         break;
                     }
-                case (NetMessages.Status)17:
+                case NetMessages.Status.INVALID_CURRENCY:
                     {
                         ProtoWriter.WriteInt32(17, writer);
                         break;
                     }
-                case (NetMessages.Status)18:
+                case NetMessages.Status.COIN_END_CROP_WARNING:
                     {
                         ProtoWriter.WriteInt32(18, writer);
                         break;
                     }
-                case (NetMessages.Status)19:
+                case NetMessages.Status.UPGRADE_GAME:
                     {
                         ProtoWriter.WriteInt32(19, writer);
                         break;
                     }
-                case (NetMessages.Status)20:
+                case NetMessages.Status.RESTORE_REQUIRED:
                     {
                         ProtoWriter.WriteInt32(20, writer);
                         break;
                     }
-                case (NetMessages.Status)21:
+                case NetMessages.Status.INVALID_TARGET:
                     {
                         ProtoWriter.WriteInt32(21, writer);
                         break;
                     }
-                case (NetMessages.Status)22:
+                case NetMessages.Status.BONUSES_ARE_REQUIRED:
                     {
                         ProtoWriter.WriteInt32(22, writer);
                         break;
                     }
-                case (NetMessages.Status)23:
+                case NetMessages.Status.DYNAMIC_ERROR:
                     {
                         ProtoWriter.WriteInt32(23, writer);
                         break;
                     }
-                case (NetMessages.Status)24:
+                case NetMessages.Status.DEPRECATED_FUNCTIONALITY:
                     {
                         ProtoWriter.WriteInt32(24, writer);
                         break;
                     }
-                case (NetMessages.Status)25:
+                case NetMessages.Status.OPERATION_COST_SUSPICIOUS:
                     {
                         ProtoWriter.WriteInt32(25, writer);
                         break;
                     }
-                case (NetMessages.Status)26:
+                case NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
                     {
                         ProtoWriter.WriteInt32(26, writer);
                         break;
                     }
-                case (NetMessages.Status)27:
+                case NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
                     {
                         ProtoWriter.WriteInt32(27, writer);
                         break;
                     }
-                case (NetMessages.Status)28:
+                case NetMessages.Status.FRACTION_BALANCE_ERROR:
                     {
                         ProtoWriter.WriteInt32(28, writer);
                         break;
                     }
-                case (NetMessages.Status)29:
+                case NetMessages.Status.TRY_AGAIN:
                     {
                         ProtoWriter.WriteInt32(29, writer);
                         break;
                     }
-                case (NetMessages.Status)30:
+                case NetMessages.Status.LIMIT_OVERFLOW:
                     {
                         ProtoWriter.WriteInt32(30, writer);
                         break;
                     }
-                case (NetMessages.Status)31:
+                case NetMessages.Status.OVERRIDE_VERSION:
                     {
                         ProtoWriter.WriteInt32(31, writer);
                         break;
                     }
-                case (NetMessages.Status)32:
+                case NetMessages.Status.CONFLICT:
                     {
                         ProtoWriter.WriteInt32(32, writer);
                         break;
                     }
-                case (NetMessages.Status)33:
+                case NetMessages.Status.OUTDATED_CLIENT:
                     {
                         ProtoWriter.WriteInt32(33, writer);
                         break;
                     }
-                case (NetMessages.Status)34:
+                case NetMessages.Status.REQUIREMENT_NOT_MATCHED:
                     {
                         ProtoWriter.WriteInt32(34, writer);
                         break;
                     }
-                case (NetMessages.Status)35:
+                case NetMessages.Status.INVALID_INVENTORY_ITEM:
                     {
                         ProtoWriter.WriteInt32(35, writer);
                         break;
                     }
-                case (NetMessages.Status)36:
+                case NetMessages.Status.BLADE_OPERATION_ERROR:
                     {
                         ProtoWriter.WriteInt32(36, writer);
                         break;
                     }
-                case (NetMessages.Status)37:
+                case NetMessages.Status.UPGRADE_STATISTICS_ERROR:
                     {
                         ProtoWriter.WriteInt32(37, writer);
                         break;
                     }
-                case (NetMessages.Status)38:
+                case NetMessages.Status.KEY_OWN_ERROR:
                     {
                         ProtoWriter.WriteInt32(38, writer);
                         break;
                     }
-                case (NetMessages.Status)39:
+                case NetMessages.Status.RESET_API_ERROR:
                     {
                         ProtoWriter.WriteInt32(39, writer);
                         break;
                     }
-                case (NetMessages.Status)40:
+                case NetMessages.Status.API_RESET_DATA:
                     {
                         ProtoWriter.WriteInt32(40, writer);
                         break;
                     }
-                case (NetMessages.Status)41:
+                case NetMessages.Status.INVALID_SUBSCIPTION:
                     {
                         ProtoWriter.WriteInt32(41, writer);
                         break;
                     }
-                case (NetMessages.Status)42:
+                case NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
                     {
                         ProtoWriter.WriteInt32(42, writer);
                         break;
                     }
-                case (NetMessages.Status)43:
+                case NetMessages.Status.INVALID_SUBSCIPTION_PACK:
                     {
                         ProtoWriter.WriteInt32(43, writer);
                         break;
                     }
-                case (NetMessages.Status)44:
+                case NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
                     {
                         ProtoWriter.WriteInt32(44, writer);
                         break;
                     }
-                case (NetMessages.Status)45:
+                case NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
                     {
                         ProtoWriter.WriteInt32(45, writer);
                         break;
                     }
-                case (NetMessages.Status)46:
+                case NetMessages.Status.GRAB_TUTORIAL_ERROR:
                     {
                         ProtoWriter.WriteInt32(46, writer);
                         break;
                     }
-                case (NetMessages.Status)47:
+                case NetMessages.Status.TUTORIAL_BEING_GRABBED:
                     {
                         ProtoWriter.WriteInt32(47, writer);
                         break;
                     }
-                case (NetMessages.Status)48:
+                case NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
                     {
                         ProtoWriter.WriteInt32(48, writer);
                         break;
                     }
-                case (NetMessages.Status)49:
+                case NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
                     {
                         ProtoWriter.WriteInt32(49, writer);
                         break;
                     }
-                case (NetMessages.Status)50:
+                case NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
                     {
                         ProtoWriter.WriteInt32(50, writer);
                         break;
                     }
-                case (NetMessages.Status)51:
+                case NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
                     {
                         ProtoWriter.WriteInt32(51, writer);
                         break;
                     }
-                case (NetMessages.Status)52:
+                case NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
                     {
                         ProtoWriter.WriteInt32(52, writer);
                         break;
                     }
-                case (NetMessages.Status)53:
+                case NetMessages.Status.NO_FRIENDS_LIST:
                     {
                         ProtoWriter.WriteInt32(53, writer);
                         break;
                     }
-                case (NetMessages.Status)54:
+                case NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
                     {
                         ProtoWriter.WriteInt32(54, writer);
                         break;
                     }
-                case (NetMessages.Status)55:
+                case NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
                     {
                         ProtoWriter.WriteInt32(55, writer);
                         break;
                     }
-                case (NetMessages.Status)56:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT:
                     {
                         ProtoWriter.WriteInt32(56, writer);
                         break;
                     }
-                case (NetMessages.Status)57:
+                case NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
                     {
                         ProtoWriter.WriteInt32(57, writer);
                         break;
                     }
-                case (NetMessages.Status)58:
+                case NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
                     {
                         ProtoWriter.WriteInt32(58, writer);
                         break;
                     }
-                case (NetMessages.Status)59:
+                case NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
                     {
                         ProtoWriter.WriteInt32(59, writer);
                         break;
                     }
-                case (NetMessages.Status)60:
+                case NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
                     {
                         ProtoWriter.WriteInt32(60, writer);
                         break;
                     }
-                case (NetMessages.Status)61:
+                case NetMessages.Status.INVALID_PAY_GATE_VALUE:
                     {
                         ProtoWriter.WriteInt32(61, writer);
                         break;
                     }
-                case (NetMessages.Status)62:
+                case NetMessages.Status.API_ERROR:
                     {
                         ProtoWriter.WriteInt32(62, writer);
                         break;
                     }
-                case (NetMessages.Status)63:
+                case NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
                     {
                         ProtoWriter.WriteInt32(63, writer);
                         break;
                     }
-                case (NetMessages.Status)64:
+                case NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
                     {
                         ProtoWriter.WriteInt32(64, writer);
                         break;
                     }
-                case (NetMessages.Status)65:
+                case NetMessages.Status.INVALID_ITEM_BITE_ID:
                     {
                         ProtoWriter.WriteInt32(65, writer);
                         break;
                     }
-                case (NetMessages.Status)66:
+                case NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
                     {
                         ProtoWriter.WriteInt32(66, writer);
                         break;
                     }
-                case (NetMessages.Status)67:
+                case NetMessages.Status.STORE_ERROR:
                     {
                         ProtoWriter.WriteInt32(67, writer);
                         break;
                     }
-                case (NetMessages.Status)68:
+                case NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
                     {
                         ProtoWriter.WriteInt32(68, writer);
                         break;
                     }
-                case (NetMessages.Status)69:
+                case NetMessages.Status.NO_FREE_ML_ORDER:
                     {
                         ProtoWriter.WriteInt32(69, writer);
                         break;
                     }
-                case (NetMessages.Status)70:
+                case NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
                     {
                         ProtoWriter.WriteInt32(70, writer);
                         break;
                     }
-                case (NetMessages.Status)71:
+                case NetMessages.Status.INVALID_FIGHT_ACTION:
                     {
                         ProtoWriter.WriteInt32(71, writer);
                         break;
                     }
-                case (NetMessages.Status)72:
+                case NetMessages.Status.INVALID_FAST_FIGHT_COST:
                     {
                         ProtoWriter.WriteInt32(72, writer);
                         break;
                     }
-                case (NetMessages.Status)73:
+                case NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
                     {
                         ProtoWriter.WriteInt32(73, writer);
                         break;
                     }
-                case (NetMessages.Status)74:
+                case NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
                     {
                         ProtoWriter.WriteInt32(74, writer);
                         break;
                     }
-                case (NetMessages.Status)75:
+                case NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
                     {
                         ProtoWriter.WriteInt32(75, writer);
                         break;
                     }
-                case (NetMessages.Status)76:
+                case NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
                     {
                         ProtoWriter.WriteInt32(76, writer);
                         break;
                     }
-                case (NetMessages.Status)77:
+                case NetMessages.Status.UP_BOMB_FOR_CROP:
                     {
                         ProtoWriter.WriteInt32(77, writer);
                         break;
                     }
-                case (NetMessages.Status)78:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
                     {
                         ProtoWriter.WriteInt32(78, writer);
                         break;
                     }
-                case (NetMessages.Status)79:
+                case NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
                     {
                         ProtoWriter.WriteInt32(79, writer);
                         break;
                     }
-                case (NetMessages.Status)80:
+                case NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
                     {
                         ProtoWriter.WriteInt32(80, writer);
                         break;
                     }
-                case (NetMessages.Status)81:
+                case NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
                     {
                         ProtoWriter.WriteInt32(81, writer);
                         break;
                     }
-                case (NetMessages.Status)82:
+                case NetMessages.Status.FERMENTATION_IN_PROGRESS:
                     {
                         ProtoWriter.WriteInt32(82, writer);
                         break;
                     }
-                case (NetMessages.Status)83:
+                case NetMessages.Status.CANNOT_START_MORPHING:
                     {
                         ProtoWriter.WriteInt32(83, writer);
                         break;
                     }
-                case (NetMessages.Status)84:
+                case NetMessages.Status.EXCEED_FERMENTER_LIMIT:
                     {
                         ProtoWriter.WriteInt32(84, writer);
                         break;
                     }
-                case (NetMessages.Status)85:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
                     {
                         ProtoWriter.WriteInt32(85, writer);
                         break;
                     }
-                case (NetMessages.Status)86:
+                case NetMessages.Status.CANNOT_UNMORPH:
                     {
                         ProtoWriter.WriteInt32(86, writer);
                         break;
                     }
-                case (NetMessages.Status)87:
+                case NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
                     {
                         ProtoWriter.WriteInt32(87, writer);
                         break;
                     }
-                case (NetMessages.Status)88:
+                case NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
                     {
                         ProtoWriter.WriteInt32(88, writer);
                         break;
                     }
-                case (NetMessages.Status)89:
+                case NetMessages.Status.BIND_USER_ALREADY_EXISTS:
                     {
                         ProtoWriter.WriteInt32(89, writer);
                         break;
                     }
-                case (NetMessages.Status)90:
+                case NetMessages.Status.INPUT_VALIDATION_ERROR:
                     {
                         ProtoWriter.WriteInt32(90, writer);
                         break;
                     }
-                case (NetMessages.Status)91:
+                case NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
                     {
                         ProtoWriter.WriteInt32(91, writer);
                         break;
                     }
-                case (NetMessages.Status)92:
+                case NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
                     {
                         ProtoWriter.WriteInt32(92, writer);
                         break;
                     }
-                case (NetMessages.Status)93:
+                case NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
                     {
                         ProtoWriter.WriteInt32(93, writer);
                         break;
                     }
-                case (NetMessages.Status)94:
+                case NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
                     {
                         ProtoWriter.WriteInt32(94, writer);
                         break;
                     }
-                case (NetMessages.Status)95:
+                case NetMessages.Status.CHEATERS_DETECTED:
                     {
                         ProtoWriter.WriteInt32(95, writer);
                         break;
                     }
-                case (NetMessages.Status)96:
+                case NetMessages.Status.INVALID_BADGE_TYPE:
                     {
                         ProtoWriter.WriteInt32(96, writer);
                         break;
                     }
-                case (NetMessages.Status)97:
+                case NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
                     {
                         ProtoWriter.WriteInt32(97, writer);
                         break;
                     }
-                case (NetMessages.Status)98:
+                case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
                     {
                         ProtoWriter.WriteInt32(98, writer);
                         break;
