@@ -19,11 +19,11 @@ namespace Merge.Blade
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.GetResourceLatestVersionResponse), callerType);
             }
-            global::NetMessages.Status val = obj.status;
+            global::NetMessages.Status status = obj.status;
             // The status is written on every call, with no Specified flag to skip it. So a reply
             // always carries field 1, even when status holds its default value.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            global::NetMessages.Status typedVal = val;
+            global::NetMessages.Status typedVal = status;
             // Each status member is written as a fixed wire number, not as its underlying enum
             // value. This mapping must match the one in Read case for case, or a status will not
             // survive a round trip. The numbers run 0 to 4, then 9, then 11 to 98; 5 to 8 and 10
@@ -505,7 +505,7 @@ namespace Merge.Blade
                     // A Status value that is not listed above, such as a number cast to the enum,
                     // throws here. Nothing is written for it, although the field 1 header has
                     // already gone out.
-                    ProtoWriter.ThrowEnumException(writer, val);
+                    ProtoWriter.ThrowEnumException(writer, status);
                     break;
                 }
             }
@@ -513,9 +513,9 @@ namespace Merge.Blade
             // flag clear is left off the wire. A value of 0 with the flag set is still written.
             if (obj.resource_versionSpecified)
             {
-                int val2 = obj.resource_version;
+                int resourceVersion = obj.resource_version;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val2, writer);
+                ProtoWriter.WriteInt32(resourceVersion, writer);
             }
             // Fields that were read but are not known to this type are written back after the
             // known ones. This is how they survive a read followed by a write.
@@ -531,14 +531,14 @@ namespace Merge.Blade
             // This holds the enum's default value until field 1 sets it. It is only stored into
             // obj inside case 1, so a message without field 1 leaves obj.status as the constructor
             // set it.
-            global::NetMessages.Status val = new global::NetMessages.Status();
-            int key;
+            global::NetMessages.Status status = new global::NetMessages.Status();
+            int field;
             // A field header of 0 or less ends the loop, which means the end of this message or of
             // its group. Every known or unknown field is handled by a continue.
-            while (((key = reader.ReadFieldHeader()) > 0))
+            while (((field = reader.ReadFieldHeader()) > 0))
             {
                 int parsedVal;
-                switch (key)
+                switch (field)
                 {
                     case 1:
                     {
@@ -562,472 +562,472 @@ namespace Merge.Blade
                         {
                             case 0:
                             {
-                                val = global::NetMessages.Status.OK;
+                                status = global::NetMessages.Status.OK;
                                 break;
                             }
                             case 1:
                             {
-                                val = global::NetMessages.Status.GENERAL_ERROR;
+                                status = global::NetMessages.Status.GENERAL_ERROR;
                                 break;
                             }
                             case 2:
                             {
-                                val = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
+                                status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             }
                             case 3:
                             {
-                                val = global::NetMessages.Status.ACCESS_DENIED;
+                                status = global::NetMessages.Status.ACCESS_DENIED;
                                 break;
                             }
                             case 4:
                             {
-                                val = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
+                                status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             }
                             case 9:
                             {
-                                val = global::NetMessages.Status.INVALID_DATA;
+                                status = global::NetMessages.Status.INVALID_DATA;
                                 break;
                             }
                             case 11:
                             {
-                                val = global::NetMessages.Status.WAIT;
+                                status = global::NetMessages.Status.WAIT;
                                 break;
                             }
                             case 12:
                             {
-                                val = global::NetMessages.Status.CARD_IS_REQUIRED;
+                                status = global::NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             }
                             case 13:
                             {
-                                val = global::NetMessages.Status.YOU_ARE_BLOCKED;
+                                status = global::NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             }
                             case 14:
                             {
-                                val = global::NetMessages.Status.MAINTENANCE;
+                                status = global::NetMessages.Status.MAINTENANCE;
                                 break;
                             }
                             case 15:
                             {
-                                val = global::NetMessages.Status.CUSTOM_ERROR;
+                                status = global::NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             }
                             case 16:
                             {
-                                val = global::NetMessages.Status.NO_ITEM_IN_MARKET;
+                                status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             }
                             case 17:
                             {
-                                val = global::NetMessages.Status.INVALID_CURRENCY;
+                                status = global::NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             }
                             case 18:
                             {
-                                val = global::NetMessages.Status.COIN_END_CROP_WARNING;
+                                status = global::NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             }
                             case 19:
                             {
-                                val = global::NetMessages.Status.UPGRADE_GAME;
+                                status = global::NetMessages.Status.UPGRADE_GAME;
                                 break;
                             }
                             case 20:
                             {
-                                val = global::NetMessages.Status.RESTORE_REQUIRED;
+                                status = global::NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             }
                             case 21:
                             {
-                                val = global::NetMessages.Status.INVALID_TARGET;
+                                status = global::NetMessages.Status.INVALID_TARGET;
                                 break;
                             }
                             case 22:
                             {
-                                val = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
+                                status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             }
                             case 23:
                             {
-                                val = global::NetMessages.Status.DYNAMIC_ERROR;
+                                status = global::NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             }
                             case 24:
                             {
-                                val = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
+                                status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             }
                             case 25:
                             {
-                                val = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
+                                status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             }
                             case 26:
                             {
-                                val = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+                                status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             }
                             case 27:
                             {
-                                val = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
+                                status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             }
                             case 28:
                             {
-                                val = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
+                                status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             }
                             case 29:
                             {
-                                val = global::NetMessages.Status.TRY_AGAIN;
+                                status = global::NetMessages.Status.TRY_AGAIN;
                                 break;
                             }
                             case 30:
                             {
-                                val = global::NetMessages.Status.LIMIT_OVERFLOW;
+                                status = global::NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             }
                             case 31:
                             {
-                                val = global::NetMessages.Status.OVERRIDE_VERSION;
+                                status = global::NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             }
                             case 32:
                             {
-                                val = global::NetMessages.Status.CONFLICT;
+                                status = global::NetMessages.Status.CONFLICT;
                                 break;
                             }
                             case 33:
                             {
-                                val = global::NetMessages.Status.OUTDATED_CLIENT;
+                                status = global::NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             }
                             case 34:
                             {
-                                val = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
+                                status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             }
                             case 35:
                             {
-                                val = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
+                                status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             }
                             case 36:
                             {
-                                val = global::NetMessages.Status.BLADE_OPERATION_ERROR;
+                                status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             }
                             case 37:
                             {
-                                val = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
+                                status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             }
                             case 38:
                             {
-                                val = global::NetMessages.Status.KEY_OWN_ERROR;
+                                status = global::NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             }
                             case 39:
                             {
-                                val = global::NetMessages.Status.RESET_API_ERROR;
+                                status = global::NetMessages.Status.RESET_API_ERROR;
                                 break;
                             }
                             case 40:
                             {
-                                val = global::NetMessages.Status.API_RESET_DATA;
+                                status = global::NetMessages.Status.API_RESET_DATA;
                                 break;
                             }
                             case 41:
                             {
-                                val = global::NetMessages.Status.INVALID_SUBSCIPTION;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             }
                             case 42:
                             {
-                                val = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             }
                             case 43:
                             {
-                                val = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             }
                             case 44:
                             {
-                                val = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
+                                status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             }
                             case 45:
                             {
-                                val = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
+                                status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             }
                             case 46:
                             {
-                                val = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
+                                status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             }
                             case 47:
                             {
-                                val = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
+                                status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             }
                             case 48:
                             {
-                                val = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
+                                status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             }
                             case 49:
                             {
-                                val = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
+                                status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             }
                             case 50:
                             {
-                                val = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+                                status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             }
                             case 51:
                             {
-                                val = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+                                status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             }
                             case 52:
                             {
-                                val = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+                                status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             }
                             case 53:
                             {
-                                val = global::NetMessages.Status.NO_FRIENDS_LIST;
+                                status = global::NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             }
                             case 54:
                             {
-                                val = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+                                status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             }
                             case 55:
                             {
-                                val = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
+                                status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             }
                             case 56:
                             {
-                                val = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
+                                status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             }
                             case 57:
                             {
-                                val = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
+                                status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             }
                             case 58:
                             {
-                                val = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+                                status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             }
                             case 59:
                             {
-                                val = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+                                status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             }
                             case 60:
                             {
-                                val = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+                                status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             }
                             case 61:
                             {
-                                val = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
+                                status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             }
                             case 62:
                             {
-                                val = global::NetMessages.Status.API_ERROR;
+                                status = global::NetMessages.Status.API_ERROR;
                                 break;
                             }
                             case 63:
                             {
-                                val = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+                                status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             }
                             case 64:
                             {
-                                val = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
+                                status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             }
                             case 65:
                             {
-                                val = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
+                                status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             }
                             case 66:
                             {
-                                val = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
+                                status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             }
                             case 67:
                             {
-                                val = global::NetMessages.Status.STORE_ERROR;
+                                status = global::NetMessages.Status.STORE_ERROR;
                                 break;
                             }
                             case 68:
                             {
-                                val = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+                                status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             }
                             case 69:
                             {
-                                val = global::NetMessages.Status.NO_FREE_ML_ORDER;
+                                status = global::NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             }
                             case 70:
                             {
-                                val = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
+                                status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             }
                             case 71:
                             {
-                                val = global::NetMessages.Status.INVALID_FIGHT_ACTION;
+                                status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             }
                             case 72:
                             {
-                                val = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
+                                status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             }
                             case 73:
                             {
-                                val = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+                                status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             }
                             case 74:
                             {
-                                val = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+                                status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             }
                             case 75:
                             {
-                                val = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+                                status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             }
                             case 76:
                             {
-                                val = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
+                                status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             }
                             case 77:
                             {
-                                val = global::NetMessages.Status.UP_BOMB_FOR_CROP;
+                                status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             }
                             case 78:
                             {
-                                val = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+                                status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             }
                             case 79:
                             {
-                                val = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
+                                status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             }
                             case 80:
                             {
-                                val = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
+                                status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             }
                             case 81:
                             {
-                                val = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+                                status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             }
                             case 82:
                             {
-                                val = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
+                                status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             }
                             case 83:
                             {
-                                val = global::NetMessages.Status.CANNOT_START_MORPHING;
+                                status = global::NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             }
                             case 84:
                             {
-                                val = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
+                                status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             }
                             case 85:
                             {
-                                val = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+                                status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             }
                             case 86:
                             {
-                                val = global::NetMessages.Status.CANNOT_UNMORPH;
+                                status = global::NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             }
                             case 87:
                             {
-                                val = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+                                status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             }
                             case 88:
                             {
-                                val = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+                                status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             }
                             case 89:
                             {
-                                val = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
+                                status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             }
                             case 90:
                             {
-                                val = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
+                                status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             }
                             case 91:
                             {
-                                val = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+                                status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             }
                             case 92:
                             {
-                                val = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
+                                status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             }
                             case 93:
                             {
-                                val = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+                                status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             }
                             case 94:
                             {
-                                val = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+                                status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             }
                             case 95:
                             {
-                                val = global::NetMessages.Status.CHEATERS_DETECTED;
+                                status = global::NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             }
                             case 96:
                             {
-                                val = global::NetMessages.Status.INVALID_BADGE_TYPE;
+                                status = global::NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             }
                             case 97:
                             {
-                                val = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
+                                status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             }
                             case 98:
                             {
-                                val = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
+                                status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             }
                             default:
@@ -1041,7 +1041,7 @@ namespace Merge.Blade
                         }
                         // If field 1 appears more than once, each occurrence overwrites the
                         // previous one, so the last value read wins.
-                        obj.status = val;
+                        obj.status = status;
                         continue;
                     }
                     case 2:
@@ -1100,23 +1100,23 @@ namespace Merge.Blade
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.GetResourceMetadataRequest), callerType);
             }
-            string val = obj.resource_id;
+            string resourceId = obj.resource_id;
             // A null id is skipped, so the field is simply absent from the wire. An empty string
             // is not null and is written as a zero-length field.
-            if ((val != null))
+            if ((resourceId != null))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(val, writer);
+                ProtoWriter.WriteString(resourceId, writer);
             }
             // The request's version follows the same rule as the response: it is written only when
             // its Specified flag is set, so a version of 0 can still be sent on purpose.
             if (obj.resource_versionSpecified)
             {
-                int val2 = obj.resource_version;
+                int resourceVersion = obj.resource_version;
                 // A negative version is still written as a varint, which takes ten bytes on the
                 // wire. For example, -1 goes out as ten bytes, while 5 takes one.
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val2, writer);
+                ProtoWriter.WriteInt32(resourceVersion, writer);
             }
             ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
         }
@@ -1128,11 +1128,11 @@ namespace Merge.Blade
         /// </summary>
         private static global::NetMessages.GetResourceMetadataRequest Read(global::NetMessages.GetResourceMetadataRequest obj, ProtoReader reader)
         {
-            int key;
-            while (((key = reader.ReadFieldHeader()) > 0))
+            int field;
+            while (((field = reader.ReadFieldHeader()) > 0))
             {
-                string parsedVal;
-                switch (key)
+                string resourceId;
+                switch (field)
                 {
                     case 1:
                     {
@@ -1141,13 +1141,13 @@ namespace Merge.Blade
                             obj = new global::NetMessages.GetResourceMetadataRequest();
                             ProtoReader.NoteObject(obj, reader);
                         }
-                        parsedVal = reader.ReadString();
+                        resourceId = reader.ReadString();
                         // The id is assigned only when a string came back. Otherwise the existing
                         // value on obj is left in place.
-                        if ((parsedVal != null))
+                        if ((resourceId != null))
                         {
                             // If the id appears more than once, the last occurrence wins.
-                            obj.resource_id = parsedVal;
+                            obj.resource_id = resourceId;
                         }
                         continue;
                     }
@@ -1158,9 +1158,9 @@ namespace Merge.Blade
                             obj = new global::NetMessages.GetResourceMetadataRequest();
                             ProtoReader.NoteObject(obj, reader);
                         }
-                        int parsedVal2;
-                        parsedVal2 = reader.ReadInt32();
-                        obj.resource_version = parsedVal2;
+                        int resourceVersion;
+                        resourceVersion = reader.ReadInt32();
+                        obj.resource_version = resourceVersion;
                         // Setting the flag here makes the version survive a round trip even when
                         // its value is 0.
                         obj.resource_versionSpecified = true;

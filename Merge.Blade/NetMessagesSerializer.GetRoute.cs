@@ -33,12 +33,12 @@ namespace Merge.Blade
                         // StartSubItem limits the nested read to this field's length prefix, and
                         // EndSubItem checks that exactly that many bytes were consumed.
                         SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        NetMessages.ClientInfo instance = Read(client_info, reader);
+                        NetMessages.ClientInfo merged = Read(client_info, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // A null result keeps the existing value rather than clearing it.
-                        if (instance != null)
+                        if (merged != null)
                         {
-                            obj.client_info = instance;
+                            obj.client_info = merged;
                         }
                         break;
                     default:
@@ -387,9 +387,9 @@ namespace Merge.Blade
                     // WireType.String marks a length-prefixed field. StartSubItem and EndSubItem
                     // reserve and then fill in the length around the nested Server bytes.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken subItemToken = ProtoWriter.StartSubItem((object)server, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem((object)server, writer);
                     Write(server, writer);
-                    ProtoWriter.EndSubItem(subItemToken, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
                 // Unknown fields captured on read are written back after the known fields, so a
                 // round trip keeps data this model does not understand.
@@ -425,8 +425,8 @@ namespace Merge.Blade
                         // The value is read as a signed 32-bit varint. The switch below is the
                         // only place where wire numbers turn into Status members, so it must match
                         // the table in Write(GetRouteResponse) entry for entry.
-                        int num = reader.ReadInt32();
-                        switch (num)
+                        int raw = reader.ReadInt32();
+                        switch (raw)
                         {
                             case 0:
                                 status = NetMessages.Status.OK;
@@ -715,7 +715,7 @@ namespace Merge.Blade
                             // knows but this table lacks therefore fails the whole message rather
                             // than being kept as an unknown field.
                             default:
-                                reader.ThrowEnumException(typeof(NetMessages.Status), num);
+                                reader.ThrowEnumException(typeof(NetMessages.Status), raw);
                                 break;
                         }
                         // If field 1 appears more than once, each occurrence overwrites the last,
@@ -731,12 +731,12 @@ namespace Merge.Blade
                         // several field-2 occurrences merge into one object.
                         NetMessages.Server server = obj.server;
                         SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        NetMessages.Server instance = Read(server, reader);
+                        NetMessages.Server merged = Read(server, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // If the nested read returns null, the prior server value is kept.
-                        if (instance != null)
+                        if (merged != null)
                         {
-                            obj.server = instance;
+                            obj.server = merged;
                             break;
                         }
                         break;

@@ -11,15 +11,15 @@ namespace Merge.Blade
         {
             if (obj.GetType() != typeof(LeaderboardResponse.Entry)) TypeModel.ThrowUnexpectedSubtype(typeof(LeaderboardResponse.Entry), obj.GetType());
             {
-                string x = obj.name;
+                string name = obj.name;
                 // A null name writes nothing for field 1; score is always written.
-                if (x != null)
+                if (name != null)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    ProtoWriter.WriteString(x, writer);
+                    ProtoWriter.WriteString(name, writer);
                 }
             }
-            {uint x = obj.score; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(x, writer); }
+            {uint score = obj.score; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(score, writer); }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
 
@@ -33,15 +33,15 @@ namespace Merge.Blade
                     // The object is created lazily on the first field and registered with
                     // NoteObject before any value is stored, so the reader tracks the same
                     // instance it fills in.
-                    if(obj == null) { object newobj = new LeaderboardResponse.Entry();ProtoReader.NoteObject(newobj, reader);obj = (LeaderboardResponse.Entry)newobj; }
-                    {string x = reader.ReadString(); if ((object)x != (object)null) obj.name = x; }
+                    if(obj == null) { object created = new LeaderboardResponse.Entry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.Entry)created; }
+                    {string name = reader.ReadString(); if ((object)name != (object)null) obj.name = name; }
                     break;
                 case 2:
-                    if(obj == null) { object newobj = new LeaderboardResponse.Entry();ProtoReader.NoteObject(newobj, reader);obj = (LeaderboardResponse.Entry)newobj; }
-                    {uint x = reader.ReadUInt32(); obj.score = x; }
+                    if(obj == null) { object created = new LeaderboardResponse.Entry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.Entry)created; }
+                    {uint score = reader.ReadUInt32(); obj.score = score; }
                     break;
                 default:
-                    if(obj == null) { object newobj = new LeaderboardResponse.Entry();ProtoReader.NoteObject(newobj, reader);obj = (LeaderboardResponse.Entry)newobj; }
+                    if(obj == null) { object created = new LeaderboardResponse.Entry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.Entry)created; }
                     // Unknown field numbers are kept as extension data on the object instead of
                     // being dropped, so they can be written back out unchanged.
                     reader.AppendExtensionData(obj);
@@ -49,7 +49,7 @@ namespace Merge.Blade
             }
             // A message with no fields at all (zero-length body or immediate end of group) still
             // yields a fresh Entry, so callers never receive null from this reader.
-            if (obj == null) { object newobj = new LeaderboardResponse.Entry();ProtoReader.NoteObject(newobj, reader);obj = (LeaderboardResponse.Entry)newobj; }
+            if (obj == null) { object created = new LeaderboardResponse.Entry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.Entry)created; }
             return obj;
         }
 
@@ -59,21 +59,21 @@ namespace Merge.Blade
             // the wire, so the writer refuses it.
             if (obj.GetType() != typeof(LeaderboardResponse.PlayerEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(LeaderboardResponse.PlayerEntry), obj.GetType());
             {
-                LeaderboardResponse.Entry x = obj.entry;
+                LeaderboardResponse.Entry entry = obj.entry;
                 // A null entry writes nothing for field 1, and the reader then leaves
                 // PlayerEntry.entry at its default.
-                if (x != null)
+                if (entry != null)
                 {
                     // The nested entry is written length-delimited: StartSubItem reserves the
                     // length prefix and EndSubItem patches it, so the inner Write must run between
                     // them.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(x, writer);
-                    Write(x, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(entry, writer);
+                    Write(entry, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            {uint x = obj.entry_index; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(x, writer); }
+            {uint entryIndex = obj.entry_index; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(entryIndex, writer); }
             // Extension data is appended after the known fields so unknown fields read earlier
             // survive a round trip.
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -86,34 +86,34 @@ namespace Merge.Blade
             switch (fieldNumber)
             {
                 case 1:
-                    if(obj == null) { object newobj = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(newobj, reader);obj = (LeaderboardResponse.PlayerEntry)newobj; }
-                    {LeaderboardResponse.Entry x = obj.entry; SubItemToken token = ProtoReader.StartSubItem(reader); LeaderboardResponse.Entry y = Read(x, reader); ProtoReader.EndSubItem(token, reader); if ((object)y != (object)null) obj.entry = y; }
+                    if(obj == null) { object created = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.PlayerEntry)created; }
+                    {LeaderboardResponse.Entry entry = obj.entry; SubItemToken token = ProtoReader.StartSubItem(reader); LeaderboardResponse.Entry merged = Read(entry, reader); ProtoReader.EndSubItem(token, reader); if ((object)merged != (object)null) obj.entry = merged; }
                     break;
                 case 2:
-                    if(obj == null) { object newobj = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(newobj, reader);obj = (LeaderboardResponse.PlayerEntry)newobj; }
-                    {uint x = reader.ReadUInt32(); obj.entry_index = x; }
+                    if(obj == null) { object created = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.PlayerEntry)created; }
+                    {uint entryIndex = reader.ReadUInt32(); obj.entry_index = entryIndex; }
                     break;
                 default:
-                    if(obj == null) { object newobj = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(newobj, reader);obj = (LeaderboardResponse.PlayerEntry)newobj; }
+                    if(obj == null) { object created = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.PlayerEntry)created; }
                     reader.AppendExtensionData(obj);
                     break;
             }
             // An empty PlayerEntry body still produces an instance rather than null.
-            if (obj == null) { object newobj = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(newobj, reader);obj = (LeaderboardResponse.PlayerEntry)newobj; }
+            if (obj == null) { object created = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.PlayerEntry)created; }
             return obj;
         }
 
         private static void Write(LoginRequest obj, ProtoWriter writer)
         {
             if (obj.GetType() != typeof(LoginRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginRequest), obj.GetType());
-            {uint x = obj.string_account_id; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(x, writer); }
+            {uint stringAccountId = obj.string_account_id; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(stringAccountId, writer); }
             {
-                ClientInfo x = obj.client_info;
-                if (x != null)
+                ClientInfo clientInfo = obj.client_info;
+                if (clientInfo != null)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem(x, writer);
-                    Write(x, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(clientInfo, writer);
+                    Write(clientInfo, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -127,29 +127,29 @@ namespace Merge.Blade
             switch (fieldNumber)
             {
                 case 1:
-                    if(obj == null) { object newobj = new LoginRequest();ProtoReader.NoteObject(newobj, reader);obj = (LoginRequest)newobj; }
-                    {uint x = reader.ReadUInt32(); obj.string_account_id = x; }
+                    if(obj == null) { object created = new LoginRequest();ProtoReader.NoteObject(created, reader);obj = (LoginRequest)created; }
+                    {uint stringAccountId = reader.ReadUInt32(); obj.string_account_id = stringAccountId; }
                     break;
                 // Field 3 is handled here while field 2 falls through to the default case and is
                 // kept as extension data.
                 case 3:
-                    if(obj == null) { object newobj = new LoginRequest();ProtoReader.NoteObject(newobj, reader);obj = (LoginRequest)newobj; }
-                    {ClientInfo x = obj.client_info; SubItemToken token = ProtoReader.StartSubItem(reader); ClientInfo y = Read(x, reader); ProtoReader.EndSubItem(token, reader); if ((object)y != (object)null) obj.client_info = y; }
+                    if(obj == null) { object created = new LoginRequest();ProtoReader.NoteObject(created, reader);obj = (LoginRequest)created; }
+                    {ClientInfo clientInfo = obj.client_info; SubItemToken token = ProtoReader.StartSubItem(reader); ClientInfo merged = Read(clientInfo, reader); ProtoReader.EndSubItem(token, reader); if ((object)merged != (object)null) obj.client_info = merged; }
                     break;
                 default:
-                    if(obj == null) { object newobj = new LoginRequest();ProtoReader.NoteObject(newobj, reader);obj = (LoginRequest)newobj; }
+                    if(obj == null) { object created = new LoginRequest();ProtoReader.NoteObject(created, reader);obj = (LoginRequest)created; }
                     reader.AppendExtensionData(obj);
                     break;
             }
             // An empty LoginRequest body still produces an instance rather than null.
-            if (obj == null) { object newobj = new LoginRequest();ProtoReader.NoteObject(newobj, reader);obj = (LoginRequest)newobj; }
+            if (obj == null) { object created = new LoginRequest();ProtoReader.NoteObject(created, reader);obj = (LoginRequest)created; }
             return obj;
         }
 
         private static void Write(LoginResponse obj, ProtoWriter writer)
         {
             if (obj.GetType() != typeof(LoginResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(LoginResponse), obj.GetType());
-            {Status x = obj.status; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); switch (x)
+            {Status status = obj.status; ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); switch (status)
             {
                 // Wire numbers are not contiguous: after 4 the next value is 9 for
                 // INVALID_DATA, then 11 onward. Each case pins the number the peer decodes,
@@ -256,7 +256,7 @@ namespace Merge.Blade
             // unset id from one that was never sent; status, by contrast, is written on every
             // call, even for OK (0).
             if (obj.account_idSpecified)
-            {uint x = obj.account_id; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(x, writer); }
+            {uint accountId = obj.account_id; ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(accountId, writer); }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
     }

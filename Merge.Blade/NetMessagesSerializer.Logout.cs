@@ -12,14 +12,14 @@ namespace Merge.Blade
         /// other field number is kept as extension data. If object_ is given, fields are merged
         /// into it; if it is null, an instance is created the first time any field arrives.
         /// </summary>
-        private static LoginResponse Read(LoginResponse object_, ProtoReader proto_reader)
+        private static LoginResponse Read(LoginResponse object_, ProtoReader reader)
         {
-            int field_number_;
+            int field;
             // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
             // loop. Fields can arrive in any order and may repeat; for a repeated scalar field,
             // the last value read wins.
-            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
-                switch (field_number_)
+            while ((field = reader.ReadFieldHeader()) > 0)
+                switch (field)
                 {
                     case 1:
                     {
@@ -29,17 +29,17 @@ namespace Merge.Blade
                         // for this position in the stream.
                         if (object_ == null)
                         {
-                            LoginResponse loginresponse_ = new LoginResponse();
-                            ProtoReader.NoteObject(loginresponse_, proto_reader);
-                            object_ = loginresponse_;
+                            LoginResponse created = new LoginResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            object_ = created;
                         }
-                        int value_ = proto_reader.ReadInt32();
+                        int raw = reader.ReadInt32();
                         // The wire value is mapped to Status case by case rather than cast, so
                         // only listed numbers are accepted. The numbering has gaps: 5 to 8 and 10
                         // have no case and fall through to the default branch. A new server status
                         // therefore needs its own case here, or every response carrying it will
                         // fail to read.
-                        switch (value_)
+                        switch (raw)
                         {
                             case 0:
                                 status_ = Status.OK;
@@ -421,8 +421,8 @@ namespace Merge.Blade
                                 // An unknown status number throws here instead of being stored or
                                 // moved to extension data. Reading the whole LoginResponse fails,
                                 // not just this field.
-                                proto_reader.ThrowEnumException(typeof(Status), 
-                                    value_);
+                                reader.ThrowEnumException(typeof(Status), 
+                                    raw);
                                 break;
                         }
                         break;
@@ -433,12 +433,12 @@ namespace Merge.Blade
                         // alone.
                         if (object_ == null)
                         {
-                            LoginResponse loginresponse_ = new LoginResponse();
-                            ProtoReader.NoteObject(loginresponse_, proto_reader);
-                            object_ = loginresponse_;
+                            LoginResponse created = new LoginResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            object_ = created;
                         }
-                        var id = proto_reader.ReadUInt32();
-                        object_.account_id = id;
+                        var account_id = reader.ReadUInt32();
+                        object_.account_id = account_id;
                         // The Specified flag records that an account number was actually present
                         // on the wire. A zero account number and a missing one can then be told
                         // apart: with no field 2, the flag is left as it was.
@@ -450,13 +450,13 @@ namespace Merge.Blade
                         // somewhere to be stored.
                         if (object_ == null)
                         {
-                            LoginResponse loginresponse_ = new LoginResponse();
-                            ProtoReader.NoteObject(loginresponse_, proto_reader);
-                            object_ = loginresponse_;
+                            LoginResponse created = new LoginResponse();
+                            ProtoReader.NoteObject(created, reader);
+                            object_ = created;
                         }
                         // The raw bytes of this field are kept on the object so that writing it
                         // back reproduces fields this code does not know about.
-                        proto_reader.AppendExtensionData(object_);
+                        reader.AppendExtensionData(object_);
                         break;
                 }
 
@@ -464,9 +464,9 @@ namespace Merge.Blade
             // so this method never returns null.
             if (object_ == null)
             {
-                LoginResponse loginresponse_ = new LoginResponse();
-                ProtoReader.NoteObject(loginresponse_, proto_reader);
-            object_ = loginresponse_;
+                LoginResponse created = new LoginResponse();
+                ProtoReader.NoteObject(created, reader);
+            object_ = created;
             }
             return object_;
         }
@@ -475,81 +475,81 @@ namespace Merge.Blade
         /// LogoutRequest has no known fields, so its only content is whatever extension data was
         /// kept when it was read.
         /// </summary>
-        private static void Write(LogoutRequest object_, ProtoWriter proto_writer)
+        private static void Write(LogoutRequest obj, ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass would have members this writer knows
             // nothing about, so it throws rather than silently dropping them.
-            if (object_.GetType() != typeof(LogoutRequest))
+            if (obj.GetType() != typeof(LogoutRequest))
                 TypeModel.ThrowUnexpectedSubtype(typeof(LogoutRequest), 
-                    object_.GetType());
-            ProtoWriter.AppendExtensionData(object_, proto_writer);
+                    obj.GetType());
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Every field of a LogoutRequest is unknown to this code, so each one goes to extension
         /// data. An empty payload gives a new empty instance.
         /// </summary>
-        private static LogoutRequest Read(LogoutRequest object_, ProtoReader proto_reader)
+        private static LogoutRequest Read(LogoutRequest obj, ProtoReader reader)
         {
-            int field_number_;
-            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
                 // The instance is created only when the first field shows up. The check after the
                 // loop covers the empty case.
-                if (object_ == null)
+                if (obj == null)
                 {
-                    LogoutRequest logoutrequest_ = new LogoutRequest();
-                    ProtoReader.NoteObject(logoutrequest_, proto_reader);
-                    object_ = logoutrequest_;
+                    LogoutRequest created = new LogoutRequest();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                proto_reader.AppendExtensionData(object_);
+                reader.AppendExtensionData(obj);
             }
 
-            if (object_ == null)
+            if (obj == null)
             {
-                LogoutRequest logoutrequest_ = new LogoutRequest();
-                ProtoReader.NoteObject(logoutrequest_, proto_reader);
-            object_ = logoutrequest_;
+                LogoutRequest created = new LogoutRequest();
+                ProtoReader.NoteObject(created, reader);
+            obj = created;
             }
-            return object_;
+            return obj;
         }
 
         /// <summary>
         /// Same layout as LogoutRequest: no known fields, and only kept extension data is written.
         /// </summary>
-        private static void Write(LogoutResponse object_, ProtoWriter proto_writer)
+        private static void Write(LogoutResponse obj, ProtoWriter writer)
         {
-            if (object_.GetType() != typeof(LogoutResponse))
+            if (obj.GetType() != typeof(LogoutResponse))
                 TypeModel.ThrowUnexpectedSubtype(typeof(LogoutResponse), 
-                    object_.GetType());
-            ProtoWriter.AppendExtensionData(object_, proto_writer);
+                    obj.GetType());
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Mirrors the LogoutRequest reader: every field is kept as extension data, and the method
         /// never returns null.
         /// </summary>
-        private static LogoutResponse Read(LogoutResponse object_, ProtoReader proto_reader)
+        private static LogoutResponse Read(LogoutResponse obj, ProtoReader reader)
         {
-            int field_number_;
-            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                if (object_ == null)
+                if (obj == null)
                 {
-                    LogoutResponse logoutresponse_ = new LogoutResponse();
-                    ProtoReader.NoteObject(logoutresponse_, proto_reader);
-                    object_ = logoutresponse_;
+                    LogoutResponse created = new LogoutResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                proto_reader.AppendExtensionData(object_);
+                reader.AppendExtensionData(obj);
             }
 
-            if (object_ == null)
+            if (obj == null)
             {
-                LogoutResponse logoutresponse_ = new LogoutResponse();
-                ProtoReader.NoteObject(logoutresponse_, proto_reader);
-            object_ = logoutresponse_;
+                LogoutResponse created = new LogoutResponse();
+                ProtoReader.NoteObject(created, reader);
+            obj = created;
             }
-            return object_;
+            return obj;
         }
 
         /// <summary>
@@ -557,469 +557,469 @@ namespace Merge.Blade
         /// string and map attributes, in that order. A null list writes nothing for its field
         /// number. An empty list also writes nothing, so the reader cannot tell the two apart.
         /// </summary>
-        private static void Write(Map object_, ProtoWriter proto_writer)
+        private static void Write(Map obj, ProtoWriter writer)
         {
-            if (object_.GetType() != typeof(Map))
+            if (obj.GetType() != typeof(Map))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Map), 
-                    object_.GetType());
-            List<IntAttribute> int_list = object_.int_attributes;
+                    obj.GetType());
+            List<IntAttribute> int_list = obj.int_attributes;
             if (int_list != null)
             {
-                List<IntAttribute>.Enumerator enumerator_ = int_list.GetEnumerator();
-                while (enumerator_.MoveNext())
+                List<IntAttribute>.Enumerator enumerator = int_list.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    IntAttribute intattribute_ = enumerator_.Current;
+                    IntAttribute attribute = enumerator.Current;
                     // Each entry gets its own header with wire type String, meaning
                     // length-delimited. StartSubItem and EndSubItem bracket the nested message so
                     // its length prefix can be filled in once its content is known.
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, proto_writer);
-                    var token_ = ProtoWriter.StartSubItem(intattribute_, proto_writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                    var token = ProtoWriter.StartSubItem(attribute, writer);
                     // The call resolves by overload to the IntAttribute writer, not recursively to
                     // this method.
-                    Write(intattribute_, proto_writer);
-                    ProtoWriter.EndSubItem(token_, proto_writer);
+                    Write(attribute, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            List<FloatAttribute> float_list = object_.float_attributes;
+            List<FloatAttribute> float_list = obj.float_attributes;
             if (float_list != null)
             {
-                List<FloatAttribute>.Enumerator enumerator_ = float_list.GetEnumerator();
-                while (enumerator_.MoveNext())
+                List<FloatAttribute>.Enumerator enumerator = float_list.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    FloatAttribute floatattribute_ = enumerator_.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.String, proto_writer);
-                    var token_ = ProtoWriter.StartSubItem(floatattribute_, proto_writer);
-                    Write(floatattribute_, proto_writer);
-                    ProtoWriter.EndSubItem(token_, proto_writer);
+                    FloatAttribute attribute = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                    var token = ProtoWriter.StartSubItem(attribute, writer);
+                    Write(attribute, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            List<BoolAttribute> bool_list = object_.bool_attributes;
+            List<BoolAttribute> bool_list = obj.bool_attributes;
             if (bool_list != null)
             {
-                List<BoolAttribute>.Enumerator enumerator_ = bool_list.GetEnumerator();
-                while (enumerator_.MoveNext())
+                List<BoolAttribute>.Enumerator enumerator = bool_list.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    BoolAttribute boolattribute_ = enumerator_.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.String, proto_writer);
-                    var token_ = ProtoWriter.StartSubItem(boolattribute_, proto_writer);
-                    Write(boolattribute_, proto_writer);
-                    ProtoWriter.EndSubItem(token_, proto_writer);
+                    BoolAttribute attribute = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                    var token = ProtoWriter.StartSubItem(attribute, writer);
+                    Write(attribute, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            List<StringAttribute> string_list = object_.string_attributes;
+            List<StringAttribute> string_list = obj.string_attributes;
             if (string_list != null)
             {
-                List<StringAttribute>.Enumerator enumerator_ = string_list.GetEnumerator();
-                while (enumerator_.MoveNext())
+                List<StringAttribute>.Enumerator enumerator = string_list.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    StringAttribute stringattribute_ = enumerator_.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.String, proto_writer);
-                    var token_ = ProtoWriter.StartSubItem(stringattribute_, proto_writer);
-                    Write(stringattribute_, proto_writer);
-                    ProtoWriter.EndSubItem(token_, proto_writer);
+                    StringAttribute attribute = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                    var token = ProtoWriter.StartSubItem(attribute, writer);
+                    Write(attribute, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            List<MapAttribute> map_list = object_.map_attributes;
+            List<MapAttribute> map_list = obj.map_attributes;
             if (map_list != null)
             {
-                List<MapAttribute>.Enumerator enumerator_ = map_list.GetEnumerator();
-                while (enumerator_.MoveNext())
+                List<MapAttribute>.Enumerator enumerator = map_list.GetEnumerator();
+                while (enumerator.MoveNext())
                 {
-                    MapAttribute mapattribute_ = enumerator_.Current;
+                    MapAttribute attribute = enumerator.Current;
                     // MapAttribute holds a Map in turn, so this step recurses. The depth of the
                     // nesting is bounded only by the data.
-                    ProtoWriter.WriteFieldHeader(5, WireType.String, proto_writer);
-                    var token_ = ProtoWriter.StartSubItem(mapattribute_, proto_writer);
-                    Write(mapattribute_, proto_writer);
-                    ProtoWriter.EndSubItem(token_, proto_writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+                    var token = ProtoWriter.StartSubItem(attribute, writer);
+                    Write(attribute, writer);
+                    ProtoWriter.EndSubItem(token, writer);
                 }
             }
             // Extension data is written after all known fields, so kept unknown fields appear at
             // the end of the message.
-            ProtoWriter.AppendExtensionData(object_, proto_writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Reads a Map. Entries of a repeated field may arrive in several separate runs; each run
         /// starts from the list already on the object.
         /// </summary>
-        private static Map Read(Map object_, ProtoReader proto_reader)
+        private static Map Read(Map obj, ProtoReader reader)
         {
-            int field_number_;
-            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
-                switch (field_number_)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+                switch (field)
                 {
                     case 1:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            Map map_ = new Map();
-                            ProtoReader.NoteObject(map_, proto_reader);
-                            object_ = map_;
+                            Map created = new Map();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        List<IntAttribute> list = object_.int_attributes;
+                        List<IntAttribute> list = obj.int_attributes;
                         if (list == null)
                             list = new List<IntAttribute>();
                         // The field number is saved so the inner loop can take further entries of
                         // the same field without going back through the outer switch.
-                        int fieldnumber_ = proto_reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             List<IntAttribute> list_ = list;
                             // The nested message is bounded by its length prefix. The token must
                             // be passed back to EndSubItem so the reader continues right after
                             // this entry.
-                            var token_ = ProtoReader.StartSubItem(proto_reader);
+                            var token = ProtoReader.StartSubItem(reader);
                             // A null target makes the nested reader create and register a new
                             // attribute for each entry.
-                            IntAttribute intattribute_ = Read(default(IntAttribute), proto_reader);
-                            ProtoReader.EndSubItem(token_, proto_reader);
-                            list_.Add(intattribute_);
+                            IntAttribute attribute = Read(default(IntAttribute), reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            list_.Add(attribute);
                         }
-                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                     case 2:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            Map map_ = new Map();
-                            ProtoReader.NoteObject(map_, proto_reader);
-                            object_ = map_;
+                            Map created = new Map();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        List<FloatAttribute> list = object_.float_attributes;
+                        List<FloatAttribute> list = obj.float_attributes;
                         if (list == null)
                             list = new List<FloatAttribute>();
-                        int fieldnumber_ = proto_reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             List<FloatAttribute> list_ = list;
-                            var token_ = ProtoReader.StartSubItem(proto_reader);
-                            FloatAttribute floatattribute_ = Read(default(FloatAttribute), proto_reader);
-                            ProtoReader.EndSubItem(token_, proto_reader);
-                            list_.Add(floatattribute_);
+                            var token = ProtoReader.StartSubItem(reader);
+                            FloatAttribute attribute = Read(default(FloatAttribute), reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            list_.Add(attribute);
                         }
-                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                     case 3:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            Map map_ = new Map();
-                            ProtoReader.NoteObject(map_, proto_reader);
-                            object_ = map_;
+                            Map created = new Map();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        List<BoolAttribute> list = object_.bool_attributes;
+                        List<BoolAttribute> list = obj.bool_attributes;
                         if (list == null)
                             list = new List<BoolAttribute>();
-                        int fieldnumber_ = proto_reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             List<BoolAttribute> list_ = list;
-                            var token_ = ProtoReader.StartSubItem(proto_reader);
-                            BoolAttribute boolattribute_ = Read(default(BoolAttribute), proto_reader);
-                            ProtoReader.EndSubItem(token_, proto_reader);
-                            list_.Add(boolattribute_);
+                            var token = ProtoReader.StartSubItem(reader);
+                            BoolAttribute attribute = Read(default(BoolAttribute), reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            list_.Add(attribute);
                         }
-                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                     case 4:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            Map map_ = new Map();
-                            ProtoReader.NoteObject(map_, proto_reader);
-                            object_ = map_;
+                            Map created = new Map();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        List<StringAttribute> list = object_.string_attributes;
+                        List<StringAttribute> list = obj.string_attributes;
                         if (list == null)
                             list = new List<StringAttribute>();
-                        int fieldnumber_ = proto_reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             List<StringAttribute> list_ = list;
-                            var token_ = ProtoReader.StartSubItem(proto_reader);
-                            StringAttribute stringattribute_ = Read(default(StringAttribute), proto_reader);
-                            ProtoReader.EndSubItem(token_, proto_reader);
-                            list_.Add(stringattribute_);
+                            var token = ProtoReader.StartSubItem(reader);
+                            StringAttribute attribute = Read(default(StringAttribute), reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            list_.Add(attribute);
                         }
-                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                     case 5:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            Map map_ = new Map();
-                            ProtoReader.NoteObject(map_, proto_reader);
-                            object_ = map_;
+                            Map created = new Map();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        List<MapAttribute> list = object_.map_attributes;
+                        List<MapAttribute> list = obj.map_attributes;
                         if (list == null)
                             list = new List<MapAttribute>();
-                        int fieldnumber_ = proto_reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             List<MapAttribute> list_ = list;
-                            var token_ = ProtoReader.StartSubItem(proto_reader);
+                            var token = ProtoReader.StartSubItem(reader);
                             // Reads a nested Map by way of MapAttribute, so this step can recurse
                             // to any depth the stream describes.
-                            MapAttribute mapattribute_ = Read(default(MapAttribute), proto_reader);
-                            ProtoReader.EndSubItem(token_, proto_reader);
-                            list_.Add(mapattribute_);
+                            MapAttribute attribute = Read(default(MapAttribute), reader);
+                            ProtoReader.EndSubItem(token, reader);
+                            list_.Add(attribute);
                         }
-                        while (proto_reader.TryReadFieldHeader(fieldnumber_));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                     }
                     default:
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            Map map_ = new Map();
-                            ProtoReader.NoteObject(map_, proto_reader);
-                            object_ = map_;
+                            Map created = new Map();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Field numbers above 5 are kept as extension data, so a Map written by a
                         // newer peer survives a round trip.
-                        proto_reader.AppendExtensionData(object_);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
 
             // An empty Map message still produces an instance rather than null.
-            if (object_ == null)
+            if (obj == null)
             {
-                Map map_ = new Map();
-                ProtoReader.NoteObject(map_, proto_reader);
-            object_ = map_;
+                Map created = new Map();
+                ProtoReader.NoteObject(created, reader);
+            obj = created;
             }
-            return object_;
+            return obj;
         }
 
         /// <summary>
         /// Writes a MapAttribute as a key and value pair: field 1 is the string key and field 2 is
         /// the nested Map. Each is omitted when null.
         /// </summary>
-        private static void Write(MapAttribute object_, ProtoWriter proto_writer)
+        private static void Write(MapAttribute obj, ProtoWriter writer)
         {
-            if (object_.GetType() != typeof(MapAttribute))
+            if (obj.GetType() != typeof(MapAttribute))
                 TypeModel.ThrowUnexpectedSubtype(typeof(MapAttribute), 
-                    object_.GetType());
-            string _key = object_.key;
-            if (_key != null)
+                    obj.GetType());
+            string key = obj.key;
+            if (key != null)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, proto_writer);
-                ProtoWriter.WriteString(_key, proto_writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                ProtoWriter.WriteString(key, writer);
             }
-            Map value = object_.value;
+            Map value = obj.value;
             // A null value writes no field 2 at all. A non-null Map with no entries writes field 2
             // with zero length, so a reader can tell the two cases apart.
             if (value != null)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, proto_writer);
-                var token_ = ProtoWriter.StartSubItem(value, proto_writer);
-                Write(value, proto_writer);
-                ProtoWriter.EndSubItem(token_, proto_writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(value, writer);
+                Write(value, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoWriter.AppendExtensionData(object_, proto_writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Reads a MapAttribute. A repeated field 1 overwrites the key; a repeated field 2 is
         /// merged into the Map already held.
         /// </summary>
-        private static MapAttribute Read(MapAttribute object_, ProtoReader proto_reader)
+        private static MapAttribute Read(MapAttribute obj, ProtoReader reader)
         {
-            int field_number_;
-            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
-                switch (field_number_)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+                switch (field)
                 {
                     case 1:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            MapAttribute mapattribute_ = new MapAttribute();
-                            ProtoReader.NoteObject(mapattribute_, proto_reader);
-                            object_ = mapattribute_;
+                            MapAttribute created = new MapAttribute();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string _key = proto_reader.ReadString();
+                        string key = reader.ReadString();
                         // The key is assigned only when the reader returned a non-null string, so
                         // an existing key is never replaced by null.
-                        if (_key != null)
-                            object_.key = _key;
+                        if (key != null)
+                            obj.key = key;
                         break;
                     }
                     case 2:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            MapAttribute mapattribute_ = new MapAttribute();
-                            ProtoReader.NoteObject(mapattribute_, proto_reader);
-                            object_ = mapattribute_;
+                            MapAttribute created = new MapAttribute();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // The current value is passed as the merge target, so a second field 2
                         // adds to the first Map instead of replacing it.
-                        Map value = object_.value;
-                        var token_ = ProtoReader.StartSubItem(proto_reader);
-                        Map map_ = Read(value, proto_reader);
-                        ProtoReader.EndSubItem(token_, proto_reader);
-                        Map value_ = map_;
+                        Map value = obj.value;
+                        var token = ProtoReader.StartSubItem(reader);
+                        Map merged = Read(value, reader);
+                        ProtoReader.EndSubItem(token, reader);
+                        Map value_ = merged;
                         // The value is only ever replaced with a non-null Map.
                         if (value_ != null)
-                            object_.value = value_;
+                            obj.value = value_;
                         break;
                     }
                     default:
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            MapAttribute mapattribute_ = new MapAttribute();
-                            ProtoReader.NoteObject(mapattribute_, proto_reader);
-                            object_ = mapattribute_;
+                            MapAttribute created = new MapAttribute();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        proto_reader.AppendExtensionData(object_);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
 
-            if (object_ == null)
+            if (obj == null)
             {
-                MapAttribute mapattribute_ = new MapAttribute();
-                ProtoReader.NoteObject(mapattribute_, proto_reader);
-            object_ = mapattribute_;
+                MapAttribute created = new MapAttribute();
+                ProtoReader.NoteObject(created, reader);
+            obj = created;
             }
-            return object_;
+            return obj;
         }
 
         /// <summary>
         /// Writes a MultiplayerCoordEvent. Field 1, action, is written every time, even when it is
         /// zero, so the reader always sees it.
         /// </summary>
-        private static void Write(MultiplayerCoordEvent object_, ProtoWriter proto_writer)
+        private static void Write(MultiplayerCoordEvent obj, ProtoWriter writer)
         {
-            if (object_.GetType() != typeof(MultiplayerCoordEvent))
+            if (obj.GetType() != typeof(MultiplayerCoordEvent))
                 TypeModel.ThrowUnexpectedSubtype(typeof(MultiplayerCoordEvent), 
-                    object_.GetType());
-            var action_ = object_.action;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto_writer);
+                    obj.GetType());
+            var action = obj.action;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The value is written as a varint in int32 form. Negative values are sign-extended on
             // the wire to the full 10-byte varint length.
-            ProtoWriter.WriteInt32(action_, proto_writer);
-            ProtoWriter.AppendExtensionData(object_, proto_writer);
+            ProtoWriter.WriteInt32(action, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Reads a MultiplayerCoordEvent. If field 1 appears more than once, the last action wins.
         /// If it is absent, action keeps whatever value the instance already had.
         /// </summary>
-        private static MultiplayerCoordEvent Read(MultiplayerCoordEvent object_, ProtoReader proto_reader)
+        private static MultiplayerCoordEvent Read(MultiplayerCoordEvent obj, ProtoReader reader)
         {
-            int field_number_;
-            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
-                switch (field_number_)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+                switch (field)
                 {
                     case 1:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            MultiplayerCoordEvent multiplayercoordevent_ = new MultiplayerCoordEvent();
-                            ProtoReader.NoteObject(multiplayercoordevent_, proto_reader);
-                            object_ = multiplayercoordevent_;
+                            MultiplayerCoordEvent created = new MultiplayerCoordEvent();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var action = proto_reader.ReadInt32();
-                        object_.action = action;
+                        var action = reader.ReadInt32();
+                        obj.action = action;
                         break;
                     }
                     default:
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            MultiplayerCoordEvent multiplayercoordevent_ = new MultiplayerCoordEvent();
-                            ProtoReader.NoteObject(multiplayercoordevent_, proto_reader);
-                            object_ = multiplayercoordevent_;
+                            MultiplayerCoordEvent created = new MultiplayerCoordEvent();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        proto_reader.AppendExtensionData(object_);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
 
-            if (object_ == null)
+            if (obj == null)
             {
-                MultiplayerCoordEvent multiplayercoordevent_ = new MultiplayerCoordEvent();
-                ProtoReader.NoteObject(multiplayercoordevent_, proto_reader);
-            object_ = multiplayercoordevent_;
+                MultiplayerCoordEvent created = new MultiplayerCoordEvent();
+                ProtoReader.NoteObject(created, reader);
+            obj = created;
             }
-            return object_;
+            return obj;
         }
 
         /// <summary>
         /// Writes both fields every time: schedule_id as field 1 and device_token_id as field 2,
         /// each as an unsigned varint. Zero values still produce their fields.
         /// </summary>
-        private static void Write(NotificationAddFeedbackRequest object_, ProtoWriter proto_writer)
+        private static void Write(NotificationAddFeedbackRequest obj, ProtoWriter writer)
         {
-            if (object_.GetType() != typeof(NotificationAddFeedbackRequest))
+            if (obj.GetType() != typeof(NotificationAddFeedbackRequest))
                 TypeModel.ThrowUnexpectedSubtype(
-                    typeof(NotificationAddFeedbackRequest), object_.GetType());
-            var schedule_id = object_.schedule_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto_writer);
-            ProtoWriter.WriteUInt32(schedule_id, proto_writer);
-            var device_token_id = object_.device_token_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto_writer);
-            ProtoWriter.WriteUInt32(device_token_id, proto_writer);
-            ProtoWriter.AppendExtensionData(object_, proto_writer);
+                    typeof(NotificationAddFeedbackRequest), obj.GetType());
+            var schedule_id = obj.schedule_id;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(schedule_id, writer);
+            var device_token_id = obj.device_token_id;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteUInt32(device_token_id, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
         /// Reads a NotificationAddFeedbackRequest. A missing field leaves the instance's existing
         /// value in place, and a repeated one is overwritten by the last occurrence.
         /// </summary>
-        private static NotificationAddFeedbackRequest Read(NotificationAddFeedbackRequest object_, ProtoReader proto_reader)
+        private static NotificationAddFeedbackRequest Read(NotificationAddFeedbackRequest obj, ProtoReader reader)
         {
-            int field_number_;
-            while ((field_number_ = proto_reader.ReadFieldHeader()) > 0)
-                switch (field_number_)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
+                switch (field)
                 {
                     case 1:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            NotificationAddFeedbackRequest notificationaddfeedbackrequest_ = new NotificationAddFeedbackRequest();
-                            ProtoReader.NoteObject(notificationaddfeedbackrequest_, proto_reader);
-                            object_ = notificationaddfeedbackrequest_;
+                            NotificationAddFeedbackRequest created = new NotificationAddFeedbackRequest();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // ReadUInt32 takes the varint as unsigned, so the full 32-bit range is
                         // accepted without any sign handling.
-                        var schedule_id = proto_reader.ReadUInt32();
-                        object_.schedule_id = schedule_id;
+                        var schedule_id = reader.ReadUInt32();
+                        obj.schedule_id = schedule_id;
                         break;
                     }
                     case 2:
                     {
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            NotificationAddFeedbackRequest notificationaddfeedbackrequest_ = new NotificationAddFeedbackRequest();
-                            ProtoReader.NoteObject(notificationaddfeedbackrequest_, proto_reader);
-                            object_ = notificationaddfeedbackrequest_;
+                            NotificationAddFeedbackRequest created = new NotificationAddFeedbackRequest();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var device_token_id = proto_reader.ReadUInt32();
-                        object_.device_token_id = device_token_id;
+                        var device_token_id = reader.ReadUInt32();
+                        obj.device_token_id = device_token_id;
                         break;
                     }
                     default:
-                        if (object_ == null)
+                        if (obj == null)
                         {
-                            NotificationAddFeedbackRequest notificationaddfeedbackrequest_ = new NotificationAddFeedbackRequest();
-                            ProtoReader.NoteObject(notificationaddfeedbackrequest_, proto_reader);
-                            object_ = notificationaddfeedbackrequest_;
+                            NotificationAddFeedbackRequest created = new NotificationAddFeedbackRequest();
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        proto_reader.AppendExtensionData(object_);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
 
-            if (object_ == null)
+            if (obj == null)
             {
-                NotificationAddFeedbackRequest notificationaddfeedbackrequest_ = new NotificationAddFeedbackRequest();
-                ProtoReader.NoteObject(notificationaddfeedbackrequest_, proto_reader);
-            object_ = notificationaddfeedbackrequest_;
+                NotificationAddFeedbackRequest created = new NotificationAddFeedbackRequest();
+                ProtoReader.NoteObject(created, reader);
+            obj = created;
             }
-            return object_;
+            return obj;
         }
     }
 }

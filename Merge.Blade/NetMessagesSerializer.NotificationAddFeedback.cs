@@ -16,11 +16,11 @@ namespace Merge.Blade
             // Holds the decoded status until it is assigned to the instance. When field 1 repeats,
             // the last occurrence wins, as usual for protobuf scalars.
             NetMessages.Status status = default(NetMessages.Status);
-            int num;
+            int field;
             // ReadFieldHeader returns zero at the end of the message or sub-item, which ends the
             // loop. An empty payload therefore yields an instance with the type's default values.
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            while ((field = source.ReadFieldHeader()) > 0)
+                switch (field)
                 {
                     case 1:
                         if (instance == null)
@@ -169,7 +169,7 @@ namespace Merge.Blade
             // Only the exact declared type is accepted. A derived class would have no field layout
             // in this model, so writing it would silently lose data.
             if((object)instance.GetType() != (object)typeof(NetMessages.NotificationAddFeedbackResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.NotificationAddFeedbackResponse), instance.GetType());
-            NetMessages.Status val = instance.status;
+            NetMessages.Status status = instance.status;
             // The header goes out before the value switch. If the status is not in the table, the
             // exception is thrown after the header, so dest holds a partial field and should be
             // discarded.
@@ -177,7 +177,7 @@ namespace Merge.Blade
             // The enum-to-wire mapping is spelled out case by case instead of casting, so the wire
             // numbers stay fixed even if the enum's own numeric values differ. For example,
             // INVALID_SERVICE_ACCOUNT_TYPE is sent as 57, not as its position in the list.
-            switch (val)
+            switch (status)
             {
                 case NetMessages.Status.OK: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
                 case NetMessages.Status.GENERAL_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
@@ -275,7 +275,7 @@ namespace Merge.Blade
                 case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: ProtoBuf.ProtoWriter.WriteInt32((int)98, dest); break;
                 // Throws for an enum value with no wire number, such as an undefined integer cast
                 // to Status, rather than writing a number the reader would reject.
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, status); break;
             }
             // Extension data is written after the known fields, so unknown fields read earlier are
             // passed on in their original form.
@@ -287,9 +287,9 @@ namespace Merge.Blade
         /// lazily, and a non-null one is filled in place.
         /// </summary>
         private static NetMessages.NotificationAddSchedulesRequest Read(NetMessages.NotificationAddSchedulesRequest instance, ProtoBuf.ProtoReader source) {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
-                switch(num)
+            int field;
+            while((field = source.ReadFieldHeader()) > 0)
+                switch(field)
                 {
                     case 1:
                         if(instance == null)
@@ -299,10 +299,10 @@ namespace Merge.Blade
                         }
                         // The existing list is reused when present, so entries already on a
                         // supplied instance are kept and the decoded items follow them.
-                        System.Collections.Generic.List<NetMessages.NotificationSchedule> typedChild = instance.schedules;
-                        if(typedChild == null)
+                        System.Collections.Generic.List<NetMessages.NotificationSchedule> schedules = instance.schedules;
+                        if(schedules == null)
                         {
-                            typedChild = new System.Collections.Generic.List<NetMessages.NotificationSchedule>();
+                            schedules = new System.Collections.Generic.List<NetMessages.NotificationSchedule>();
                         }
                         // The packed-style loop keeps reading items while the next header repeats
                         // this field number, so consecutive schedule entries are consumed in one
@@ -317,9 +317,9 @@ namespace Merge.Blade
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // A null instance is passed so the nested Read builds a fresh schedule
                             // for every entry rather than merging into an existing one.
-                            NetMessages.NotificationSchedule item = Read((NetMessages.NotificationSchedule)null, source);
+                            NetMessages.NotificationSchedule schedule = Read((NetMessages.NotificationSchedule)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            typedChild.Add(item);
+                            schedules.Add(schedule);
                         } while(source.TryReadFieldHeader(lastFieldNumber));
                         break;
                     case 2:
@@ -380,13 +380,13 @@ namespace Merge.Blade
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            string str = instance.transaction_id;
+            string transactionId = instance.transaction_id;
             // A null id is omitted rather than written as an empty string. Reading the message
             // back therefore leaves transaction_id at its default.
-            if(str != null)
+            if(transactionId != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(str, dest);
+                ProtoBuf.ProtoWriter.WriteString(transactionId, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
         }

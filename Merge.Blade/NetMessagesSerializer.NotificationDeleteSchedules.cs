@@ -8,10 +8,10 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
     /// </summary>
     private static NetMessages.NotificationDeleteSchedulesRequest Read(NetMessages.NotificationDeleteSchedulesRequest obj, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which
         // ends the loop. Each case must consume its whole field so the next header lines up.
-        while((num = source.ReadFieldHeader()) > 0) switch(num)
+        while((field = source.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
                 // The instance is created only once a field is actually seen. NoteObject registers
@@ -77,13 +77,13 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
         // its base and losing its extra members.
         if((obj).GetType() != typeof(NetMessages.NotificationDeleteSchedulesResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.NotificationDeleteSchedulesResponse), (obj).GetType());
         // The status is copied once, so the header and the value below refer to the same reading.
-        var val = obj.status;
+        var status = obj.status;
         // The header is written before the switch. Status is therefore always emitted, even for
         // OK, which writes a 0 rather than being omitted as a default.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers are listed explicitly, not cast from the enum. If a member is added or
         // renumbered, both this table and the table in the response reader need the change.
-        switch(val)
+        switch(status)
         {
             case NetMessages.Status.OK:
                 // A status of 0 with header 0x08 encodes as the two bytes 0x08 0x00.
@@ -374,7 +374,7 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
             // throws. The header is already written at that point, so the output stream is left
             // partial.
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
                 break;
         }
 
@@ -410,9 +410,9 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
     {
         // If field 1 never appears, this default is never assigned to obj, and the status stays
         // whatever the instance already held.
-        NetMessages.Status val = default(NetMessages.Status);
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) switch(num)
+        NetMessages.Status status = default(NetMessages.Status);
+        int field;
+        while((field = source.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.NotificationDeleteSchedulesResponse(), source);
@@ -424,286 +424,286 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
                 switch(raw)
                 {
                     case (int)NetMessages.Status.OK:
-                        val = NetMessages.Status.OK;
+                        status = NetMessages.Status.OK;
                         break;
                     case (int)NetMessages.Status.GENERAL_ERROR:
-                        val = NetMessages.Status.GENERAL_ERROR;
+                        status = NetMessages.Status.GENERAL_ERROR;
                         break;
                     case (int)NetMessages.Status.INTERNAL_SERVER_ERROR:
-                        val = NetMessages.Status.INTERNAL_SERVER_ERROR;
+                        status = NetMessages.Status.INTERNAL_SERVER_ERROR;
                         break;
                     case (int)NetMessages.Status.ACCESS_DENIED:
-                        val = NetMessages.Status.ACCESS_DENIED;
+                        status = NetMessages.Status.ACCESS_DENIED;
                         break;
                     case (int)NetMessages.Status.NOT_SUFFICIENT_BALANCE:
-                        val = NetMessages.Status.NOT_SUFFICIENT_BALANCE;
+                        status = NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                         break;
                     case (int)NetMessages.Status.INVALID_DATA:
-                        val = NetMessages.Status.INVALID_DATA;
+                        status = NetMessages.Status.INVALID_DATA;
                         break;
                     case (int)NetMessages.Status.WAIT:
-                        val = NetMessages.Status.WAIT;
+                        status = NetMessages.Status.WAIT;
                         break;
                     case (int)NetMessages.Status.CARD_IS_REQUIRED:
-                        val = NetMessages.Status.CARD_IS_REQUIRED;
+                        status = NetMessages.Status.CARD_IS_REQUIRED;
                         break;
                     case (int)NetMessages.Status.YOU_ARE_BLOCKED:
-                        val = NetMessages.Status.YOU_ARE_BLOCKED;
+                        status = NetMessages.Status.YOU_ARE_BLOCKED;
                         break;
                     case (int)NetMessages.Status.MAINTENANCE:
-                        val = NetMessages.Status.MAINTENANCE;
+                        status = NetMessages.Status.MAINTENANCE;
                         break;
                     case (int)NetMessages.Status.CUSTOM_ERROR:
-                        val = NetMessages.Status.CUSTOM_ERROR;
+                        status = NetMessages.Status.CUSTOM_ERROR;
                         break;
                     case (int)NetMessages.Status.NO_ITEM_IN_MARKET:
-                        val = NetMessages.Status.NO_ITEM_IN_MARKET;
+                        status = NetMessages.Status.NO_ITEM_IN_MARKET;
                         break;
                     case (int)NetMessages.Status.INVALID_CURRENCY:
-                        val = NetMessages.Status.INVALID_CURRENCY;
+                        status = NetMessages.Status.INVALID_CURRENCY;
                         break;
                     case (int)NetMessages.Status.COIN_END_CROP_WARNING:
-                        val = NetMessages.Status.COIN_END_CROP_WARNING;
+                        status = NetMessages.Status.COIN_END_CROP_WARNING;
                         break;
                     case (int)NetMessages.Status.UPGRADE_GAME:
-                        val = NetMessages.Status.UPGRADE_GAME;
+                        status = NetMessages.Status.UPGRADE_GAME;
                         break;
                     case (int)NetMessages.Status.RESTORE_REQUIRED:
-                        val = NetMessages.Status.RESTORE_REQUIRED;
+                        status = NetMessages.Status.RESTORE_REQUIRED;
                         break;
                     case (int)NetMessages.Status.INVALID_TARGET:
-                        val = NetMessages.Status.INVALID_TARGET;
+                        status = NetMessages.Status.INVALID_TARGET;
                         break;
                     case (int)NetMessages.Status.BONUSES_ARE_REQUIRED:
-                        val = NetMessages.Status.BONUSES_ARE_REQUIRED;
+                        status = NetMessages.Status.BONUSES_ARE_REQUIRED;
                         break;
                     case (int)NetMessages.Status.DYNAMIC_ERROR:
-                        val = NetMessages.Status.DYNAMIC_ERROR;
+                        status = NetMessages.Status.DYNAMIC_ERROR;
                         break;
                     case (int)NetMessages.Status.DEPRECATED_FUNCTIONALITY:
-                        val = NetMessages.Status.DEPRECATED_FUNCTIONALITY;
+                        status = NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                         break;
                     case (int)NetMessages.Status.OPERATION_COST_SUSPICIOUS:
-                        val = NetMessages.Status.OPERATION_COST_SUSPICIOUS;
+                        status = NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                         break;
                     case (int)NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE:
-                        val = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+                        status = NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                         break;
                     case (int)NetMessages.Status.INVALID_CAPTCHA_RESPONSE:
-                        val = NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
+                        status = NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                         break;
                     case (int)NetMessages.Status.FRACTION_BALANCE_ERROR:
-                        val = NetMessages.Status.FRACTION_BALANCE_ERROR;
+                        status = NetMessages.Status.FRACTION_BALANCE_ERROR;
                         break;
                     case (int)NetMessages.Status.TRY_AGAIN:
-                        val = NetMessages.Status.TRY_AGAIN;
+                        status = NetMessages.Status.TRY_AGAIN;
                         break;
                     case (int)NetMessages.Status.LIMIT_OVERFLOW:
-                        val = NetMessages.Status.LIMIT_OVERFLOW;
+                        status = NetMessages.Status.LIMIT_OVERFLOW;
                         break;
                     case (int)NetMessages.Status.OVERRIDE_VERSION:
-                        val = NetMessages.Status.OVERRIDE_VERSION;
+                        status = NetMessages.Status.OVERRIDE_VERSION;
                         break;
                     case (int)NetMessages.Status.CONFLICT:
-                        val = NetMessages.Status.CONFLICT;
+                        status = NetMessages.Status.CONFLICT;
                         break;
                     case (int)NetMessages.Status.OUTDATED_CLIENT:
-                        val = NetMessages.Status.OUTDATED_CLIENT;
+                        status = NetMessages.Status.OUTDATED_CLIENT;
                         break;
                     case (int)NetMessages.Status.REQUIREMENT_NOT_MATCHED:
-                        val = NetMessages.Status.REQUIREMENT_NOT_MATCHED;
+                        status = NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                         break;
                     case (int)NetMessages.Status.INVALID_INVENTORY_ITEM:
-                        val = NetMessages.Status.INVALID_INVENTORY_ITEM;
+                        status = NetMessages.Status.INVALID_INVENTORY_ITEM;
                         break;
                     case (int)NetMessages.Status.BLADE_OPERATION_ERROR:
-                        val = NetMessages.Status.BLADE_OPERATION_ERROR;
+                        status = NetMessages.Status.BLADE_OPERATION_ERROR;
                         break;
                     case (int)NetMessages.Status.UPGRADE_STATISTICS_ERROR:
-                        val = NetMessages.Status.UPGRADE_STATISTICS_ERROR;
+                        status = NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                         break;
                     case (int)NetMessages.Status.KEY_OWN_ERROR:
-                        val = NetMessages.Status.KEY_OWN_ERROR;
+                        status = NetMessages.Status.KEY_OWN_ERROR;
                         break;
                     case (int)NetMessages.Status.RESET_API_ERROR:
-                        val = NetMessages.Status.RESET_API_ERROR;
+                        status = NetMessages.Status.RESET_API_ERROR;
                         break;
                     case (int)NetMessages.Status.API_RESET_DATA:
-                        val = NetMessages.Status.API_RESET_DATA;
+                        status = NetMessages.Status.API_RESET_DATA;
                         break;
                     case (int)NetMessages.Status.INVALID_SUBSCIPTION:
-                        val = NetMessages.Status.INVALID_SUBSCIPTION;
+                        status = NetMessages.Status.INVALID_SUBSCIPTION;
                         break;
                     case (int)NetMessages.Status.INVALID_SUBSCIPTION_TYPE:
-                        val = NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
+                        status = NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                         break;
                     case (int)NetMessages.Status.INVALID_SUBSCIPTION_PACK:
-                        val = NetMessages.Status.INVALID_SUBSCIPTION_PACK;
+                        status = NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                         break;
                     case (int)NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR:
-                        val = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
+                        status = NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                         break;
                     case (int)NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR:
-                        val = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
+                        status = NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                         break;
                     case (int)NetMessages.Status.GRAB_TUTORIAL_ERROR:
-                        val = NetMessages.Status.GRAB_TUTORIAL_ERROR;
+                        status = NetMessages.Status.GRAB_TUTORIAL_ERROR;
                         break;
                     case (int)NetMessages.Status.TUTORIAL_BEING_GRABBED:
-                        val = NetMessages.Status.TUTORIAL_BEING_GRABBED;
+                        status = NetMessages.Status.TUTORIAL_BEING_GRABBED;
                         break;
                     case (int)NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW:
-                        val = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
+                        status = NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                         break;
                     case (int)NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE:
-                        val = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
+                        status = NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                         break;
                     case (int)NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES:
-                        val = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+                        status = NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                         break;
                     case (int)NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM:
-                        val = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+                        status = NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                         break;
                     case (int)NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM:
-                        val = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+                        status = NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                         break;
                     case (int)NetMessages.Status.NO_FRIENDS_LIST:
-                        val = NetMessages.Status.NO_FRIENDS_LIST;
+                        status = NetMessages.Status.NO_FRIENDS_LIST;
                         break;
                     case (int)NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION:
-                        val = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+                        status = NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                         break;
                     case (int)NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT:
-                        val = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
+                        status = NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                         break;
                     case (int)NetMessages.Status.INVALID_SERVICE_ACCOUNT:
-                        val = NetMessages.Status.INVALID_SERVICE_ACCOUNT;
+                        status = NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                         break;
                     case (int)NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE:
-                        val = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
+                        status = NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                         break;
                     case (int)NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN:
-                        val = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+                        status = NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                         break;
                     case (int)NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED:
-                        val = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+                        status = NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                         break;
                     case (int)NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY:
-                        val = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+                        status = NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                         break;
                     case (int)NetMessages.Status.INVALID_PAY_GATE_VALUE:
-                        val = NetMessages.Status.INVALID_PAY_GATE_VALUE;
+                        status = NetMessages.Status.INVALID_PAY_GATE_VALUE;
                         break;
                     case (int)NetMessages.Status.API_ERROR:
-                        val = NetMessages.Status.API_ERROR;
+                        status = NetMessages.Status.API_ERROR;
                         break;
                     case (int)NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED:
-                        val = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+                        status = NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                         break;
                     case (int)NetMessages.Status.LEADBOLT_API_TOKEN_ERROR:
-                        val = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
+                        status = NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                         break;
                     case (int)NetMessages.Status.INVALID_ITEM_BITE_ID:
-                        val = NetMessages.Status.INVALID_ITEM_BITE_ID;
+                        status = NetMessages.Status.INVALID_ITEM_BITE_ID;
                         break;
                     case (int)NetMessages.Status.INVALID_AMONUT_FOR_ACTION:
-                        val = NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
+                        status = NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                         break;
                     case (int)NetMessages.Status.STORE_ERROR:
-                        val = NetMessages.Status.STORE_ERROR;
+                        status = NetMessages.Status.STORE_ERROR;
                         break;
                     case (int)NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT:
-                        val = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+                        status = NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                         break;
                     case (int)NetMessages.Status.NO_FREE_ML_ORDER:
-                        val = NetMessages.Status.NO_FREE_ML_ORDER;
+                        status = NetMessages.Status.NO_FREE_ML_ORDER;
                         break;
                     case (int)NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED:
-                        val = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
+                        status = NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                         break;
                     case (int)NetMessages.Status.INVALID_FIGHT_ACTION:
-                        val = NetMessages.Status.INVALID_FIGHT_ACTION;
+                        status = NetMessages.Status.INVALID_FIGHT_ACTION;
                         break;
                     case (int)NetMessages.Status.INVALID_FAST_FIGHT_COST:
-                        val = NetMessages.Status.INVALID_FAST_FIGHT_COST;
+                        status = NetMessages.Status.INVALID_FAST_FIGHT_COST;
                         break;
                     case (int)NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT:
-                        val = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+                        status = NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                         break;
                     case (int)NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS:
-                        val = NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+                        status = NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                         break;
                     case (int)NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER:
-                        val = NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+                        status = NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                         break;
                     case (int)NetMessages.Status.ACTION_NEED_TO_BE_REJECTED:
-                        val = NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
+                        status = NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                         break;
                     case (int)NetMessages.Status.UP_BOMB_FOR_CROP:
-                        val = NetMessages.Status.UP_BOMB_FOR_CROP;
+                        status = NetMessages.Status.UP_BOMB_FOR_CROP;
                         break;
                     case (int)NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP:
-                        val = NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+                        status = NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                         break;
                     case (int)NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING:
-                        val = NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
+                        status = NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                         break;
                     case (int)NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING:
-                        val = NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
+                        status = NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                         break;
                     case (int)NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING:
-                        val = NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+                        status = NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                         break;
                     case (int)NetMessages.Status.FERMENTATION_IN_PROGRESS:
-                        val = NetMessages.Status.FERMENTATION_IN_PROGRESS;
+                        status = NetMessages.Status.FERMENTATION_IN_PROGRESS;
                         break;
                     case (int)NetMessages.Status.CANNOT_START_MORPHING:
-                        val = NetMessages.Status.CANNOT_START_MORPHING;
+                        status = NetMessages.Status.CANNOT_START_MORPHING;
                         break;
                     case (int)NetMessages.Status.EXCEED_FERMENTER_LIMIT:
-                        val = NetMessages.Status.EXCEED_FERMENTER_LIMIT;
+                        status = NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                         break;
                     case (int)NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK:
-                        val = NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+                        status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                         break;
                     case (int)NetMessages.Status.CANNOT_UNMORPH:
-                        val = NetMessages.Status.CANNOT_UNMORPH;
+                        status = NetMessages.Status.CANNOT_UNMORPH;
                         break;
                     case (int)NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION:
-                        val = NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+                        status = NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                         break;
                     case (int)NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL:
-                        val = NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+                        status = NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                         break;
                     case (int)NetMessages.Status.BIND_USER_ALREADY_EXISTS:
-                        val = NetMessages.Status.BIND_USER_ALREADY_EXISTS;
+                        status = NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                         break;
                     case (int)NetMessages.Status.INPUT_VALIDATION_ERROR:
-                        val = NetMessages.Status.INPUT_VALIDATION_ERROR;
+                        status = NetMessages.Status.INPUT_VALIDATION_ERROR;
                         break;
                     case (int)NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE:
-                        val = NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+                        status = NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                         break;
                     case (int)NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE:
-                        val = NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
+                        status = NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                         break;
                     case (int)NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE:
-                        val = NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+                        status = NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                         break;
                     case (int)NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE:
-                        val = NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+                        status = NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                         break;
                     case (int)NetMessages.Status.CHEATERS_DETECTED:
-                        val = NetMessages.Status.CHEATERS_DETECTED;
+                        status = NetMessages.Status.CHEATERS_DETECTED;
                         break;
                     case (int)NetMessages.Status.INVALID_BADGE_TYPE:
-                        val = NetMessages.Status.INVALID_BADGE_TYPE;
+                        status = NetMessages.Status.INVALID_BADGE_TYPE;
                         break;
                     case (int)NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL:
-                        val = NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
+                        status = NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                         break;
                     case (int)NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS:
-                        val = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
+                        status = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                         break;
                     // A code with no matching member throws, which aborts the whole read instead
                     // of producing a response with an undefined status.
@@ -712,7 +712,7 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
                         break;
                 }
                 // If field 1 appears more than once, the last value read wins.
-                obj.status = val;
+                obj.status = status;
                 continue;
             case 2:
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.NotificationDeleteSchedulesResponse(), source);
@@ -770,8 +770,8 @@ public sealed partial class NetMessagesSerializer: ProtoBuf.Meta.TypeModel
     /// </summary>
     private static NetMessages.NotificationSchedule Read(NetMessages.NotificationSchedule obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0) switch(field)
         {
             default:
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.NotificationSchedule(), source);
