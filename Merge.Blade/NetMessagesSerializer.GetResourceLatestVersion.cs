@@ -519,7 +519,7 @@ namespace Merge.Blade
             }
             // Fields that were read but are not known to this type are written back after the
             // known ones. This is how they survive a read followed by a write.
-            ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -1118,7 +1118,7 @@ namespace Merge.Blade
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(resourceVersion, writer);
             }
-            ProtoWriter.AppendExtensionData(((IExtensible)(obj)), writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>

@@ -25,7 +25,7 @@ namespace Merge.Blade
                         // tracking.
                         if (obj == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetRouteRequest()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetRouteRequest(), reader);
                         }
                         // The current client_info is passed to the nested read so that a repeated
                         // field 1 merges into the existing object instead of replacing it.
@@ -44,12 +44,11 @@ namespace Merge.Blade
                     default:
                         if (obj == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetRouteRequest()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetRouteRequest(), reader);
                         }
                         // Any field number other than 1 is buffered on obj as extension data and
-                        // never discarded. This requires GetRouteRequest to implement IExtensible,
-                        // otherwise the cast fails.
-                        reader.AppendExtensionData((IExtensible)obj);
+                        // never discarded. This requires GetRouteRequest to implement IExtensible.
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -57,7 +56,7 @@ namespace Merge.Blade
             // non-null instance.
             if (obj == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetRouteRequest()), reader);
+                ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetRouteRequest(), reader);
             }
             return obj;
         }
@@ -72,7 +71,7 @@ namespace Merge.Blade
             // Only the exact GetRouteResponse type is accepted. A derived type goes to
             // ThrowUnexpectedSubtype, because its extra members would otherwise be silently
             // dropped.
-            if (object.ReferenceEquals((object)obj.GetType(), typeof(NetMessages.GetRouteResponse)))
+            if (object.ReferenceEquals(obj.GetType(), typeof(NetMessages.GetRouteResponse)))
             {
                 // The status is read once into a local so that the switch and the exception path
                 // both see the same value.
@@ -374,7 +373,7 @@ namespace Merge.Blade
                     default:
                         // At this point the field header for field 1 has already been written, so
                         // the exception leaves the output stream with a header and no value.
-                        ProtoWriter.ThrowEnumException(writer, (object)status);
+                        ProtoWriter.ThrowEnumException(writer, status);
                         break;
                 }
                 // The server is read into a local once, so the null check and the write use the
@@ -387,13 +386,13 @@ namespace Merge.Blade
                     // WireType.String marks a length-prefixed field. StartSubItem and EndSubItem
                     // reserve and then fill in the length around the nested Server bytes.
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)server, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(server, writer);
                     Write(server, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
                 // Unknown fields captured on read are written back after the known fields, so a
                 // round trip keeps data this model does not understand.
-                ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+                ProtoWriter.AppendExtensionData(obj, writer);
             }
             else
             {
@@ -420,7 +419,7 @@ namespace Merge.Blade
                     case 1:
                         if (obj == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetRouteResponse()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetRouteResponse(), reader);
                         }
                         // The value is read as a signed 32-bit varint. The switch below is the
                         // only place where wire numbers turn into Status members, so it must match
@@ -725,7 +724,7 @@ namespace Merge.Blade
                     case 2:
                         if (obj == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetRouteResponse()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetRouteResponse(), reader);
                         }
                         // As in the request reader, the existing server is handed in so that
                         // several field-2 occurrences merge into one object.
@@ -743,11 +742,11 @@ namespace Merge.Blade
                     default:
                         if (obj == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetRouteResponse()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetRouteResponse(), reader);
                         }
                         // Unknown field numbers, including any added to the message by a newer
                         // peer, are preserved on obj for re-writing.
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -755,7 +754,7 @@ namespace Merge.Blade
             // status holds the type's own default value.
             if (obj == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetRouteResponse()), reader);
+                ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetRouteResponse(), reader);
             }
             return obj;
         }
@@ -770,11 +769,11 @@ namespace Merge.Blade
             // Unlike the GetRouteResponse writer, this check throws and then falls through to the
             // writing code. It relies on ThrowUnexpectedSubtype to throw, so that a subtype never
             // reaches the write below.
-            if (!object.ReferenceEquals((object)obj.GetType(), typeof(NetMessages.GetServerVersionRequest)))
+            if (!object.ReferenceEquals(obj.GetType(), typeof(NetMessages.GetServerVersionRequest)))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetServerVersionRequest), obj.GetType());
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Every field in this message is unknown to the model, so every field read is stored as
@@ -790,16 +789,16 @@ namespace Merge.Blade
                 // it is created after the loop instead.
                 if (obj == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetServerVersionRequest()), reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetServerVersionRequest(), reader);
                 }
                 // Each call consumes exactly one field, whatever its wire type, so the loop always
                 // advances through the stream.
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             // An empty request decodes to a new, registered instance, never to null.
             if (obj == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetServerVersionRequest()), reader);
+                ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetServerVersionRequest(), reader);
             }
             return obj;
         }
@@ -811,7 +810,7 @@ namespace Merge.Blade
           NetMessages.GetServerVersionResponse obj,
           ProtoBuf.ProtoWriter writer)
         {
-            if (!object.ReferenceEquals((object)obj.GetType(), typeof(NetMessages.GetServerVersionResponse)))
+            if (!object.ReferenceEquals(obj.GetType(), typeof(NetMessages.GetServerVersionResponse)))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.GetServerVersionResponse), obj.GetType());
             }
@@ -826,7 +825,7 @@ namespace Merge.Blade
             }
             // Extension data goes last, after field 1. It round-trips fields this model has no
             // member for.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Reads a GetServerVersionResponse, merging into obj when one is passed in. Field 1 is the
@@ -843,7 +842,7 @@ namespace Merge.Blade
                     case 1:
                         if (obj == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetServerVersionResponse()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetServerVersionResponse(), reader);
                         }
                         string version = reader.ReadString();
                         // A null result keeps the existing version; an empty string is assigned.
@@ -855,15 +854,15 @@ namespace Merge.Blade
                     default:
                         if (obj == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetServerVersionResponse()), reader);
+                            ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetServerVersionResponse(), reader);
                         }
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
             if (obj == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(obj = new NetMessages.GetServerVersionResponse()), reader);
+                ProtoBuf.ProtoReader.NoteObject(obj = new NetMessages.GetServerVersionResponse(), reader);
             }
             return obj;
         }

@@ -34,7 +34,7 @@ namespace Merge.Blade
                     // NoteObject before any value is stored, so the reader tracks the same
                     // instance it fills in.
                     if(obj == null) { object created = new LeaderboardResponse.Entry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.Entry)created; }
-                    {string name = reader.ReadString(); if ((object)name != (object)null) obj.name = name; }
+                    {string name = reader.ReadString(); if (name != null) obj.name = name; }
                     break;
                 case 2:
                     if(obj == null) { object created = new LeaderboardResponse.Entry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.Entry)created; }
@@ -87,7 +87,7 @@ namespace Merge.Blade
             {
                 case 1:
                     if(obj == null) { object created = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.PlayerEntry)created; }
-                    {LeaderboardResponse.Entry entry = obj.entry; SubItemToken token = ProtoReader.StartSubItem(reader); LeaderboardResponse.Entry merged = Read(entry, reader); ProtoReader.EndSubItem(token, reader); if ((object)merged != (object)null) obj.entry = merged; }
+                    {LeaderboardResponse.Entry entry = obj.entry; SubItemToken token = ProtoReader.StartSubItem(reader); LeaderboardResponse.Entry merged = Read(entry, reader); ProtoReader.EndSubItem(token, reader); if (merged != null) obj.entry = merged; }
                     break;
                 case 2:
                     if(obj == null) { object created = new LeaderboardResponse.PlayerEntry();ProtoReader.NoteObject(created, reader);obj = (LeaderboardResponse.PlayerEntry)created; }
@@ -134,7 +134,7 @@ namespace Merge.Blade
                 // kept as extension data.
                 case 3:
                     if(obj == null) { object created = new LoginRequest();ProtoReader.NoteObject(created, reader);obj = (LoginRequest)created; }
-                    {ClientInfo clientInfo = obj.client_info; SubItemToken token = ProtoReader.StartSubItem(reader); ClientInfo merged = Read(clientInfo, reader); ProtoReader.EndSubItem(token, reader); if ((object)merged != (object)null) obj.client_info = merged; }
+                    {ClientInfo clientInfo = obj.client_info; SubItemToken token = ProtoReader.StartSubItem(reader); ClientInfo merged = Read(clientInfo, reader); ProtoReader.EndSubItem(token, reader); if (merged != null) obj.client_info = merged; }
                     break;
                 default:
                     if(obj == null) { object created = new LoginRequest();ProtoReader.NoteObject(created, reader);obj = (LoginRequest)created; }

@@ -146,9 +146,7 @@ namespace Merge.Blade
                             instance = new NetMessages.NotificationAddFeedbackResponse();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        // The cast requires the message type to implement IExtensible. Otherwise
-                        // this line throws at run time for any unrecognised field.
-                        source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                        source.AppendExtensionData(instance);
                         break;
                 }
             // Reached when the input held no fields at all. An empty object is still returned and
@@ -279,7 +277,7 @@ namespace Merge.Blade
             }
             // Extension data is written after the known fields, so unknown fields read earlier are
             // passed on in their original form.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Deserializes a schedules request. Field 1 is a repeated embedded schedule message and
@@ -344,7 +342,7 @@ namespace Merge.Blade
                             instance = new NetMessages.NotificationAddSchedulesRequest();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         break;
                 }
             // For an empty payload, an empty request is still returned and noted, so the caller
@@ -388,7 +386,7 @@ namespace Merge.Blade
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(transactionId, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
 }
