@@ -23,12 +23,11 @@ namespace Merge.Blade
             // The status is written on every call, with no Specified flag to skip it. So a reply
             // always carries field 1, even when status holds its default value.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            global::NetMessages.Status typedVal = status;
             // Each status member is written as a fixed wire number, not as its underlying enum
             // value. This mapping must match the one in Read case for case, or a status will not
             // survive a round trip. The numbers run 0 to 4, then 9, then 11 to 98; 5 to 8 and 10
             // are never written.
-            switch (typedVal)
+            switch (status)
             {
                 case global::NetMessages.Status.OK:
                 {

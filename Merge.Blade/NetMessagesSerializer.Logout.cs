@@ -665,7 +665,6 @@ namespace Merge.Blade
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<IntAttribute> list_ = list;
                             // The nested message is bounded by its length prefix. The token must
                             // be passed back to EndSubItem so the reader continues right after
                             // this entry.
@@ -674,7 +673,7 @@ namespace Merge.Blade
                             // attribute for each entry.
                             IntAttribute attribute = Read(default(IntAttribute), reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list_.Add(attribute);
+                            list.Add(attribute);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
@@ -693,11 +692,10 @@ namespace Merge.Blade
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<FloatAttribute> list_ = list;
                             var token = ProtoReader.StartSubItem(reader);
                             FloatAttribute attribute = Read(default(FloatAttribute), reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list_.Add(attribute);
+                            list.Add(attribute);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
@@ -716,11 +714,10 @@ namespace Merge.Blade
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<BoolAttribute> list_ = list;
                             var token = ProtoReader.StartSubItem(reader);
                             BoolAttribute attribute = Read(default(BoolAttribute), reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list_.Add(attribute);
+                            list.Add(attribute);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
@@ -739,11 +736,10 @@ namespace Merge.Blade
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<StringAttribute> list_ = list;
                             var token = ProtoReader.StartSubItem(reader);
                             StringAttribute attribute = Read(default(StringAttribute), reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list_.Add(attribute);
+                            list.Add(attribute);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
@@ -762,13 +758,12 @@ namespace Merge.Blade
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<MapAttribute> list_ = list;
                             var token = ProtoReader.StartSubItem(reader);
                             // Reads a nested Map by way of MapAttribute, so this step can recurse
                             // to any depth the stream describes.
                             MapAttribute attribute = Read(default(MapAttribute), reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list_.Add(attribute);
+                            list.Add(attribute);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         break;
@@ -863,10 +858,9 @@ namespace Merge.Blade
                         var token = ProtoReader.StartSubItem(reader);
                         Map merged = Read(value, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        Map value_ = merged;
                         // The value is only ever replaced with a non-null Map.
-                        if (value_ != null)
-                            obj.value = value_;
+                        if (merged != null)
+                            obj.value = merged;
                         break;
                     }
                     default:

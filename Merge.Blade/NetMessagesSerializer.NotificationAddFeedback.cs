@@ -362,9 +362,8 @@ namespace Merge.Blade
         /// </summary>
         private static void Write(NetMessages.NotificationAddSchedulesRequest instance, ProtoBuf.ProtoWriter dest) {
             if((object)instance.GetType() != (object)typeof(NetMessages.NotificationAddSchedulesRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.NotificationAddSchedulesRequest), instance.GetType());
-            System.Collections.Generic.List<NetMessages.NotificationSchedule> num = instance.schedules;
-            if(num != null) {
-                System.Collections.Generic.List<NetMessages.NotificationSchedule> schedules = (System.Collections.Generic.List<NetMessages.NotificationSchedule>) num;
+            System.Collections.Generic.List<NetMessages.NotificationSchedule> schedules = instance.schedules;
+            if(schedules != null) {
                 foreach(var schedule in schedules)
                 {
                     // Each schedule is a length-delimited field. StartSubItem reserves room for

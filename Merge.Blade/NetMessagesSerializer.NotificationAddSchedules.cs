@@ -154,11 +154,10 @@ namespace Merge.Blade {
             }
             System.Collections.Generic.List<uint> scheduleIds = instance.schedule_ids;
             if ((scheduleIds != null)) {
-                System.Collections.Generic.List<uint> a2 = scheduleIds;
                 // Each id is written as its own field 1 varint, in list order. A null or empty
                 // list writes no field 1.
-                for (int index = 0; (index < a2.Count); index = (index + 1)) {
-                    uint scheduleId = a2[index];
+                for (int index = 0; (index < scheduleIds.Count); index = (index + 1)) {
+                    uint scheduleId = scheduleIds[index];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     // The id is encoded as a base-128 varint, so 300 takes two bytes.
                     ProtoBuf.ProtoWriter.WriteUInt32(scheduleId, dest);
