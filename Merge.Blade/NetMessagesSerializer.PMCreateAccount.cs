@@ -6,12 +6,12 @@ namespace Merge.Blade
 {
     public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
     {
-        private static void Write(NetMessages.PMCreateAccountRequest NetMessages_PMCreateAccountRequest, ProtoBuf.ProtoWriter dest)
+        private static void Write(NetMessages.PMCreateAccountRequest obj, ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted. A derived instance throws here rather than being
             // written as the base, because these writers have no subtype fields for the reader to
             // rebuild it from.
-            Type type = NetMessages_PMCreateAccountRequest.GetType();
+            Type type = obj.GetType();
             if (type != typeof(NetMessages.PMCreateAccountRequest))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.PMCreateAccountRequest), type);
@@ -19,60 +19,60 @@ namespace Merge.Blade
             // Each string field is written only when it is non-null. An empty string is still
             // written, as a zero-length field, so a reader can tell an empty value apart from an
             // absent one.
-            string s2 = NetMessages_PMCreateAccountRequest.first_name;
-            if (s2 != null)
+            string first_name = obj.first_name;
+            if (first_name != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(s2, dest);
+                ProtoWriter.WriteString(first_name, dest);
             }
-            string s3 = NetMessages_PMCreateAccountRequest.last_name;
-            if (s3 != null)
+            string last_name = obj.last_name;
+            if (last_name != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(s3, dest);
+                ProtoWriter.WriteString(last_name, dest);
             }
-            string s4 = NetMessages_PMCreateAccountRequest.pin;
-            if (s4 != null)
+            string pin = obj.pin;
+            if (pin != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(s4, dest);
+                ProtoWriter.WriteString(pin, dest);
             }
-            string s5 = NetMessages_PMCreateAccountRequest.dob_month;
-            if (s5 != null)
+            string dob_month = obj.dob_month;
+            if (dob_month != null)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                ProtoWriter.WriteString(s5, dest);
+                ProtoWriter.WriteString(dob_month, dest);
             }
-            string s6 = NetMessages_PMCreateAccountRequest.dob_day;
-            if (s6 != null)
+            string dob_day = obj.dob_day;
+            if (dob_day != null)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                ProtoWriter.WriteString(s6, dest);
+                ProtoWriter.WriteString(dob_day, dest);
             }
-            NetMessages.ClientInfo o7 = NetMessages_PMCreateAccountRequest.client_info;
-            if (o7 != null)
+            NetMessages.ClientInfo client_info = obj.client_info;
+            if (client_info != null)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
                 // The ClientInfo body is wrapped as a length-prefixed sub-item, so it must be
                 // written between StartSubItem and EndSubItem with the same token. The writer uses
                 // that token to back-fill the length prefix.
-                SubItemToken token0_ST = ProtoWriter.StartSubItem(o7, dest);
-                Write(o7, dest);
-                ProtoWriter.EndSubItem(token0_ST, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(client_info, dest);
+                Write(client_info, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
             // Extension data captured by Read is written last, after the known fields 1 to 6.
             // Protobuf allows fields in any order, so readers accept this placement.
-            ProtoWriter.AppendExtensionData(NetMessages_PMCreateAccountRequest, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static NetMessages.PMCreateAccountRequest Read(NetMessages.PMCreateAccountRequest NetMessages_PMCreateAccountRequest_p, ProtoBuf.ProtoReader source)
+        private static NetMessages.PMCreateAccountRequest Read(NetMessages.PMCreateAccountRequest obj, ProtoBuf.ProtoReader source)
         {
-            int num;
+            int field;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop. Fields may arrive in any order, and if the same field arrives twice the
             // later value wins for the strings.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         {
@@ -80,91 +80,91 @@ namespace Merge.Blade
                             // with NoteObject so that reference tracking in the reader can resolve
                             // it. Every case repeats this because any field may be the first one
                             // to arrive.
-                            if (NetMessages_PMCreateAccountRequest_p == null)
+                            if (obj == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMCreateAccountRequest_p = new NetMessages.PMCreateAccountRequest()), source);
+                                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMCreateAccountRequest()), source);
                             }
                             // A null string is never assigned, so a field left absent keeps
                             // whatever value the passed-in instance already had.
-                            string s159 = source.ReadString();
-                            if (s159 != null)
+                            string first_name = source.ReadString();
+                            if (first_name != null)
                             {
-                                NetMessages_PMCreateAccountRequest_p.first_name = s159;
+                                obj.first_name = first_name;
                             }
                             break;
                         }
                     case 2:
                         {
-                            if (NetMessages_PMCreateAccountRequest_p == null)
+                            if (obj == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMCreateAccountRequest_p = new NetMessages.PMCreateAccountRequest()), source);
+                                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMCreateAccountRequest()), source);
                             }
-                            string s159 = source.ReadString();
-                            if (s159 != null)
+                            string last_name = source.ReadString();
+                            if (last_name != null)
                             {
-                                NetMessages_PMCreateAccountRequest_p.last_name = s159;
+                                obj.last_name = last_name;
                             }
                             break;
                         }
                     case 3:
                         {
-                            if (NetMessages_PMCreateAccountRequest_p == null)
+                            if (obj == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMCreateAccountRequest_p = new NetMessages.PMCreateAccountRequest()), source);
+                                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMCreateAccountRequest()), source);
                             }
-                            string s159 = source.ReadString();
-                            if (s159 != null)
+                            string pin = source.ReadString();
+                            if (pin != null)
                             {
-                                NetMessages_PMCreateAccountRequest_p.pin = s159;
+                                obj.pin = pin;
                             }
                             break;
                         }
                     case 4:
                         {
-                            if (NetMessages_PMCreateAccountRequest_p == null)
+                            if (obj == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMCreateAccountRequest_p = new NetMessages.PMCreateAccountRequest()), source);
+                                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMCreateAccountRequest()), source);
                             }
-                            string s159 = source.ReadString();
-                            if (s159 != null)
+                            string dob_month = source.ReadString();
+                            if (dob_month != null)
                             {
-                                NetMessages_PMCreateAccountRequest_p.dob_month = s159;
+                                obj.dob_month = dob_month;
                             }
                             break;
                         }
                     case 5:
                         {
-                            if (NetMessages_PMCreateAccountRequest_p == null)
+                            if (obj == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMCreateAccountRequest_p = new NetMessages.PMCreateAccountRequest()), source);
+                                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMCreateAccountRequest()), source);
                             }
-                            string s159 = source.ReadString();
-                            if (s159 != null)
+                            string dob_day = source.ReadString();
+                            if (dob_day != null)
                             {
-                                NetMessages_PMCreateAccountRequest_p.dob_day = s159;
+                                obj.dob_day = dob_day;
                             }
                             break;
                         }
                     case 6:
                         {
-                            if (NetMessages_PMCreateAccountRequest_p == null)
+                            if (obj == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMCreateAccountRequest_p = new NetMessages.PMCreateAccountRequest()), source);
+                                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMCreateAccountRequest()), source);
                             }
                             // Passing the existing client_info into Read merges the incoming
                             // fields into it rather than replacing it. If field 6 arrives more
                             // than once, the occurrences combine, as protobuf merge rules require.
-                            NetMessages.ClientInfo o7 = NetMessages_PMCreateAccountRequest_p.client_info;
+                            NetMessages.ClientInfo client_info = obj.client_info;
                             // The nested ClientInfo is length-delimited, and StartSubItem limits
                             // the reader to that length. Read therefore stops at the sub-message
                             // boundary, and EndSubItem checks that exactly that many bytes were
                             // consumed before parsing of the outer message goes on.
-                            SubItemToken token0_ST = ProtoReader.StartSubItem(source);
-                            o7 = Read(o7, source);
-                            ProtoReader.EndSubItem(token0_ST, source);
-                            if (o7 != null)
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            client_info = Read(client_info, source);
+                            ProtoReader.EndSubItem(token, source);
+                            if (client_info != null)
                             {
-                                NetMessages_PMCreateAccountRequest_p.client_info = o7;
+                                obj.client_info = client_info;
                             }
                             break;
                         }
@@ -173,60 +173,60 @@ namespace Merge.Blade
                     // read-then-write round trip.
                     default:
                         {
-                            if (NetMessages_PMCreateAccountRequest_p == null)
+                            if (obj == null)
                             {
-                                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMCreateAccountRequest_p = new NetMessages.PMCreateAccountRequest()), source);
+                                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMCreateAccountRequest()), source);
                             }
-                            source.AppendExtensionData(NetMessages_PMCreateAccountRequest_p);
+                            source.AppendExtensionData(obj);
                             break;
                         }
                 }
             }
             // Even an empty message, with no fields before the end or group marker, yields a new
             // instance rather than null. Callers can rely on the return value never being null.
-            if (NetMessages_PMCreateAccountRequest_p == null)
+            if (obj == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMCreateAccountRequest_p = new NetMessages.PMCreateAccountRequest()), source);
+                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMCreateAccountRequest()), source);
             }
-            return NetMessages_PMCreateAccountRequest_p;
+            return obj;
         }
         /// <summary>
         /// This message has no fields of its own; after the type check, only the preserved
         /// extension data is written.
         /// </summary>
-        private static void Write(NetMessages.PMGetNameRequest NetMessages_PMGetNameRequest, ProtoBuf.ProtoWriter dest)
+        private static void Write(NetMessages.PMGetNameRequest obj, ProtoBuf.ProtoWriter dest)
         {
-            Type type = NetMessages_PMGetNameRequest.GetType();
+            Type type = obj.GetType();
             if (type != typeof(NetMessages.PMGetNameRequest))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.PMGetNameRequest), type);
             }
-            ProtoWriter.AppendExtensionData(NetMessages_PMGetNameRequest, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
-        private static NetMessages.PMGetNameRequest Read(NetMessages.PMGetNameRequest NetMessages_PMGetNameRequest_p, ProtoBuf.ProtoReader source)
+        private static NetMessages.PMGetNameRequest Read(NetMessages.PMGetNameRequest obj, ProtoBuf.ProtoReader source)
         {
-            int num;
+            int field;
             // Every field in this message is unknown, so each field header read is kept as
             // extension data on the instance.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                if (NetMessages_PMGetNameRequest_p == null)
+                if (obj == null)
                 {
-                    ProtoBuf.ProtoReader.NoteObject((NetMessages_PMGetNameRequest_p = new NetMessages.PMGetNameRequest()), source);
+                    ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMGetNameRequest()), source);
                 }
-                source.AppendExtensionData(NetMessages_PMGetNameRequest_p);
+                source.AppendExtensionData(obj);
             }
             // An empty payload still produces an instance, so the query message is valid with no
             // bytes at all.
-            if (NetMessages_PMGetNameRequest_p == null)
+            if (obj == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((NetMessages_PMGetNameRequest_p = new NetMessages.PMGetNameRequest()), source);
+                ProtoBuf.ProtoReader.NoteObject((obj = new NetMessages.PMGetNameRequest()), source);
             }
-            return NetMessages_PMGetNameRequest_p;
+            return obj;
         }
-        private static void Write(NetMessages.PMGetNameResponse NetMessages_PMGetNameResponse, ProtoBuf.ProtoWriter dest)
+        private static void Write(NetMessages.PMGetNameResponse obj, ProtoBuf.ProtoWriter dest)
         {
-            Type type = NetMessages_PMGetNameResponse.GetType();
+            Type type = obj.GetType();
             if (type != typeof(NetMessages.PMGetNameResponse))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.PMGetNameResponse), type);
@@ -235,12 +235,12 @@ namespace Merge.Blade
             // value, so renumbering the enum leaves the wire format unchanged. The values skip 5
             // to 8 and 10; reusing those numbers, or moving a member to another number, would make
             // the peer read a different status.
-            NetMessages.Status o0 = NetMessages_PMGetNameResponse.status;
+            NetMessages.Status status = obj.status;
             // The status header is written without a check, so field 1 is always present even when
             // the status is OK and encodes as 0. Readers can therefore tell an
             // explicit success from a missing field.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (o0)
+            switch (status)
             {
                 case NetMessages.Status.OK:
                     {
@@ -717,25 +717,25 @@ namespace Merge.Blade
                         // Any status not listed above, such as an undefined numeric cast, throws
                         // here after the field header for field 1 has already been written, so the
                         // output stream is left incomplete and must not be used.
-                        ProtoWriter.ThrowEnumException(dest, o0);
+                        ProtoWriter.ThrowEnumException(dest, status);
                         break;
                     }
             }
             // The name is written only when nameSpecified is set and the string is non-null. If
             // either is false, field 2 is left out entirely, and a reader will not see an empty
             // name in its place.
-            if (NetMessages_PMGetNameResponse.nameSpecified)
+            if (obj.nameSpecified)
             {
                 // nameSpecified and name are checked separately. If the flag is set while name is
                 // null, the field is still omitted, and no exception is thrown.
-                string s2 = NetMessages_PMGetNameResponse.name;
-                if (s2 != null)
+                string name = obj.name;
+                if (name != null)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    ProtoWriter.WriteString(s2, dest);
+                    ProtoWriter.WriteString(name, dest);
                 }
             }
-            ProtoWriter.AppendExtensionData(NetMessages_PMGetNameResponse, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
 }

@@ -139,9 +139,9 @@ namespace Merge.Blade
 						ProtoBuf.ProtoReader.NoteObject(created, source);
 						obj = created;
 					}
-					string text = source.ReadString();
-					if (text != null) {
-						obj.name = text;
+					string name = source.ReadString();
+					if (name != null) {
+						obj.name = name;
 					}
 					// nameSpecified is set even when ReadString hands back null. A present but
 					// empty field 2 therefore still counts as specified; only an absent field

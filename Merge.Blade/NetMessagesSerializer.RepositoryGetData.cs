@@ -13,16 +13,16 @@ namespace Merge.Blade
 		/// written, even when they hold their default values, while key and map are written only
 		/// when non-null.
 		/// </summary>
-		private static void Write(RepositoryGetDataResponse a, ProtoWriter b)
+		private static void Write(RepositoryGetDataResponse obj, ProtoWriter b)
 		{
 			// Only the exact type is accepted; a derived instance throws rather than being written
 			// as the base type, since this writer knows no subtype fields.
-			bool flag = ((object)a).GetType() != typeof(RepositoryGetDataResponse);
-			if (flag)
+			bool isSubtype = ((object)obj).GetType() != typeof(RepositoryGetDataResponse);
+			if (isSubtype)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetDataResponse), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetDataResponse), ((object)obj).GetType());
 			}
-			Status value = a.status;
+			Status status = obj.status;
 			// The header goes out before the switch, so an unmapped status throws after the header
 			// is already in the output; a caught exception leaves the writer holding a
 			// half-written field.
@@ -30,7 +30,7 @@ namespace Merge.Blade
 			// Each enum member maps to a fixed wire number that is independent of the member's
 			// numeric value in C#. The numbers skip 5 to 8 and 10, so a new member needs its own
 			// explicit case here and a matching case in Read, or both directions throw.
-			switch (value)
+			switch (status)
 			{
 				case Status.OK:
 					ProtoWriter.WriteInt32(0, b);
@@ -319,49 +319,49 @@ namespace Merge.Blade
 				default:
 					// Any status without a case, including a value cast from an undefined integer,
 					// is rejected here instead of being written as a number.
-					ProtoWriter.ThrowEnumException(b, value);
+					ProtoWriter.ThrowEnumException(b, status);
 					break;
 			}
-			string text = a.key;
+			string key = obj.key;
 			// A null key is omitted entirely. On read, the missing field leaves the key at
 			// whatever the target object already holds.
-			bool flag2 = text != null;
-			if (flag2)
+			bool hasKey = key != null;
+			if (hasKey)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				ProtoWriter.WriteString(text, b);
+				ProtoWriter.WriteString(key, b);
 			}
-			int version = a.version;
+			int version = obj.version;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(version, b);
-			Map map = a.dataMap;
-			bool flag3 = map != null;
-			if (flag3)
+			Map dataMap = obj.dataMap;
+			bool hasDataMap = dataMap != null;
+			if (hasDataMap)
 			{
 				// The map is written length-delimited as a nested message. StartSubItem and
 				// EndSubItem must stay paired around the nested Write so the length prefix covers
 				// exactly the map's bytes.
 				ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(map, b);
-				Write(map, b);
+				SubItemToken token = ProtoWriter.StartSubItem(dataMap, b);
+				Write(dataMap, b);
 				ProtoWriter.EndSubItem(token, b);
 			}
 			// Unknown fields captured on read are re-emitted last, so a round trip through an
 			// older model does not drop newer fields.
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(obj, b);
 		}
 
 		/// <summary>
-		/// Merges fields into a, or into a new object if a is null. Fields may arrive in any order
+		/// Merges fields into obj, or into a new object if obj is null. Fields may arrive in any order
 		/// and repeat, and for scalars the last value wins. The reader returns when ReadFieldHeader
 		/// yields 0 at the end of the message.
 		/// </summary>
-		private static RepositoryGetDataResponse Read(RepositoryGetDataResponse a, ProtoReader b)
+		private static RepositoryGetDataResponse Read(RepositoryGetDataResponse obj, ProtoReader reader)
 		{
 			int fieldNumber;
 			// The nested checks below dispatch on field numbers 1 to 4. Any other number falls
 			// through to the extension-data branch.
-			while ((fieldNumber = b.ReadFieldHeader()) > 0)
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
 				bool flag = fieldNumber != 1;
 				if (flag)
@@ -372,418 +372,418 @@ namespace Merge.Blade
 						bool flag3 = fieldNumber != 3;
 						if (!flag3)
 						{
-							bool flag4 = a == null;
+							bool flag4 = obj == null;
 							if (flag4)
 							{
 								// The object is created lazily on the first field and registered
 								// with NoteObject before any field is assigned, so the reader can
 								// track it for reference handling.
-								RepositoryGetDataResponse obj = new RepositoryGetDataResponse();
-								ProtoReader.NoteObject(obj, b);
-								a = obj;
+								RepositoryGetDataResponse created = new RepositoryGetDataResponse();
+								ProtoReader.NoteObject(created, reader);
+								obj = created;
 							}
-							a.version = b.ReadInt32();
+							obj.version = reader.ReadInt32();
 						}
 						else
 						{
 							bool flag5 = fieldNumber != 4;
 							if (flag5)
 							{
-								bool flag6 = a == null;
+								bool flag6 = obj == null;
 								if (flag6)
 								{
-									RepositoryGetDataResponse obj = new RepositoryGetDataResponse();
-									ProtoReader.NoteObject(obj, b);
-									a = obj;
+									RepositoryGetDataResponse created = new RepositoryGetDataResponse();
+									ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
 								// Unrecognised fields are stored on the object instead of being
 								// skipped, which keeps them available for Write to append later.
-								b.AppendExtensionData(a);
+								reader.AppendExtensionData(obj);
 							}
 							else
 							{
-								bool flag7 = a == null;
+								bool flag7 = obj == null;
 								if (flag7)
 								{
-									RepositoryGetDataResponse obj = new RepositoryGetDataResponse();
-									ProtoReader.NoteObject(obj, b);
-									a = obj;
+									RepositoryGetDataResponse created = new RepositoryGetDataResponse();
+									ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
 								// Passing the existing map lets the nested read merge into it.
 								// When a repeated field 4 appears, its contents merge with the
 								// earlier map rather than replacing it.
-								Map value = a.dataMap;
-								SubItemToken token = ProtoReader.StartSubItem(b);
-								Map map = Read(value, b);
-								ProtoReader.EndSubItem(token, b);
-								Map map2 = map;
+								Map dataMap = obj.dataMap;
+								SubItemToken token = ProtoReader.StartSubItem(reader);
+								Map merged = Read(dataMap, reader);
+								ProtoReader.EndSubItem(token, reader);
+								Map map2 = merged;
 								bool flag8 = map2 != null;
 								if (flag8)
 								{
 									// A null result leaves any existing map in place instead of
 									// clearing it.
-									a.dataMap = map2;
+									obj.dataMap = map2;
 								}
 							}
 						}
 					}
 					else
 					{
-						bool flag9 = a == null;
+						bool flag9 = obj == null;
 						if (flag9)
 						{
-							RepositoryGetDataResponse obj = new RepositoryGetDataResponse();
-							ProtoReader.NoteObject(obj, b);
-							a = obj;
+							RepositoryGetDataResponse created = new RepositoryGetDataResponse();
+							ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
-						string text = b.ReadString();
-						bool flag10 = text != null;
+						string key = reader.ReadString();
+						bool flag10 = key != null;
 						// Assignment is guarded so a null result cannot overwrite a key the target
 						// already holds.
 						if (flag10)
 						{
-							a.key = text;
+							obj.key = key;
 						}
 					}
 				}
 				else
 				{
-					bool flag11 = a == null;
+					bool flag11 = obj == null;
 					if (flag11)
 					{
-						RepositoryGetDataResponse obj = new RepositoryGetDataResponse();
-						ProtoReader.NoteObject(obj, b);
-						a = obj;
+						RepositoryGetDataResponse created = new RepositoryGetDataResponse();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					int num = b.ReadInt32();
-					Status value2;
+					int statusValue = reader.ReadInt32();
+					Status status;
 					// This is the inverse of the mapping in Write. Both tables must list the same
 					// pairs, or a status will not survive a round trip.
-					switch (num)
+					switch (statusValue)
 					{
 						case 0:
-							value2 = Status.OK;
+							status = Status.OK;
 							break;
 						case 1:
-							value2 = Status.GENERAL_ERROR;
+							status = Status.GENERAL_ERROR;
 							break;
 						case 2:
-							value2 = Status.INTERNAL_SERVER_ERROR;
+							status = Status.INTERNAL_SERVER_ERROR;
 							break;
 						case 3:
-							value2 = Status.ACCESS_DENIED;
+							status = Status.ACCESS_DENIED;
 							break;
 						case 4:
-							value2 = Status.NOT_SUFFICIENT_BALANCE;
+							status = Status.NOT_SUFFICIENT_BALANCE;
 							break;
 						case 9:
-							value2 = Status.INVALID_DATA;
+							status = Status.INVALID_DATA;
 							break;
 						case 11:
-							value2 = Status.WAIT;
+							status = Status.WAIT;
 							break;
 						case 12:
-							value2 = Status.CARD_IS_REQUIRED;
+							status = Status.CARD_IS_REQUIRED;
 							break;
 						case 13:
-							value2 = Status.YOU_ARE_BLOCKED;
+							status = Status.YOU_ARE_BLOCKED;
 							break;
 						case 14:
-							value2 = Status.MAINTENANCE;
+							status = Status.MAINTENANCE;
 							break;
 						case 15:
-							value2 = Status.CUSTOM_ERROR;
+							status = Status.CUSTOM_ERROR;
 							break;
 						case 16:
-							value2 = Status.NO_ITEM_IN_MARKET;
+							status = Status.NO_ITEM_IN_MARKET;
 							break;
 						case 17:
-							value2 = Status.INVALID_CURRENCY;
+							status = Status.INVALID_CURRENCY;
 							break;
 						case 18:
-							value2 = Status.COIN_END_CROP_WARNING;
+							status = Status.COIN_END_CROP_WARNING;
 							break;
 						case 19:
-							value2 = Status.UPGRADE_GAME;
+							status = Status.UPGRADE_GAME;
 							break;
 						case 20:
-							value2 = Status.RESTORE_REQUIRED;
+							status = Status.RESTORE_REQUIRED;
 							break;
 						case 21:
-							value2 = Status.INVALID_TARGET;
+							status = Status.INVALID_TARGET;
 							break;
 						case 22:
-							value2 = Status.BONUSES_ARE_REQUIRED;
+							status = Status.BONUSES_ARE_REQUIRED;
 							break;
 						case 23:
-							value2 = Status.DYNAMIC_ERROR;
+							status = Status.DYNAMIC_ERROR;
 							break;
 						case 24:
-							value2 = Status.DEPRECATED_FUNCTIONALITY;
+							status = Status.DEPRECATED_FUNCTIONALITY;
 							break;
 						case 25:
-							value2 = Status.OPERATION_COST_SUSPICIOUS;
+							status = Status.OPERATION_COST_SUSPICIOUS;
 							break;
 						case 26:
-							value2 = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+							status = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
 							break;
 						case 27:
-							value2 = Status.INVALID_CAPTCHA_RESPONSE;
+							status = Status.INVALID_CAPTCHA_RESPONSE;
 							break;
 						case 28:
-							value2 = Status.FRACTION_BALANCE_ERROR;
+							status = Status.FRACTION_BALANCE_ERROR;
 							break;
 						case 29:
-							value2 = Status.TRY_AGAIN;
+							status = Status.TRY_AGAIN;
 							break;
 						case 30:
-							value2 = Status.LIMIT_OVERFLOW;
+							status = Status.LIMIT_OVERFLOW;
 							break;
 						case 31:
-							value2 = Status.OVERRIDE_VERSION;
+							status = Status.OVERRIDE_VERSION;
 							break;
 						case 32:
-							value2 = Status.CONFLICT;
+							status = Status.CONFLICT;
 							break;
 						case 33:
-							value2 = Status.OUTDATED_CLIENT;
+							status = Status.OUTDATED_CLIENT;
 							break;
 						case 34:
-							value2 = Status.REQUIREMENT_NOT_MATCHED;
+							status = Status.REQUIREMENT_NOT_MATCHED;
 							break;
 						case 35:
-							value2 = Status.INVALID_INVENTORY_ITEM;
+							status = Status.INVALID_INVENTORY_ITEM;
 							break;
 						case 36:
-							value2 = Status.BLADE_OPERATION_ERROR;
+							status = Status.BLADE_OPERATION_ERROR;
 							break;
 						case 37:
-							value2 = Status.UPGRADE_STATISTICS_ERROR;
+							status = Status.UPGRADE_STATISTICS_ERROR;
 							break;
 						case 38:
-							value2 = Status.KEY_OWN_ERROR;
+							status = Status.KEY_OWN_ERROR;
 							break;
 						case 39:
-							value2 = Status.RESET_API_ERROR;
+							status = Status.RESET_API_ERROR;
 							break;
 						case 40:
-							value2 = Status.API_RESET_DATA;
+							status = Status.API_RESET_DATA;
 							break;
 						case 41:
-							value2 = Status.INVALID_SUBSCIPTION;
+							status = Status.INVALID_SUBSCIPTION;
 							break;
 						case 42:
-							value2 = Status.INVALID_SUBSCIPTION_TYPE;
+							status = Status.INVALID_SUBSCIPTION_TYPE;
 							break;
 						case 43:
-							value2 = Status.INVALID_SUBSCIPTION_PACK;
+							status = Status.INVALID_SUBSCIPTION_PACK;
 							break;
 						case 44:
-							value2 = Status.SUBSCRIPTION_VALIDATION_ERROR;
+							status = Status.SUBSCRIPTION_VALIDATION_ERROR;
 							break;
 						case 45:
-							value2 = Status.SUBSCRIPTION_UPDATE_ERROR;
+							status = Status.SUBSCRIPTION_UPDATE_ERROR;
 							break;
 						case 46:
-							value2 = Status.GRAB_TUTORIAL_ERROR;
+							status = Status.GRAB_TUTORIAL_ERROR;
 							break;
 						case 47:
-							value2 = Status.TUTORIAL_BEING_GRABBED;
+							status = Status.TUTORIAL_BEING_GRABBED;
 							break;
 						case 48:
-							value2 = Status.CHAT_MSG_LIMIT_OVERFLOW;
+							status = Status.CHAT_MSG_LIMIT_OVERFLOW;
 							break;
 						case 49:
-							value2 = Status.CHAT_REPEATS_HISTORY_SIZE;
+							status = Status.CHAT_REPEATS_HISTORY_SIZE;
 							break;
 						case 50:
-							value2 = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+							status = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
 							break;
 						case 51:
-							value2 = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+							status = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
 							break;
 						case 52:
-							value2 = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+							status = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
 							break;
 						case 53:
-							value2 = Status.NO_FRIENDS_LIST;
+							status = Status.NO_FRIENDS_LIST;
 							break;
 						case 54:
-							value2 = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+							status = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
 							break;
 						case 55:
-							value2 = Status.CANT_REMOVE_SERVICE_ACCOUNT;
+							status = Status.CANT_REMOVE_SERVICE_ACCOUNT;
 							break;
 						case 56:
-							value2 = Status.INVALID_SERVICE_ACCOUNT;
+							status = Status.INVALID_SERVICE_ACCOUNT;
 							break;
 						case 57:
-							value2 = Status.INVALID_SERVICE_ACCOUNT_TYPE;
+							status = Status.INVALID_SERVICE_ACCOUNT_TYPE;
 							break;
 						case 58:
-							value2 = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+							status = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
 							break;
 						case 59:
-							value2 = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+							status = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
 							break;
 						case 60:
-							value2 = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+							status = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
 							break;
 						case 61:
-							value2 = Status.INVALID_PAY_GATE_VALUE;
+							status = Status.INVALID_PAY_GATE_VALUE;
 							break;
 						case 62:
-							value2 = Status.API_ERROR;
+							status = Status.API_ERROR;
 							break;
 						case 63:
-							value2 = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+							status = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
 							break;
 						case 64:
-							value2 = Status.LEADBOLT_API_TOKEN_ERROR;
+							status = Status.LEADBOLT_API_TOKEN_ERROR;
 							break;
 						case 65:
-							value2 = Status.INVALID_ITEM_BITE_ID;
+							status = Status.INVALID_ITEM_BITE_ID;
 							break;
 						case 66:
-							value2 = Status.INVALID_AMONUT_FOR_ACTION;
+							status = Status.INVALID_AMONUT_FOR_ACTION;
 							break;
 						case 67:
-							value2 = Status.STORE_ERROR;
+							status = Status.STORE_ERROR;
 							break;
 						case 68:
-							value2 = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+							status = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
 							break;
 						case 69:
-							value2 = Status.NO_FREE_ML_ORDER;
+							status = Status.NO_FREE_ML_ORDER;
 							break;
 						case 70:
-							value2 = Status.ALREADY_FIRST_AID_ML_GRABED;
+							status = Status.ALREADY_FIRST_AID_ML_GRABED;
 							break;
 						case 71:
-							value2 = Status.INVALID_FIGHT_ACTION;
+							status = Status.INVALID_FIGHT_ACTION;
 							break;
 						case 72:
-							value2 = Status.INVALID_FAST_FIGHT_COST;
+							status = Status.INVALID_FAST_FIGHT_COST;
 							break;
 						case 73:
-							value2 = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+							status = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
 							break;
 						case 74:
-							value2 = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+							status = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
 							break;
 						case 75:
-							value2 = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+							status = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
 							break;
 						case 76:
-							value2 = Status.ACTION_NEED_TO_BE_REJECTED;
+							status = Status.ACTION_NEED_TO_BE_REJECTED;
 							break;
 						case 77:
-							value2 = Status.UP_BOMB_FOR_CROP;
+							status = Status.UP_BOMB_FOR_CROP;
 							break;
 						case 78:
-							value2 = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+							status = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
 							break;
 						case 79:
-							value2 = Status.WRANG_FLORA_STORAGE_ENCODING;
+							status = Status.WRANG_FLORA_STORAGE_ENCODING;
 							break;
 						case 80:
-							value2 = Status.WRONG_FERMENTER_QUEUE_ENCODING;
+							status = Status.WRONG_FERMENTER_QUEUE_ENCODING;
 							break;
 						case 81:
-							value2 = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+							status = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
 							break;
 						case 82:
-							value2 = Status.FERMENTATION_IN_PROGRESS;
+							status = Status.FERMENTATION_IN_PROGRESS;
 							break;
 						case 83:
-							value2 = Status.CANNOT_START_MORPHING;
+							status = Status.CANNOT_START_MORPHING;
 							break;
 						case 84:
-							value2 = Status.EXCEED_FERMENTER_LIMIT;
+							status = Status.EXCEED_FERMENTER_LIMIT;
 							break;
 						case 85:
-							value2 = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+							status = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
 							break;
 						case 86:
-							value2 = Status.CANNOT_UNMORPH;
+							status = Status.CANNOT_UNMORPH;
 							break;
 						case 87:
-							value2 = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+							status = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
 							break;
 						case 88:
-							value2 = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+							status = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
 							break;
 						case 89:
-							value2 = Status.BIND_USER_ALREADY_EXISTS;
+							status = Status.BIND_USER_ALREADY_EXISTS;
 							break;
 						case 90:
-							value2 = Status.INPUT_VALIDATION_ERROR;
+							status = Status.INPUT_VALIDATION_ERROR;
 							break;
 						case 91:
-							value2 = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+							status = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
 							break;
 						case 92:
-							value2 = Status.PAY_FOR_BONUS_ROLL_DICE;
+							status = Status.PAY_FOR_BONUS_ROLL_DICE;
 							break;
 						case 93:
-							value2 = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+							status = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
 							break;
 						case 94:
-							value2 = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+							status = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
 							break;
 						case 95:
-							value2 = Status.CHEATERS_DETECTED;
+							status = Status.CHEATERS_DETECTED;
 							break;
 						case 96:
-							value2 = Status.INVALID_BADGE_TYPE;
+							status = Status.INVALID_BADGE_TYPE;
 							break;
 						case 97:
-							value2 = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
+							status = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
 							break;
 						case 98:
-							value2 = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
+							status = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
 							break;
 						default:
 							// An unknown wire number throws. The assignment after it only gives
-							// value2 a definite value for the compiler, so an unknown code is
+							// status a definite value for the compiler, so an unknown code is
 							// never stored as OK.
-							b.ThrowEnumException(typeof(Status), num);
-							value2 = Status.OK;
+							reader.ThrowEnumException(typeof(Status), statusValue);
+							status = Status.OK;
 							break;
 					}
-					Status value3 = value2;
-					a.status = value3;
+					Status value3 = status;
+					obj.status = value3;
 				}
 			}
 			// A message with no fields still yields a fresh object rather than null. When the
 			// caller passes a target and the input is empty, that target comes back unchanged.
-			bool flag12 = a == null;
+			bool flag12 = obj == null;
 			if (flag12)
 			{
-				RepositoryGetDataResponse obj = new RepositoryGetDataResponse();
-				ProtoReader.NoteObject(obj, b);
-				a = obj;
+				RepositoryGetDataResponse created = new RepositoryGetDataResponse();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			return a;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes only field 1, the version. It is always written, so a zero version still appears
 		/// on the wire. Unknown fields captured on read are appended after it.
 		/// </summary>
-		private static void Write(RepositoryGetRawDataRequest a, ProtoWriter b)
+		private static void Write(RepositoryGetRawDataRequest obj, ProtoWriter writer)
 		{
 			// As with the reply, derived types are rejected so that no subtype data is silently
 			// dropped.
-			bool flag = ((object)a).GetType() != typeof(RepositoryGetRawDataRequest);
-			if (flag)
+			bool isSubtype = ((object)obj).GetType() != typeof(RepositoryGetRawDataRequest);
+			if (isSubtype)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetRawDataRequest), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetRawDataRequest), ((object)obj).GetType());
 			}
-			int version = a.version;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(version, b);
-			ProtoWriter.AppendExtensionData(a, b);
+			int version = obj.version;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(version, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
@@ -791,43 +791,43 @@ namespace Merge.Blade
 		/// the reply reader, a repeated field 1 overwrites the earlier value, and an empty message
 		/// returns a new object or the passed-in one.
 		/// </summary>
-		private static RepositoryGetRawDataRequest Read(RepositoryGetRawDataRequest a, ProtoReader b)
+		private static RepositoryGetRawDataRequest Read(RepositoryGetRawDataRequest obj, ProtoReader reader)
 		{
 			int fieldNumber;
-			while ((fieldNumber = b.ReadFieldHeader()) > 0)
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
 				bool flag = fieldNumber != 1;
 				if (flag)
 				{
-					bool flag2 = a == null;
+					bool flag2 = obj == null;
 					if (flag2)
 					{
-						RepositoryGetRawDataRequest obj = new RepositoryGetRawDataRequest();
-						ProtoReader.NoteObject(obj, b);
-						a = obj;
+						RepositoryGetRawDataRequest created = new RepositoryGetRawDataRequest();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
-					bool flag3 = a == null;
+					bool flag3 = obj == null;
 					if (flag3)
 					{
-						RepositoryGetRawDataRequest obj = new RepositoryGetRawDataRequest();
-						ProtoReader.NoteObject(obj, b);
-						a = obj;
+						RepositoryGetRawDataRequest created = new RepositoryGetRawDataRequest();
+						ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					a.version = b.ReadInt32();
+					obj.version = reader.ReadInt32();
 				}
 			}
-			bool flag4 = a == null;
+			bool flag4 = obj == null;
 			if (flag4)
 			{
-				RepositoryGetRawDataRequest obj = new RepositoryGetRawDataRequest();
-				ProtoReader.NoteObject(obj, b);
-				a = obj;
+				RepositoryGetRawDataRequest created = new RepositoryGetRawDataRequest();
+				ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
-			return a;
+			return obj;
 		}
 	}
 }

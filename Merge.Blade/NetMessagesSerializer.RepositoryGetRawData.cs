@@ -376,10 +376,10 @@ namespace Merge.Blade
 							// repeated field 3, or a merge into an existing instance, concatenates
 							// rather than replaces. An empty field yields an empty array, not
 							// null.
-							byte[] array = ProtoReader.AppendBytes(message.raw_data, reader);
-							if (array != null)
+							byte[] raw_data = ProtoReader.AppendBytes(message.raw_data, reader);
+							if (raw_data != null)
 							{
-								message.raw_data = array;
+								message.raw_data = raw_data;
 							}
 						}
 					}
@@ -391,8 +391,8 @@ namespace Merge.Blade
 						}
 						// Version is read as a plain varint Int32. A repeated field 2 overwrites
 						// it: last one wins.
-						int value = reader.ReadInt32();
-						message.version = value;
+						int version = reader.ReadInt32();
+						message.version = version;
 					}
 				}
 				else

@@ -300,17 +300,17 @@ namespace Merge.Blade {
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
-        private static NetMessages.RepositoryInitDefaultResponse Read(NetMessages.RepositoryInitDefaultResponse a, ProtoBuf.ProtoReader b) {
+        private static NetMessages.RepositoryInitDefaultResponse Read(NetMessages.RepositoryInitDefaultResponse obj, ProtoBuf.ProtoReader reader) {
             NetMessages.Status _status = default(NetMessages.Status);
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if ((object)a == null) {
-                            a = new NetMessages.RepositoryInitDefaultResponse();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                        if ((object)obj == null) {
+                            obj = new NetMessages.RepositoryInitDefaultResponse();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int actual = b.ReadInt32();
+                        int actual = reader.ReadInt32();
                         switch (actual) {
                             case 0:
                                 _status = NetMessages.Status.OK;
@@ -595,74 +595,74 @@ namespace Merge.Blade {
                                 _status = NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             default:
-                                b.ThrowEnumException(typeof(NetMessages.Status), actual);
+                                reader.ThrowEnumException(typeof(NetMessages.Status), actual);
                                 break;
                         }
-                        a.status = _status;
+                        obj.status = _status;
                         break;
                     default:
-                        if ((object)a == null) {
-                            a = new NetMessages.RepositoryInitDefaultResponse();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                        if ((object)obj == null) {
+                            obj = new NetMessages.RepositoryInitDefaultResponse();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if ((object)a == null) {
-                a = new NetMessages.RepositoryInitDefaultResponse();
-                ProtoBuf.ProtoReader.NoteObject(a, b);
+            if ((object)obj == null) {
+                obj = new NetMessages.RepositoryInitDefaultResponse();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
-        private static void Write(NetMessages.RepositorySetDataRequest a, ProtoBuf.ProtoWriter b) {
-            if ((object)a.GetType() != typeof(NetMessages.RepositorySetDataRequest)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.RepositorySetDataRequest), a.GetType());
+        private static void Write(NetMessages.RepositorySetDataRequest obj, ProtoBuf.ProtoWriter writer) {
+            if ((object)obj.GetType() != typeof(NetMessages.RepositorySetDataRequest)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.RepositorySetDataRequest), obj.GetType());
             }
-            NetMessages.MapAttribute _map_attribute = a.map_attribute;
+            NetMessages.MapAttribute _map_attribute = obj.map_attribute;
             if (_map_attribute == null) {
             }
             else {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken token58 = ProtoBuf.ProtoWriter.StartSubItem(_map_attribute, b);
-                Write(_map_attribute, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token58, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(_map_attribute, writer);
+                Write(_map_attribute, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        private static NetMessages.RepositorySetDataRequest Read(NetMessages.RepositorySetDataRequest a, ProtoBuf.ProtoReader b) {
+        private static NetMessages.RepositorySetDataRequest Read(NetMessages.RepositorySetDataRequest obj, ProtoBuf.ProtoReader reader) {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if ((object)a == null) {
-                            a = new NetMessages.RepositorySetDataRequest();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                        if ((object)obj == null) {
+                            obj = new NetMessages.RepositorySetDataRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        NetMessages.MapAttribute _map_attribute = a.map_attribute;
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        var _map_attributeRet = Read(_map_attribute, b);
-                        ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                        NetMessages.MapAttribute _map_attribute = obj.map_attribute;
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var merged = Read(_map_attribute, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         NetMessages.MapAttribute _map_attribute3;
-                        _map_attribute3 = _map_attributeRet;
+                        _map_attribute3 = merged;
                         if ((object)_map_attribute3 != null) {
-                            a.map_attribute = _map_attribute3;
+                            obj.map_attribute = _map_attribute3;
                         }
                         break;
                     default:
-                        if ((object)a == null) {
-                            a = new NetMessages.RepositorySetDataRequest();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                        if ((object)obj == null) {
+                            obj = new NetMessages.RepositorySetDataRequest();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
-            if ((object)a == null) {
-                a = new NetMessages.RepositorySetDataRequest();
-                ProtoBuf.ProtoReader.NoteObject(a, b);
+            if ((object)obj == null) {
+                obj = new NetMessages.RepositorySetDataRequest();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            return a;
+            return obj;
         }
     }
 }

@@ -11,9 +11,9 @@ namespace Merge.Blade
 			// Only the exact type is handled. A derived instance would lose its extra members
 			// silently, so it is rejected before anything is written.
 			if (instance.GetType() != typeof(NetMessages.RepositorySetDataResponse)) ThrowUnexpectedSubtype(typeof(NetMessages.RepositorySetDataResponse), instance.GetType());
-			NetMessages.Status tmp;
+			NetMessages.Status status;
 			{ // status
-				tmp = instance.status;
+				status = instance.status;
 				// The status is always written, even when it is the zero value, so the reader
 				// never has to guess a default for field 1.
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -21,7 +21,7 @@ namespace Merge.Blade
 				// fixed by the enum's declared values, not by case order. Reordering cases is
 				// harmless; changing an enum value changes the encoding seen by the reader's table
 				// below.
-				switch(tmp)
+				switch(status)
 				{
 					case NetMessages.Status.OK: ProtoWriter.WriteInt32((int)NetMessages.Status.OK, writer); break;
 					case NetMessages.Status.GENERAL_ERROR: ProtoWriter.WriteInt32((int)NetMessages.Status.GENERAL_ERROR, writer); break;
@@ -92,7 +92,7 @@ namespace Merge.Blade
 						// written as raw integers, so a status set from a newer peer survives a
 						// round trip; anything outside that range and not named above throws
 						// instead of being silently sent.
-						if ((int)tmp >= 69 && (int)tmp <= 98) ProtoWriter.WriteInt32((int)tmp, writer);
+						if ((int)status >= 69 && (int)status <= 98) ProtoWriter.WriteInt32((int)status, writer);
 						else ProtoWriter.ThrowEnumException(writer, instance.status);
 						break;
 				}
@@ -107,9 +107,9 @@ namespace Merge.Blade
 			}
 			// Version is always written, including zero and negative values. A negative int32 as a
 			// varint costs ten bytes on the wire.
-			int tmp5 = instance.version;
+			int version = instance.version;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(tmp5, writer);
+			ProtoWriter.WriteInt32(version, writer);
 			// Unknown fields captured on read are written back after the known ones, so a message
 			// passed through unchanged keeps fields this code does not understand.
 			ProtoWriter.AppendExtensionData(instance, writer);
@@ -135,12 +135,12 @@ namespace Merge.Blade
 						// the stream point at this same object.
 						if(instance == null) ProtoReader.NoteObject(instance = new NetMessages.RepositorySetDataResponse(), reader);
 						{ // status
-							int tmp;
+							int statusValue;
 							// Wire numbers are not contiguous: 5 through 8 and 10 have no case and
 							// fall to the default branch, where they are outside 69 to 98 and so
 							// throw. Adding a status means adding a case here and in the writer,
 							// or widening the open range in both places together.
-							switch(tmp = reader.ReadInt32())
+							switch(statusValue = reader.ReadInt32())
 							{
 								case 0: instance.status = NetMessages.Status.OK; break;
 								case 1: instance.status = NetMessages.Status.GENERAL_ERROR; break;
@@ -212,8 +212,8 @@ namespace Merge.Blade
 									// value with no named member. Any other unnamed number,
 									// negative ones included, throws, which rejects the whole
 									// message rather than storing a bogus status.
-									if (tmp >= 69 && tmp <= 98) instance.status = (NetMessages.Status)tmp;
-									else reader.ThrowEnumException(typeof(NetMessages.Status), tmp);
+									if (statusValue >= 69 && statusValue <= 98) instance.status = (NetMessages.Status)statusValue;
+									else reader.ThrowEnumException(typeof(NetMessages.Status), statusValue);
 									break;
 							}
 						}
@@ -221,10 +221,10 @@ namespace Merge.Blade
 					case 2:
 						if(instance == null) ProtoReader.NoteObject(instance = new NetMessages.RepositorySetDataResponse(), reader);
 						{
-							string tmp = reader.ReadString();
+							string key = reader.ReadString();
 							// A null result leaves any earlier key in place rather than clearing
 							// it.
-							if(tmp != null) instance.key = tmp;
+							if(key != null) instance.key = key;
 						}
 						break;
 					case 3:
@@ -280,10 +280,10 @@ namespace Merge.Blade
 							// appears twice, or the instance passed in already has data, the
 							// result is the two payloads joined in order rather than the last one
 							// alone. For example, 3 bytes then 2 bytes yields a 5-byte array.
-							byte[] tmp = ProtoReader.AppendBytes(instance.raw_data, reader);
+							byte[] raw_data = ProtoReader.AppendBytes(instance.raw_data, reader);
 							// Only a non-null result replaces the current array, so an existing
 							// value is never cleared by this field.
-							if(tmp != null) instance.raw_data = tmp;
+							if(raw_data != null) instance.raw_data = raw_data;
 						}
 						break;
 					default:

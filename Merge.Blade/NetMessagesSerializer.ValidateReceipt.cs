@@ -78,26 +78,26 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
     {
         // This holds the last status decoded. It is only read right after a case assigns it,
         // because the default case throws before the assignment.
-        NetMessages.TournamentStatus state = default;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        NetMessages.TournamentStatus status = default;
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            uint num2;
-            if (num != 1)
+            uint id;
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
-                    string text;
-                    if (num != 3)
+                    string name;
+                    if (field != 3)
                     {
-                        if (num != 4)
+                        if (field != 4)
                         {
-                            ulong num3;
-                            if (num != 5)
+                            ulong time;
+                            if (field != 5)
                             {
-                                if (num != 6)
+                                if (field != 6)
                                 {
-                                    if (num != 7)
+                                    if (field != 7)
                                     {
                                         // Every branch creates the instance lazily and registers
                                         // it with NoteObject before reading into it. That way an
@@ -105,9 +105,9 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                                         // rather than replaced.
                                         if (instance == null)
                                         {
-                                            NetMessages.TournamentSchedule obj7 = new NetMessages.TournamentSchedule();
-                                            ProtoBuf.ProtoReader.NoteObject(obj7, source);
-                                            instance = obj7;
+                                            NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+                                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                                            instance = created;
                                         }
                                         // Unknown fields are stored on the instance, so Write can
                                         // emit them again through AppendExtensionData.
@@ -117,19 +117,19 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            NetMessages.TournamentSchedule obj6 = new NetMessages.TournamentSchedule();
-                                            ProtoBuf.ProtoReader.NoteObject(obj6, source);
-                                            instance = obj6;
+                                            NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+                                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                                            instance = created;
                                         }
                                         // AppendBytes appends to the bytes already in serialized
                                         // instead of replacing them. For example, two field-7
                                         // chunks of 3 and 4 bytes give a 7-byte array. The null
                                         // check leaves the existing array in place when nothing is
                                         // returned.
-                                        byte[] array = ProtoBuf.ProtoReader.AppendBytes(instance.serialized, source);
-                                        if (array != null)
+                                        byte[] serialized = ProtoBuf.ProtoReader.AppendBytes(instance.serialized, source);
+                                        if (serialized != null)
                                         {
-                                            instance.serialized = array;
+                                            instance.serialized = serialized;
                                         }
                                     }
                                 }
@@ -137,59 +137,59 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        NetMessages.TournamentSchedule obj5 = new NetMessages.TournamentSchedule();
-                                        ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                                        instance = obj5;
+                                        NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+                                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                                        instance = created;
                                     }
                                     // Times are read as unsigned 64-bit variants, so values above
                                     // long.MaxValue decode without error.
-                                    num3 = source.ReadUInt64();
-                                    instance.end_time = num3;
+                                    time = source.ReadUInt64();
+                                    instance.end_time = time;
                                 }
                             }
                             else
                             {
                                 if (instance == null)
                                 {
-                                    NetMessages.TournamentSchedule obj4 = new NetMessages.TournamentSchedule();
-                                    ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                                    instance = obj4;
+                                    NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+                                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                                    instance = created;
                                 }
-                                num3 = source.ReadUInt64();
-                                instance.start_time = num3;
+                                time = source.ReadUInt64();
+                                instance.start_time = time;
                             }
                         }
                         else
                         {
                             if (instance == null)
                             {
-                                NetMessages.TournamentSchedule obj3 = new NetMessages.TournamentSchedule();
-                                ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                                instance = obj3;
+                                NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                instance = created;
                             }
                             // Status arrives as a signed 32-bit variant. Negative or out-of-range
                             // numbers reach the default case and throw.
-                            int num4 = source.ReadInt32();
-                            switch (num4)
+                            int value = source.ReadInt32();
+                            switch (value)
                             {
                                 case 0:
-                                    state = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED;
+                                    status = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED;
                                     break;
                                 case 1:
-                                    state = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ACTIVE;
+                                    status = NetMessages.TournamentStatus.TOURNAMENT_STATUS_ACTIVE;
                                     break;
                                 case 2:
-                                    state = NetMessages.TournamentStatus.TOURNAMENT_STATUS_COMPLETE;
+                                    status = NetMessages.TournamentStatus.TOURNAMENT_STATUS_COMPLETE;
                                     break;
                                 case 3:
-                                    state = NetMessages.TournamentStatus.TOURNAMENT_STATUS_CANCELLED;
+                                    status = NetMessages.TournamentStatus.TOURNAMENT_STATUS_CANCELLED;
                                     break;
                                 default:
-                                    source.ThrowEnumException(typeof(NetMessages.TournamentStatus), num4);
+                                    source.ThrowEnumException(typeof(NetMessages.TournamentStatus), value);
                                     break;
                             }
 
-                            NetMessages.TournamentStatus tournamentStatus = state;
+                            NetMessages.TournamentStatus tournamentStatus = status;
                             instance.status = tournamentStatus;
                         }
                     }
@@ -197,16 +197,16 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            NetMessages.TournamentSchedule obj2 = new NetMessages.TournamentSchedule();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                            instance = obj2;
+                            NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // A string that comes back null is not stored, so name keeps whatever
                         // value it had before.
-                        text = source.ReadString();
-                        if (text != null)
+                        name = source.ReadString();
+                        if (name != null)
                         {
-                            instance.name = text;
+                            instance.name = name;
                         }
                     }
                 }
@@ -214,9 +214,9 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        NetMessages.TournamentSchedule obj = new NetMessages.TournamentSchedule();
-                        ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // genre is a plain int, not an enum, so unknown genre numbers are accepted as
                     // they are.
@@ -228,14 +228,14 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    NetMessages.TournamentSchedule obj8 = new NetMessages.TournamentSchedule();
-                    ProtoBuf.ProtoReader.NoteObject(obj8, source);
-                    instance = obj8;
+                    NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 // id is an unsigned 32-bit variant. A wire value above uint.MaxValue is handled by
                 // ProtoReader, not here.
-                num2 = source.ReadUInt32();
-                instance.id = num2;
+                id = source.ReadUInt32();
+                instance.id = id;
             }
         }
 
@@ -243,9 +243,9 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         // never returns null.
         if (instance == null)
         {
-            NetMessages.TournamentSchedule obj9 = new NetMessages.TournamentSchedule();
-            ProtoBuf.ProtoReader.NoteObject(obj9, source);
-            instance = obj9;
+            NetMessages.TournamentSchedule created = new NetMessages.TournamentSchedule();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
 
         return instance;
@@ -333,12 +333,12 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
             ThrowUnexpectedSubtype(typeof(NetMessages.Uuid), instance.GetType());
         }
 
-        ulong num = instance.high_int;
+        ulong high_int = instance.high_int;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
-        ulong num2 = instance.low_int;
+        ProtoBuf.ProtoWriter.WriteUInt64(high_int, dest);
+        ulong low_int = instance.low_int;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
+        ProtoBuf.ProtoWriter.WriteUInt64(low_int, dest);
         // Unknown fields kept by Read are written after the known fields, so a relayed message
         // keeps them.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -351,18 +351,18 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static NetMessages.Uuid Read(NetMessages.Uuid instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
                     if (instance == null)
                     {
-                        NetMessages.Uuid obj2 = new NetMessages.Uuid();
-                        ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        instance = obj2;
+                        NetMessages.Uuid created = new NetMessages.Uuid();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
 
                     source.AppendExtensionData(instance);
@@ -371,35 +371,35 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        NetMessages.Uuid obj = new NetMessages.Uuid();
-                        ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        NetMessages.Uuid created = new NetMessages.Uuid();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
 
-                    ulong num2 = source.ReadUInt64();
-                    instance.low_int = num2;
+                    ulong low_int = source.ReadUInt64();
+                    instance.low_int = low_int;
                 }
             }
             else
             {
                 if (instance == null)
                 {
-                    NetMessages.Uuid obj3 = new NetMessages.Uuid();
-                    ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                    instance = obj3;
+                    NetMessages.Uuid created = new NetMessages.Uuid();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
 
-                ulong num2 = source.ReadUInt64();
-                instance.high_int = num2;
+                ulong high_int = source.ReadUInt64();
+                instance.high_int = high_int;
             }
         }
 
         // An empty payload gives a new Uuid with both halves at their default value, not null.
         if (instance == null)
         {
-            NetMessages.Uuid obj4 = new NetMessages.Uuid();
-            ProtoBuf.ProtoReader.NoteObject(obj4, source);
-            instance = obj4;
+            NetMessages.Uuid created = new NetMessages.Uuid();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
 
         return instance;
@@ -448,21 +448,21 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static NetMessages.ValidateReceiptRequest Read(NetMessages.ValidateReceiptRequest instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
-                if (num != 2)
+                if (field != 2)
                 {
-                    string text;
-                    if (num != 3)
+                    string account_name;
+                    if (field != 3)
                     {
                         if (instance == null)
                         {
-                            NetMessages.ValidateReceiptRequest obj3 = new NetMessages.ValidateReceiptRequest();
-                            ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                            instance = obj3;
+                            NetMessages.ValidateReceiptRequest created = new NetMessages.ValidateReceiptRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
 
                         source.AppendExtensionData(instance);
@@ -471,17 +471,17 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            NetMessages.ValidateReceiptRequest obj2 = new NetMessages.ValidateReceiptRequest();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                            instance = obj2;
+                            NetMessages.ValidateReceiptRequest created = new NetMessages.ValidateReceiptRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
 
                         // A null string read from the stream is ignored, which keeps the earlier
                         // account_name.
-                        text = source.ReadString();
-                        if (text != null)
+                        account_name = source.ReadString();
+                        if (account_name != null)
                         {
-                            instance.account_name = text;
+                            instance.account_name = account_name;
                         }
                     }
                 }
@@ -489,15 +489,15 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        NetMessages.ValidateReceiptRequest obj = new NetMessages.ValidateReceiptRequest();
-                        ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        NetMessages.ValidateReceiptRequest created = new NetMessages.ValidateReceiptRequest();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
 
-                    string text = source.ReadString();
-                    if (text != null)
+                    string device_id = source.ReadString();
+                    if (device_id != null)
                     {
-                        instance.device_id = text;
+                        instance.device_id = device_id;
                     }
                 }
             }
@@ -505,17 +505,17 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    NetMessages.ValidateReceiptRequest obj4 = new NetMessages.ValidateReceiptRequest();
-                    ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                    instance = obj4;
+                    NetMessages.ValidateReceiptRequest created = new NetMessages.ValidateReceiptRequest();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
 
                 // Repeated field-1 chunks are concatenated onto the existing receipt_data instead
                 // of replacing it. A new array is only stored when one is returned.
-                byte[] array = ProtoBuf.ProtoReader.AppendBytes(instance.receipt_data, source);
-                if (array != null)
+                byte[] receipt_data = ProtoBuf.ProtoReader.AppendBytes(instance.receipt_data, source);
+                if (receipt_data != null)
                 {
-                    instance.receipt_data = array;
+                    instance.receipt_data = receipt_data;
                 }
             }
         }
@@ -523,9 +523,9 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         // With no fields at all, a new, registered empty request is still returned.
         if (instance == null)
         {
-            NetMessages.ValidateReceiptRequest obj5 = new NetMessages.ValidateReceiptRequest();
-            ProtoBuf.ProtoReader.NoteObject(obj5, source);
-            instance = obj5;
+            NetMessages.ValidateReceiptRequest created = new NetMessages.ValidateReceiptRequest();
+            ProtoBuf.ProtoReader.NoteObject(created, source);
+            instance = created;
         }
 
         return instance;
