@@ -325,7 +325,7 @@ namespace Merge.Blade
                         }
                         // If field 1 repeats, the last occurrence wins because each one overwrites
                         // status.
-                        obj.status = (global::NetMessages.Status)status;
+                        obj.status = status;
                         break;
                     // Unknown field numbers are kept as extension data rather than dropped, so a
                     // newer sender's fields survive a decode and re-encode.
@@ -395,14 +395,13 @@ namespace Merge.Blade
                         // EndSubItem must follow the nested Read, even if the nested message stops
                         // early, so that the reader is positioned after the sub-message's length.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        global::NetMessages.ClientInfo client_info2 = Read(client_info, source);
+                        client_info = Read(client_info, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        global::NetMessages.ClientInfo client_info3 = client_info2;
                         // The field is only overwritten when the nested read produced an object.
                         // An existing value is never cleared to null by this path.
-                        if (client_info3 != null)
+                        if (client_info != null)
                         {
-                            obj.client_info = client_info3;
+                            obj.client_info = client_info;
                         }
                         break;
                     default:
@@ -437,10 +436,9 @@ namespace Merge.Blade
             List<global::NetMessages.EventHandler> handlers = obj.handlers;
             if (handlers != null)
             {
-                List<global::NetMessages.EventHandler> list = handlers;
                 // Handlers are written unpacked, each with its own field 2 header. The reader
                 // below accepts both this form and the packed form.
-                foreach (global::NetMessages.EventHandler eventHandler in list)
+                foreach (global::NetMessages.EventHandler eventHandler in handlers)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     // Only EventHandler values 1 and 2 are encodable. Zero and anything else
@@ -454,7 +452,7 @@ namespace Merge.Blade
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                             break;
                         default:
-                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)eventHandler);
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, eventHandler);
                             break;
                     }
                 }
@@ -621,7 +619,7 @@ namespace Merge.Blade
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)product);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, product);
                     break;
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -668,7 +666,7 @@ namespace Merge.Blade
                         }
                         // With no field 1 in the stream, product keeps its existing value. The
                         // local default is only stored when field 1 is read.
-                        obj.product = (global::NetMessages.Product)product;
+                        obj.product = product;
                         break;
                     default:
                         if(obj == null)
@@ -706,7 +704,7 @@ namespace Merge.Blade
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)portalEvent);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, portalEvent);
                     break;
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -741,7 +739,7 @@ namespace Merge.Blade
                                 source.ThrowEnumException(typeof(global::NetMessages.PortalEvent), value);
                                 break;
                         }
-                        obj.@event = (global::NetMessages.PortalEvent)portalEvent;
+                        obj.@event = portalEvent;
                         break;
                     default:
                         if(obj == null)
@@ -775,8 +773,7 @@ namespace Merge.Blade
             List<global::NetMessages.EventHandler> handlers = obj.handlers;
             if (handlers != null)
             {
-                List<global::NetMessages.EventHandler> list = handlers;
-                foreach (global::NetMessages.EventHandler eventHandler in list)
+                foreach (global::NetMessages.EventHandler eventHandler in handlers)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     switch (eventHandler)
@@ -788,7 +785,7 @@ namespace Merge.Blade
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                             break;
                         default:
-                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)eventHandler);
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, eventHandler);
                             break;
                     }
                 }

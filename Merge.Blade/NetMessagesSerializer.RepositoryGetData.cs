@@ -17,10 +17,10 @@ namespace Merge.Blade
 		{
 			// Only the exact type is accepted; a derived instance throws rather than being written
 			// as the base type, since this writer knows no subtype fields.
-			bool isSubtype = ((object)obj).GetType() != typeof(RepositoryGetDataResponse);
+			bool isSubtype = obj.GetType() != typeof(RepositoryGetDataResponse);
 			if (isSubtype)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetDataResponse), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetDataResponse), obj.GetType());
 			}
 			Status status = obj.status;
 			// The header goes out before the switch, so an unmapped status throws after the header
@@ -416,13 +416,12 @@ namespace Merge.Blade
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								Map merged = Read(dataMap, reader);
 								ProtoReader.EndSubItem(token, reader);
-								Map map2 = merged;
-								bool flag8 = map2 != null;
+								bool flag8 = merged != null;
 								if (flag8)
 								{
 									// A null result leaves any existing map in place instead of
 									// clearing it.
-									obj.dataMap = map2;
+									obj.dataMap = merged;
 								}
 							}
 						}
@@ -751,8 +750,7 @@ namespace Merge.Blade
 							status = Status.OK;
 							break;
 					}
-					Status value3 = status;
-					obj.status = value3;
+					obj.status = status;
 				}
 			}
 			// A message with no fields still yields a fresh object rather than null. When the
@@ -775,10 +773,10 @@ namespace Merge.Blade
 		{
 			// As with the reply, derived types are rejected so that no subtype data is silently
 			// dropped.
-			bool isSubtype = ((object)obj).GetType() != typeof(RepositoryGetRawDataRequest);
+			bool isSubtype = obj.GetType() != typeof(RepositoryGetRawDataRequest);
 			if (isSubtype)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetRawDataRequest), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(RepositoryGetRawDataRequest), obj.GetType());
 			}
 			int version = obj.version;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

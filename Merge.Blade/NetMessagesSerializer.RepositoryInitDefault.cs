@@ -306,7 +306,7 @@ namespace Merge.Blade {
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             obj = new NetMessages.RepositoryInitDefaultResponse();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
@@ -601,7 +601,7 @@ namespace Merge.Blade {
                         obj.status = _status;
                         break;
                     default:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             obj = new NetMessages.RepositoryInitDefaultResponse();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
@@ -609,7 +609,7 @@ namespace Merge.Blade {
                         break;
                 }
             }
-            if ((object)obj == null) {
+            if (obj == null) {
                 obj = new NetMessages.RepositoryInitDefaultResponse();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
@@ -635,7 +635,7 @@ namespace Merge.Blade {
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch (fieldNumber) {
                     case 1:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             obj = new NetMessages.RepositorySetDataRequest();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
@@ -643,14 +643,12 @@ namespace Merge.Blade {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var merged = Read(_map_attribute, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        NetMessages.MapAttribute _map_attribute3;
-                        _map_attribute3 = merged;
-                        if ((object)_map_attribute3 != null) {
-                            obj.map_attribute = _map_attribute3;
+                        if (merged != null) {
+                            obj.map_attribute = merged;
                         }
                         break;
                     default:
-                        if ((object)obj == null) {
+                        if (obj == null) {
                             obj = new NetMessages.RepositorySetDataRequest();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
@@ -658,7 +656,7 @@ namespace Merge.Blade {
                         break;
                 }
             }
-            if ((object)obj == null) {
+            if (obj == null) {
                 obj = new NetMessages.RepositorySetDataRequest();
                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }

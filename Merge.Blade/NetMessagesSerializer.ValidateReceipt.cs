@@ -189,8 +189,7 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
                                     break;
                             }
 
-                            NetMessages.TournamentStatus tournamentStatus = status;
-                            instance.status = tournamentStatus;
+                            instance.status = status;
                         }
                     }
                     else
@@ -261,16 +260,15 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         // The header is written before the value is checked. An unknown value therefore throws
         // after the header has gone out, and the stream is left partly written.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        NetMessages.TournamentStatus tournamentStatus = obj;
-        if (tournamentStatus == NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED)
+        if (obj == NetMessages.TournamentStatus.TOURNAMENT_STATUS_ANNOUNCED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
-        else if (tournamentStatus == NetMessages.TournamentStatus.TOURNAMENT_STATUS_ACTIVE)
+        else if (obj == NetMessages.TournamentStatus.TOURNAMENT_STATUS_ACTIVE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
-        else if (tournamentStatus == NetMessages.TournamentStatus.TOURNAMENT_STATUS_COMPLETE)
+        else if (obj == NetMessages.TournamentStatus.TOURNAMENT_STATUS_COMPLETE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
@@ -278,7 +276,7 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         {
             // Any value outside the four known members ends up here and throws. Casting an integer
             // into the enum does not get past this check.
-            if (tournamentStatus != NetMessages.TournamentStatus.TOURNAMENT_STATUS_CANCELLED)
+            if (obj != NetMessages.TournamentStatus.TOURNAMENT_STATUS_CANCELLED)
             {
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                 return;
@@ -550,383 +548,382 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         // member writes those values. The mapping is by member, not by the member's numeric value,
         // so reordering the enum does not change the wire. Changing a number here does change the
         // wire, and the reader must change to match.
-        NetMessages.Status status2 = status;
-        if (status2 == NetMessages.Status.OK)
+        if (status == NetMessages.Status.OK)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         }
-        else if (status2 == NetMessages.Status.GENERAL_ERROR)
+        else if (status == NetMessages.Status.GENERAL_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         }
-        else if (status2 == NetMessages.Status.INTERNAL_SERVER_ERROR)
+        else if (status == NetMessages.Status.INTERNAL_SERVER_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         }
-        else if (status2 == NetMessages.Status.ACCESS_DENIED)
+        else if (status == NetMessages.Status.ACCESS_DENIED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         }
-        else if (status2 == NetMessages.Status.NOT_SUFFICIENT_BALANCE)
+        else if (status == NetMessages.Status.NOT_SUFFICIENT_BALANCE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_DATA)
+        else if (status == NetMessages.Status.INVALID_DATA)
         {
             // INVALID_DATA is written as 9, right after 4, not as 5.
             ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         }
-        else if (status2 == NetMessages.Status.WAIT)
+        else if (status == NetMessages.Status.WAIT)
         {
             // WAIT is written as 11. From here on, the numbers run without
             // gaps up to 98.
             ProtoBuf.ProtoWriter.WriteInt32(11, dest);
         }
-        else if (status2 == NetMessages.Status.CARD_IS_REQUIRED)
+        else if (status == NetMessages.Status.CARD_IS_REQUIRED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(12, dest);
         }
-        else if (status2 == NetMessages.Status.YOU_ARE_BLOCKED)
+        else if (status == NetMessages.Status.YOU_ARE_BLOCKED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(13, dest);
         }
-        else if (status2 == NetMessages.Status.MAINTENANCE)
+        else if (status == NetMessages.Status.MAINTENANCE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(14, dest);
         }
-        else if (status2 == NetMessages.Status.CUSTOM_ERROR)
+        else if (status == NetMessages.Status.CUSTOM_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(15, dest);
         }
-        else if (status2 == NetMessages.Status.NO_ITEM_IN_MARKET)
+        else if (status == NetMessages.Status.NO_ITEM_IN_MARKET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(16, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_CURRENCY)
+        else if (status == NetMessages.Status.INVALID_CURRENCY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(17, dest);
         }
-        else if (status2 == NetMessages.Status.COIN_END_CROP_WARNING)
+        else if (status == NetMessages.Status.COIN_END_CROP_WARNING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(18, dest);
         }
-        else if (status2 == NetMessages.Status.UPGRADE_GAME)
+        else if (status == NetMessages.Status.UPGRADE_GAME)
         {
             ProtoBuf.ProtoWriter.WriteInt32(19, dest);
         }
-        else if (status2 == NetMessages.Status.RESTORE_REQUIRED)
+        else if (status == NetMessages.Status.RESTORE_REQUIRED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(20, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_TARGET)
+        else if (status == NetMessages.Status.INVALID_TARGET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(21, dest);
         }
-        else if (status2 == NetMessages.Status.BONUSES_ARE_REQUIRED)
+        else if (status == NetMessages.Status.BONUSES_ARE_REQUIRED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(22, dest);
         }
-        else if (status2 == NetMessages.Status.DYNAMIC_ERROR)
+        else if (status == NetMessages.Status.DYNAMIC_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(23, dest);
         }
-        else if (status2 == NetMessages.Status.DEPRECATED_FUNCTIONALITY)
+        else if (status == NetMessages.Status.DEPRECATED_FUNCTIONALITY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(24, dest);
         }
-        else if (status2 == NetMessages.Status.OPERATION_COST_SUSPICIOUS)
+        else if (status == NetMessages.Status.OPERATION_COST_SUSPICIOUS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(25, dest);
         }
-        else if (status2 == NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE)
+        else if (status == NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(26, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_CAPTCHA_RESPONSE)
+        else if (status == NetMessages.Status.INVALID_CAPTCHA_RESPONSE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(27, dest);
         }
-        else if (status2 == NetMessages.Status.FRACTION_BALANCE_ERROR)
+        else if (status == NetMessages.Status.FRACTION_BALANCE_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(28, dest);
         }
-        else if (status2 == NetMessages.Status.TRY_AGAIN)
+        else if (status == NetMessages.Status.TRY_AGAIN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(29, dest);
         }
-        else if (status2 == NetMessages.Status.LIMIT_OVERFLOW)
+        else if (status == NetMessages.Status.LIMIT_OVERFLOW)
         {
             ProtoBuf.ProtoWriter.WriteInt32(30, dest);
         }
-        else if (status2 == NetMessages.Status.OVERRIDE_VERSION)
+        else if (status == NetMessages.Status.OVERRIDE_VERSION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(31, dest);
         }
-        else if (status2 == NetMessages.Status.CONFLICT)
+        else if (status == NetMessages.Status.CONFLICT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(32, dest);
         }
-        else if (status2 == NetMessages.Status.OUTDATED_CLIENT)
+        else if (status == NetMessages.Status.OUTDATED_CLIENT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(33, dest);
         }
-        else if (status2 == NetMessages.Status.REQUIREMENT_NOT_MATCHED)
+        else if (status == NetMessages.Status.REQUIREMENT_NOT_MATCHED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(34, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_INVENTORY_ITEM)
+        else if (status == NetMessages.Status.INVALID_INVENTORY_ITEM)
         {
             ProtoBuf.ProtoWriter.WriteInt32(35, dest);
         }
-        else if (status2 == NetMessages.Status.BLADE_OPERATION_ERROR)
+        else if (status == NetMessages.Status.BLADE_OPERATION_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(36, dest);
         }
-        else if (status2 == NetMessages.Status.UPGRADE_STATISTICS_ERROR)
+        else if (status == NetMessages.Status.UPGRADE_STATISTICS_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(37, dest);
         }
-        else if (status2 == NetMessages.Status.KEY_OWN_ERROR)
+        else if (status == NetMessages.Status.KEY_OWN_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(38, dest);
         }
-        else if (status2 == NetMessages.Status.RESET_API_ERROR)
+        else if (status == NetMessages.Status.RESET_API_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(39, dest);
         }
-        else if (status2 == NetMessages.Status.API_RESET_DATA)
+        else if (status == NetMessages.Status.API_RESET_DATA)
         {
             ProtoBuf.ProtoWriter.WriteInt32(40, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_SUBSCIPTION)
+        else if (status == NetMessages.Status.INVALID_SUBSCIPTION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(41, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_SUBSCIPTION_TYPE)
+        else if (status == NetMessages.Status.INVALID_SUBSCIPTION_TYPE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(42, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_SUBSCIPTION_PACK)
+        else if (status == NetMessages.Status.INVALID_SUBSCIPTION_PACK)
         {
             ProtoBuf.ProtoWriter.WriteInt32(43, dest);
         }
-        else if (status2 == NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR)
+        else if (status == NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(44, dest);
         }
-        else if (status2 == NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR)
+        else if (status == NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(45, dest);
         }
-        else if (status2 == NetMessages.Status.GRAB_TUTORIAL_ERROR)
+        else if (status == NetMessages.Status.GRAB_TUTORIAL_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(46, dest);
         }
-        else if (status2 == NetMessages.Status.TUTORIAL_BEING_GRABBED)
+        else if (status == NetMessages.Status.TUTORIAL_BEING_GRABBED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(47, dest);
         }
-        else if (status2 == NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW)
+        else if (status == NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW)
         {
             ProtoBuf.ProtoWriter.WriteInt32(48, dest);
         }
-        else if (status2 == NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE)
+        else if (status == NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(49, dest);
         }
-        else if (status2 == NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES)
+        else if (status == NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES)
         {
             ProtoBuf.ProtoWriter.WriteInt32(50, dest);
         }
-        else if (status2 == NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM)
+        else if (status == NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM)
         {
             ProtoBuf.ProtoWriter.WriteInt32(51, dest);
         }
-        else if (status2 == NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM)
+        else if (status == NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM)
         {
             ProtoBuf.ProtoWriter.WriteInt32(52, dest);
         }
-        else if (status2 == NetMessages.Status.NO_FRIENDS_LIST)
+        else if (status == NetMessages.Status.NO_FRIENDS_LIST)
         {
             ProtoBuf.ProtoWriter.WriteInt32(53, dest);
         }
-        else if (status2 == NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION)
+        else if (status == NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(54, dest);
         }
-        else if (status2 == NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT)
+        else if (status == NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(55, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_SERVICE_ACCOUNT)
+        else if (status == NetMessages.Status.INVALID_SERVICE_ACCOUNT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(56, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE)
+        else if (status == NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(57, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN)
+        else if (status == NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(58, dest);
         }
-        else if (status2 == NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED)
+        else if (status == NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(59, dest);
         }
-        else if (status2 == NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY)
+        else if (status == NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(60, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_PAY_GATE_VALUE)
+        else if (status == NetMessages.Status.INVALID_PAY_GATE_VALUE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(61, dest);
         }
-        else if (status2 == NetMessages.Status.API_ERROR)
+        else if (status == NetMessages.Status.API_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(62, dest);
         }
-        else if (status2 == NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED)
+        else if (status == NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(63, dest);
         }
-        else if (status2 == NetMessages.Status.LEADBOLT_API_TOKEN_ERROR)
+        else if (status == NetMessages.Status.LEADBOLT_API_TOKEN_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(64, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_ITEM_BITE_ID)
+        else if (status == NetMessages.Status.INVALID_ITEM_BITE_ID)
         {
             ProtoBuf.ProtoWriter.WriteInt32(65, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_AMONUT_FOR_ACTION)
+        else if (status == NetMessages.Status.INVALID_AMONUT_FOR_ACTION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(66, dest);
         }
-        else if (status2 == NetMessages.Status.STORE_ERROR)
+        else if (status == NetMessages.Status.STORE_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(67, dest);
         }
-        else if (status2 == NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT)
+        else if (status == NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(68, dest);
         }
-        else if (status2 == NetMessages.Status.NO_FREE_ML_ORDER)
+        else if (status == NetMessages.Status.NO_FREE_ML_ORDER)
         {
             ProtoBuf.ProtoWriter.WriteInt32(69, dest);
         }
-        else if (status2 == NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED)
+        else if (status == NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(70, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_FIGHT_ACTION)
+        else if (status == NetMessages.Status.INVALID_FIGHT_ACTION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(71, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_FAST_FIGHT_COST)
+        else if (status == NetMessages.Status.INVALID_FAST_FIGHT_COST)
         {
             ProtoBuf.ProtoWriter.WriteInt32(72, dest);
         }
-        else if (status2 == NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT)
+        else if (status == NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(73, dest);
         }
-        else if (status2 == NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS)
+        else if (status == NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(74, dest);
         }
-        else if (status2 == NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER)
+        else if (status == NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER)
         {
             ProtoBuf.ProtoWriter.WriteInt32(75, dest);
         }
-        else if (status2 == NetMessages.Status.ACTION_NEED_TO_BE_REJECTED)
+        else if (status == NetMessages.Status.ACTION_NEED_TO_BE_REJECTED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(76, dest);
         }
-        else if (status2 == NetMessages.Status.UP_BOMB_FOR_CROP)
+        else if (status == NetMessages.Status.UP_BOMB_FOR_CROP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(77, dest);
         }
-        else if (status2 == NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP)
+        else if (status == NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(78, dest);
         }
-        else if (status2 == NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING)
+        else if (status == NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(79, dest);
         }
-        else if (status2 == NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING)
+        else if (status == NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(80, dest);
         }
-        else if (status2 == NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING)
+        else if (status == NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(81, dest);
         }
-        else if (status2 == NetMessages.Status.FERMENTATION_IN_PROGRESS)
+        else if (status == NetMessages.Status.FERMENTATION_IN_PROGRESS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(82, dest);
         }
-        else if (status2 == NetMessages.Status.CANNOT_START_MORPHING)
+        else if (status == NetMessages.Status.CANNOT_START_MORPHING)
         {
             ProtoBuf.ProtoWriter.WriteInt32(83, dest);
         }
-        else if (status2 == NetMessages.Status.EXCEED_FERMENTER_LIMIT)
+        else if (status == NetMessages.Status.EXCEED_FERMENTER_LIMIT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(84, dest);
         }
-        else if (status2 == NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK)
+        else if (status == NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK)
         {
             ProtoBuf.ProtoWriter.WriteInt32(85, dest);
         }
-        else if (status2 == NetMessages.Status.CANNOT_UNMORPH)
+        else if (status == NetMessages.Status.CANNOT_UNMORPH)
         {
             ProtoBuf.ProtoWriter.WriteInt32(86, dest);
         }
-        else if (status2 == NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION)
+        else if (status == NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION)
         {
             ProtoBuf.ProtoWriter.WriteInt32(87, dest);
         }
-        else if (status2 == NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL)
+        else if (status == NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(88, dest);
         }
-        else if (status2 == NetMessages.Status.BIND_USER_ALREADY_EXISTS)
+        else if (status == NetMessages.Status.BIND_USER_ALREADY_EXISTS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(89, dest);
         }
-        else if (status2 == NetMessages.Status.INPUT_VALIDATION_ERROR)
+        else if (status == NetMessages.Status.INPUT_VALIDATION_ERROR)
         {
             ProtoBuf.ProtoWriter.WriteInt32(90, dest);
         }
-        else if (status2 == NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE)
+        else if (status == NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(91, dest);
         }
-        else if (status2 == NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE)
+        else if (status == NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(92, dest);
         }
-        else if (status2 == NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE)
+        else if (status == NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(93, dest);
         }
-        else if (status2 == NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE)
+        else if (status == NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(94, dest);
         }
-        else if (status2 == NetMessages.Status.CHEATERS_DETECTED)
+        else if (status == NetMessages.Status.CHEATERS_DETECTED)
         {
             ProtoBuf.ProtoWriter.WriteInt32(95, dest);
         }
-        else if (status2 == NetMessages.Status.INVALID_BADGE_TYPE)
+        else if (status == NetMessages.Status.INVALID_BADGE_TYPE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(96, dest);
         }
-        else if (status2 == NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL)
+        else if (status == NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(97, dest);
         }
-        else if (status2 == NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS)
+        else if (status == NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(98, dest);
         }
@@ -934,7 +931,7 @@ public sealed partial class NetMessagesSerializer : ProtoBuf.Meta.TypeModel
         {
             // Any Status value not listed above throws here rather than being written as a raw
             // number.
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, status2);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
         }
 
         // Both the Specified flag and a non-null value are needed. If the flag is set but the
