@@ -36,286 +36,286 @@ namespace Merge.Blade
                         switch (value)
                         {
                             case 0:
-                                status =(global::NetMessages.Status)0;
+                                status = global::NetMessages.Status.OK;
                                 break;
                             case 1:
-                                status =(global::NetMessages.Status)1;
+                                status = global::NetMessages.Status.GENERAL_ERROR;
                                 break;
                             case 2:
-                                status =(global::NetMessages.Status)2;
+                                status = global::NetMessages.Status.INTERNAL_SERVER_ERROR;
                                 break;
                             case 3:
-                                status =(global::NetMessages.Status)3;
+                                status = global::NetMessages.Status.ACCESS_DENIED;
                                 break;
                             case 4:
-                                status =(global::NetMessages.Status)4;
+                                status = global::NetMessages.Status.NOT_SUFFICIENT_BALANCE;
                                 break;
                             case 9:
-                                status =(global::NetMessages.Status)9;
+                                status = global::NetMessages.Status.INVALID_DATA;
                                 break;
                             case 11:
-                                status =(global::NetMessages.Status)11;
+                                status = global::NetMessages.Status.WAIT;
                                 break;
                             case 12:
-                                status =(global::NetMessages.Status)12;
+                                status = global::NetMessages.Status.CARD_IS_REQUIRED;
                                 break;
                             case 13:
-                                status =(global::NetMessages.Status)13;
+                                status = global::NetMessages.Status.YOU_ARE_BLOCKED;
                                 break;
                             case 14:
-                                status =(global::NetMessages.Status)14;
+                                status = global::NetMessages.Status.MAINTENANCE;
                                 break;
                             case 15:
-                                status =(global::NetMessages.Status)15;
+                                status = global::NetMessages.Status.CUSTOM_ERROR;
                                 break;
                             case 16:
-                                status =(global::NetMessages.Status)16;
+                                status = global::NetMessages.Status.NO_ITEM_IN_MARKET;
                                 break;
                             case 17:
-                                status =(global::NetMessages.Status)17;
+                                status = global::NetMessages.Status.INVALID_CURRENCY;
                                 break;
                             case 18:
-                                status =(global::NetMessages.Status)18;
+                                status = global::NetMessages.Status.COIN_END_CROP_WARNING;
                                 break;
                             case 19:
-                                status =(global::NetMessages.Status)19;
+                                status = global::NetMessages.Status.UPGRADE_GAME;
                                 break;
                             case 20:
-                                status =(global::NetMessages.Status)20;
+                                status = global::NetMessages.Status.RESTORE_REQUIRED;
                                 break;
                             case 21:
-                                status =(global::NetMessages.Status)21;
+                                status = global::NetMessages.Status.INVALID_TARGET;
                                 break;
                             case 22:
-                                status =(global::NetMessages.Status)22;
+                                status = global::NetMessages.Status.BONUSES_ARE_REQUIRED;
                                 break;
                             case 23:
-                                status =(global::NetMessages.Status)23;
+                                status = global::NetMessages.Status.DYNAMIC_ERROR;
                                 break;
                             case 24:
-                                status =(global::NetMessages.Status)24;
+                                status = global::NetMessages.Status.DEPRECATED_FUNCTIONALITY;
                                 break;
                             case 25:
-                                status =(global::NetMessages.Status)25;
+                                status = global::NetMessages.Status.OPERATION_COST_SUSPICIOUS;
                                 break;
                             case 26:
-                                status =(global::NetMessages.Status)26;
+                                status = global::NetMessages.Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                                 break;
                             case 27:
-                                status =(global::NetMessages.Status)27;
+                                status = global::NetMessages.Status.INVALID_CAPTCHA_RESPONSE;
                                 break;
                             case 28:
-                                status =(global::NetMessages.Status)28;
+                                status = global::NetMessages.Status.FRACTION_BALANCE_ERROR;
                                 break;
                             case 29:
-                                status =(global::NetMessages.Status)29;
+                                status = global::NetMessages.Status.TRY_AGAIN;
                                 break;
                             case 30:
-                                status =(global::NetMessages.Status)30;
+                                status = global::NetMessages.Status.LIMIT_OVERFLOW;
                                 break;
                             case 31:
-                                status =(global::NetMessages.Status)31;
+                                status = global::NetMessages.Status.OVERRIDE_VERSION;
                                 break;
                             case 32:
-                                status =(global::NetMessages.Status)32;
+                                status = global::NetMessages.Status.CONFLICT;
                                 break;
                             case 33:
-                                status =(global::NetMessages.Status)33;
+                                status = global::NetMessages.Status.OUTDATED_CLIENT;
                                 break;
                             case 34:
-                                status =(global::NetMessages.Status)34;
+                                status = global::NetMessages.Status.REQUIREMENT_NOT_MATCHED;
                                 break;
                             case 35:
-                                status =(global::NetMessages.Status)35;
+                                status = global::NetMessages.Status.INVALID_INVENTORY_ITEM;
                                 break;
                             case 36:
-                                status =(global::NetMessages.Status)36;
+                                status = global::NetMessages.Status.BLADE_OPERATION_ERROR;
                                 break;
                             case 37:
-                                status =(global::NetMessages.Status)37;
+                                status = global::NetMessages.Status.UPGRADE_STATISTICS_ERROR;
                                 break;
                             case 38:
-                                status =(global::NetMessages.Status)38;
+                                status = global::NetMessages.Status.KEY_OWN_ERROR;
                                 break;
                             case 39:
-                                status =(global::NetMessages.Status)39;
+                                status = global::NetMessages.Status.RESET_API_ERROR;
                                 break;
                             case 40:
-                                status =(global::NetMessages.Status)40;
+                                status = global::NetMessages.Status.API_RESET_DATA;
                                 break;
                             case 41:
-                                status =(global::NetMessages.Status)41;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION;
                                 break;
                             case 42:
-                                status =(global::NetMessages.Status)42;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION_TYPE;
                                 break;
                             case 43:
-                                status =(global::NetMessages.Status)43;
+                                status = global::NetMessages.Status.INVALID_SUBSCIPTION_PACK;
                                 break;
                             case 44:
-                                status =(global::NetMessages.Status)44;
+                                status = global::NetMessages.Status.SUBSCRIPTION_VALIDATION_ERROR;
                                 break;
                             case 45:
-                                status =(global::NetMessages.Status)45;
+                                status = global::NetMessages.Status.SUBSCRIPTION_UPDATE_ERROR;
                                 break;
                             case 46:
-                                status =(global::NetMessages.Status)46;
+                                status = global::NetMessages.Status.GRAB_TUTORIAL_ERROR;
                                 break;
                             case 47:
-                                status =(global::NetMessages.Status)47;
+                                status = global::NetMessages.Status.TUTORIAL_BEING_GRABBED;
                                 break;
                             case 48:
-                                status =(global::NetMessages.Status)48;
+                                status = global::NetMessages.Status.CHAT_MSG_LIMIT_OVERFLOW;
                                 break;
                             case 49:
-                                status =(global::NetMessages.Status)49;
+                                status = global::NetMessages.Status.CHAT_REPEATS_HISTORY_SIZE;
                                 break;
                             case 50:
-                                status =(global::NetMessages.Status)50;
+                                status = global::NetMessages.Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                                 break;
                             case 51:
-                                status =(global::NetMessages.Status)51;
+                                status = global::NetMessages.Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                                 break;
                             case 52:
-                                status =(global::NetMessages.Status)52;
+                                status = global::NetMessages.Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                                 break;
                             case 53:
-                                status =(global::NetMessages.Status)53;
+                                status = global::NetMessages.Status.NO_FRIENDS_LIST;
                                 break;
                             case 54:
-                                status =(global::NetMessages.Status)54;
+                                status = global::NetMessages.Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                                 break;
                             case 55:
-                                status =(global::NetMessages.Status)55;
+                                status = global::NetMessages.Status.CANT_REMOVE_SERVICE_ACCOUNT;
                                 break;
                             case 56:
-                                status =(global::NetMessages.Status)56;
+                                status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT;
                                 break;
                             case 57:
-                                status =(global::NetMessages.Status)57;
+                                status = global::NetMessages.Status.INVALID_SERVICE_ACCOUNT_TYPE;
                                 break;
                             case 58:
-                                status =(global::NetMessages.Status)58;
+                                status = global::NetMessages.Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                                 break;
                             case 59:
-                                status =(global::NetMessages.Status)59;
+                                status = global::NetMessages.Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                                 break;
                             case 60:
-                                status =(global::NetMessages.Status)60;
+                                status = global::NetMessages.Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                                 break;
                             case 61:
-                                status =(global::NetMessages.Status)61;
+                                status = global::NetMessages.Status.INVALID_PAY_GATE_VALUE;
                                 break;
                             case 62:
-                                status =(global::NetMessages.Status)62;
+                                status = global::NetMessages.Status.API_ERROR;
                                 break;
                             case 63:
-                                status =(global::NetMessages.Status)63;
+                                status = global::NetMessages.Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                                 break;
                             case 64:
-                                status =(global::NetMessages.Status)64;
+                                status = global::NetMessages.Status.LEADBOLT_API_TOKEN_ERROR;
                                 break;
                             case 65:
-                                status =(global::NetMessages.Status)65;
+                                status = global::NetMessages.Status.INVALID_ITEM_BITE_ID;
                                 break;
                             case 66:
-                                status =(global::NetMessages.Status)66;
+                                status = global::NetMessages.Status.INVALID_AMONUT_FOR_ACTION;
                                 break;
                             case 67:
-                                status =(global::NetMessages.Status)67;
+                                status = global::NetMessages.Status.STORE_ERROR;
                                 break;
                             case 68:
-                                status =(global::NetMessages.Status)68;
+                                status = global::NetMessages.Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                                 break;
                             case 69:
-                                status =(global::NetMessages.Status)69;
+                                status = global::NetMessages.Status.NO_FREE_ML_ORDER;
                                 break;
                             case 70:
-                                status =(global::NetMessages.Status)70;
+                                status = global::NetMessages.Status.ALREADY_FIRST_AID_ML_GRABED;
                                 break;
                             case 71:
-                                status =(global::NetMessages.Status)71;
+                                status = global::NetMessages.Status.INVALID_FIGHT_ACTION;
                                 break;
                             case 72:
-                                status =(global::NetMessages.Status)72;
+                                status = global::NetMessages.Status.INVALID_FAST_FIGHT_COST;
                                 break;
                             case 73:
-                                status =(global::NetMessages.Status)73;
+                                status = global::NetMessages.Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                                 break;
                             case 74:
-                                status =(global::NetMessages.Status)74;
+                                status = global::NetMessages.Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                                 break;
                             case 75:
-                                status =(global::NetMessages.Status)75;
+                                status = global::NetMessages.Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                                 break;
                             case 76:
-                                status =(global::NetMessages.Status)76;
+                                status = global::NetMessages.Status.ACTION_NEED_TO_BE_REJECTED;
                                 break;
                             case 77:
-                                status =(global::NetMessages.Status)77;
+                                status = global::NetMessages.Status.UP_BOMB_FOR_CROP;
                                 break;
                             case 78:
-                                status =(global::NetMessages.Status)78;
+                                status = global::NetMessages.Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                                 break;
                             case 79:
-                                status =(global::NetMessages.Status)79;
+                                status = global::NetMessages.Status.WRANG_FLORA_STORAGE_ENCODING;
                                 break;
                             case 80:
-                                status =(global::NetMessages.Status)80;
+                                status = global::NetMessages.Status.WRONG_FERMENTER_QUEUE_ENCODING;
                                 break;
                             case 81:
-                                status =(global::NetMessages.Status)81;
+                                status = global::NetMessages.Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                                 break;
                             case 82:
-                                status =(global::NetMessages.Status)82;
+                                status = global::NetMessages.Status.FERMENTATION_IN_PROGRESS;
                                 break;
                             case 83:
-                                status =(global::NetMessages.Status)83;
+                                status = global::NetMessages.Status.CANNOT_START_MORPHING;
                                 break;
                             case 84:
-                                status =(global::NetMessages.Status)84;
+                                status = global::NetMessages.Status.EXCEED_FERMENTER_LIMIT;
                                 break;
                             case 85:
-                                status =(global::NetMessages.Status)85;
+                                status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                                 break;
                             case 86:
-                                status =(global::NetMessages.Status)86;
+                                status = global::NetMessages.Status.CANNOT_UNMORPH;
                                 break;
                             case 87:
-                                status =(global::NetMessages.Status)87;
+                                status = global::NetMessages.Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                                 break;
                             case 88:
-                                status =(global::NetMessages.Status)88;
+                                status = global::NetMessages.Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                                 break;
                             case 89:
-                                status =(global::NetMessages.Status)89;
+                                status = global::NetMessages.Status.BIND_USER_ALREADY_EXISTS;
                                 break;
                             case 90:
-                                status =(global::NetMessages.Status)90;
+                                status = global::NetMessages.Status.INPUT_VALIDATION_ERROR;
                                 break;
                             case 91:
-                                status =(global::NetMessages.Status)91;
+                                status = global::NetMessages.Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 92:
-                                status =(global::NetMessages.Status)92;
+                                status = global::NetMessages.Status.PAY_FOR_BONUS_ROLL_DICE;
                                 break;
                             case 93:
-                                status =(global::NetMessages.Status)93;
+                                status = global::NetMessages.Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                                 break;
                             case 94:
-                                status =(global::NetMessages.Status)94;
+                                status = global::NetMessages.Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                                 break;
                             case 95:
-                                status =(global::NetMessages.Status)95;
+                                status = global::NetMessages.Status.CHEATERS_DETECTED;
                                 break;
                             case 96:
-                                status =(global::NetMessages.Status)96;
+                                status = global::NetMessages.Status.INVALID_BADGE_TYPE;
                                 break;
                             case 97:
-                                status =(global::NetMessages.Status)97;
+                                status = global::NetMessages.Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                                 break;
                             case 98:
-                                status =(global::NetMessages.Status)98;
+                                status = global::NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                                 break;
                             default:
                                 // This is expected to throw, which aborts the whole read. No
@@ -697,10 +697,10 @@ namespace Merge.Blade
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (portalEvent)
             {
-                case (global::NetMessages.PortalEvent)0:
+                case global::NetMessages.PortalEvent.OnOpen:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case (global::NetMessages.PortalEvent)1:
+                case global::NetMessages.PortalEvent.OnClose:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
@@ -730,10 +730,10 @@ namespace Merge.Blade
                         switch (value)
                         {
                             case 0:
-                                portalEvent =(global::NetMessages.PortalEvent)0;
+                                portalEvent = global::NetMessages.PortalEvent.OnOpen;
                                 break;
                             case 1:
-                                portalEvent =(global::NetMessages.PortalEvent)1;
+                                portalEvent = global::NetMessages.PortalEvent.OnClose;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::NetMessages.PortalEvent), value);
