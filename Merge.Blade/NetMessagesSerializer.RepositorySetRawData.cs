@@ -340,320 +340,320 @@ namespace Merge.Blade
       ProtoReader reader)
     {
       // Default Status value, used only as the fallback after an unknown wire number.
-      Status status1 = new Status();
-      int num1;
-      while ((num1 = reader.ReadFieldHeader()) > 0)
+      Status status = new Status();
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (field)
         {
           case 1:
             // The instance is created lazily and registered with NoteObject before any field is
             // stored, so reference tracking sees the same object that is returned.
             if (obj == null)
               ProtoReader.NoteObject((object) (obj = new RepositorySetRawDataResponse()), reader);
-            int num2 = reader.ReadInt32();
-            Status status2;
+            int raw = reader.ReadInt32();
+            Status decoded;
             // Inverse of the table in Write. A wire number of 10 or anything from 5 to 8 is
             // rejected just like any number above 98.
-            switch (num2)
+            switch (raw)
             {
               case 0:
-                status2 = Status.OK;
+                decoded = Status.OK;
                 break;
               case 1:
-                status2 = Status.GENERAL_ERROR;
+                decoded = Status.GENERAL_ERROR;
                 break;
               case 2:
-                status2 = Status.INTERNAL_SERVER_ERROR;
+                decoded = Status.INTERNAL_SERVER_ERROR;
                 break;
               case 3:
-                status2 = Status.ACCESS_DENIED;
+                decoded = Status.ACCESS_DENIED;
                 break;
               case 4:
-                status2 = Status.NOT_SUFFICIENT_BALANCE;
+                decoded = Status.NOT_SUFFICIENT_BALANCE;
                 break;
               case 9:
-                status2 = Status.INVALID_DATA;
+                decoded = Status.INVALID_DATA;
                 break;
               case 11:
-                status2 = Status.WAIT;
+                decoded = Status.WAIT;
                 break;
               case 12:
-                status2 = Status.CARD_IS_REQUIRED;
+                decoded = Status.CARD_IS_REQUIRED;
                 break;
               case 13:
-                status2 = Status.YOU_ARE_BLOCKED;
+                decoded = Status.YOU_ARE_BLOCKED;
                 break;
               case 14:
-                status2 = Status.MAINTENANCE;
+                decoded = Status.MAINTENANCE;
                 break;
               case 15:
-                status2 = Status.CUSTOM_ERROR;
+                decoded = Status.CUSTOM_ERROR;
                 break;
               case 16:
-                status2 = Status.NO_ITEM_IN_MARKET;
+                decoded = Status.NO_ITEM_IN_MARKET;
                 break;
               case 17:
-                status2 = Status.INVALID_CURRENCY;
+                decoded = Status.INVALID_CURRENCY;
                 break;
               case 18:
-                status2 = Status.COIN_END_CROP_WARNING;
+                decoded = Status.COIN_END_CROP_WARNING;
                 break;
               case 19:
-                status2 = Status.UPGRADE_GAME;
+                decoded = Status.UPGRADE_GAME;
                 break;
               case 20:
-                status2 = Status.RESTORE_REQUIRED;
+                decoded = Status.RESTORE_REQUIRED;
                 break;
               case 21:
-                status2 = Status.INVALID_TARGET;
+                decoded = Status.INVALID_TARGET;
                 break;
               case 22:
-                status2 = Status.BONUSES_ARE_REQUIRED;
+                decoded = Status.BONUSES_ARE_REQUIRED;
                 break;
               case 23:
-                status2 = Status.DYNAMIC_ERROR;
+                decoded = Status.DYNAMIC_ERROR;
                 break;
               case 24:
-                status2 = Status.DEPRECATED_FUNCTIONALITY;
+                decoded = Status.DEPRECATED_FUNCTIONALITY;
                 break;
               case 25:
-                status2 = Status.OPERATION_COST_SUSPICIOUS;
+                decoded = Status.OPERATION_COST_SUSPICIOUS;
                 break;
               case 26:
-                status2 = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
+                decoded = Status.OPERATION_INVALID_MULTIPLIER_VALUE;
                 break;
               case 27:
-                status2 = Status.INVALID_CAPTCHA_RESPONSE;
+                decoded = Status.INVALID_CAPTCHA_RESPONSE;
                 break;
               case 28:
-                status2 = Status.FRACTION_BALANCE_ERROR;
+                decoded = Status.FRACTION_BALANCE_ERROR;
                 break;
               case 29:
-                status2 = Status.TRY_AGAIN;
+                decoded = Status.TRY_AGAIN;
                 break;
               case 30:
-                status2 = Status.LIMIT_OVERFLOW;
+                decoded = Status.LIMIT_OVERFLOW;
                 break;
               case 31:
-                status2 = Status.OVERRIDE_VERSION;
+                decoded = Status.OVERRIDE_VERSION;
                 break;
               case 32:
-                status2 = Status.CONFLICT;
+                decoded = Status.CONFLICT;
                 break;
               case 33:
-                status2 = Status.OUTDATED_CLIENT;
+                decoded = Status.OUTDATED_CLIENT;
                 break;
               case 34:
-                status2 = Status.REQUIREMENT_NOT_MATCHED;
+                decoded = Status.REQUIREMENT_NOT_MATCHED;
                 break;
               case 35:
-                status2 = Status.INVALID_INVENTORY_ITEM;
+                decoded = Status.INVALID_INVENTORY_ITEM;
                 break;
               case 36:
-                status2 = Status.BLADE_OPERATION_ERROR;
+                decoded = Status.BLADE_OPERATION_ERROR;
                 break;
               case 37:
-                status2 = Status.UPGRADE_STATISTICS_ERROR;
+                decoded = Status.UPGRADE_STATISTICS_ERROR;
                 break;
               case 38:
-                status2 = Status.KEY_OWN_ERROR;
+                decoded = Status.KEY_OWN_ERROR;
                 break;
               case 39:
-                status2 = Status.RESET_API_ERROR;
+                decoded = Status.RESET_API_ERROR;
                 break;
               case 40:
-                status2 = Status.API_RESET_DATA;
+                decoded = Status.API_RESET_DATA;
                 break;
               case 41:
-                status2 = Status.INVALID_SUBSCIPTION;
+                decoded = Status.INVALID_SUBSCIPTION;
                 break;
               case 42:
-                status2 = Status.INVALID_SUBSCIPTION_TYPE;
+                decoded = Status.INVALID_SUBSCIPTION_TYPE;
                 break;
               case 43:
-                status2 = Status.INVALID_SUBSCIPTION_PACK;
+                decoded = Status.INVALID_SUBSCIPTION_PACK;
                 break;
               case 44:
-                status2 = Status.SUBSCRIPTION_VALIDATION_ERROR;
+                decoded = Status.SUBSCRIPTION_VALIDATION_ERROR;
                 break;
               case 45:
-                status2 = Status.SUBSCRIPTION_UPDATE_ERROR;
+                decoded = Status.SUBSCRIPTION_UPDATE_ERROR;
                 break;
               case 46:
-                status2 = Status.GRAB_TUTORIAL_ERROR;
+                decoded = Status.GRAB_TUTORIAL_ERROR;
                 break;
               case 47:
-                status2 = Status.TUTORIAL_BEING_GRABBED;
+                decoded = Status.TUTORIAL_BEING_GRABBED;
                 break;
               case 48:
-                status2 = Status.CHAT_MSG_LIMIT_OVERFLOW;
+                decoded = Status.CHAT_MSG_LIMIT_OVERFLOW;
                 break;
               case 49:
-                status2 = Status.CHAT_REPEATS_HISTORY_SIZE;
+                decoded = Status.CHAT_REPEATS_HISTORY_SIZE;
                 break;
               case 50:
-                status2 = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
+                decoded = Status.EXCEEDED_NUMBER_OF_ALLOWED_PACKAGE_CODES;
                 break;
               case 51:
-                status2 = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
+                decoded = Status.FAILED_ACTIVATE_REFERRAL_PROGRAM;
                 break;
               case 52:
-                status2 = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
+                decoded = Status.OWN_ACCOUNT_ACTIVATION_REFERRAL_PROGRAM;
                 break;
               case 53:
-                status2 = Status.NO_FRIENDS_LIST;
+                decoded = Status.NO_FRIENDS_LIST;
                 break;
               case 54:
-                status2 = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
+                decoded = Status.NOT_AVAILABLE_IN_CURRENT_GAME_VERSION;
                 break;
               case 55:
-                status2 = Status.CANT_REMOVE_SERVICE_ACCOUNT;
+                decoded = Status.CANT_REMOVE_SERVICE_ACCOUNT;
                 break;
               case 56:
-                status2 = Status.INVALID_SERVICE_ACCOUNT;
+                decoded = Status.INVALID_SERVICE_ACCOUNT;
                 break;
               case 57:
-                status2 = Status.INVALID_SERVICE_ACCOUNT_TYPE;
+                decoded = Status.INVALID_SERVICE_ACCOUNT_TYPE;
                 break;
               case 58:
-                status2 = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
+                decoded = Status.INVALID_TELEGRPAH_ACOUNT_ACTIVATE_TOKEN;
                 break;
               case 59:
-                status2 = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
+                decoded = Status.SERVICE_ACCOUNT_ALREADY_REGISTERED;
                 break;
               case 60:
-                status2 = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
+                decoded = Status.REMOVE_SERVICE_ACCOUNTS_LIST_IS_EMPTY;
                 break;
               case 61:
-                status2 = Status.INVALID_PAY_GATE_VALUE;
+                decoded = Status.INVALID_PAY_GATE_VALUE;
                 break;
               case 62:
-                status2 = Status.API_ERROR;
+                decoded = Status.API_ERROR;
                 break;
               case 63:
-                status2 = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
+                decoded = Status.SERVICE_ACCOUNT_NOT_REGISTERED;
                 break;
               case 64:
-                status2 = Status.LEADBOLT_API_TOKEN_ERROR;
+                decoded = Status.LEADBOLT_API_TOKEN_ERROR;
                 break;
               case 65:
-                status2 = Status.INVALID_ITEM_BITE_ID;
+                decoded = Status.INVALID_ITEM_BITE_ID;
                 break;
               case 66:
-                status2 = Status.INVALID_AMONUT_FOR_ACTION;
+                decoded = Status.INVALID_AMONUT_FOR_ACTION;
                 break;
               case 67:
-                status2 = Status.STORE_ERROR;
+                decoded = Status.STORE_ERROR;
                 break;
               case 68:
-                status2 = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
+                decoded = Status.CANT_SEND_PUSH_AT_THIS_MOMENT;
                 break;
               case 69:
-                status2 = Status.NO_FREE_ML_ORDER;
+                decoded = Status.NO_FREE_ML_ORDER;
                 break;
               case 70:
-                status2 = Status.ALREADY_FIRST_AID_ML_GRABED;
+                decoded = Status.ALREADY_FIRST_AID_ML_GRABED;
                 break;
               case 71:
-                status2 = Status.INVALID_FIGHT_ACTION;
+                decoded = Status.INVALID_FIGHT_ACTION;
                 break;
               case 72:
-                status2 = Status.INVALID_FAST_FIGHT_COST;
+                decoded = Status.INVALID_FAST_FIGHT_COST;
                 break;
               case 73:
-                status2 = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
+                decoded = Status.NOT_ENOUGH_MONEY_FOR_FAST_FIGHT;
                 break;
               case 74:
-                status2 = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
+                decoded = Status.ONLY_ONE_ACTION_SHOULD_UFO_RETURN_ITEMS;
                 break;
               case 75:
-                status2 = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
+                decoded = Status.ITEM_FROM_UFO_ACTION_NOT_OWN_BY_PLAYER;
                 break;
               case 76:
-                status2 = Status.ACTION_NEED_TO_BE_REJECTED;
+                decoded = Status.ACTION_NEED_TO_BE_REJECTED;
                 break;
               case 77:
-                status2 = Status.UP_BOMB_FOR_CROP;
+                decoded = Status.UP_BOMB_FOR_CROP;
                 break;
               case 78:
-                status2 = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
+                decoded = Status.NOT_ENOUGH_ACTION_TO_PAY_ACTION_FOR_UP_BOMB_CROP;
                 break;
               case 79:
-                status2 = Status.WRANG_FLORA_STORAGE_ENCODING;
+                decoded = Status.WRANG_FLORA_STORAGE_ENCODING;
                 break;
               case 80:
-                status2 = Status.WRONG_FERMENTER_QUEUE_ENCODING;
+                decoded = Status.WRONG_FERMENTER_QUEUE_ENCODING;
                 break;
               case 81:
-                status2 = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
+                decoded = Status.WRONG_BLADE_OBJECT_DATA_ENCODING;
                 break;
               case 82:
-                status2 = Status.FERMENTATION_IN_PROGRESS;
+                decoded = Status.FERMENTATION_IN_PROGRESS;
                 break;
               case 83:
-                status2 = Status.CANNOT_START_MORPHING;
+                decoded = Status.CANNOT_START_MORPHING;
                 break;
               case 84:
-                status2 = Status.EXCEED_FERMENTER_LIMIT;
+                decoded = Status.EXCEED_FERMENTER_LIMIT;
                 break;
               case 85:
-                status2 = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
+                decoded = Status.NOT_ENOUGH_SPACE_IN_BACKPACK;
                 break;
               case 86:
-                status2 = Status.CANNOT_UNMORPH;
+                decoded = Status.CANNOT_UNMORPH;
                 break;
               case 87:
-                status2 = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
+                decoded = Status.NO_OWN_STATISTICS_FOR_FAST_FERMENTATION;
                 break;
               case 88:
-                status2 = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
+                decoded = Status.LIMIT_FOR_ITEMS_VAR_GROUP_IS_SMALL;
                 break;
               case 89:
-                status2 = Status.BIND_USER_ALREADY_EXISTS;
+                decoded = Status.BIND_USER_ALREADY_EXISTS;
                 break;
               case 90:
-                status2 = Status.INPUT_VALIDATION_ERROR;
+                decoded = Status.INPUT_VALIDATION_ERROR;
                 break;
               case 91:
-                status2 = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
+                decoded = Status.NOT_ENOUGH_ACTION_FOR_BONUS_ROLL_DICE;
                 break;
               case 92:
-                status2 = Status.PAY_FOR_BONUS_ROLL_DICE;
+                decoded = Status.PAY_FOR_BONUS_ROLL_DICE;
                 break;
               case 93:
-                status2 = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
+                decoded = Status.CANNOT_ADD_ITEMS_TO_THE_STORAGE;
                 break;
               case 94:
-                status2 = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
+                decoded = Status.NOT_ENOUGH_SPACE_IN_THE_STORAGE;
                 break;
               case 95:
-                status2 = Status.CHEATERS_DETECTED;
+                decoded = Status.CHEATERS_DETECTED;
                 break;
               case 96:
-                status2 = Status.INVALID_BADGE_TYPE;
+                decoded = Status.INVALID_BADGE_TYPE;
                 break;
               case 97:
-                status2 = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
+                decoded = Status.NO_SPACE_IN_TO_COMBINE_MATERIAL_PANEL;
                 break;
               case 98:
-                status2 = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
+                decoded = Status.NO_USER_FOR_UPDATE_REQUEST_COINS;
                 break;
               // ThrowEnumException is expected to throw. The assignment only satisfies definite
-              // assignment for status2.
+              // assignment for decoded.
               default:
-                reader.ThrowEnumException(typeof (Status), num2);
-                status2 = status1;
+                reader.ThrowEnumException(typeof (Status), raw);
+                decoded = status;
                 break;
             }
-            status1 = status2;
-            obj.status = status1;
+            status = decoded;
+            obj.status = status;
             continue;
           case 2:
             if (obj == null)
               ProtoReader.NoteObject((object) (obj = new RepositorySetRawDataResponse()), reader);
-            int num4 = reader.ReadInt32();
-            obj.version = num4;
+            int version = reader.ReadInt32();
+            obj.version = version;
             continue;
           // Unknown field numbers are kept as extension data rather than dropped, so newer senders
           // can add fields without breaking this reader.
@@ -699,27 +699,27 @@ namespace Merge.Blade
     /// </summary>
     private static Server Read(Server obj, ProtoReader reader)
     {
-      int num1;
-      while ((num1 = reader.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (field)
         {
           case 1:
             if (obj == null)
               ProtoReader.NoteObject((object) (obj = new Server()), reader);
-            string str = reader.ReadString();
+            string host = reader.ReadString();
             // A null from ReadString does not clear a host that is already set.
-            if (str != null)
+            if (host != null)
             {
-              obj.host = str;
+              obj.host = host;
               continue;
             }
             continue;
           case 2:
             if (obj == null)
               ProtoReader.NoteObject((object) (obj = new Server()), reader);
-            uint num2 = reader.ReadUInt32();
-            obj.port = num2;
+            uint port = reader.ReadUInt32();
+            obj.port = port;
             continue;
           default:
             if (obj == null)

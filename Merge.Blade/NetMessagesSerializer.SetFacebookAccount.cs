@@ -9,10 +9,10 @@ namespace Merge.Blade {
 		/// </summary>
 		private static NetMessages.SetFacebookAccountRequest Read(NetMessages.SetFacebookAccountRequest obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
 				}
 				else
@@ -26,11 +26,11 @@ namespace Merge.Blade {
 						ProtoBuf.ProtoReader.NoteObject(value, reader);
 						obj = value;
 					}
-					ulong num2 = reader.ReadUInt64();
-					obj.fb_uid = num2;
+					ulong fb_uid = reader.ReadUInt64();
+					obj.fb_uid = fb_uid;
 					continue;
 				}
-				if (num != 2)
+				if (field != 2)
 				{
 				}
 				else
@@ -41,12 +41,12 @@ namespace Merge.Blade {
 						ProtoBuf.ProtoReader.NoteObject(value, reader);
 						obj = value;
 					}
-					string text = reader.ReadString();
+					string fb_session_key = reader.ReadString();
 					// A null string leaves any existing fb_session_key untouched, so merging into
 					// a populated obj keeps the old key. An empty string is still assigned.
-					if (text != null)
+					if (fb_session_key != null)
 					{
-						obj.fb_session_key = text;
+						obj.fb_session_key = fb_session_key;
 					}
 					continue;
 				}
@@ -392,10 +392,10 @@ namespace Merge.Blade {
 			// field 1 is seen. If field 1 is absent, obj.status is never assigned, so it keeps
 			// whatever the constructor or the caller's instance held.
 			NetMessages.Status status = default(NetMessages.Status);
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
 				}
 				else
@@ -406,11 +406,11 @@ namespace Merge.Blade {
 						ProtoBuf.ProtoReader.NoteObject(value, reader);
 						obj = value;
 					}
-					int num2 = reader.ReadInt32();
+					int raw = reader.ReadInt32();
 					// The wire numbers skip 5 to 8 and 10, so a reply carrying any of those, or
 					// anything above 98, reaches the default branch and the read fails instead of
 					// yielding a status.
-					switch (num2)
+					switch (raw)
 					{
 					case 0: status = NetMessages.Status.OK; break;
 					case 1: status = NetMessages.Status.GENERAL_ERROR; break;
@@ -510,7 +510,7 @@ namespace Merge.Blade {
 						// An unknown code throws rather than being kept as extension data. A
 						// server that adds a new status therefore makes every reply carrying it
 						// unreadable here until this table and the write table both gain the case.
-						reader.ThrowEnumException(typeof(NetMessages.Status), num2);
+						reader.ThrowEnumException(typeof(NetMessages.Status), raw);
 						break;
 					}
 					obj.status = status;
@@ -556,10 +556,10 @@ namespace Merge.Blade {
 		/// </summary>
 		private static NetMessages.SetUserNameRequest Read(NetMessages.SetUserNameRequest obj, ProtoBuf.ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0)
 			{
-				if (num != 1)
+				if (field != 1)
 				{
 				}
 				else
@@ -570,12 +570,12 @@ namespace Merge.Blade {
 						ProtoBuf.ProtoReader.NoteObject(value, reader);
 						obj = value;
 					}
-					string text = reader.ReadString();
+					string user_name = reader.ReadString();
 					// As with the session key, a null read does not clear a user_name already set
 					// on obj.
-					if (text != null)
+					if (user_name != null)
 					{
-						obj.user_name = text;
+						obj.user_name = user_name;
 					}
 					continue;
 				}

@@ -16,7 +16,7 @@ namespace Merge.Blade
             // Only the exact type is accepted. A derived instance would otherwise be written with
             // this type's layout, losing its extra members, so it raises an exception instead.
             if(obj.GetType() != typeof(NetMessages.SetUserNameResponse)) ThrowUnexpectedSubtype(typeof(NetMessages.SetUserNameResponse), obj.GetType());
-            var val = obj.status;
+            var status = obj.status;
             // Field 1 uses the varint wire type. ReadInt32 in Read depends on this, and changing
             // either the field number or the wire type breaks compatibility with already
             // serialized data.
@@ -25,7 +25,7 @@ namespace Merge.Blade
             // skipped, so UPGRADE_GAME is 19 and NO_USER_FOR_UPDATE_REQUEST_COINS is 98. Any new
             // member needs a matching case here and in Read, with the same number, or
             // round-tripping breaks.
-            switch(val)
+            switch(status)
             {
                 case NetMessages.Status.OK: ProtoWriter.WriteInt32(0, writer); break;
                 case NetMessages.Status.GENERAL_ERROR: ProtoWriter.WriteInt32(1, writer); break;
@@ -123,7 +123,7 @@ namespace Merge.Blade
                 case NetMessages.Status.NO_USER_FOR_UPDATE_REQUEST_COINS: ProtoWriter.WriteInt32(98, writer); break;
                 // A Status value that has no case here, for example an integer cast to the enum,
                 // raises an exception instead of being written with an invented number.
-                default: ProtoWriter.ThrowEnumException(writer, val); break;
+                default: ProtoWriter.ThrowEnumException(writer, status); break;
             }
 
             // Re-emits the fields that Read stored as extension data, so unrecognized fields
@@ -144,13 +144,13 @@ namespace Merge.Blade
             // Starts at default (OK, 0) but is always overwritten by the inner switch before
             // use. The default branch throws, so it never assigns a value.
             NetMessages.Status val = default;
-            int num;
+            int field;
             // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
             // loop. Every field header read must be consumed by its branch, or the reader is left
             // mid-field.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         // The instance is created lazily, on the first field, and NoteObject

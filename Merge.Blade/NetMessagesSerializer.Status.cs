@@ -234,58 +234,58 @@ namespace Merge.Blade
       // Only the exact type is accepted; a subclass throws instead of being written as its base
       // with its extra state dropped.
       if(ReferenceEquals(obj.GetType(), typeof(global::NetMessages.StringAttribute))) {} else { TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.StringAttribute), obj.GetType()); }
-      string tmp;
-      tmp = obj.key;
+      string keyOrValue;
+      keyOrValue = obj.key;
       // A null key is omitted entirely, while an empty string is still written as a zero-length
       // field, so the two stay distinct on the wire.
-      if(tmp != null)
+      if(keyOrValue != null)
       {
         ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        ProtoWriter.WriteString(tmp, writer);
+        ProtoWriter.WriteString(keyOrValue, writer);
       }
-      tmp = obj.value;
-      if(tmp != null)
+      keyOrValue = obj.value;
+      if(keyOrValue != null)
       {
         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        ProtoWriter.WriteString(tmp, writer);
+        ProtoWriter.WriteString(keyOrValue, writer);
       }
       // Unknown fields captured during reading are re-emitted after the known ones.
       ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::NetMessages.StringAttribute Read(global::NetMessages.StringAttribute value, ProtoReader source)
     {
-      int num;
+      int field;
       // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
-      while ((num = source.ReadFieldHeader()) > 0)
+      while ((field = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (field)
         {
           case 1:
             if(value==null)
             {
-              global::NetMessages.StringAttribute tmp = new global::NetMessages.StringAttribute();
+              global::NetMessages.StringAttribute created = new global::NetMessages.StringAttribute();
               // The new instance is registered with the reader before any fields are filled in, as
               // the reader's reference tracking requires.
-              ProtoReader.NoteObject(tmp, source);
-              value = tmp;
+              ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            { string tmp = source.ReadString(); if(tmp != null) value.key = tmp; }
+            { string key = source.ReadString(); if(key != null) value.key = key; }
             break;
           case 2:
             if(value==null)
             {
-              global::NetMessages.StringAttribute tmp = new global::NetMessages.StringAttribute();
-              ProtoReader.NoteObject(tmp, source);
-              value = tmp;
+              global::NetMessages.StringAttribute created = new global::NetMessages.StringAttribute();
+              ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            { string tmp = source.ReadString(); if(tmp != null) value.value = tmp; }
+            { string attributeValue = source.ReadString(); if(attributeValue != null) value.value = attributeValue; }
             break;
           default:
             if (value == null)
             {
-              global::NetMessages.StringAttribute tmp = new global::NetMessages.StringAttribute();
-              ProtoReader.NoteObject(tmp, source);
-              value = tmp;
+              global::NetMessages.StringAttribute created = new global::NetMessages.StringAttribute();
+              ProtoReader.NoteObject(created, source);
+              value = created;
             }
             // Unrecognised field numbers are stored on the object instead of skipped, so Write can
             // reproduce them.
@@ -296,9 +296,9 @@ namespace Merge.Blade
       // A message with no fields still yields an empty instance, never null.
       if (value == null)
       {
-        global::NetMessages.StringAttribute tmp = new global::NetMessages.StringAttribute();
-        ProtoReader.NoteObject(tmp, source);
-        value = tmp;
+        global::NetMessages.StringAttribute created = new global::NetMessages.StringAttribute();
+        ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }
@@ -307,26 +307,26 @@ namespace Merge.Blade
       // Only the exact type is accepted; a derived instance throws here because its extra members
       // would not be encoded.
       if(ReferenceEquals(obj.GetType(), typeof(global::NetMessages.SubmitRatingCountsRequest))) {} else { TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.SubmitRatingCountsRequest), obj.GetType()); }
-      int tmp;
-      tmp = obj.id;
+      int id;
+      id = obj.id;
       // The id is always emitted, even when it is 0, because there is no presence check as there
       // is for the list.
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      ProtoWriter.WriteInt32(tmp, writer);
-      System.Collections.Generic.List<global::NetMessages.RatingCount> tmp2;
-      tmp2 = obj.rcounts;
+      ProtoWriter.WriteInt32(id, writer);
+      System.Collections.Generic.List<global::NetMessages.RatingCount> rcounts;
+      rcounts = obj.rcounts;
       // A null list writes nothing for field 2, and an empty list also writes nothing, so both
       // read back the same way.
-      if(tmp2 != null)
+      if(rcounts != null)
       {
-        foreach(global::NetMessages.RatingCount tmp3 in (System.Collections.Generic.IEnumerable<global::NetMessages.RatingCount>)tmp2)
+        foreach(global::NetMessages.RatingCount ratingCount in (System.Collections.Generic.IEnumerable<global::NetMessages.RatingCount>)rcounts)
         {
           // Each element gets its own field 2 header followed by a length-prefixed body.
           // StartSubItem and EndSubItem bracket the body so the length prefix matches what Write
           // for RatingCount produced.
           ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem(tmp3, writer);
-          Write(tmp3, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(ratingCount, writer);
+          Write(ratingCount, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
@@ -336,55 +336,55 @@ namespace Merge.Blade
     }
     private static global::NetMessages.SubmitRatingCountsRequest Read(global::NetMessages.SubmitRatingCountsRequest value, ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int field;
+      while ((field = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (field)
         {
           case 1:
             if(value==null)
             {
-              global::NetMessages.SubmitRatingCountsRequest tmp = new global::NetMessages.SubmitRatingCountsRequest();
-              ProtoReader.NoteObject(tmp, source);
-              value = tmp;
+              global::NetMessages.SubmitRatingCountsRequest created = new global::NetMessages.SubmitRatingCountsRequest();
+              ProtoReader.NoteObject(created, source);
+              value = created;
             }
-            { int tmp = source.ReadInt32(); value.id = tmp; }
+            { int id = source.ReadInt32(); value.id = id; }
             break;
           case 2:
             if(value==null)
             {
-              global::NetMessages.SubmitRatingCountsRequest tmp = new global::NetMessages.SubmitRatingCountsRequest();
-              ProtoReader.NoteObject(tmp, source);
-              value = tmp;
+              global::NetMessages.SubmitRatingCountsRequest created = new global::NetMessages.SubmitRatingCountsRequest();
+              ProtoReader.NoteObject(created, source);
+              value = created;
             }
             {
-            System.Collections.Generic.List<global::NetMessages.RatingCount> tmp = value.rcounts;
-            if(tmp == null) tmp = new System.Collections.Generic.List<global::NetMessages.RatingCount>();
+            System.Collections.Generic.List<global::NetMessages.RatingCount> rcounts = value.rcounts;
+            if(rcounts == null) rcounts = new System.Collections.Generic.List<global::NetMessages.RatingCount>();
             // The repeated field is stored as one length-delimited entry per element, not packed.
             // This loop keeps consuming entries while the next header has the same field number,
             // e.g. three consecutive field 2 entries give three Add calls in one pass. Entries
             // split by other fields come back through the outer loop.
             int fieldNumber = source.FieldNumber;
             do {
-              global::NetMessages.RatingCount tmp2;
+              global::NetMessages.RatingCount ratingCount;
               // StartSubItem limits the reader to this element's length prefix, so Read for
               // RatingCount cannot run past its own bytes. EndSubItem must follow, or the outer
               // position is left inside the element.
               SubItemToken token = ProtoReader.StartSubItem(source);
               // Passing null makes the RatingCount reader create a fresh instance for every
               // element instead of merging into a shared one.
-              tmp2 = Read((global::NetMessages.RatingCount)null, source);
+              ratingCount = Read((global::NetMessages.RatingCount)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp2);
+              rcounts.Add(ratingCount);
             } while(source.TryReadFieldHeader(fieldNumber));
             }
             break;
           default:
             if (value == null)
             {
-              global::NetMessages.SubmitRatingCountsRequest tmp = new global::NetMessages.SubmitRatingCountsRequest();
-              ProtoReader.NoteObject(tmp, source);
-              value = tmp;
+              global::NetMessages.SubmitRatingCountsRequest created = new global::NetMessages.SubmitRatingCountsRequest();
+              ProtoReader.NoteObject(created, source);
+              value = created;
             }
             // Fields outside 1 and 2 are kept as extension data for a later Write.
             source.AppendExtensionData(value);
@@ -394,9 +394,9 @@ namespace Merge.Blade
       // An empty message returns a new instance with default id and no rating counts, not null.
       if (value == null)
       {
-        global::NetMessages.SubmitRatingCountsRequest tmp = new global::NetMessages.SubmitRatingCountsRequest();
-        ProtoReader.NoteObject(tmp, source);
-        value = tmp;
+        global::NetMessages.SubmitRatingCountsRequest created = new global::NetMessages.SubmitRatingCountsRequest();
+        ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }

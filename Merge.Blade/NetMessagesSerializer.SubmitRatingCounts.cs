@@ -11,19 +11,19 @@ namespace Merge.Blade
 		private static void Write(SubmitRatingCountsResponse param1, ProtoWriter param2)
 		{
 			if(param1.GetType() != typeof(SubmitRatingCountsResponse)) ThrowUnexpectedSubtype(typeof(SubmitRatingCountsResponse), param1.GetType());
-			Status loc1 = param1.status;
+			Status status = param1.status;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, param2);
-			int loc2 = (int)loc1;
+			int raw = (int)status;
 			// Only status codes 0 to 4, 9 and 11 to 98 are written; any other value throws rather
 			// than putting an unreadable code on the wire. Keep this range the same as the check
 			// in Read.
-			if((loc2 >= 0 && loc2 <= 4) || loc2 == 9 || (loc2 >= 11 && loc2 <= 98))
+			if((raw >= 0 && raw <= 4) || raw == 9 || (raw >= 11 && raw <= 98))
 			{
-				ProtoWriter.WriteInt32(loc2, param2);
+				ProtoWriter.WriteInt32(raw, param2);
 			}
 			else
 			{
-				ProtoWriter.ThrowEnumException(param2, (object)loc1);
+				ProtoWriter.ThrowEnumException(param2, (object)status);
 			}
 			// Unknown fields kept from an earlier read are written back after the known ones, so a
 			// round trip does not drop them.
@@ -31,18 +31,18 @@ namespace Merge.Blade
 		}
 		private static SubmitRatingCountsResponse Read(SubmitRatingCountsResponse param1, ProtoReader param2)
 		{
-			int loc1 = default(int);
-			Status loc2 = default(Status);
-			while((loc1 = param2.ReadFieldHeader()) > 0)
+			int field = default(int);
+			Status status = default(Status);
+			while((field = param2.ReadFieldHeader()) > 0)
 			{
-				switch(loc1)
+				switch(field)
 				{
 					default:
 						if(param1 == null)
 						{
-							SubmitRatingCountsResponse loc5 = new SubmitRatingCountsResponse();
-							ProtoReader.NoteObject((object)loc5, param2);
-							param1 = loc5;
+							SubmitRatingCountsResponse created = new SubmitRatingCountsResponse();
+							ProtoReader.NoteObject((object)created, param2);
+							param1 = created;
 						}
 						// A field number this reader does not know is kept as extension data on
 						// the object, not skipped, so Write can emit it again.
@@ -51,22 +51,22 @@ namespace Merge.Blade
 					case 1:
 						if(param1 == null)
 						{
-							SubmitRatingCountsResponse loc6 = new SubmitRatingCountsResponse();
-							ProtoReader.NoteObject((object)loc6, param2);
-							param1 = loc6;
+							SubmitRatingCountsResponse created = new SubmitRatingCountsResponse();
+							ProtoReader.NoteObject((object)created, param2);
+							param1 = created;
 						}
-						int loc7 = param2.ReadInt32();
+						int raw = param2.ReadInt32();
 						// This is the same range as in Write, so a reply carrying a status outside
 						// it fails to read instead of holding an undefined enum value.
-						if((loc7 >= 0 && loc7 <= 4) || loc7 == 9 || (loc7 >= 11 && loc7 <= 98))
+						if((raw >= 0 && raw <= 4) || raw == 9 || (raw >= 11 && raw <= 98))
 						{
-							loc2 = (Status)loc7;
+							status = (Status)raw;
 						}
 						else
 						{
-							param2.ThrowEnumException(typeof(Status), loc7);
+							param2.ThrowEnumException(typeof(Status), raw);
 						}
-						param1.status = loc2;
+						param1.status = status;
 						continue;
 				}
 			}
@@ -75,108 +75,108 @@ namespace Merge.Blade
 			// result is never null.
 			if(param1 == null)
 			{
-				SubmitRatingCountsResponse loc3 = new SubmitRatingCountsResponse();
-				ProtoReader.NoteObject((object)loc3, param2);
-				param1 = loc3;
+				SubmitRatingCountsResponse created = new SubmitRatingCountsResponse();
+				ProtoReader.NoteObject((object)created, param2);
+				param1 = created;
 			}
 			return param1;
 		}
 		private static void Write(SubmittedCount param1, ProtoWriter param2)
 		{
 			if(param1.GetType() != typeof(SubmittedCount)) ThrowUnexpectedSubtype(typeof(SubmittedCount), param1.GetType());
-			int loc1 = param1.id;
+			int id = param1.id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, param2);
-			ProtoWriter.WriteInt32(loc1, param2);
-			global::System.Collections.Generic.List<RatingCount> loc2 = param1.rcounts;
+			ProtoWriter.WriteInt32(id, param2);
+			global::System.Collections.Generic.List<RatingCount> rcounts = param1.rcounts;
 			// A null list writes no field 2 entries and reads back as no entries, so null and
 			// empty are not told apart.
-			if(loc2 != null)
+			if(rcounts != null)
 			{
-				global::System.Collections.Generic.List<RatingCount> loc3 = loc2;
-				foreach(RatingCount loc5 in loc3)
+				global::System.Collections.Generic.List<RatingCount> loc3 = rcounts;
+				foreach(RatingCount ratingCount in loc3)
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, param2);
-					SubItemToken loc6 = ProtoWriter.StartSubItem((object)loc5, param2);
-					Write(loc5, param2);
-					ProtoWriter.EndSubItem(loc6, param2);
+					SubItemToken token = ProtoWriter.StartSubItem((object)ratingCount, param2);
+					Write(ratingCount, param2);
+					ProtoWriter.EndSubItem(token, param2);
 				}
 			}
 			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)param1, param2);
 		}
 		private static SubmittedCount Read(SubmittedCount param1, ProtoReader param2)
 		{
-			int loc1 = default(int);
-			while((loc1 = param2.ReadFieldHeader()) > 0)
+			int field = default(int);
+			while((field = param2.ReadFieldHeader()) > 0)
 			{
-				switch(loc1)
+				switch(field)
 				{
 					default:
 						if(param1 == null)
 						{
-							SubmittedCount loc2 = new SubmittedCount();
-							ProtoReader.NoteObject((object)loc2, param2);
-							param1 = loc2;
+							SubmittedCount created = new SubmittedCount();
+							ProtoReader.NoteObject((object)created, param2);
+							param1 = created;
 						}
 						param2.AppendExtensionData((global::ProtoBuf.IExtensible)param1);
 						break;
 					case 1:
 						if(param1 == null)
 						{
-							SubmittedCount loc3 = new SubmittedCount();
-							ProtoReader.NoteObject((object)loc3, param2);
-							param1 = loc3;
+							SubmittedCount created = new SubmittedCount();
+							ProtoReader.NoteObject((object)created, param2);
+							param1 = created;
 						}
-						int loc4 = param2.ReadInt32();
-						param1.id = loc4;
+						int id = param2.ReadInt32();
+						param1.id = id;
 						continue;
 					case 2:
 						if(param1 == null)
 						{
-							SubmittedCount loc5 = new SubmittedCount();
-							ProtoReader.NoteObject((object)loc5, param2);
-							param1 = loc5;
+							SubmittedCount created = new SubmittedCount();
+							ProtoReader.NoteObject((object)created, param2);
+							param1 = created;
 						}
-						global::System.Collections.Generic.List<RatingCount> loc6 = param1.rcounts;
+						global::System.Collections.Generic.List<RatingCount> rcounts = param1.rcounts;
 						// When rcounts is null the new list is filled but never assigned to the
 						// object, so the counts read here reach param1 only if rcounts was already
 						// set.
-						if(loc6 == null)	loc6 = new global::System.Collections.Generic.List<RatingCount>();
-						int loc7 = param2.FieldNumber;
+						if(rcounts == null)	rcounts = new global::System.Collections.Generic.List<RatingCount>();
+						int fieldNumber = param2.FieldNumber;
 						do
 						{
-							global::System.Collections.Generic.List<RatingCount> loc8 = loc6;
-							SubItemToken loc9 = ProtoReader.StartSubItem(param2);
-							RatingCount loc10 = Read((RatingCount)null, param2);
-							ProtoReader.EndSubItem(loc9, param2);
-							loc8.Add(loc10);
+							global::System.Collections.Generic.List<RatingCount> loc8 = rcounts;
+							SubItemToken token = ProtoReader.StartSubItem(param2);
+							RatingCount ratingCount = Read((RatingCount)null, param2);
+							ProtoReader.EndSubItem(token, param2);
+							loc8.Add(ratingCount);
 						}
-						while(param2.TryReadFieldHeader(loc7));
+						while(param2.TryReadFieldHeader(fieldNumber));
 						continue;
 				}
 			}
 			if(param1 == null)
 			{
-				SubmittedCount loc11 = new SubmittedCount();
-				ProtoReader.NoteObject((object)loc11, param2);
-				param1 = loc11;
+				SubmittedCount created = new SubmittedCount();
+				ProtoReader.NoteObject((object)created, param2);
+				param1 = created;
 			}
 			return param1;
 		}
 		private static void Write(TournamentAddRecordRequest param1, ProtoWriter param2)
 		{
 			if(param1.GetType() != typeof(TournamentAddRecordRequest)) ThrowUnexpectedSubtype(typeof(TournamentAddRecordRequest), param1.GetType());
-			uint loc1 = param1.tournament_id;
+			uint tournament_id = param1.tournament_id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, param2);
-			ProtoWriter.WriteUInt32(loc1, param2);
-			float loc2 = param1.quantitative;
+			ProtoWriter.WriteUInt32(tournament_id, param2);
+			float quantitative = param1.quantitative;
 			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, param2);
-			ProtoWriter.WriteSingle(loc2, param2);
-			byte[] loc3 = param1.serialized;
+			ProtoWriter.WriteSingle(quantitative, param2);
+			byte[] serialized = param1.serialized;
 			// Field 3 is left out when the value is null. A zero-length array is still written.
-			if(loc3 != null)
+			if(serialized != null)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, param2);
-				ProtoWriter.WriteBytes(loc3, param2);
+				ProtoWriter.WriteBytes(serialized, param2);
 			}
 			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)param1, param2);
 		}

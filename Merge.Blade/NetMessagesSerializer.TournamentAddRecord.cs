@@ -71,13 +71,13 @@ namespace Merge.Blade {
                         obj.tournament_id = reader.ReadUInt32();
                         break;
                     case 2:
-                        int value = reader.ReadInt32();
-                        if (!IsKnownStatus(value)) {
+                        int raw = reader.ReadInt32();
+                        if (!IsKnownStatus(raw)) {
                             // The unknown value is rejected before the cast, so obj.status never
                             // holds a value outside the accepted set.
-                            reader.ThrowEnumException(typeof(NetMessages.Status), value);
+                            reader.ThrowEnumException(typeof(NetMessages.Status), raw);
                         }
-                        obj.status = (NetMessages.Status)value;
+                        obj.status = (NetMessages.Status)raw;
                         break;
                     default:
                         reader.AppendExtensionData(obj);
@@ -113,18 +113,18 @@ namespace Merge.Blade {
             }
             int field;
             while ((field = reader.ReadFieldHeader()) > 0) {
-                string text;
+                string script;
                 switch (field) {
                     case 1:
-                        text = reader.ReadString();
-                        if (text != null) {
-                            obj.schedule_script = text;
+                        script = reader.ReadString();
+                        if (script != null) {
+                            obj.schedule_script = script;
                         }
                         break;
                     case 2:
-                        text = reader.ReadString();
-                        if (text != null) {
-                            obj.description_script = text;
+                        script = reader.ReadString();
+                        if (script != null) {
+                            obj.description_script = script;
                         }
                         // Reading field 2 marks the description as specified even if the string
                         // came back null, so a later write keeps emitting it.

@@ -12,37 +12,37 @@ namespace Merge.Blade
             if (obj.GetType() != typeof(global::NetMessages.TournamentConfigResponse))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.TournamentConfigResponse), obj.GetType());
             {
-                global::NetMessages.Status val = obj.status;
+                global::NetMessages.Status status = obj.status;
                 // The status is always written, even when it holds the default value, because it
                 // has no Specified flag.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                int raw = (int)val;
+                int raw = (int)status;
                 // The accepted status range is 0–4, 9 and 11–98, and reading uses the same range.
                 // Any other value, such as 5, 10 or 99, throws here rather than writing a number
                 // the reader would reject.
                 if ((raw >= 0 && raw <= 4) || raw == 9 || (raw >= 11 && raw <= 98))
                     global::ProtoBuf.ProtoWriter.WriteInt32(raw, dest);
                 else
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
             }
             // The uuid is written only when it is both flagged as specified and non-null. A
             // specified null uuid is omitted.
             if (obj.uuidSpecified)
             {
-                string val = obj.uuid;
-                if (val != null)
+                string uuid = obj.uuid;
+                if (uuid != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(uuid, dest);
                 }
             }
             if (obj.commentSpecified)
             {
-                string val = obj.comment;
-                if (val != null)
+                string comment = obj.comment;
+                if (comment != null)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(comment, dest);
                 }
             }
             // Extension data is appended after the known fields, so unknown fields captured on
@@ -52,10 +52,10 @@ namespace Merge.Blade
 
         static global::NetMessages.TournamentConfigResponse Read(global::NetMessages.TournamentConfigResponse obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         // The object is created lazily on its first field and registered with
@@ -71,17 +71,17 @@ namespace Merge.Blade
                         break;
                     case 2:
                         if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.TournamentConfigResponse(), source);
-                        string val2;
-                        if ((val2 = source.ReadString()) is not null)
-                            obj.uuid = val2;
+                        string uuidOrComment;
+                        if ((uuidOrComment = source.ReadString()) is not null)
+                            obj.uuid = uuidOrComment;
                         // The Specified flag is set whenever the field is present on the wire, so
                         // the writer will send the field again.
                         obj.uuidSpecified = true;
                         break;
                     case 3:
                         if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.TournamentConfigResponse(), source);
-                        if ((val2 = source.ReadString()) is not null)
-                            obj.comment = val2;
+                        if ((uuidOrComment = source.ReadString()) is not null)
+                            obj.comment = uuidOrComment;
                         obj.commentSpecified = true;
                         break;
                     default:
@@ -104,14 +104,14 @@ namespace Merge.Blade
             if (obj.GetType() != typeof(global::NetMessages.TournamentConfirmResultsRequest))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.TournamentConfirmResultsRequest), obj.GetType());
             {
-                global::System.Collections.Generic.List<string> list = obj.result_ids;
+                global::System.Collections.Generic.List<string> resultIds = obj.result_ids;
                 // A null list writes nothing, which reads back the same way as an empty list. Each
                 // id is written with its own field-1 header, one after another without packing.
-                if (list is not null)
-                    foreach (string val in list)
+                if (resultIds is not null)
+                    foreach (string resultId in resultIds)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                        global::ProtoBuf.ProtoWriter.WriteString(resultId, dest);
                     }
 
             }
@@ -120,27 +120,27 @@ namespace Merge.Blade
 
         static global::NetMessages.TournamentConfirmResultsRequest Read(global::NetMessages.TournamentConfirmResultsRequest obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     case 1:
                         if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::NetMessages.TournamentConfirmResultsRequest(), source);
                         {
-                            global::System.Collections.Generic.List<string> list = obj.result_ids;
-                            if (list is null)
-                                list = new global::System.Collections.Generic.List<string>();
+                            global::System.Collections.Generic.List<string> resultIds = obj.result_ids;
+                            if (resultIds is null)
+                                resultIds = new global::System.Collections.Generic.List<string>();
 
                             // Repeated strings arrive as separate field-1 entries. The loop keeps
                             // reading while the next header is the same field, so one pass through
                             // this case collects a whole run. Interleaved runs enter this case
                             // again and append to the list.
-                            int read = source.FieldNumber;
+                            int fieldNumber = source.FieldNumber;
                             do
                             {
-                                list.Add(source.ReadString());
-                            } while (source.TryReadFieldHeader(read));
+                                resultIds.Add(source.ReadString());
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         break;
                     default:
@@ -160,12 +160,12 @@ namespace Merge.Blade
             {
                 // Encoded the same way as the request's result_ids, so the two messages share one
                 // wire layout for field 1.
-                global::System.Collections.Generic.List<string> list = obj.result_ids;
-                if (list is not null)
-                    foreach (string val in list)
+                global::System.Collections.Generic.List<string> resultIds = obj.result_ids;
+                if (resultIds is not null)
+                    foreach (string resultId in resultIds)
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                        global::ProtoBuf.ProtoWriter.WriteString(resultId, dest);
                     }
 
             }

@@ -14,10 +14,10 @@ namespace Merge.Blade
         /// </summary>
         static NetMessages.TournamentConfirmResultsResponse Read(NetMessages.TournamentConfirmResultsResponse obj, ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     default:
                         // obj is created lazily, in the same way in every branch, so that a
@@ -50,13 +50,13 @@ namespace Merge.Blade
                         // variable refers to it and it is never assigned back to obj, so the
                         // strings read into it are not kept on obj.
                         if (result_ids == null) result_ids = new List<string>();
-                        int field = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         // A repeated string field may arrive as several consecutive entries that
                         // share one field number; this loop keeps reading while the next header
                         // repeats field 1, so one switch visit can consume every adjacent entry.
                         // For example, three entries of field 1 in a row add three strings to the
                         // list.
-                        do result_ids.Add(reader.ReadString()); while (reader.TryReadFieldHeader(field));
+                        do result_ids.Add(reader.ReadString()); while (reader.TryReadFieldHeader(fieldNumber));
                         break;
                 }
             }
@@ -93,10 +93,10 @@ namespace Merge.Blade
         }
         static NetMessages.TournamentEmailRequest Read(NetMessages.TournamentEmailRequest obj, ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     default:
                         if (obj == null)
@@ -114,10 +114,10 @@ namespace Merge.Blade
                             ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
-                        string tmp1 = reader.ReadString();
+                        string email_address = reader.ReadString();
                         // Null is not stored, so an email_address already on a passed-in obj
                         // survives; for a repeated field 1 the last non-null value wins.
-                        if (tmp1 != null) obj.email_address = tmp1;
+                        if (email_address != null) obj.email_address = email_address;
                         break;
                 }
             }
@@ -146,10 +146,10 @@ namespace Merge.Blade
         /// </summary>
         static NetMessages.TournamentEmailResponse Read(NetMessages.TournamentEmailResponse obj, ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     default:
                         if (obj == null)
@@ -192,10 +192,10 @@ namespace Merge.Blade
         }
         static NetMessages.TournamentEnterRequest Read(NetMessages.TournamentEnterRequest obj, ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (field)
                 {
                     default:
                         if (obj == null)
@@ -215,8 +215,8 @@ namespace Merge.Blade
                         }
                         // An unsigned varint is read straight into the field; a repeated field 1
                         // overwrites the earlier value, so the last one wins.
-                        uint tmp1 = reader.ReadUInt32();
-                        obj.tournament_id = tmp1;
+                        uint tournament_id = reader.ReadUInt32();
+                        obj.tournament_id = tournament_id;
                         break;
                     case 2:
                         if (obj == null)
@@ -228,10 +228,10 @@ namespace Merge.Blade
                         // AppendBytes concatenates onto whatever obj.serialized already holds, so
                         // if field 2 appears more than once the byte chunks are joined in wire
                         // order instead of the last one winning.
-                        byte[] tmp2 = ProtoReader.AppendBytes(obj.serialized, reader);
+                        byte[] serialized = ProtoReader.AppendBytes(obj.serialized, reader);
                         // A null result leaves any existing payload untouched rather than clearing
                         // it.
-                        if (tmp2 != null) obj.serialized = tmp2;
+                        if (serialized != null) obj.serialized = serialized;
                         break;
                 }
             }

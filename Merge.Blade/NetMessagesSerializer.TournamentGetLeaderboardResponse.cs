@@ -22,8 +22,8 @@ namespace Merge.Blade
                         if (instance == null)
                             ProtoReader.NoteObject(instance = new NetMessages.TournamentGetLeaderboardResponse(), source);
                         {
-                            uint val = source.ReadUInt32();
-                            instance.tournament_id = val;
+                            uint tournamentId = source.ReadUInt32();
+                            instance.tournament_id = tournamentId;
                         }
                         continue;
                     case 2:
@@ -148,20 +148,20 @@ namespace Merge.Blade
                             // holds, so reading into an existing instance accumulates records
                             // instead of replacing them. A new list is created only when none
                             // exists.
-                            var var_list = instance.player_records ?? new System.Collections.Generic.List<NetMessages.TournamentRecord>();
-                            int num = source.FieldNumber;
+                            var playerRecords = instance.player_records ?? new System.Collections.Generic.List<NetMessages.TournamentRecord>();
+                            int fieldNumber = source.FieldNumber;
                             // All consecutive occurrences of field 3 are consumed in one pass. The
                             // loop continues only while the next header carries the same field
                             // number, and any other field ends the loop for the outer switch.
                             do
                             {
-                                var var_token = ProtoReader.StartSubItem(source);
+                                var token = ProtoReader.StartSubItem(source);
                                 // Each list element is read from null, so every entry is a fresh
                                 // record and never merges into an earlier one.
-                                var var_item = Read((NetMessages.TournamentRecord)null, source);
-                                ProtoReader.EndSubItem(var_token, source);
-                                var_list.Add(var_item);
-                            } while (source.TryReadFieldHeader(num));
+                                var playerRecord = Read((NetMessages.TournamentRecord)null, source);
+                                ProtoReader.EndSubItem(token, source);
+                                playerRecords.Add(playerRecord);
+                            } while (source.TryReadFieldHeader(fieldNumber));
                         }
                         continue;
                     case 4:
@@ -172,22 +172,22 @@ namespace Merge.Blade
                             // merges into it, following protobuf rules for a singular embedded
                             // message. The instance keeps its old value unless the read returns a
                             // non-null one.
-                            NetMessages.TournamentRecord val = instance.my_record;
-                            var var_token = ProtoReader.StartSubItem(source);
-                            val = Read(val, source);
-                            ProtoReader.EndSubItem(var_token, source);
+                            NetMessages.TournamentRecord myRecord = instance.my_record;
+                            var token = ProtoReader.StartSubItem(source);
+                            myRecord = Read(myRecord, source);
+                            ProtoReader.EndSubItem(token, source);
                             // The list is used and filled here, but nothing shown assigns it back
                             // to the instance. This assignment belongs to the separate my_record
                             // field below.
-                            if(val != null) instance.my_record = val;
+                            if(myRecord != null) instance.my_record = myRecord;
                         }
                         continue;
                     case 5:
                         if (instance == null)
                             ProtoReader.NoteObject(instance = new NetMessages.TournamentGetLeaderboardResponse(), source);
                         {
-                            uint val = source.ReadUInt32();
-                            instance.my_rank = val;
+                            uint myRank = source.ReadUInt32();
+                            instance.my_rank = myRank;
                             // This flag marks that field 5 was present on the wire. It lets a rank
                             // of 0 be told apart from a rank that was never sent.
                             instance.my_rankSpecified = true;
@@ -219,9 +219,9 @@ namespace Merge.Blade
                 // Field 1 is written unconditionally, even when it is 0. The reader therefore
                 // always receives tournament_id explicitly, and the field is never inferred from
                 // absence.
-                uint val = instance.tournament_id;
+                uint tournamentId = instance.tournament_id;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); 
-                ProtoWriter.WriteUInt32(val, dest);
+                ProtoWriter.WriteUInt32(tournamentId, dest);
             }
             // Extension data captured on read is written after the known field, which preserves
             // unknown fields on a round trip.
@@ -240,8 +240,8 @@ namespace Merge.Blade
                         if (instance == null)
                             ProtoReader.NoteObject(instance = new NetMessages.TournamentGetMyRecordRequest(), source);
                         {
-                            uint val = source.ReadUInt32();
-                            instance.tournament_id = val;
+                            uint tournamentId = source.ReadUInt32();
+                            instance.tournament_id = tournamentId;
                         }
                         continue;
                     default:

@@ -16,9 +16,9 @@ namespace Merge.Blade
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::NetMessages.TournamentGetMyRecordResponse), obj.GetType());
             }
             // tournament_id and status have no Specified flag, so they are written even when zero.
-            uint v = obj.tournament_id;
+            uint tournamentId = obj.tournament_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteUInt32(v, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(tournamentId, writer);
             global::NetMessages.Status status = obj.status;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             int statusValue = (int)status;
@@ -36,26 +36,26 @@ namespace Merge.Blade
             // or play count that was explicitly set still goes on the wire.
             if (obj.quantitativeSpecified)
             {
-                float v0 = obj.quantitative;
+                float quantitative = obj.quantitative;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(v0, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(quantitative, writer);
             }
             if (obj.play_timesSpecified)
             {
-                uint v1 = obj.play_times;
+                uint playTimes = obj.play_times;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32(v1, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(playTimes, writer);
             }
             if (obj.serializedSpecified)
             {
 
-                var NetMessages_TournamentGetMyRecordResponse_serialized = obj.serialized;
+                var serialized = obj.serialized;
                 // A null array writes nothing even when serializedSpecified is true, so after a
                 // round trip the reader sees the field as absent.
-                if (NetMessages_TournamentGetMyRecordResponse_serialized != null)
+                if (serialized != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.ProtoWriter.WriteBytes(NetMessages_TournamentGetMyRecordResponse_serialized, writer);
+                    ProtoBuf.ProtoWriter.WriteBytes(serialized, writer);
                 }
 
             }
@@ -86,33 +86,33 @@ namespace Merge.Blade
                     case 1:
                         if (obj == null)
                         {
-                            var NetMessages_TournamentGetMyRecordResponse_tmp = new global::NetMessages.TournamentGetMyRecordResponse();
+                            var created = new global::NetMessages.TournamentGetMyRecordResponse();
                             // The new instance is registered with the reader before any field is
                             // stored on it.
-                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetMyRecordResponse_tmp, reader);
-                            obj = NetMessages_TournamentGetMyRecordResponse_tmp;
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var read = reader.ReadUInt32();
-                        obj.tournament_id = read;
+                        var tournamentId = reader.ReadUInt32();
+                        obj.tournament_id = tournamentId;
                         break;
                     case 2:
                         if (obj == null)
                         {
-                            var NetMessages_TournamentGetMyRecordResponse_tmp1 = new global::NetMessages.TournamentGetMyRecordResponse();
-                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetMyRecordResponse_tmp1, reader);
-                            obj = NetMessages_TournamentGetMyRecordResponse_tmp1;
+                            var created = new global::NetMessages.TournamentGetMyRecordResponse();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var num = (int)reader.ReadInt32();
+                        var raw = (int)reader.ReadInt32();
                         // Only Status codes 0 through 4, 9 and 11 through 98 are accepted; any
                         // other value, including 5 through 8, 10, negatives and 99 or above,
                         // throws instead of producing an undefined enum value.
-                        if ((num >= 0 && num <= 4) || num == 9 || (num >= 11 && num <= 98))
+                        if ((raw >= 0 && raw <= 4) || raw == 9 || (raw >= 11 && raw <= 98))
                         {
-                            status1 = (global::NetMessages.Status)num;
+                            status1 = (global::NetMessages.Status)raw;
                         }
                         else
                         {
-                            reader.ThrowEnumException(typeof(global::NetMessages.Status), num);
+                            reader.ThrowEnumException(typeof(global::NetMessages.Status), raw);
                         }
                         var status = status1;
                         obj.status = status;
@@ -120,31 +120,31 @@ namespace Merge.Blade
                     case 3:
                         if (obj == null)
                         {
-                            var NetMessages_TournamentGetMyRecordResponse_tmp2 = new global::NetMessages.TournamentGetMyRecordResponse();
-                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetMyRecordResponse_tmp2, reader);
-                            obj = NetMessages_TournamentGetMyRecordResponse_tmp2;
+                            var created = new global::NetMessages.TournamentGetMyRecordResponse();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var read0 = reader.ReadSingle();
-                        obj.quantitative = read0;
+                        var quantitative = reader.ReadSingle();
+                        obj.quantitative = quantitative;
                         obj.quantitativeSpecified = true;
                         break;
                     case 4:
                         if (obj == null)
                         {
-                            var NetMessages_TournamentGetMyRecordResponse_tmp3 = new global::NetMessages.TournamentGetMyRecordResponse();
-                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetMyRecordResponse_tmp3, reader);
-                            obj = NetMessages_TournamentGetMyRecordResponse_tmp3;
+                            var created = new global::NetMessages.TournamentGetMyRecordResponse();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        var read1 = reader.ReadUInt32();
-                        obj.play_times = read1;
+                        var playTimes = reader.ReadUInt32();
+                        obj.play_times = playTimes;
                         obj.play_timesSpecified = true;
                         break;
                     case 5:
                         if (obj == null)
                         {
-                            var NetMessages_TournamentGetMyRecordResponse_tmp4 = new global::NetMessages.TournamentGetMyRecordResponse();
-                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetMyRecordResponse_tmp4, reader);
-                            obj = NetMessages_TournamentGetMyRecordResponse_tmp4;
+                            var created = new global::NetMessages.TournamentGetMyRecordResponse();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // AppendBytes is given the current array, so a repeated field 5 in one
                         // stream adds to the bytes already held rather than replacing them.
@@ -160,9 +160,9 @@ namespace Merge.Blade
                     default:
                         if (obj == null)
                         {
-                            var NetMessages_TournamentGetMyRecordResponse_tmp5 = new global::NetMessages.TournamentGetMyRecordResponse();
-                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetMyRecordResponse_tmp5, reader);
-                            obj = NetMessages_TournamentGetMyRecordResponse_tmp5;
+                            var created = new global::NetMessages.TournamentGetMyRecordResponse();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Unrecognised field numbers are kept as extension data, not dropped, so
                         // Write can emit them again.
@@ -173,9 +173,9 @@ namespace Merge.Blade
             // An empty stream still returns a new instance, never null.
             if (obj == null)
             {
-                var NetMessages_TournamentGetMyRecordResponse_tmp6 = new global::NetMessages.TournamentGetMyRecordResponse();
-                ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetMyRecordResponse_tmp6, reader);
-                obj = NetMessages_TournamentGetMyRecordResponse_tmp6;
+                var created = new global::NetMessages.TournamentGetMyRecordResponse();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -205,9 +205,9 @@ namespace Merge.Blade
                     default:
                         if (obj == null)
                         {
-                            var NetMessages_TournamentGetPreviousRequest_tmp = new global::NetMessages.TournamentGetPreviousRequest();
-                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetPreviousRequest_tmp, reader);
-                            obj = NetMessages_TournamentGetPreviousRequest_tmp;
+                            var created = new global::NetMessages.TournamentGetPreviousRequest();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -215,9 +215,9 @@ namespace Merge.Blade
             }
             if (obj == null)
             {
-                var NetMessages_TournamentGetPreviousRequest_tmp1 = new global::NetMessages.TournamentGetPreviousRequest();
-                ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentGetPreviousRequest_tmp1, reader);
-                obj = NetMessages_TournamentGetPreviousRequest_tmp1;
+                var created = new global::NetMessages.TournamentGetPreviousRequest();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -247,9 +247,9 @@ namespace Merge.Blade
                     default:
                         if (obj == null)
                         {
-                            var NetMessages_TournamentRecord_tmp = new global::NetMessages.TournamentRecord();
-                            ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentRecord_tmp, reader);
-                            obj = NetMessages_TournamentRecord_tmp;
+                            var created = new global::NetMessages.TournamentRecord();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -257,9 +257,9 @@ namespace Merge.Blade
             }
             if (obj == null)
             {
-                var NetMessages_TournamentRecord_tmp1 = new global::NetMessages.TournamentRecord();
-                ProtoBuf.ProtoReader.NoteObject(NetMessages_TournamentRecord_tmp1, reader);
-                obj = NetMessages_TournamentRecord_tmp1;
+                var created = new global::NetMessages.TournamentRecord();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }

@@ -23,25 +23,25 @@ namespace Merge.Blade
                     case 1:
                         if (instance == null)
                         {
-                            NetMessages.ValidateReceiptResponse obj = new NetMessages.ValidateReceiptResponse();
+                            NetMessages.ValidateReceiptResponse created = new NetMessages.ValidateReceiptResponse();
                             // The new object is registered with the reader before any field is
                             // set, keeping the reader's object tracking in step with creation
                             // order.
-                            ProtoBuf.ProtoReader.NoteObject(obj, source);
-                            instance = obj;
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        int value = source.ReadInt32();
+                        int raw = source.ReadInt32();
                         // Only codes 0–4, 9 and 11–98 are accepted; any other value (10, 5–8,
                         // negatives, 99 and up) makes the read fail instead of being stored, so
                         // adding a Status member outside these ranges also needs this check
                         // widened.
-                        if ((value >= 0 && value <= 4) || value == 9 || (value >= 11 && value <= 98))
+                        if ((raw >= 0 && raw <= 4) || raw == 9 || (raw >= 11 && raw <= 98))
                         {
-                            status = (NetMessages.Status)value;
+                            status = (NetMessages.Status)raw;
                         }
                         else
                         {
-                            source.ThrowEnumException(typeof(NetMessages.Status), value);
+                            source.ThrowEnumException(typeof(NetMessages.Status), raw);
                         }
                         // Status carries no Specified flag, so it is assigned on every read of
                         // field 1; a repeated field 1 keeps the last value.
@@ -50,36 +50,36 @@ namespace Merge.Blade
                     case 2:
                         if (instance == null)
                         {
-                            NetMessages.ValidateReceiptResponse obj2 = new NetMessages.ValidateReceiptResponse();
-                            ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                            instance = obj2;
+                            NetMessages.ValidateReceiptResponse created = new NetMessages.ValidateReceiptResponse();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        string text = source.ReadString();
+                        string transaction_id = source.ReadString();
                         // A null string leaves the previous transaction_id in place, yet the
                         // Specified flag below is still set.
-                        if (text != null)
+                        if (transaction_id != null)
                         {
-                            instance.transaction_id = text;
+                            instance.transaction_id = transaction_id;
                         }
                         instance.transaction_idSpecified = true;
                         break;
                     case 3:
                         if (instance == null)
                         {
-                            NetMessages.ValidateReceiptResponse obj3 = new NetMessages.ValidateReceiptResponse();
-                            ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                            instance = obj3;
+                            NetMessages.ValidateReceiptResponse created = new NetMessages.ValidateReceiptResponse();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
-                        bool flag = source.ReadBoolean();
-                        instance.is_valid = flag;
+                        bool is_valid = source.ReadBoolean();
+                        instance.is_valid = is_valid;
                         instance.is_validSpecified = true;
                         break;
                     default:
                         if (instance == null)
                         {
-                            NetMessages.ValidateReceiptResponse obj4 = new NetMessages.ValidateReceiptResponse();
-                            ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                            instance = obj4;
+                            NetMessages.ValidateReceiptResponse created = new NetMessages.ValidateReceiptResponse();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            instance = created;
                         }
                         // Unknown field numbers are kept as extension data rather than dropped, so
                         // a later Write can send them on unchanged.
@@ -89,9 +89,9 @@ namespace Merge.Blade
             }
             if (instance == null)
             {
-                NetMessages.ValidateReceiptResponse obj5 = new NetMessages.ValidateReceiptResponse();
-                ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                instance = obj5;
+                NetMessages.ValidateReceiptResponse created = new NetMessages.ValidateReceiptResponse();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -133,30 +133,30 @@ namespace Merge.Blade
                 {
                     if (instance == null)
                     {
-                        NetMessages.WithdrawInvitationRequest obj = new NetMessages.WithdrawInvitationRequest();
-                        ProtoBuf.ProtoReader.NoteObject(obj, source);
-                        instance = obj;
+                        NetMessages.WithdrawInvitationRequest created = new NetMessages.WithdrawInvitationRequest();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    string text = source.ReadString();
-                    if (text != null)
+                    string invitation_code = source.ReadString();
+                    if (invitation_code != null)
                     {
-                        instance.invitation_code = text;
+                        instance.invitation_code = invitation_code;
                     }
                     continue;
                 }
                 if (instance == null)
                 {
-                    NetMessages.WithdrawInvitationRequest obj2 = new NetMessages.WithdrawInvitationRequest();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                    instance = obj2;
+                    NetMessages.WithdrawInvitationRequest created = new NetMessages.WithdrawInvitationRequest();
+                    ProtoBuf.ProtoReader.NoteObject(created, source);
+                    instance = created;
                 }
                 source.AppendExtensionData(instance);
             }
             if (instance == null)
             {
-                NetMessages.WithdrawInvitationRequest obj3 = new NetMessages.WithdrawInvitationRequest();
-                ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                instance = obj3;
+                NetMessages.WithdrawInvitationRequest created = new NetMessages.WithdrawInvitationRequest();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             return instance;
         }
@@ -170,13 +170,13 @@ namespace Merge.Blade
             }
             NetMessages.Status status = instance.status;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            int value = (int)status;
+            int raw = (int)status;
             // Same accepted range as the ValidateReceiptResponse reader, so a status written here
             // can be read back by it; the field header is already written above, so an
             // out-of-range status throws mid-message.
-            if ((value >= 0 && value <= 4) || value == 9 || (value >= 11 && value <= 98))
+            if ((raw >= 0 && raw <= 4) || raw == 9 || (raw >= 11 && raw <= 98))
             {
-                ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(raw, dest);
             }
             else
             {

@@ -16,7 +16,7 @@ namespace Merge.Blade
         {
             // Holds the decoded status between the switch and the store; its default is only used
             // if the switch assigns nothing, which the default branch prevents by throwing.
-            Status value = default(Status);
+            Status status = default(Status);
             int field;
             // ReadFieldHeader returns zero or less at the end of the message or group, which ends
             // the loop.
@@ -50,286 +50,286 @@ namespace Merge.Blade
                 switch (wireValue)
                 {
                     case 0:
-                        value = (Status)0;
+                        status = (Status)0;
                         break;
                     case 1:
-                        value = (Status)1;
+                        status = (Status)1;
                         break;
                     case 2:
-                        value = (Status)2;
+                        status = (Status)2;
                         break;
                     case 3:
-                        value = (Status)3;
+                        status = (Status)3;
                         break;
                     case 4:
-                        value = (Status)4;
+                        status = (Status)4;
                         break;
                     case 9:
-                        value = (Status)9;
+                        status = (Status)9;
                         break;
                     case 11:
-                        value = (Status)11;
+                        status = (Status)11;
                         break;
                     case 12:
-                        value = (Status)12;
+                        status = (Status)12;
                         break;
                     case 13:
-                        value = (Status)13;
+                        status = (Status)13;
                         break;
                     case 14:
-                        value = (Status)14;
+                        status = (Status)14;
                         break;
                     case 15:
-                        value = (Status)15;
+                        status = (Status)15;
                         break;
                     case 16:
-                        value = (Status)16;
+                        status = (Status)16;
                         break;
                     case 17:
-                        value = (Status)17;
+                        status = (Status)17;
                         break;
                     case 18:
-                        value = (Status)18;
+                        status = (Status)18;
                         break;
                     case 19:
-                        value = (Status)19;
+                        status = (Status)19;
                         break;
                     case 20:
-                        value = (Status)20;
+                        status = (Status)20;
                         break;
                     case 21:
-                        value = (Status)21;
+                        status = (Status)21;
                         break;
                     case 22:
-                        value = (Status)22;
+                        status = (Status)22;
                         break;
                     case 23:
-                        value = (Status)23;
+                        status = (Status)23;
                         break;
                     case 24:
-                        value = (Status)24;
+                        status = (Status)24;
                         break;
                     case 25:
-                        value = (Status)25;
+                        status = (Status)25;
                         break;
                     case 26:
-                        value = (Status)26;
+                        status = (Status)26;
                         break;
                     case 27:
-                        value = (Status)27;
+                        status = (Status)27;
                         break;
                     case 28:
-                        value = (Status)28;
+                        status = (Status)28;
                         break;
                     case 29:
-                        value = (Status)29;
+                        status = (Status)29;
                         break;
                     case 30:
-                        value = (Status)30;
+                        status = (Status)30;
                         break;
                     case 31:
-                        value = (Status)31;
+                        status = (Status)31;
                         break;
                     case 32:
-                        value = (Status)32;
+                        status = (Status)32;
                         break;
                     case 33:
-                        value = (Status)33;
+                        status = (Status)33;
                         break;
                     case 34:
-                        value = (Status)34;
+                        status = (Status)34;
                         break;
                     case 35:
-                        value = (Status)35;
+                        status = (Status)35;
                         break;
                     case 36:
-                        value = (Status)36;
+                        status = (Status)36;
                         break;
                     case 37:
-                        value = (Status)37;
+                        status = (Status)37;
                         break;
                     case 38:
-                        value = (Status)38;
+                        status = (Status)38;
                         break;
                     case 39:
-                        value = (Status)39;
+                        status = (Status)39;
                         break;
                     case 40:
-                        value = (Status)40;
+                        status = (Status)40;
                         break;
                     case 41:
-                        value = (Status)41;
+                        status = (Status)41;
                         break;
                     case 42:
-                        value = (Status)42;
+                        status = (Status)42;
                         break;
                     case 43:
-                        value = (Status)43;
+                        status = (Status)43;
                         break;
                     case 44:
-                        value = (Status)44;
+                        status = (Status)44;
                         break;
                     case 45:
-                        value = (Status)45;
+                        status = (Status)45;
                         break;
                     case 46:
-                        value = (Status)46;
+                        status = (Status)46;
                         break;
                     case 47:
-                        value = (Status)47;
+                        status = (Status)47;
                         break;
                     case 48:
-                        value = (Status)48;
+                        status = (Status)48;
                         break;
                     case 49:
-                        value = (Status)49;
+                        status = (Status)49;
                         break;
                     case 50:
-                        value = (Status)50;
+                        status = (Status)50;
                         break;
                     case 51:
-                        value = (Status)51;
+                        status = (Status)51;
                         break;
                     case 52:
-                        value = (Status)52;
+                        status = (Status)52;
                         break;
                     case 53:
-                        value = (Status)53;
+                        status = (Status)53;
                         break;
                     case 54:
-                        value = (Status)54;
+                        status = (Status)54;
                         break;
                     case 55:
-                        value = (Status)55;
+                        status = (Status)55;
                         break;
                     case 56:
-                        value = (Status)56;
+                        status = (Status)56;
                         break;
                     case 57:
-                        value = (Status)57;
+                        status = (Status)57;
                         break;
                     case 58:
-                        value = (Status)58;
+                        status = (Status)58;
                         break;
                     case 59:
-                        value = (Status)59;
+                        status = (Status)59;
                         break;
                     case 60:
-                        value = (Status)60;
+                        status = (Status)60;
                         break;
                     case 61:
-                        value = (Status)61;
+                        status = (Status)61;
                         break;
                     case 62:
-                        value = (Status)62;
+                        status = (Status)62;
                         break;
                     case 63:
-                        value = (Status)63;
+                        status = (Status)63;
                         break;
                     case 64:
-                        value = (Status)64;
+                        status = (Status)64;
                         break;
                     case 65:
-                        value = (Status)65;
+                        status = (Status)65;
                         break;
                     case 66:
-                        value = (Status)66;
+                        status = (Status)66;
                         break;
                     case 67:
-                        value = (Status)67;
+                        status = (Status)67;
                         break;
                     case 68:
-                        value = (Status)68;
+                        status = (Status)68;
                         break;
                     case 69:
-                        value = (Status)69;
+                        status = (Status)69;
                         break;
                     case 70:
-                        value = (Status)70;
+                        status = (Status)70;
                         break;
                     case 71:
-                        value = (Status)71;
+                        status = (Status)71;
                         break;
                     case 72:
-                        value = (Status)72;
+                        status = (Status)72;
                         break;
                     case 73:
-                        value = (Status)73;
+                        status = (Status)73;
                         break;
                     case 74:
-                        value = (Status)74;
+                        status = (Status)74;
                         break;
                     case 75:
-                        value = (Status)75;
+                        status = (Status)75;
                         break;
                     case 76:
-                        value = (Status)76;
+                        status = (Status)76;
                         break;
                     case 77:
-                        value = (Status)77;
+                        status = (Status)77;
                         break;
                     case 78:
-                        value = (Status)78;
+                        status = (Status)78;
                         break;
                     case 79:
-                        value = (Status)79;
+                        status = (Status)79;
                         break;
                     case 80:
-                        value = (Status)80;
+                        status = (Status)80;
                         break;
                     case 81:
-                        value = (Status)81;
+                        status = (Status)81;
                         break;
                     case 82:
-                        value = (Status)82;
+                        status = (Status)82;
                         break;
                     case 83:
-                        value = (Status)83;
+                        status = (Status)83;
                         break;
                     case 84:
-                        value = (Status)84;
+                        status = (Status)84;
                         break;
                     case 85:
-                        value = (Status)85;
+                        status = (Status)85;
                         break;
                     case 86:
-                        value = (Status)86;
+                        status = (Status)86;
                         break;
                     case 87:
-                        value = (Status)87;
+                        status = (Status)87;
                         break;
                     case 88:
-                        value = (Status)88;
+                        status = (Status)88;
                         break;
                     case 89:
-                        value = (Status)89;
+                        status = (Status)89;
                         break;
                     case 90:
-                        value = (Status)90;
+                        status = (Status)90;
                         break;
                     case 91:
-                        value = (Status)91;
+                        status = (Status)91;
                         break;
                     case 92:
-                        value = (Status)92;
+                        status = (Status)92;
                         break;
                     case 93:
-                        value = (Status)93;
+                        status = (Status)93;
                         break;
                     case 94:
-                        value = (Status)94;
+                        status = (Status)94;
                         break;
                     case 95:
-                        value = (Status)95;
+                        status = (Status)95;
                         break;
                     case 96:
-                        value = (Status)96;
+                        status = (Status)96;
                         break;
                     case 97:
-                        value = (Status)97;
+                        status = (Status)97;
                         break;
                     case 98:
-                        value = (Status)98;
+                        status = (Status)98;
                         break;
                     default:
                         // ThrowEnumException is expected to throw, so the break below and the
@@ -342,7 +342,7 @@ namespace Merge.Blade
 
                 // Written once per occurrence of field 1, so if the field appears several times
                 // the last occurrence wins.
-                instance.status = value;
+                instance.status = status;
             }
 
             // Reached when the input held no fields at all; a fresh object is still created and
@@ -361,9 +361,9 @@ namespace Merge.Blade
         /// </summary>
         protected override int GetKeyImpl(Type type)
         {
-            if (knownTypes.TryGetValue(type, out var value))
+            if (knownTypes.TryGetValue(type, out var key))
             {
-                return value;
+                return key;
             }
 
             return -1;
