@@ -318,7 +318,7 @@ namespace Merge.Blade
         // raises an enum exception instead of writing a guessed number, so the field header is
         // left on the wire without a value.
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) status);
+          ProtoWriter.ThrowEnumException(writer, status);
           break;
       }
       // A negative version is still a valid int32 varint but takes the full ten bytes on the wire.
@@ -326,7 +326,7 @@ namespace Merge.Blade
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(version, writer);
       // Re-emits fields this model does not know, so a message read and written back keeps them.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -350,7 +350,7 @@ namespace Merge.Blade
             // The instance is created lazily and registered with NoteObject before any field is
             // stored, so reference tracking sees the same object that is returned.
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new RepositorySetRawDataResponse()), reader);
+              ProtoReader.NoteObject(obj = new RepositorySetRawDataResponse(), reader);
             int raw = reader.ReadInt32();
             Status decoded;
             // Inverse of the table in Write. A wire number of 10 or anything from 5 to 8 is
@@ -651,7 +651,7 @@ namespace Merge.Blade
             continue;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new RepositorySetRawDataResponse()), reader);
+              ProtoReader.NoteObject(obj = new RepositorySetRawDataResponse(), reader);
             int version = reader.ReadInt32();
             obj.version = version;
             continue;
@@ -659,14 +659,14 @@ namespace Merge.Blade
           // can add fields without breaking this reader.
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new RepositorySetRawDataResponse()), reader);
-            reader.AppendExtensionData((IExtensible) obj);
+              ProtoReader.NoteObject(obj = new RepositorySetRawDataResponse(), reader);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       // An empty message still yields a registered instance with default values, never null.
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new RepositorySetRawDataResponse()), reader);
+        ProtoReader.NoteObject(obj = new RepositorySetRawDataResponse(), reader);
       return obj;
     }
 
@@ -690,7 +690,7 @@ namespace Merge.Blade
       uint port = obj.port;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(port, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -706,7 +706,7 @@ namespace Merge.Blade
         {
           case 1:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new Server()), reader);
+              ProtoReader.NoteObject(obj = new Server(), reader);
             string host = reader.ReadString();
             // A null from ReadString does not clear a host that is already set.
             if (host != null)
@@ -717,20 +717,20 @@ namespace Merge.Blade
             continue;
           case 2:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new Server()), reader);
+              ProtoReader.NoteObject(obj = new Server(), reader);
             uint port = reader.ReadUInt32();
             obj.port = port;
             continue;
           default:
             if (obj == null)
-              ProtoReader.NoteObject((object) (obj = new Server()), reader);
-            reader.AppendExtensionData((IExtensible) obj);
+              ProtoReader.NoteObject(obj = new Server(), reader);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       // An empty stream still produces a non-null Server with a null host and a port of 0.
       if (obj == null)
-        ProtoReader.NoteObject((object) (obj = new Server()), reader);
+        ProtoReader.NoteObject(obj = new Server(), reader);
       return obj;
     }
 
@@ -754,7 +754,7 @@ namespace Merge.Blade
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
         ProtoWriter.WriteString(fbSessionKey, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
   }
 }

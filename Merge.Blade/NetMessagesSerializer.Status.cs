@@ -319,7 +319,7 @@ namespace Merge.Blade
       // read back the same way.
       if(rcounts != null)
       {
-        foreach(global::NetMessages.RatingCount ratingCount in (System.Collections.Generic.IEnumerable<global::NetMessages.RatingCount>)rcounts)
+        foreach(global::NetMessages.RatingCount ratingCount in rcounts)
         {
           // Each element gets its own field 2 header followed by a length-prefixed body.
           // StartSubItem and EndSubItem bracket the body so the length prefix matches what Write

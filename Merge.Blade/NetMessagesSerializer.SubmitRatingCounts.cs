@@ -23,7 +23,7 @@ namespace Merge.Blade
 			}
 			else
 			{
-				ProtoWriter.ThrowEnumException(param2, (object)status);
+				ProtoWriter.ThrowEnumException(param2, status);
 			}
 			// Unknown fields kept from an earlier read are written back after the known ones, so a
 			// round trip does not drop them.
@@ -41,7 +41,7 @@ namespace Merge.Blade
 						if(param1 == null)
 						{
 							SubmitRatingCountsResponse created = new SubmitRatingCountsResponse();
-							ProtoReader.NoteObject((object)created, param2);
+							ProtoReader.NoteObject(created, param2);
 							param1 = created;
 						}
 						// A field number this reader does not know is kept as extension data on
@@ -52,7 +52,7 @@ namespace Merge.Blade
 						if(param1 == null)
 						{
 							SubmitRatingCountsResponse created = new SubmitRatingCountsResponse();
-							ProtoReader.NoteObject((object)created, param2);
+							ProtoReader.NoteObject(created, param2);
 							param1 = created;
 						}
 						int raw = param2.ReadInt32();
@@ -76,7 +76,7 @@ namespace Merge.Blade
 			if(param1 == null)
 			{
 				SubmitRatingCountsResponse created = new SubmitRatingCountsResponse();
-				ProtoReader.NoteObject((object)created, param2);
+				ProtoReader.NoteObject(created, param2);
 				param1 = created;
 			}
 			return param1;
@@ -92,11 +92,10 @@ namespace Merge.Blade
 			// empty are not told apart.
 			if(rcounts != null)
 			{
-				global::System.Collections.Generic.List<RatingCount> loc3 = rcounts;
-				foreach(RatingCount ratingCount in loc3)
+				foreach(RatingCount ratingCount in rcounts)
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, param2);
-					SubItemToken token = ProtoWriter.StartSubItem((object)ratingCount, param2);
+					SubItemToken token = ProtoWriter.StartSubItem(ratingCount, param2);
 					Write(ratingCount, param2);
 					ProtoWriter.EndSubItem(token, param2);
 				}
@@ -114,7 +113,7 @@ namespace Merge.Blade
 						if(param1 == null)
 						{
 							SubmittedCount created = new SubmittedCount();
-							ProtoReader.NoteObject((object)created, param2);
+							ProtoReader.NoteObject(created, param2);
 							param1 = created;
 						}
 						param2.AppendExtensionData((global::ProtoBuf.IExtensible)param1);
@@ -123,7 +122,7 @@ namespace Merge.Blade
 						if(param1 == null)
 						{
 							SubmittedCount created = new SubmittedCount();
-							ProtoReader.NoteObject((object)created, param2);
+							ProtoReader.NoteObject(created, param2);
 							param1 = created;
 						}
 						int id = param2.ReadInt32();
@@ -133,7 +132,7 @@ namespace Merge.Blade
 						if(param1 == null)
 						{
 							SubmittedCount created = new SubmittedCount();
-							ProtoReader.NoteObject((object)created, param2);
+							ProtoReader.NoteObject(created, param2);
 							param1 = created;
 						}
 						global::System.Collections.Generic.List<RatingCount> rcounts = param1.rcounts;
@@ -144,11 +143,10 @@ namespace Merge.Blade
 						int fieldNumber = param2.FieldNumber;
 						do
 						{
-							global::System.Collections.Generic.List<RatingCount> loc8 = rcounts;
 							SubItemToken token = ProtoReader.StartSubItem(param2);
 							RatingCount ratingCount = Read((RatingCount)null, param2);
 							ProtoReader.EndSubItem(token, param2);
-							loc8.Add(ratingCount);
+							rcounts.Add(ratingCount);
 						}
 						while(param2.TryReadFieldHeader(fieldNumber));
 						continue;
@@ -157,7 +155,7 @@ namespace Merge.Blade
 			if(param1 == null)
 			{
 				SubmittedCount created = new SubmittedCount();
-				ProtoReader.NoteObject((object)created, param2);
+				ProtoReader.NoteObject(created, param2);
 				param1 = created;
 			}
 			return param1;

@@ -89,7 +89,7 @@ namespace Merge.Blade
             }
             // Extension data is written last, after the known fields, so unknown fields that were
             // read in are passed on unchanged.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         static NetMessages.TournamentEmailRequest Read(NetMessages.TournamentEmailRequest obj, ProtoReader reader)
         {
@@ -138,7 +138,7 @@ namespace Merge.Blade
         {
             if (obj.GetType() != typeof(NetMessages.TournamentEmailResponse))
                 TypeModel.ThrowUnexpectedSubtype(typeof(NetMessages.TournamentEmailResponse), obj.GetType());
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Every field of this message is unknown to the reader, so all of them end up in extension
@@ -188,7 +188,7 @@ namespace Merge.Blade
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteBytes(serialized, dest);
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         static NetMessages.TournamentEnterRequest Read(NetMessages.TournamentEnterRequest obj, ProtoReader reader)
         {
@@ -361,7 +361,7 @@ namespace Merge.Blade
                 // after the field 2 header has already gone to dest.
                 default: ProtoWriter.ThrowEnumException(dest, status); break;
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
 }

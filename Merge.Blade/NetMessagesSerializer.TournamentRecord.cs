@@ -73,7 +73,7 @@ namespace Merge.Blade
         {
             // Status keeps its default when field 2 is absent, because the object's status is
             // assigned only inside the field-2 case.
-            global::NetMessages.Status status1 = default(global::NetMessages.Status);
+            global::NetMessages.Status status = default(global::NetMessages.Status);
             int fieldNumber;
 
             // A header of zero or less ends the message, so the loop also ends cleanly on an empty
@@ -102,19 +102,18 @@ namespace Merge.Blade
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        var raw = (int)reader.ReadInt32();
+                        var raw = reader.ReadInt32();
                         // Only Status codes 0 through 4, 9 and 11 through 98 are accepted; any
                         // other value, including 5 through 8, 10, negatives and 99 or above,
                         // throws instead of producing an undefined enum value.
                         if ((raw >= 0 && raw <= 4) || raw == 9 || (raw >= 11 && raw <= 98))
                         {
-                            status1 = (global::NetMessages.Status)raw;
+                            status = (global::NetMessages.Status)raw;
                         }
                         else
                         {
                             reader.ThrowEnumException(typeof(global::NetMessages.Status), raw);
                         }
-                        var status = status1;
                         obj.status = status;
                         break;
                     case 3:
