@@ -67,7 +67,7 @@ namespace Merge.Blade {
                     }
                     continue;
                 }
-                // Unknown field numbers are kept as extension data, so line 28 writes them back
+                // Unknown field numbers are kept as extension data, so Write puts them back
                 // out and they survive a read-then-write.
                 if ((instance == null)) {
                     NetMessages.NotificationAddSchedulesResponse created = new NetMessages.NotificationAddSchedulesResponse();
